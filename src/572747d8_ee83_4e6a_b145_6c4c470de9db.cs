@@ -1,0 +1,94 @@
+namespace CYNOVIA.LDM.Converters
+{
+   using System;
+   using System.Runtime.InteropServices;
+   using CYNOVIA.Inventor;
+   using CYNOVIA.LDM.Nodes;
+
+   public class SoLDMWriter : SoNetBase
+   {
+
+      //
+      //  M E T H O D S
+      //
+
+      protected void InitializeManagedFields()
+      {
+      }
+
+      public int Initialize( [In] String filename, [In] SbBox3f size, [In] SbVec3i32 dimension, SoDataSet.DataTypes dataType ,int argc )
+      {
+
+         return Initialize( filename,  size,  dimension, dataType,  argc,  null );
+      }
+
+      public int Initialize( [In] String filename, SoDataSet inputVolData)
+      {
+
+         return Initialize( filename,  inputVolData,  0,  null );
+      }
+
+      public int Initialize( [In] String filename, [In] SbBox3f size, [In] SbVec3i32  dimension, SoDataSet.DataTypes  dataType )
+      {
+        return Initialize( filename,  size,  dimension, dataType,  0,  null );
+      }
+
+      public int Initialize( [In] String filename, SoDataSet inputVolData, int argc)
+      {
+        return Initialize( filename,  inputVolData,  argc,  null );
+      }
+
+      public unsafe int Finish()
+      {
+
+         return Module1.ajuy((global::SoLDMWriter *) m_HandleContainer.Handle.ToPointer(),  1);
+      }
+
+      public unsafe int Finish([MarshalAs(UnmanagedType.U1)] bool doMultiResolution)
+      {
+
+         int bool_argument_doMultiResolution;
+         if (!doMultiResolution) bool_argument_doMultiResolution = 0; else bool_argument_doMultiResolution = 1;
+         return Module1.ajuy((global::SoLDMWriter *) m_HandleContainer.Handle.ToPointer(), bool_argument_doMultiResolution);
+      }
+
+
+      //
+      //  C O N S T R U C T O R S
+      //
+
+      protected internal SoLDMWriter(ConstructorCommand c) : base(c)
+      {
+
+      }
+
+      protected internal unsafe SoLDMWriter( IntPtr obj, ConstructorCommand c ) : base(ConstructorCommand.DontCreateInstance)
+      {
+        bool constructorNotComplete = true;
+        try
+        {
+          IntPtr nativeOperand;
+          global::SoLDMWriter * operand = (global::SoLDMWriter*) obj.ToPointer();
+          nativeOperand = new IntPtr((void*)operand);
+          this.SetUnmanagedHandle(nativeOperand, false);
+          constructorNotComplete = false;
+        }
+        finally
+        {
+          if ( constructorNotComplete == true)
+          {
+            Destruct();
+          }
+        }
+      }
+      public void Destruct()
+      {
+        System.GC.SuppressFinalize(this);
+        base.Finalize();
+      }
+
+      #region Get/Set Methods
+
+      #endregion
+   }
+}

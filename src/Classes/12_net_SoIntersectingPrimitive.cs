@@ -1,0 +1,35 @@
+using System;
+
+
+namespace CYNOVIA.Inventor
+{
+    public struct SoIntersectingPrimitive
+    {
+        private unsafe global::SoPath* m_path;
+        private int m_type;
+        private NativeVertex m_vertex;
+        private NativeVertex m_xf_vertex;
+
+        public unsafe SoPath Path
+        {
+            get
+            {
+                return (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr((void*)m_path),
+                            typeof(SoPath), false);
+            }
+        }
+        public SoIntersectingPrimitive.PrimitiveType Type
+        {
+            get
+            {
+                return (SoIntersectingPrimitive.PrimitiveType)m_type;
+            }
+        }
+        public enum PrimitiveType
+        {
+            TRIANGLE = 3,
+            LINE_SEGMENT = 2,
+            SEGMENT = 2,
+        }
+    }
+}

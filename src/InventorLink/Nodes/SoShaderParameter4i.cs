@@ -1,0 +1,89 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Security.Cryptography;
+using CYNOVIA.Inventor;
+using CYNOVIA.Inventor.Fields;
+using CYNOVIA.Inventor.Nodes;
+using CYNOVIA.Inventor.Conversion;
+using CYNOVIA.Inventor.IntPtrExtensions;
+
+
+namespace CYNOVIA.Inventor.Nodes
+{
+  /// <summary>
+  /// Managed wrapper class for SoShaderParameter4i
+  /// </summary>
+  public class SoShaderParameter4i : SoUniformShaderParameter
+  {
+    public CYNOVIA.Inventor.Fields.SoSFVec4i32 value;
+
+    /// <summary>
+    /// Initializes mandatory fields.
+    /// </summary>
+    unsafe protected void InitializeManagedFields()
+    {
+      /* calling user overload for class SoUniformShaderParameter ... */
+      IntPtr tmpPtr;
+      IntPtr thisHandle = this.m_HandleContainer.Handle;
+      tmpPtr = new System.IntPtr((void*)((long)thisHandle.ToPointer() + 392));
+      this.value = new CYNOVIA.Inventor.Fields.SoSFVec4i32(tmpPtr, SoNetBase.ConstructorCommand.CreateFromInstance);
+
+      base.InitializeManagedFields(); 
+    }
+
+    /// <summary>
+    /// Protected constructor, to be used by derived classes.
+    /// </summary>
+    /// <param name="c">Dummy variable used to resolve constructor overload</param>
+    protected internal SoShaderParameter4i(SoNetBase.ConstructorCommand c)
+    : base(c)
+    {
+    }
+
+    /// <summary>
+    /// Constructor with inventor <see href="type:Inventor_64_Net.SoShaderParameter4i">SoShaderParameter4i</see> object parameter.
+    /// </summary>
+    /// <param name="obj">Existing Inventor SoShaderParameter4i object.</param>
+    /// <param name="c">Dummy variable used to resolve constructor overload.</param>
+    /// <remarks>
+    /// This constructor is intended for internal use by <see cref="T:CYNOVIA.Inventor.Conversion.ReferenceManager"/>.
+    /// The given Inventor object will become the aggregated object.
+    /// </remarks>
+    /// <example>
+    /// Example of correct usage in custom ConvertFrom method:
+    /// <code language="cs" source="InventorSamples\CYNOVIA.Inventor.Samples.IvConversions\SoShaderParameter4i.cs" region="CustomConvert" lang="cs" />
+    /// </example>
+    unsafe protected internal SoShaderParameter4i(IntPtr obj, SoNetBase.ConstructorCommand c)
+    : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+    {
+      bool rB_hasAggregationSucceded = false;
+      try
+      {
+        global::SoShaderParameter4i* objTMP = (global::SoShaderParameter4i*)obj.ToPointer();
+        IntPtr arg_obj = new IntPtr(objTMP);
+        SetUnmanagedHandle(arg_obj, false);
+        IntPtr tmpPtr;
+        IntPtr thisHandle = this.m_HandleContainer.Handle;
+        tmpPtr = new System.IntPtr((void*)((long)thisHandle.ToPointer() + 392));
+        this.value = new CYNOVIA.Inventor.Fields.SoSFVec4i32(tmpPtr, SoNetBase.ConstructorCommand.CreateFromInstance);
+
+        base.InitializeManagedFields();
+        rB_hasAggregationSucceded = true;
+      }
+      finally
+      {
+        if (!rB_hasAggregationSucceded)
+        {
+          base.Dispose();
+        }
+      }
+    }
+
+    public void Dispose()
+    {
+      System.GC.SuppressFinalize(this);
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,72 @@
+using System;
+using CYNOVIA.Inventor.VRMLnodes;
+using CYNOVIA.Inventor.Fields;
+using CYNOVIA.Inventor.Nodes;
+using CYNOVIA.Inventor;
+
+namespace CYNOVIA.Inventor.VRMLnodes
+{
+	public class SoVRMLNode : CYNOVIA.Inventor.Nodes.SoNode
+	{
+		// GENMASTER CODE START
+		// m_HandleContainer MUST be updated via
+		// SetUnmanagedHandle if the unmanaged pointer
+		// changes. This is important so that any
+		// lazy delete that is done can be scheduled
+		// correctly to happen on the correct thread
+		//
+		public CYNOVIA.Inventor.Fields.SoSFNode metadata;		// Field
+		// GENMASTER CODE END
+
+		protected void InitializeManagedFields()
+		{
+			unsafe {
+				// GENMASTER CODE START
+				metadata = new CYNOVIA.Inventor.Fields.SoSFNode((System.IntPtr)((byte*)m_HandleContainer.Handle + 208),SoNetBase.ConstructorCommand.CreateFromInstance);
+				// GENMASTER CODE END
+			}
+			base.InitializeManagedFields();
+		}
+
+		protected internal SoVRMLNode(SoNetBase.ConstructorCommand c):base(c)
+		{
+		}
+
+		protected internal unsafe SoVRMLNode(System.IntPtr obj,SoNetBase.ConstructorCommand c) :
+				base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		{
+			bool handleSet = false;
+
+			try
+			{
+				// GENMASTER CODE START
+				global::SoVRMLNode *val = (global::SoVRMLNode *)obj;
+				SetUnmanagedHandle((System.IntPtr)val,false);
+				metadata = new CYNOVIA.Inventor.Fields.SoSFNode((System.IntPtr)((byte*)m_HandleContainer.Handle + 208),SoNetBase.ConstructorCommand.CreateFromInstance);
+				base.InitializeManagedFields();
+				// GENMASTER CODE END
+
+				handleSet = true;
+			}
+			finally
+			{
+				if (!handleSet)
+				{
+					// GENMASTER CODE START
+					base.Destroy();
+					// GENMASTER CODE END
+				}
+			}
+		}
+
+		// GENMASTER CODE START
+		public void Destroy()
+		{
+			GC.SuppressFinalize(this);
+			DisposeInternal(false);
+		}
+		// GENMASTER CODE END
+
+
+	};
+}

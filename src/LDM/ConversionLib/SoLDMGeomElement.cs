@@ -1,0 +1,92 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using CYNOVIA.Inventor;
+
+namespace CYNOVIA.LDM
+{
+	public class SoLDMGeomElement : SoNetBase
+	{
+		private GCHandle m_setGeometry_action_StrongReference;
+
+		protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
+		{
+			if (!m_hasDispose && m_setGeometry_action_StrongReference.IsAllocated)
+			{
+				m_setGeometry_action_StrongReference.Free();
+			}
+			base.DisposeInternal(disposingManaged);
+		}
+
+		protected void InitializeManagedFields()
+		{
+		}
+
+		public unsafe CYNOVIA.Inventor.SbMatrix GetMatrix()
+		{
+			IntPtr intPtr;
+			global::SoLDMGeomElement* value = (global::SoLDMGeomElement*)m_HandleContainer.Handle.ToPointer();
+			void* ptr = Module1.ajmd(value);
+			intPtr = new IntPtr(ptr);
+			return CYNOVIA.Inventor.SbMatrix.marshall(intPtr);
+		}
+
+		protected internal SoLDMGeomElement(SoNetBase.ConstructorCommand c)
+			: base(c)
+		{
+		}
+
+		protected internal unsafe SoLDMGeomElement(IntPtr obj, SoNetBase.ConstructorCommand c)
+			: base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		{
+			bool flag = false;
+			try
+			{
+				IntPtr intPtr;
+				global::SoLDMGeomElement* ptr = (global::SoLDMGeomElement*)(void*)obj;
+				intPtr = new IntPtr(ptr);
+				SetUnmanagedHandle(intPtr, false);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					ajvn();
+				}
+			}
+		}
+
+		protected SoLDMGeomElement(SoLDMGeometry p0_Argument)
+			: base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		{
+			bool flag = false;
+			try
+			{
+				GetUnmanagedHandle(p0_Argument);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					ajvn();
+				}
+			}
+		}
+
+		public unsafe float GetWeight()
+		{
+			float result;
+			global::SoLDMGeomElement* value = (global::SoLDMGeomElement*)m_HandleContainer.Handle.ToPointer();
+			result = Module1.ajmb(value);
+			return result;
+		}
+
+		public void ReleaseInstance()
+		{
+			GC.SuppressFinalize(this);
+			Finalize();
+		}
+	}
+}

@@ -1,0 +1,85 @@
+using System;
+using SbTypes;
+using CYNOVIA.Inventor.Fields;
+
+#pragma warning disable 1591
+
+namespace CYNOVIA.Inventor.Nodes
+{
+    public class SoColorIndex : SoNode
+    {
+
+
+
+	//************************************************************************
+	// field data for instances of this node
+
+	 // CYNOVIA.Inventor.Fields.SoMFInt32 index
+	 public CYNOVIA.Inventor.Fields.SoMFInt32 index;
+
+
+        protected  unsafe void InitializeManagedFields()
+        {
+            unsafe
+            {
+                int* pF;
+	 		IntPtr ptr;
+	 		ptr=m_HandleContainer.Handle;
+	 		pF = (int*)((int*)(ptr.ToPointer())+52);
+	 		ptr = new IntPtr(pF);
+	 		index = new CYNOVIA.Inventor.Fields.SoMFInt32(ptr, ConstructorCommand.CreateFromInstance);
+	  }
+	  
+	  base.InitializeManagedFields();
+        }
+
+	// Class Constructor
+	protected internal SoColorIndex(ConstructorCommand c) :base(c)
+	{
+		
+	}
+	
+	// Constructor that takes an unmanaged object pointer
+	protected internal SoColorIndex(System.IntPtr obj, ConstructorCommand c) : base(ConstructorCommand.DontCreateInstance)
+	{
+		bool bFinalize = false;
+
+		try
+		{
+			unsafe
+			{
+				SbTypesManagedGlue.SoColorIndex *pobj = (SbTypesManagedGlue.SoColorIndex*) obj.ToPointer();
+				IntPtr ptr = new IntPtr(pobj);
+				SetUnmanagedHandle(ptr, false);
+                unsafe
+                {
+                    int* pF;
+		 		IntPtr ptr1;
+		 		ptr1=m_HandleContainer.Handle;
+		 		pF = (int*)((int*)(ptr1.ToPointer())+52);
+		 		ptr1 = new IntPtr(pF);
+		 		index = new CYNOVIA.Inventor.Fields.SoMFInt32(ptr1, ConstructorCommand.CreateFromInstance);
+                 }
+                 
+                base.InitializeManagedFields();
+				bFinalize = true;
+			}
+		}
+		finally
+		{
+			if (!bFinalize)
+			{
+				base.Dispose();
+			}
+		}
+	}
+	
+        // Finalize for this class
+	public void Dispose()
+	{
+		System.GC.SuppressFinalize(this);
+		base.Finalize();
+	}
+
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using SbTypes;
+using CYNOVIA.Inventor.Fields;
+
+#pragma warning disable 1591
+
+namespace CYNOVIA.Inventor.Nodes
+{
+    public class SoVertexShaderParameter4b : SoVertexShaderParameter
+    {
+
+
+
+	//************************************************************************
+	// field data for instances of this node
+
+	 // CYNOVIA.Inventor.Fields.SoMFVec4b value
+	 public CYNOVIA.Inventor.Fields.SoMFVec4b value;
+
+
+	 // CYNOVIA.Inventor.Fields.SoSFBool rangeScaling
+	 public CYNOVIA.Inventor.Fields.SoSFBool rangeScaling;
+
+
+        protected  unsafe void InitializeManagedFields()
+        {
+            unsafe
+            {
+                int* pF;
+	 		IntPtr ptr;
+	 		ptr=m_HandleContainer.Handle;
+	 		pF = (int*)((int*)(ptr.ToPointer())+84);
+	 		ptr = new IntPtr(pF);
+	 		value = new CYNOVIA.Inventor.Fields.SoMFVec4b(ptr, ConstructorCommand.CreateFromInstance);
+	 	    ptr=m_HandleContainer.Handle;
+	 		pF = (int*)((int*)(ptr.ToPointer())+99);
+	 		ptr = new IntPtr(pF);
+	 		rangeScaling = new CYNOVIA.Inventor.Fields.SoSFBool(ptr, ConstructorCommand.CreateFromInstance);
+	  }
+	  
+	  base.InitializeManagedFields();
+        }
+
+	// Class Constructor
+	protected internal SoVertexShaderParameter4b(ConstructorCommand c) :base(c)
+	{
+		
+	}
+	
+	// Constructor that takes an unmanaged object pointer
+	protected internal SoVertexShaderParameter4b(System.IntPtr obj, ConstructorCommand c) : base(ConstructorCommand.DontCreateInstance)
+	{
+		bool bFinalize = false;
+
+		try
+		{
+			unsafe
+			{
+				SbTypesManagedGlue.SoVertexShaderParameter4b *pobj = (SbTypesManagedGlue.SoVertexShaderParameter4b*) obj.ToPointer();
+				IntPtr ptr = new IntPtr(pobj);
+				SetUnmanagedHandle(ptr, false);
+                InitializeManagedFields();
+				bFinalize = true;
+			}
+		}
+		finally
+		{
+			if (!bFinalize)
+			{
+				base.Dispose();
+			}
+		}
+	}
+	
+        // Finalize for this class
+	public void Dispose()
+	{
+		System.GC.SuppressFinalize(this);
+		base.Finalize();
+	}
+
+    }
+}

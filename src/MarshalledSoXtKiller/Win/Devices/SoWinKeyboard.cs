@@ -1,0 +1,40 @@
+namespace CYNOVIA.Inventor.Win.Devices {
+    using CYNOVIA.Inventor;
+    using CYNOVIA.Inventor.Fields;
+    using CYNOVIA.Inventor.Nodes;
+    using CYNOVIA.Inventor.Sensors;
+    using System;
+
+    public class SoWinKeyboard : SoWinDevice {
+
+        protected override void InitializeManagedFields() {
+            base.InitializeManagedFields();
+        }
+
+        protected internal SoWinKeyboard(SoNetBase.ConstructorCommand c) : 
+                base(c) {
+        }
+
+        protected internal unsafe SoWinKeyboard(IntPtr obj, SoNetBase.ConstructorCommand c) : 
+                base(SoNetBase.ConstructorCommand.DontCreateInstance) {
+            bool __DestructorCalled = false;
+            try {
+                global::SoWinKeyboard* pcpp = (global::SoWinKeyboard*) obj.ToPointer();
+                IntPtr pcreated = (IntPtr) pcpp;
+                this.SetUnmanagedHandle(pcreated, false);
+                base.InitializeManagedFields();
+                __DestructorCalled = true;
+            }
+            finally {
+                if (!__DestructorCalled) {
+                    base.__dtor();
+                }
+            }
+        }
+
+        public virtual void __dtor() {
+            GC.SuppressFinalize(this);
+            base.Finalize();
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using CYNOVIA.Inventor;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace CYNOVIA.MeshViz.Data
+{
+    public partial class PbRegularCartesianGrid2D : PbGrid2D
+    {
+        #region Constructors
+
+        protected internal PbRegularCartesianGrid2D(SoNetBase.ConstructorCommand c) : base(c)
+        {
+        }
+
+        protected internal unsafe PbRegularCartesianGrid2D(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+        {
+            bool flag = false;
+            checked
+            {
+                try
+                {
+                    base.SetUnmanagedHandle(obj, false);
+                    this.InitializeManagedFields();
+                    flag = true;
+                }
+                finally
+                {
+                    if (!flag)
+                    {
+                        base.Dispose();
+                    }
+                }
+            }
+        }
+        protected void InitializeManagedFields()
+        {
+            base.InitializeManagedFields();
+        }
+
+        public PbRegularCartesianGrid2D() : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+        {
+            bool flag = false;
+            try
+            {
+                this.CommonConstructor(true);
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose();
+                }
+            }
+        }
+
+        public PbRegularCartesianGrid2D(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max, float[] z) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+        {
+            bool flag = false;
+            try
+            {
+                this.CommonConstructor(num_x, num_y, x_min, y_min, x_max, y_max, z, true);
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose();
+                }
+            }
+        }
+
+        public PbRegularCartesianGrid2D(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+        {
+            bool flag = false;
+            try
+            {
+                this.CommonConstructor(num_x, num_y, x_min, y_min, x_max, y_max, true);
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose();
+                }
+            }
+        }
+
+
+        #endregion
+
+        //
+        // Methods
+        //
+        #region Methods
+
+        public unsafe void SetGeometry(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max)
+        {
+            IntPtr handle = this.m_HandleContainer.Handle;
+            NativeMethods.PbRegularCartesianGrid2D_SetGeometry((void*)handle, num_x, num_y, x_min, y_min, x_max, y_max);
+        }
+
+        public new void Dispose()
+        {
+            GC.SuppressFinalize(this);
+            base.Dispose();
+        }
+
+        public static unsafe void op_Assign(PbRegularCartesianGrid2D dst, PbRegularCartesianGrid2D mesh)
+        {
+            IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(mesh);
+            IntPtr handle = dst.m_HandleContainer.Handle;
+            NativeMethods.PbRegularCartesianGrid2D_Assign((void*)handle, (void*)unmanagedHandle);
+        }
+
+        #endregion
+    }
+}

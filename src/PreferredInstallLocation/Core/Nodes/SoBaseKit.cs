@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+using CYNOVIA.Inventor.Nodes;
+
+namespace CYNOVIA.Inventor.Nodekits
+{
+	public partial class SoBaseKit : SoNode, SoGetView
+	{
+		new protected void InitializeManagedFields()
+		{
+			base.InitializeManagedFields();
+		}
+
+		public static unsafe SoNodekitCatalog GetClassNodekitCatalog()
+		{
+			global::SoNodekitCatalog* pNativeReturn = global::Module1.SoBaseKit_getClassNodekitCatalog();
+			if (pNativeReturn == null)
+			{
+				return null;
+			}
+			return PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(SoNodekitCatalog) );
+		}
+
+		public SoNodeKitPath CreatePathToPart([In] String partName, [MarshalAs(UnmanagedType.U1)] bool makeIfNeeded)
+		{
+			return CreatePathToPart(partName,makeIfNeeded,null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe static bool IsSearchingChildren()
+		{
+			return 0 != *global::Module1.SoBaseKit_searchingChildren;
+		}
+
+		public static void SetSearchingChildren([MarshalAs(UnmanagedType.U1)] bool newVal)
+		{
+			global::Module1.SoBaseKit_setSearchingChildren((newVal? 1: 0));
+		}
+
+		protected internal SoBaseKit( SoNetBase.ConstructorCommand c ) : base ( c )
+		{
+		}
+
+		protected internal unsafe SoBaseKit(IntPtr obj, SoNetBase.ConstructorCommand c) : base ( SoNetBase.ConstructorCommand.DontCreateInstance )
+		{
+			SetUnmanagedHandle(new IntPtr((global::SoBaseKit*)obj.ToPointer()),false);
+			InitializeManagedFields();
+		}
+
+		// Interface Functions
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetViewportIsEnabled()
+		{
+			return false;
+		}
+
+		public virtual SbVec2f GetViewportOrigin()
+		{
+			SbVec2f ret = new SbVec2f(0,0);
+			return ret;
+		}
+
+		public virtual SbVec2f GetViewportSize()
+		{
+			SbVec2f ret = new SbVec2f(1,1);
+			return ret;
+		}
+
+	}
+}

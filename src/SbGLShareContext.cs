@@ -1,0 +1,7 @@
+namespace CYNOVIA.Inventor {
+    public struct SbGLShareContext
+    {
+        private unsafe void* shareContext;
+        private int shareContextID;
+    }
+}

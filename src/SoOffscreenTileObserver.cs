@@ -1,0 +1,38 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace CYNOVIA.Inventor {
+	public abstract partial class SoOffscreenTileObserver : SoNetBase
+	{
+		
+		//==============================
+		// IDisposable stuff
+		#region IDisposable Members
+		
+		unsafe protected override void DisposeInternal(bool disposingManaged)
+		{
+			if (!m_hasDispose) {
+				if (m_deleteUnmanagedWhenDisposing && m_HandleContainer.Handle!=IntPtr.Zero) {
+					PanObjectManager.ScheduleDelete(deleteDelegate, m_HandleContainer, GetType());
+				}
+				
+				base.DisposeInternal(disposingManaged);
+			}
+		}
+		
+		#endregion
+		
+		public void FinalizeNow() {
+			System.GC.SuppressFinalize(this);
+			((SoNetBase)this).Finalize();
+		}
+		
+		protected static SoNetBase.DeleteDelegate deleteDelegate = new SoNetBase.DeleteDelegate(SoOffscreenTileObserverDelete);
+		
+		private unsafe CustomOffscreenTileObserver* m_tileObserver;
+		private System.Runtime.InteropServices.GCHandle m_weakReference;
+		
+		public abstract SoOffscreenRenderer.AbortCodes TileUpdated(SoOffscreenRenderer offscreen, SoOffscreenTileProperty tileProperty, int numTiles);
+	}
+}

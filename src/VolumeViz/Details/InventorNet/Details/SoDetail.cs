@@ -1,0 +1,3 @@
+namespace CYNOVIA.Inventor.Details {
+    using CYNOVIA.Inventor;
+}

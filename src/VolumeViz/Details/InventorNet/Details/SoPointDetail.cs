@@ -1,0 +1,5 @@
+namespace CYNOVIA.Inventor.Details {
+    using CYNOVIA.Inventor.Nodes;
+    using System.Security;
+
+}

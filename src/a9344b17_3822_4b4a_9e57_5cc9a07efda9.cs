@@ -1,0 +1,76 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
+   using System;
+   using CYNOVIA.Inventor;
+   using CYNOVIA.Inventor.Elements;
+   using CYNOVIA.Inventor.Fields;
+   using CYNOVIA.Inventor.Misc;
+   using CYNOVIA.Inventor.Projectors;
+   using VRMLnodes;
+
+   public class SoVRMLIndexedTriangleSet : SoVRMLTriangle
+   {
+      #region Public Fields
+      public SoMFInt32 index;
+
+      #endregion
+
+
+      //
+      //  M E T H O D S
+      //
+
+      protected unsafe void InitializeManagedFields()
+      {
+         IntPtr operand;
+        IntPtr pointerOperand = m_HandleContainer.Handle;
+         operand = new IntPtr((void*) ((byte *) pointerOperand.ToPointer() + 560) );
+         index = new SoMFInt32(operand, ConstructorCommand.CreateFromInstance);
+         base.InitializeManagedFields();
+      }
+
+
+      //
+      //  C O N S T R U C T O R S
+      //
+
+      protected internal SoVRMLIndexedTriangleSet(ConstructorCommand c) : base(c)
+      {
+
+      }
+
+      protected internal unsafe SoVRMLIndexedTriangleSet( IntPtr obj, ConstructorCommand c ) : base(ConstructorCommand.DontCreateInstance)
+      {
+        bool constructorNotComplete = true;
+        try
+        {
+          IntPtr nativeOperand;
+          IntPtr operand;
+          global::SoVRMLIndexedTriangleSet * __value = (global::SoVRMLIndexedTriangleSet*) obj.ToPointer();
+          operand = new IntPtr((void*)__value);
+          this.SetUnmanagedHandle(operand, false);
+          IntPtr pointerOperand = m_HandleContainer.Handle;
+          nativeOperand = new IntPtr((void*) ((byte *) pointerOperand.ToPointer() + 560) );
+          index = new SoMFInt32(nativeOperand, ConstructorCommand.CreateFromInstance);
+          InitializeManagedFields();
+          constructorNotComplete = false;
+        }
+        finally
+        {
+          if ( constructorNotComplete == true)
+          {
+            Destruct();
+          }
+        }
+      }
+      public void Destruct()
+      {
+        System.GC.SuppressFinalize(this);
+        base.Finalize();
+      }
+
+      #region Get/Set Methods
+
+      #endregion
+   }
+}

@@ -1,0 +1,35 @@
+using System;
+
+namespace CYNOVIA.Inventor
+{
+	public struct SoCollidingPrimitive
+	{
+		public enum PrimitiveType
+		{
+			TRIANGLE = 3,
+			LINE_SEGMENT = 2,
+			SEGMENT = 2
+		}
+
+		unsafe void* m_path;
+		int m_type;
+		unsafe SoCollidingPrimitiveVertices m_vertex;
+
+		public unsafe SoPath Path
+		{
+			get
+			{
+				IntPtr _retVal = (IntPtr)m_path;
+				return (SoPath)PanObjectManager.GetManagedObjectFor(_retVal, typeof(SoPath), false);
+			}
+		}
+
+		public SoCollidingPrimitive.PrimitiveType Type
+		{
+			get
+			{
+				return (SoCollidingPrimitive.PrimitiveType)m_type;
+			}
+		}
+	}
+}

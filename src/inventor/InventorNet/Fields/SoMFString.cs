@@ -1,0 +1,4 @@
+namespace CYNOVIA.Inventor.Fields {
+    using CYNOVIA.Inventor.Fields.Enums;
+    using CYNOVIA.Inventor;
+}

@@ -1,0 +1,64 @@
+namespace CYNOVIA.Inventor {
+    using CYNOVIA.Inventor.Nodes;
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+
+    public partial class SoInput : SoNetBase {
+        protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged) {
+            if ((!m_hasDispose && m_deleteUnmanagedWhenDisposing) && (m_HandleContainer.Handle != IntPtr.Zero)) {
+                PanObjectManager.ScheduleDelete(deleteDelegate, m_HandleContainer, GetType());
+            }
+            base.DisposeInternal(disposingManaged);
+        }
+
+        public static unsafe ArrayList GetDirectories() {
+            void* directories = getDirectoryList();
+            int count = getLength(directories);
+            ArrayList list = new ArrayList(count);
+            for (int i = 0; i < count; i++) {
+                void** entry = getDirectory(directories, i);
+                string str = new string(getChars(*entry));
+                list.Add(str);
+            }
+            return list;
+        }
+
+        protected void InitializeManagedFields() {
+        }
+
+        public static void ClearDirectories() {
+            _ = ConstructorMutex;
+            ClearDirectoriesNative();
+        }
+
+        protected internal SoInput(ConstructorCommand c) : base(c) {
+        }
+
+        protected internal unsafe SoInput(IntPtr obj, ConstructorCommand c) : base(ConstructorCommand.DontCreateInstance) {
+            bool flag = false;
+            try {
+                void* inputPtr = obj.ToPointer();
+                nint num = new IntPtr(inputPtr);
+                base.SetUnmanagedHandle(num, false);
+                flag = true;
+            } finally {
+                if (!flag) {
+                    this.__Disposer();
+                }
+            }
+        }
+
+        protected static SoNetBase.DeleteDelegate deleteDelegate = new SoNetBase.DeleteDelegate(SoInputDelete);
+
+        public enum FileTypes {
+            ALL = 6,
+            CATIA5 = 5,
+            DXF = 2,
+            IGES = 3,
+            OpenFlight = 1,
+            OpenInventor = 0,
+            STEP = 4
+        }
+    }
+}

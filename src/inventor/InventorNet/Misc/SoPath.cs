@@ -1,0 +1,3 @@
+namespace CYNOVIA.Inventor.Misc {
+    using CYNOVIA.Inventor.Nodes;
+}

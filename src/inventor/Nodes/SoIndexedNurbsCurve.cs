@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+
+namespace CYNOVIA.Inventor.Nodes
+{
+public class SoIndexedNurbsCurve : CYNOVIA.Inventor.Nodes.SoShape
+{
+	public CYNOVIA.Inventor.Fields.SoSFInt32 numControlPoints;
+	public CYNOVIA.Inventor.Fields.SoMFInt32 coordIndex;
+	public CYNOVIA.Inventor.Fields.SoMFFloat knotVector;
+
+	protected
+unsafe void InitializeManagedFields() {
+		IntPtr numControlPoints_ptr;
+		IntPtr coordIndex_ptr;
+		IntPtr knotVector_ptr;
+		numControlPoints_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 228);
+		coordIndex_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 264);
+		knotVector_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 324);
+	numControlPoints = new Inventor.Fields.SoSFInt32(numControlPoints_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	coordIndex = new Inventor.Fields.SoMFInt32(coordIndex_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	knotVector = new Inventor.Fields.SoMFFloat(knotVector_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+		base.InitializeManagedFields();
+	}
+
+	protected internal SoIndexedNurbsCurve(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	{
+	}
+
+	protected internal unsafe SoIndexedNurbsCurve(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	{
+		bool ctor_success = false;
+		try {
+			IntPtr this_handle_container;
+			{
+				var this_raw_handle = (global::SoIndexedNurbsCurve*)obj.ToPointer();
+				this_handle_container = new System.IntPtr((void*)this_raw_handle);
+			}
+			SetUnmanagedHandle(this_handle_container, false);
+			InitializeManagedFields();
+			ctor_success = true;
+		}
+		finally {
+			if (!ctor_success) {
+				System.GC.SuppressFinalize(this);
+				base.Finalize();
+			}
+		}
+	} // end of protected CONSTRUCTOR SoIndexedNurbsCurve(IntPtr)
+
+	public void Finalize() {
+		System.GC.SuppressFinalize(this);
+		base.Finalize();
+	}
+} // end of class SoIndexedNurbsCurve
+
+} // end of namespace CYNOVIA.Inventor.Nodes

@@ -1,0 +1,74 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+
+namespace CYNOVIA.Inventor.Projectors
+{
+public partial class SbSphereSheetProjector : CYNOVIA.Inventor.Projectors.SbSphereProjector
+{
+	protected
+void InitializeManagedFields() {
+		base.InitializeManagedFields();
+	}
+
+	protected internal SbSphereSheetProjector(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	{
+	}
+
+	protected internal unsafe SbSphereSheetProjector(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	{
+		bool ctor_success = false;
+		try {
+			IntPtr this_handle_container;
+			{
+				var this_raw_handle = (global::SbSphereSheetProjector*)obj.ToPointer();
+				this_handle_container = new System.IntPtr((void*)this_raw_handle);
+			}
+			SetUnmanagedHandle(this_handle_container, false);
+			base.InitializeManagedFields();
+			ctor_success = true;
+		}
+		finally {
+			if (!ctor_success) {
+				System.GC.SuppressFinalize(this);
+				base.Finalize();
+			}
+		}
+	} // end of protected CONSTRUCTOR SbSphereSheetProjector(IntPtr)
+
+	public SbSphereSheetProjector() : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+		bool ctor_success = false;
+		try {
+			CommonConstructor(true);
+			ctor_success = true;
+		}
+		finally {
+			if (!ctor_success) {
+				System.GC.SuppressFinalize(this);
+				base.Finalize();
+			}
+		}
+	} // end of public CONSTRUCTOR SbSphereSheetProjector()
+
+	public SbSphereSheetProjector([System.Runtime.InteropServices.In] SbSphere sph) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+		bool ctor_success = false;
+		try {
+			CommonConstructor(sph, true);
+			ctor_success = true;
+		}
+		finally {
+			if (!ctor_success) {
+				System.GC.SuppressFinalize(this);
+				base.Finalize();
+			}
+		}
+	} // end of public CONSTRUCTOR SbSphereSheetProjector(SbSphere)
+
+	public void Finalize() {
+		System.GC.SuppressFinalize(this);
+		base.Finalize();
+	}
+} // end of class SbSphereSheetProjector
+
+} // end of namespace CYNOVIA.Inventor.Projectors

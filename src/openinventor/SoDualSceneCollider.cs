@@ -1,0 +1,113 @@
+using CYNOVIA.Inventor.Collision;
+using System;
+using System.Runtime.InteropServices;
+using CYNOVIA.Inventor;
+using CYNOVIA.Inventor.Misc;
+using CYNOVIA.Inventor.Nodes;
+namespace CYNOVIA.Inventor.Collision
+{
+	public partial class SoDualSceneCollider : SoNetBase
+	{
+		private unsafe SoDualSceneCollider.SoCustomDualSceneCollider* m_customDualSceneCollider;
+
+		private GCHandle m_gch;
+
+		private unsafe void ExtraConstructor()
+		{
+			this.m_customDualSceneCollider = null;
+		}
+
+		protected override void InitializeManagedFields()
+		{
+		}
+
+		public unsafe void SetMinEdgeLength(double minEdgeLength)
+		{
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajas((global::SoDualSceneCollider*)((void*)intPtr), minEdgeLength);
+		}
+
+		public unsafe double GetMinEdgeLength()
+		{
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			return Module1.ajat((global::SoDualSceneCollider*)((void*)intPtr));
+		}
+
+		public unsafe void SetStaticScene(SoPath scene, int max_triangles_per_leaf)
+		{
+			IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(scene);
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajaq((global::SoDualSceneCollider*)((void*)intPtr), (global::SoPath*)((void*)unmanagedHandle), max_triangles_per_leaf);
+		}
+
+		public unsafe void SetStaticScene(SoPath scene)
+		{
+			IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(scene);
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajaq((global::SoDualSceneCollider*)((void*)intPtr), (global::SoPath*)((void*)unmanagedHandle), 0);
+		}
+
+		public unsafe void SetMovingScene(SoPath @object, int max_triangles_per_leaf)
+		{
+			IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(@object);
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajap((global::SoDualSceneCollider*)((void*)intPtr), (global::SoPath*)((void*)unmanagedHandle), max_triangles_per_leaf);
+		}
+
+		public unsafe void SetMovingScene(SoPath @object)
+		{
+			IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(@object);
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajap((global::SoDualSceneCollider*)((void*)intPtr), (global::SoPath*)((void*)unmanagedHandle), 0);
+		}
+
+		public unsafe void Activate(SoTransform transform)
+		{
+			IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(transform);
+			IntPtr intPtr = base.m_HandleContainer.Handle;
+			Module1.ajar((global::SoDualSceneCollider*)((void*)intPtr), (global::SoTransform*)((void*)unmanagedHandle));
+		}
+
+		protected internal SoDualSceneCollider(SoNetBase.ConstructorCommand c) : base(c)
+		{
+			bool flag = false;
+			try
+			{
+				this.ExtraConstructor();
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					this.ajvn();
+				}
+			}
+		}
+
+		protected unsafe internal SoDualSceneCollider(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		{
+			bool flag = false;
+			try
+			{
+				IntPtr handle = new IntPtr((void*)((global::SoDualSceneCollider*)((void*)obj)));
+				base.SetUnmanagedHandle(handle, false);
+				this.ExtraConstructor();
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					this.ajvn();
+				}
+			}
+		}
+
+		public void FinalizeDualSceneCollider()
+		{
+			GC.SuppressFinalize(this);
+			base.Finalize();
+		}
+	}
+}

@@ -1,0 +1,29 @@
+namespace CYNOVIA.Inventor.Details {
+	public partial class SoDetail : CYNOVIA.Inventor.SoNetBase,System.ICloneable {
+		protected override void DisposeInternal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool disposingManaged) {
+			if (!this.m_hasDispose && this.m_deleteUnmanagedWhenDisposing && this.m_HandleContainer.Handle != System.IntPtr.Zero) {
+				CYNOVIA.Inventor.PanObjectManager.ScheduleDelete(deleteDelegate,this.m_HandleContainer,this.GetType());
+			}
+			base.DisposeInternal(disposingManaged);
+		}
+		protected void InitializeManagedFields() {}
+		protected internal SoDetail(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c) {}
+		protected internal unsafe SoDetail(System.IntPtr obj,CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+		bool flag1 = false;
+	try {
+System.IntPtr * obj_ptr = (System.IntPtr *)obj.ToPointer();
+	System.IntPtr ptr = new System.IntPtr(obj_ptr);
+this.SetUnmanagedHandle(ptr, false);	flag1 = true;
+	} finally {
+		if (!flag1) {
+			base.Dispose();
+		}
+	}
+		}
+		public void Dispose() {
+			System.GC.SuppressFinalize(this);
+			this.Finalize();
+		}
+		protected static CYNOVIA.Inventor.SoNetBase.DeleteDelegate deleteDelegate = new CYNOVIA.Inventor.SoNetBase.DeleteDelegate(CYNOVIA.Inventor.Details.SoDetail.SoDetailDelete);
+	}
+}
