@@ -148,7 +148,10 @@ public static SoNetBase CreateManagedObjectFor(IntPtr handle, Type managedType,
 	if (ctor != null)
 	{
 		object[] paramValues = {handle, SoNetBase.ConstructorCommand.DontCreateInstance};
-		return (SoNetBase) ctor.Invoke(paramValues);
+		SoNetBase obj = (SoNetBase) ctor.Invoke(paramValues);
+		if (deleteUnmanagedWhenDisposing)
+			obj.DeleteUnmanagedWhenDisposing = true;
+		return obj;
 	}
 	return null;
 }
@@ -173,6 +176,26 @@ public static void ScheduleDelete(SoNetBase.DeleteDelegate deleteDelegate, SoNet
 internal static void SetUnmanagedHandle(IntPtr handle, SoNetBase managedObject)
 {
 	SetUnmanagedHandle((object)handle, managedObject);
+}
+
+internal static void SetUnmanagedHandle(object handle, SoNetBase managedObject)
+{
+	SoNetBase.HandleContainer container = handle as SoNetBase.HandleContainer ?? new SoNetBase.HandleContainer((IntPtr)handle);
+	if (container.Handle != IntPtr.Zero)
+	{
+		lock (_registeredObject)
+		{
+			_registeredObject[new SoNetBase.HandleContainer(container.Handle)] = new ManagedObjectRecord(managedObject);
+		}
+	}
+}
+
+public static SoNetBase GetNetFieldOrCreate(IntPtr handle, Type fieldType, Type createType, [MarshalAs(UnmanagedType.U1)] bool create)
+{
+	SoNetBase obj = LookupHandle(handle);
+	if (obj != null && fieldType.IsAssignableFrom(obj.GetType()))
+		return obj;
+	return create ? CreateManagedObjectFor(handle, createType, false) : null;
 }
 
 internal static void SetDeleteUnmanagedWhenDisposing(SoNetBase.HandleContainer handle, [MarshalAs(UnmanagedType.U1)] bool value)

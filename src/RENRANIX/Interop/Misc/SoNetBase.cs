@@ -52,7 +52,7 @@ protected internal enum ConstructorCommand
 
 protected HandleContainer m_HandleContainer;
 protected bool m_hasDispose;
-internal static string ConstructorMutex;
+internal static SoMutex ConstructorMutex = new SoMutex();
 
 protected internal bool m_deleteUnmanagedWhenDisposing;
 
@@ -60,9 +60,36 @@ protected virtual void OnUnmanagedHandleSet()
 {
 }
 
-protected void InitializeManagedFields()
+protected virtual void InitializeManagedFields()
 {
 }
+
+internal const string _SoNetNativeDll = "SoNetNative";
+
+protected internal enum CreationPhase
+{
+	DoInitializeManagedFields = 0
+}
+
+// The one clean-up step of a failed construction, under the names that the wrappers call it by.
+protected internal static void CreateCleanup_(CreationPhase phase, SoNetBase obj) { obj.FinalizeFailedConstruction(); }
+protected static void DeleteUnmanagedHandle(IntPtr obj) { PanObjectManager.RemoveObjectMapping(new HandleContainer(obj)); }
+protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposingManaged) { DisposeInternal(disposingManaged); }
+public void Destroy() { FinalizeFailedConstruction(); }
+public void DestroyInstance() { FinalizeFailedConstruction(); }
+public void FinalizeNow() { FinalizeFailedConstruction(); }
+public void SelfFinalize() { FinalizeFailedConstruction(); }
+public void ReleaseInstance() { FinalizeFailedConstruction(); }
+public void Destruct() { FinalizeFailedConstruction(); }
+public void CleanupAfterFailedConstruction() { FinalizeFailedConstruction(); }
+public virtual void __dtor() { FinalizeFailedConstruction(); }
+public void DestroySoNetBase() { FinalizeFailedConstruction(); }
+public void FinalizeInstance() { FinalizeFailedConstruction(); }
+public void InternalDispose() { FinalizeFailedConstruction(); }
+public void DisposeSafe() { FinalizeFailedConstruction(); }
+public void StrongerDispose() { FinalizeFailedConstruction(); }
+public void ReleaseUnmanagedResources() { FinalizeFailedConstruction(); }
+public void __MCDestruct() { FinalizeFailedConstruction(); }
 
 protected virtual void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
 {

@@ -192,6 +192,41 @@ unsafe protected override void OnUnmanagedHandleSet()
 	}
 }
 
+private void SoBaseDispose([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
+{
+	if (m_candidateForStrongReference)
+		CandidateForStrongReference = false;
+	lock (PanReferenceManager.Instance)
+	{
+		if (m_weakReference.IsAllocated)
+		{
+			PanReferenceManager.Instance.RemoveWeakReference((IntPtr)m_weakReference);
+			m_weakReference.Free();
+		}
+	}
+}
+
+private unsafe delegate void NativeRefCountCB(void* userData);
+private static NativeRefCountCB s_nativeRefCountCB;
+
+// the native side calls it with the weak GCHandle given by RegisterNativeRefCountCBData when the ref count changes
+private static unsafe void RegisterNativeRefCountCB()
+{
+	s_nativeRefCountCB = new NativeRefCountCB(NativeRefCountChanged);
+	SoBaseDLL.setRefCounterCB(Marshal.GetFunctionPointerForDelegate(s_nativeRefCountCB).ToPointer());
+}
+
+private static unsafe void NativeRefCountChanged(void* userData)
+{
+	IntPtr handle = new IntPtr(userData);
+	if (PanReferenceManager.Instance.ContainsWeakReference(handle))
+	{
+		SoBase obj = (SoBase)GCHandle.FromIntPtr(handle).Target;
+		if (obj != null)
+			obj.InvokeRefCountCB();
+	}
+}
+
 unsafe protected void Ref()
 {
 	SoBaseDLL.ref_((global::SoBase*)this.UnmanagedHandle.ToPointer()) ;
