@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph {
 using System;
 using CYNOVIA.MeshViz.Graph;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Graph {
     public class PoCircleArcCtrRadTwoAngle : CYNOVIA.MeshViz.Graph.PoCircleArc {
         public CYNOVIA.Inventor.Fields.SoSFVec2f    center;
         public CYNOVIA.Inventor.Fields.SoSFFloat    radius;

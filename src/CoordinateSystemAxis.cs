@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph {
 using System;
 using CYNOVIA.MeshViz.Graph;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Graph {
     public class PoCoordinateSystemAxis : CYNOVIA.MeshViz.Graph.PoGraphMaster {
         public CYNOVIA.Inventor.Fields.SoSFVec3f    start;
         public CYNOVIA.Inventor.Fields.SoSFVec3f    end;

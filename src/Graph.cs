@@ -1,6 +1,6 @@
+namespace CYNOVIA.MeshViz.Graph {
 using System;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.MeshViz.Graph {
     public class PoNonLinearValueLegend2 : PoAutoValueLegend {
         protected     void InitializeManagedFields()
         {

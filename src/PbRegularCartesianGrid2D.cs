@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using CYNOVIA.Inventor;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace CYNOVIA.MeshViz.Data
-{
     public partial class PbRegularCartesianGrid2D : PbGrid2D
     {
         #region Constructors

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Data {
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.MeshViz.Data;
-namespace CYNOVIA.MeshViz.Data {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// Contains a field defining a triangle mesh. The mesh is defined by a set of nodes and triangles plus

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Data
-{
 	public partial class PoBaseStreamLine : PoMesh
 	{
 		public enum IntegrationDirections

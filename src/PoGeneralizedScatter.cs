@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -7,8 +9,6 @@ using CYNOVIA.MeshViz.Graph;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.MeshViz.Graph
-{
   public class PoGeneralizedScatter : CYNOVIA.MeshViz.Graph.PoChart
   {
     public SoMFNode markers;

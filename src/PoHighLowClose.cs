@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph {
 using System;
 using CYNOVIA.Inventor.Fields;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Graph {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// This node kit draws a high-low-close diagram from X, high, low and close values,

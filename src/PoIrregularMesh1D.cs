@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 
 
@@ -21,9 +23,6 @@ using SysMath = System.Math;
 
 
 
-namespace CYNOVIA.MeshViz.Nodes
-
-{
   public class PoIrregularMesh1D : PoMeshProperty
 
   {

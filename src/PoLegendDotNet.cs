@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Fields;
 #pragma warning disable 618
 // Class for handling PoLegend node
 
-namespace CYNOVIA.MeshViz.Graph
-{
 public class PoLegend : PoGraphMaster
 {
 public SoSFEnum titleVisibility;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Reflection;
 using CYNOVIA.Inventor;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.Fields;
 #pragma warning disable 618
 // Class for handling PoLinearValueLegend node
 
-namespace CYNOVIA.MeshViz.Graph
-{
 public partial class PoLinearValueLegend : PoAutoValueLegend
 {
 public SoSFEnum valueDistribution;

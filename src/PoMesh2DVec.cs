@@ -1,3 +1,4 @@
+namespace CYNOVIA.MeshViz.Data {
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
@@ -8,7 +9,6 @@ using CYNOVIA.Inventor.Elements;
 using System;
 using DWORD = System.UInt32;
 
-namespace CYNOVIA.MeshViz.Data {
     public class PoMesh2DVec : PoMesh2D {
         public SoSFInt32 density;
         public SoSFEnum eliminationStatus;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
@@ -6,8 +8,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
     public class PoPieChart : PoGraphMaster
     {
         private GCHandle m_setFormat_format_StrongReference;

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoPieChart3D : PoPieChart
 	{
 

@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
     public class PoProfile : PoNode
     {
         #region Constructors

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
@@ -9,8 +11,6 @@ using CYNOVIA.MeshViz.Data;
 #pragma warning disable 618
 // Class for handling PoSFCartesianGrid3D node
 
-namespace CYNOVIA.MeshViz.Fields
-{
 public class PoSFCartesianGrid3D : PoSFMesh
 {
 

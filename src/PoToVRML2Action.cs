@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Actions
+{
 using CYNOVIA.Inventor;
 using System.ComponentModel;
 using System;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.MeshViz.Actions
-{
 	public class PoToVRML2Action : SoToVRML2Action
 	{
 

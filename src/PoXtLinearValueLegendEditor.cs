@@ -1,6 +1,6 @@
+namespace CYNOVIA.MeshViz.Graph.Editors {
 using System;
 using System.Windows.Forms;
-namespace CYNOVIA.MeshViz.Graph.Editors {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// This legend editor allows end-users to define a legend for values normally

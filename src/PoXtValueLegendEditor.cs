@@ -1,7 +1,7 @@
-using System;
-using System.Runtime.CompilerServices;
 namespace CYNOVIA.MeshViz.Graph.Editors
 {
+using System;
+using System.Runtime.CompilerServices;
 	public class PoXtValueLegendEditor : PoXtLegendEditor
 	{
 		public enum ValueLegendMasks

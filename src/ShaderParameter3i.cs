@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes {
     public class SoShaderParameter3i : CYNOVIA.Inventor.Nodes.SoUniformShaderParameter {
         public CYNOVIA.Inventor.Fields.SoSFVec3i32    value;
 

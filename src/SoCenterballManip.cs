@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Manips
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Elements;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.Inventor.Manips
-{
   public class SoCenterballManip : CYNOVIA.Inventor.Manips.SoTransformManip
   {
     protected void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Engines
-{
 	public class SoConcatenate : SoEngine
 	{
 		protected new void InitializeManagedFields()

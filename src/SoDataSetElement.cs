@@ -1,10 +1,10 @@
+namespace CYNOVIA.LDM.Elements {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.LDM.Nodes;
-namespace CYNOVIA.LDM.Elements {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Engines {
 using System;
 using CYNOVIA.Inventor.Base;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.Engines {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.DirectViznodes {
 using System;
 using CYNOVIA.Inventor.Base;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.DirectViznodes;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.DirectViznodes {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// This node appy a camera shader <p>

@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.DirectViznodes {
 using System;
 using CYNOVIA.Inventor.Base;
 using CYNOVIA.Inventor.Fields;
@@ -5,7 +6,6 @@ using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.DirectViznodes;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.DirectViznodes {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// <b>Oiv Only:</b> <p>

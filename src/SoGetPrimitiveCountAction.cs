@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Actions {
 using System;
 
 using CYNOVIA.Inventor;
@@ -10,7 +11,6 @@ using CYNOVIA.Inventor.Elements;
 
 using DWORD = System.UInt32;
 
-namespace CYNOVIA.Inventor.Actions {
 	/// <summary>
 	/// Determines the primitive counts for a scene.
 	/// </summary>

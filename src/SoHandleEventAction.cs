@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Actions {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Base;
@@ -6,7 +7,6 @@ using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.Actions {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Elements;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.Inventor.Elements
-{
   public class SoLightAttenuationElement : CYNOVIA.Inventor.Elements.SoReplacedElement
   {
     protected void InitializeManagedFields()

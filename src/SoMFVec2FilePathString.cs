@@ -1,7 +1,7 @@
-using System;
-using System.Runtime.CompilerServices;
 namespace CYNOVIA.Inventor.Fields
 {
+using System;
+using System.Runtime.CompilerServices;
 	public class SoMFVec2FilePathString : SoMFVec2String
 	{
 		protected internal unsafe SoMFVec2FilePathString(ConstructorCommand c)

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoMFVec2String : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -33,8 +35,6 @@ using CYNOVIA.VolumeViz.Sequence;
 using CYNOVIA.VolumeViz.UI;
 using CYNOVIA.VolumeViz;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Fields
-{
 	/// <summary>
 	/// Creation and destruction of SoMFVec4us
 	/// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.Nodes;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.Inventor.Nodes
-{
   public class SoMaterial : CYNOVIA.Inventor.Nodes.SoNode
   {
     public SoMFColor ambientColor;

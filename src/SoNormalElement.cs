@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 using CYNOVIA.Inventor.Base;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.Elements {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

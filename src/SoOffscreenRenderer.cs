@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor
+{
 using System;
 
 
@@ -31,9 +33,6 @@ using CYNOVIA.Inventor.Nodes;
 
 
 
-namespace CYNOVIA.Inventor
-
-{
   public partial class SoOffscreenRenderer : SoNetBase
 
   {

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor {
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor {
 	public abstract partial class SoOffscreenTileObserver : SoNetBase
 	{
 		

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Sensors {
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.Sensors {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

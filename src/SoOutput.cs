@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor
-{
 	public partial class SoOutput : SoNetBase
 	{
 		protected static DeleteDelegate deleteDelegate = new DeleteDelegate(SoOutputDelete);

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 
 
@@ -21,9 +23,6 @@ using SysMath = System.Math;
 
 
 
-namespace CYNOVIA.Inventor.Image
-
-{
   public class SoPGXImageRW : SoRasterImageRW
 
   {

@@ -1,3 +1,5 @@
+namespace CYNOVIA.HardCopy
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.HardCopy;
 
-namespace CYNOVIA.HardCopy
-{
   public class SoPSVectorOutput : CYNOVIA.HardCopy.SoVectorOutput
   {
     protected void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.Inventor
-{
 	// 
 	// Wrapped class CYNOVIA.Inventor.SoPreferences
 	//

@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Inventor.Base;
 using CYNOVIA.Inventor.Fields;
@@ -6,7 +7,6 @@ using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Projection;
 using CYNOVIA.Inventor.Collections;
-namespace CYNOVIA.Inventor.Nodes {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// @GlobalInclude{InventorNet.doc} <p>

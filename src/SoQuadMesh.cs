@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 
 using CYNOVIA.Inventor;
@@ -10,7 +11,6 @@ using CYNOVIA.Inventor.Elements;
 
 using DWORD = System.UInt32;
 
-namespace CYNOVIA.Inventor.Nodes {
 	/// <summary>
 	/// Shape defined by a 2D array of quadrilaterals
 	/// </summary>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Draggers
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.Inventor.Draggers
-{
 	public partial class SoScale2Dragger : SoDragger
 	{
 		public SoSFVec3f scaleFactor;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
@@ -31,8 +33,6 @@ using CYNOVIA.VolumeViz.LDM;
 using CYNOVIA.VolumeViz.Sequence;
 using CYNOVIA.VolumeViz.UI;
 using CYNOVIA.VolumeViz;
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// Creation and destruction of SoSphere
 	/// </summary>

@@ -1,7 +1,7 @@
-using CYNOVIA.Inventor.Nodes;
-
 namespace CYNOVIA.Inventor.Components.Stereo
 {
+using CYNOVIA.Inventor.Nodes;
+
 	public interface SoStereoViewer
 	{
 		/**

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
@@ -32,8 +34,6 @@ using CYNOVIA.VolumeViz.Sequence;
 using CYNOVIA.VolumeViz.UI;
 using CYNOVIA.VolumeViz;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// Creation and destruction of SoTextProperty
 	/// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 
 
@@ -21,9 +23,6 @@ using SysMath = System.Math;
 
 
 
-namespace CYNOVIA.Inventor.Nodes
-
-{
   public class SoTextureUnit : SoNode
 
   {

@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.LDM.Nodes;
-namespace CYNOVIA.LDM.Nodes
-{
 	public partial class SoTransferFunction : SoNode
 	{
 		public struct ArrayOut

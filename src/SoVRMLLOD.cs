@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLLOD : SoVRMLParent
 	{
 		public SoMFFloat range;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
@@ -32,8 +34,6 @@ using CYNOVIA.VolumeViz.Sequence;
 using CYNOVIA.VolumeViz.UI;
 using CYNOVIA.VolumeViz;
 using CYNOVIA.Inventor.VRMLnodes;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	/// <summary>
 	/// Creation and destruction of SoVRMLTriangleSet
 	/// </summary>

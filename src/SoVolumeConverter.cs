@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Converters
+{
 using System;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
@@ -6,8 +8,6 @@ using CYNOVIA.LDM.Readers;
 using CYNOVIA.Inventor;
 
 
-namespace CYNOVIA.LDM.Converters
-{
 	public partial class SoVolumeConverter : SoBaseLDMConverter
 	{
 		

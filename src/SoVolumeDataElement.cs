@@ -1,10 +1,10 @@
+namespace CYNOVIA.VolumeViz.Elements {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.LDM.Elements;
 using CYNOVIA.VolumeViz.Nodes;
-namespace CYNOVIA.VolumeViz.Elements {
 	/// <summary>
 	/// <b>C#/.NET3.5/VC8.0</b> <p>
 	/// <b>VolViz Only:</b> <p>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Nodes;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.Inventor.Nodes
-{
   public class SoWWWInline : CYNOVIA.Inventor.Nodes.SoNode
   {
     public SoSFVec3f bboxCenter;

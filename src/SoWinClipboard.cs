@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Win
+{
 using System;
 
 
@@ -30,9 +32,6 @@ using CYNOVIA.Inventor.Nodes;
 
 
 
-namespace CYNOVIA.Inventor.Win
-
-{
   public partial class SoWinClipboard : SoNetBase
 
   {

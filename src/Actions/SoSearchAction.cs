@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -6,8 +8,6 @@ using CYNOVIA.Framework;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Actions
-{
     public partial class SoSearchAction : SoAction
     {
         public enum LookFors

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -7,8 +9,6 @@ using CYNOVIA.Framework;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Actions
-{
     public class SoSearchStepAction : SoSearchAction
     {
         [return : MarshalAs(UnmanagedType.U1)]

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Data {
 using System;
 using CYNOVIA.Inventor;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Data {
 
   /// <summary>
   /// Defines undefined precords in fields.

@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 using System.Runtime.InteropServices;
 
@@ -7,7 +8,6 @@ using CYNOVIA.MeshViz.Data;
 using CYNOVIA.MeshViz.Features;
 
 
-namespace CYNOVIA.Inventor.Elements {
   /// <summary>
   /// Element that contains the current value of the polygon offset.
   /// </summary>

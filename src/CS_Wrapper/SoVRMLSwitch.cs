@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.VRMLnodes {
 using System;
 
 using CYNOVIA.Inventor.Fields;
@@ -6,7 +7,6 @@ using CYNOVIA.MeshViz.Data;
 using CYNOVIA.MeshViz.Features;
 
 
-namespace CYNOVIA.Inventor.VRMLnodes {
   /// <summary>
   /// SoVRMLSwitch class.
   /// </summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 #region SoExtSelection
 	public partial class SoExtSelection : SoSelection
 	{

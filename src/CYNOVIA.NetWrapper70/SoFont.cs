@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// The SoFont class is a property node that defines the current font.
 	/// </summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFName : SoSField
 	{
 		protected void InitializeManagedFields()

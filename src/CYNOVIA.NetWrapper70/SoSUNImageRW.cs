@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.Inventor.Image
-{
 	/// <summary>
 	/// SoSUNImageRW is the SUN format raster image import module.
 	/// </summary>

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	/// <summary>
 	/// The SoTextureCoordinate3Element class is an element that contains an array of 3D (or 4D) texture coordinates. It also contains a flag, coordType, that is true when the 3D/4D texture coordinates are in explicit mode (TexGen is in coordFunction mode).
 	/// </summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	/// <summary>
 	/// The SoVRMLCylinderSensor class is a sensor that maps pointer motion (e.g., from a 2D locator) into a rotation on an invisible cylinder that is aligned with the Y axis of its local space.
 	/// </summary>

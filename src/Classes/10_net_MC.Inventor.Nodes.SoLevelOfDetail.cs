@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public unsafe partial class SoLevelOfDetail : SoGroup
     {
         public CYNOVIA.Inventor.Fields.SoMFFloat screenArea;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.MeshViz.Data
-{
     public unsafe partial class PoCellIndices : PoCellShape
     {
         public CYNOVIA.Inventor.Fields.SoSFFloat offset;

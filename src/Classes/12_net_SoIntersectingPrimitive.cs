@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor
+{
 using System;
 
 
-namespace CYNOVIA.Inventor
-{
     public struct SoIntersectingPrimitive
     {
         private unsafe global::SoPath* m_path;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Collision
+{
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.MathDLX;
 using CYNOVIA.Inventor;
 
 
-namespace CYNOVIA.Inventor.Collision
-{
     public unsafe partial class SoIntersectionDetectionAction : CYNOVIA.Inventor.Actions.SoAction
     {
         protected SoIntersectionDetectionAction.FilterCB filterCB;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.MeshViz.Data
-{
     public unsafe partial class PbPolarGrid2D : PbGrid2D
     {
 

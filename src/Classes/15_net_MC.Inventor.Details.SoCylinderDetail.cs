@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Details
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.Inventor.Details
-{
     public unsafe partial class SoCylinderDetail : SoDetail
     {
 

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Components.Stereo
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Base;
 
-namespace CYNOVIA.Inventor.Components.Stereo
-{
     public unsafe partial class SoHalfScreenStereo : SoBaseStereo
     {
 

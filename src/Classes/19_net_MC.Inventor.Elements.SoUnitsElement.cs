@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -11,8 +13,6 @@ using CYNOVIA.Inventor.Elements;
 
 
 
-namespace CYNOVIA.Inventor.Elements
-{
     public unsafe partial class SoUnitsElement : SoInt32Element
     {
 

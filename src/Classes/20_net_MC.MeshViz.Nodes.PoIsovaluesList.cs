@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.MathDLX;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.MeshViz.Nodes
-{
     public unsafe partial class PoIsovaluesList : PoNode
     {
         public CYNOVIA.Inventor.Fields.SoMFFloat isovaluesList;

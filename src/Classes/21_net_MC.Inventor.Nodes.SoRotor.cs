@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Nodes;
 
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public unsafe partial class SoRotor : SoRotation
     {
         public CYNOVIA.Inventor.Fields.SoSFFloat speed;

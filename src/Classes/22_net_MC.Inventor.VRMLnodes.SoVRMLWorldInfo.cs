@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.VRMLnodes;
 
 
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public unsafe partial class SoVRMLWorldInfo : SoVRMLNode
     {
         public CYNOVIA.Inventor.Fields.SoSFString title;

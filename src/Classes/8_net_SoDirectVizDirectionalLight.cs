@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.DirectViznodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.DirectViznodes
-{
     public unsafe class SoDirectVizDirectionalLight : VRMLnodes.SoVRMLDirectionalLight
     {
         public CYNOVIA.Inventor.Fields.SoMFString name;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 
 
-namespace CYNOVIA.MeshViz.Data
-{
     public unsafe partial class PoMeshCrossSection : PoMesh3D
     {
         public CYNOVIA.Inventor.Fields.SoSFPlane plane;

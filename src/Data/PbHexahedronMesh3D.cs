@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using System.Runtime.CompilerServices;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.MeshViz.Data
-{
 
     /*
       class SB_MESHVIZ_API PbHexahedronMesh3D : public PbIndexedMesh3D {

@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Data;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.MeshViz.Data
-{
 	public partial class PbQuadrangleMesh2D : PbIndexedMesh2D
 	{
 		protected void InitializeManagedFields()

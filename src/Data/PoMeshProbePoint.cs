@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Data
-{
 	public class PoMeshProbePoint : PoMesh
 	{
 		public SoSFVec3f position;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Data {
 using System;
 using CYNOVIA.MeshViz.Data;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Data {
     public class PoStreamLine : CYNOVIA.MeshViz.Data.PoBaseStreamLine {
         public CYNOVIA.Inventor.Fields.SoSFFloat    lineWidth;
 

@@ -1,7 +1,7 @@
-using System;
-using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 namespace CYNOVIA.MeshViz.Data
 {
+using System;
+using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 
     /*
       class SB_MESHVIZ_API PbMesh3D : public PbMesh {

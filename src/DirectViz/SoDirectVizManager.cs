@@ -1,10 +1,10 @@
+namespace CYNOVIA.DirectViz
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.DirectViz
-{
 public partial class SoDirectVizManager : CYNOVIA.Inventor.Nodes.SoNode
 {
 	public CYNOVIA.Inventor.Fields.SoSFBool accumulation;

@@ -1,6 +1,6 @@
+namespace CYNOVIA.Inventor.Draggers {
 using System;
 
-namespace CYNOVIA.Inventor.Draggers {
   public class SoTranslate1Dragger : SoDragger {
     public CYNOVIA.Inventor.Fields.SoSFVec3f translation;
 

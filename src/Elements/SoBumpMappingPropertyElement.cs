@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoBumpMappingPropertyElement : SoReplacedElement
     {
         public enum NormalMapSpaces

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoRenderObjectListElement : SoReplacedElement
 	{
 		protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using SoNode = CYNOVIA.Inventor.Nodes.SoNode;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.Elements
-{
 
     /*
       class COIN_DLL_API SoTextureCoordinateBindingElement : public SoReplacedTextureElement 

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoTransparencyTypeElement : SoInt32Element
 	{
 		protected void InitializeManagedFields()

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using SoState = CYNOVIA.Inventor.Misc.SoState;
 using SoShaderParameter = CYNOVIA.Inventor.Nodes.SoShaderParameter;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 using SoMFNode = CYNOVIA.Inventor.Fields.SoMFNode;
-namespace CYNOVIA.Inventor.Elements
-{
 
     /*
       class COIN_DLL_EXPORT SoUniformShaderParameterElement : public SoAccumulatedElement {

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Engines
-{
 	//
 	// Wrapped class CYNOVIA.Inventor.Engines.SoComposeVec2i32
 	//

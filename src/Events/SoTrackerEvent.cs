@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Events
+{
 using System;
 using Microsoft.VisualC;
 using CYNOVIA.Inventor.Actions;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 
-namespace CYNOVIA.Inventor.Events
-{
 	public class SoTrackerEvent : SoEvent
 	{
 		protected void InitializeManagedFields()

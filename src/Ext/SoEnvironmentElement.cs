@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.Inventor.Elements
-{
 	//
 	// Wrapped class CYNOVIA.Inventor.Elements.SoEnvironmentElement
 	//

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	// 
 	// Wrapped class CYNOVIA.Inventor.VRMLnodes.SoVRMLPROTODef
 	//

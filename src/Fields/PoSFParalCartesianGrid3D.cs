@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.MeshViz.Data;
-namespace CYNOVIA.MeshViz.Fields
-{
     public class PoSFParalCartesianGrid3D : PoSFMesh
     {
         protected new void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using System;
-using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 namespace CYNOVIA.Inventor.Fields
 {
+using System;
+using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 
     /*
        class COIN_DLL_API SoMFFilePathString : public SoMFString 

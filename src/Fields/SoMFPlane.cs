@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.Exceptions;
 using CYNOVIA.Inventor.Mathematical;
 using CYNOVIA.Inventor.Matrices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoMFPlane : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Fields
-{
     public class SoMFVec3s : SoMField
     {
         private GCHandle m_setValuesPointer_data_StrongReference;

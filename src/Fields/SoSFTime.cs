@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using SbTime = CYNOVIA.Inventor.SbTime;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.Fields
-{
 
 
     /*

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Base;
@@ -18,8 +20,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 using CYNOVIA.Inventor.VRMLnodes;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoLabel : PoChart
 	{
 		public enum Positions

@@ -1,10 +1,10 @@
+namespace CYNOVIA.HardCopy
+{
 using System;
 using Microsoft.VisualC;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.HardCopy
-{
 	public class SoVectorizeGDIAction : SoVectorizeAction
 	{
 		protected void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Image
+{
 using CYNOVIA.Inventor;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.Image
-{
 	public class SoJPEGImageRW : SoRasterImageRW
 	{
 		protected void InitializeManagedFields()

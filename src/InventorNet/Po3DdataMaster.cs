@@ -1,6 +1,6 @@
-using System;
 namespace CYNOVIA.MeshViz.Data
 {
+using System;
 /// <exclude/>
 public class Po3DdataMaster: CYNOVIA.MeshViz.Graph.PoBase
 {

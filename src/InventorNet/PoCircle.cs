@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Graph
 {
+using System;
+
     ///<summary>
     ///Provides a 2D circle. 
     ///</summary>

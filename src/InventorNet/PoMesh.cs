@@ -1,7 +1,7 @@
-using System;
-using System.Runtime.InteropServices;
 namespace CYNOVIA.MeshViz.Data
 {
+using System;
+using System.Runtime.InteropServices;
 
 /// <seealso cref="PoMesh2D"/>
 public class PoMesh: Po3DdataMaster

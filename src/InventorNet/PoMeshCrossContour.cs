@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Data
 {
+using System;
+
     ///<summary>
     ///Defines mesh as the intersection of input data
     ///along one plane.

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Data {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Data {
     public unsafe class PoStreamTadpoleMotion : CYNOVIA.MeshViz.Data.PoStreamParticleMotion {
         public CYNOVIA.Inventor.Fields.SoSFFloat width;
         public CYNOVIA.Inventor.Fields.SoSFFloat lengthFactor;

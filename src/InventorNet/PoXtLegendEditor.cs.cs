@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
@@ -5,8 +7,6 @@ using CYNOVIA.MeshViz.Graph.Editors;
 using CYNOVIA.Inventor.Win;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
 	public partial class PoXtLegendEditor : CYNOVIA.Inventor.Win.SoWinComponent
 	{
 		// GENMASTER CODE START

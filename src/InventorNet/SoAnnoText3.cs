@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
     ///<summary>
     ///Draws anno text. 
     ///</summary>

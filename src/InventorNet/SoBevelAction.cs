@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Actions
-{
 	public class SoBevelAction : SoAction
 	{
 		protected void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Elements {
     public unsafe class SoBevelPropertyElement : CYNOVIA.Inventor.Elements.SoReplacedElement {
         protected new void InitializeManagedFields() { 
             base.InitializeManagedFields();

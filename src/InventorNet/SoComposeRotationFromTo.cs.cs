@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Engines
-{
 	public class SoComposeRotationFromTo : SoEngine
 	{
 		// GENMASTER CODE START

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoCoordinateElement : SoReplacedElement
 	{
 		protected void InitializeManagedFields()

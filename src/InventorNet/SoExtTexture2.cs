@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public partial class SoExtTexture2 : SoTexture
 	{
 		protected class LoadUserDataCBData

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoLineWidthElement : SoFloatElement
 	{
 		// GENMASTER CODE START

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Fields
-{
     public unsafe class SoMFUniformShaderParameter : CYNOVIA.Inventor.Fields.SoMField
     {
         private GCHandle m_setValuesPointer_data_StrongReference;

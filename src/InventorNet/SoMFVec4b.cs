@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoMFVec4b : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoNonIndexedShape : SoVertexShape
 	{
 		// GENMASTER CODE START

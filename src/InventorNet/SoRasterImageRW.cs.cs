@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Image;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Image
-{
 	public class SoRasterImageRW : SoNetBase
 	{
 		// GENMASTER CODE START

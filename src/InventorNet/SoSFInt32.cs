@@ -1,6 +1,6 @@
-using System;
 namespace CYNOVIA.Inventor.Fields
 {
+using System;
 /// <exclude/>
 public class SoSFInt32: SoSField
 {

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Sensors
-{
 	public partial class SoSensor : SoNetBase
 	{
 		// GENMASTER CODE START

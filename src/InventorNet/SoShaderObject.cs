@@ -1,7 +1,7 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes {
     public unsafe class SoShaderObject : CYNOVIA.Inventor.Nodes.SoNode {
         public enum SourceTypes {
             ARB_PROGRAM = 0,

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes {
     public unsafe partial class SoShaderProgram : CYNOVIA.Inventor.Nodes.SoNode {
         public enum GeometryInputTypes {
             POINTS_INPUT = 0,

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Sensors
-{
 	public class SoTimerQueueSensor : SoSensor
 	{
 		// GENMASTER CODE START

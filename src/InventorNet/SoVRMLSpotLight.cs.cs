@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLSpotLight : SoVRMLLight
 	{
 		// GENMASTER CODE START

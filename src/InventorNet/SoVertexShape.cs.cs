@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Caches;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoVertexShape : SoShape
 	{
 		// GENMASTER CODE START

@@ -1,7 +1,7 @@
+namespace CYNOVIA.VolumeViz.Nodes {
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.VolumeViz.Nodes {
     public unsafe class SoVolumeIsosurface : SoVolumeShader {
         public CYNOVIA.Inventor.Fields.SoMFFloat isovalues;
         protected new void InitializeManagedFields() { 

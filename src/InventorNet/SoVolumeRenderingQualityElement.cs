@@ -1,9 +1,9 @@
+namespace CYNOVIA.VolumeViz.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.VolumeViz.Elements
-{
     public unsafe class SoVolumeRenderingQualityElement : CYNOVIA.Inventor.Elements.SoReplacedElement {
         protected new void InitializeManagedFields() { 
             base.InitializeManagedFields();

@@ -1,8 +1,8 @@
+namespace CYNOVIA.VolumeViz.Nodes {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.VolumeViz.Nodes {
     public unsafe class SoVolumeShader : CYNOVIA.Inventor.Nodes.SoShaderProgram {
         public enum ShaderPositions {
             DATA_COMBINE_FUNCTION = 16,

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Win
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor;
 
 
-namespace CYNOVIA.Inventor.Win
-{
     #region Managed Class Definition
     
     

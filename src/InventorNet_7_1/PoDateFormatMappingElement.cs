@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Elements
 {
+using System;
+
     ///<summary>
     ///Contains the curent date format mapping inside a scene graph.
     ///</summary>

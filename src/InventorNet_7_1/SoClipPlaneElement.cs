@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
     ///<summary>
     ///Maintains a state-based stack of clipping planes. 
     ///</summary>

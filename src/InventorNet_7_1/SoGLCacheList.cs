@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Caches
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Caches
-{
     ///<summary>
     ///A list of SoGLRenderCaches for ray-traversal. 
     ///</summary>

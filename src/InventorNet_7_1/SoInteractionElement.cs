@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
     ///<summary>
     ///Element that holds the interaction style. Set/Get. 
     ///</summary>

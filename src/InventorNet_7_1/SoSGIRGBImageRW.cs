@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Image
 {
+using System;
+
     ///<summary>
     ///A SoRasterImageRW for handling SGI Image format files. 
     ///</summary>

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.VRMLnodes
 {
+using System;
+
     ///<summary>
     ///Instances SoVRMLExternProto. 
     ///</summary>

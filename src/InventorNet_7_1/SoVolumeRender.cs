@@ -1,8 +1,8 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
     ///<summary>
     ///Node defining the volume rendering properties of a Data. 
     ///</summary>

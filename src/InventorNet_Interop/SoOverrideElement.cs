@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	using CYNOVIA.Inventor.Misc;
 	using CYNOVIA.Inventor.Nodes;
 

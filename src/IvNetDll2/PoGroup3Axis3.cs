@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -27,8 +29,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.MeshViz.Graph
-{
     // class definition
     public partial class PoGroup3Axis3 : PoBaseAxis
     {

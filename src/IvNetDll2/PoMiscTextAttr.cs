@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -26,8 +28,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.MeshViz.Nodes
-{
     // class definition
     public class PoMiscTextAttr : PoNode
     {

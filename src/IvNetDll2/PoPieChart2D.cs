@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -26,8 +28,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.MeshViz.Graph
-{
     // class definition
     public class PoPieChart2D : PoPieChart
     {       

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -27,8 +29,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.Inventor.Engines
-{
     // class definition
     public class SoComputeBoundingBox : SoEngine
     {       

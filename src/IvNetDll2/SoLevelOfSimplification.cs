@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -26,8 +28,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     // class definition
     public class SoLevelOfSimplification : SoLOD
     {       

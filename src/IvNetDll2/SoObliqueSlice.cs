@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -26,8 +28,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
     // class definition
     public class SoObliqueSlice : SoSlice
     {       

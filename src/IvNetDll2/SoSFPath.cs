@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Fields
-{
     // class definition
     public class SoSFPath : SoSField
     {

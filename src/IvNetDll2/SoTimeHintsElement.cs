@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Elements
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Manips;
@@ -26,8 +28,6 @@ using CYNOVIA.VolumeViz.Misc;
 using CYNOVIA.VolumeViz.Nodes;
 
 
-namespace CYNOVIA.LDM.Elements
-{
     // class definition
     public class SoTimeHintsElement : CYNOVIA.Inventor.Elements.SoReplacedElement
     {

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using SbTypes;
 using CYNOVIA.Inventor.Fields;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.Engines
-{
     public class SoDecomposeVec2f : SoEngine
     {
 

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using SbTypes;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
     public class SoSFVec2i32 : SoSField
     {
         protected void InitializeManagedFields()

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using SbTypes;
 using CYNOVIA.Inventor.Fields;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public class SoShaderParameter2i : SoUniformShaderParameter
     {
 

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.MPEG
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.MPEG
-{
 	/// <summary>
 	/// Renders MPEG movies in OpenGL.
 	/// 

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Manips
+{
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;
@@ -14,8 +16,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 
-namespace CYNOVIA.Inventor.Manips
-{
 	public class SoTransformerManip : SoTransformManip
 	{
 		protected void InitializeManagedFields()

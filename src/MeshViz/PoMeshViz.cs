@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.MeshViz
-{
 public class PoMeshViz : CYNOVIA.Inventor.SoNetBase
 {
 	protected void InitializeManagedFields()

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -21,8 +23,6 @@ using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Inventor.Subviews;
 using CYNOVIA.Inventor.VRMLnodes;
 
-namespace CYNOVIA.MeshViz.Data
-{
 	public class PbGrid3D : PbMesh3D
 	{
 		#region "Methods"

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -21,8 +23,6 @@ using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Inventor.Subviews;
 using CYNOVIA.Inventor.VRMLnodes;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoLightElement : SoAccumulatedElement
 	{
 		#region "Methods"

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// Displays a cylinder.
 	/// 

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 using SoNodekitCatalog = CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.Nodekits
-{
 
     /*
       class COIN_DLL_EXPORT SoCameraKit : public SoBaseKit

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Fields;
 using CYNOVIA.MeshViz.Nodes;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoPeriodIndexFilter : PoMesh1DFilter
 	{
 		public SoSFInt32 period;

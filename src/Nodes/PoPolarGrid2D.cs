@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -13,8 +15,6 @@ using CYNOVIA.MeshViz.Data;
 using CYNOVIA.MeshViz.Fields;
 using CYNOVIA.MeshViz.FileActions;
 using CYNOVIA.MeshViz.FileObjects;
-namespace CYNOVIA.MeshViz.Nodes
-{
     public partial class PoPolarGrid2D : PoMeshProperty
     {
         public PoSFPolarGrid2D mesh;

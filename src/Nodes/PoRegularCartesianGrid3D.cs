@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes {
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.MeshViz.Nodes;
 using CYNOVIA.MeshViz.Fields;
-namespace CYNOVIA.MeshViz.Nodes {
     public class PoRegularCartesianGrid3D : PoMeshProperty {
         public CYNOVIA.MeshViz.Fields.PoSFRegularCartesianGrid3D    mesh;
 

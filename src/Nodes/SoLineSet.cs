@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoLineSet : SoNonIndexedShape
 	{
 		public SoMFInt32 numVertices;

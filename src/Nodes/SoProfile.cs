@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using SFEnum = CYNOVIA.Inventor.Fields.SoSFEnum;
 using MFInt32 = CYNOVIA.Inventor.Fields.SoMFInt32;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.Nodes
-{
 
     /*
       class COIN_DLL_API SoProfile : public SoNode {

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using Microsoft.VisualC;
 using CYNOVIA.Inventor.Actions;
@@ -12,8 +14,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoTextureCoordinateNormalMap : SoTextureCoordinateFunction
 	{
 		protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using SFBool = CYNOVIA.Inventor.Fields.SoSFBool;
 using SFNode = CYNOVIA.Inventor.Fields.SoSFNode;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 
     /*
       class VRML97__API SoVRMLCollision : public SoVRMLGroup

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using Microsoft.VisualC;
 using CYNOVIA.Inventor.Actions;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLMaterial : SoVRMLNode
 	{
 		public SoSFColor diffuseColor;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLMetadataFloat : SoVRMLMetadataObject
 	{
 		public SoMFFloat value;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.InteropServices;
 using SFBool = CYNOVIA.Inventor.Fields.SoSFBool;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 
     /*
       class VRML97__API SoVRMLMovieTexture : public SoVRMLTexture

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	//
 	// Wrapped class CYNOVIA.Inventor.VRMLnodes.SoVRMLMultiTexture
 	//

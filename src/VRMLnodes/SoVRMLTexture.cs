@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using SFBool = CYNOVIA.Inventor.Fields.SoSFBool;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 
     /*
       class VRML97__API SoVRMLTexture : public SoVRMLNode

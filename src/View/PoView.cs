@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.View
+{
 using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;
@@ -16,8 +18,6 @@ using CYNOVIA.Inventor.Renderers;
 using CYNOVIA.Inventor.Scene;
 using CYNOVIA.Inventor.Sound;
 
-namespace CYNOVIA.MeshViz.View
-{
 	public class PoView : PoBaseView
 	{
 		protected void InitializeManagedFields()

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Caches
+{
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.Caches
-{
 	public class SoGLRenderCache : SoCache
 	{
 		protected void InitializeManagedFields()

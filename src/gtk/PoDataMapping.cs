@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoDataMapping : PoNode
 	{
 		public SoSFBool minThresholdEnabled;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.MeshViz.Nodes;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoHistogram : PoGraphMaster
 	{
 		public SoSFVec2f start;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoSingleHistogram : PoHistogram
 	{
 		public SoMFFloat value;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
 	public class PoXtLinearAxisEditor : PoXtCartesianAxisEditor
 	{
 		public enum LinearAxisMasks

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoBaseColor : SoNode
 	{
 		public SoMFColor rgb;

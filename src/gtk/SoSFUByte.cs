@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFUByte : SoSField
 	{
 		protected void InitializeManagedFields()

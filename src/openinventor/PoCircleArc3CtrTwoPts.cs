@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using CYNOVIA.MeshViz.Graph;
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoCircleArc3CtrTwoPts : PoCircleArc3
 	{
 		public SoSFVec3f center;

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using CYNOVIA.MeshViz.Graph;
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public partial class PoGroup2Axis : PoBaseAxis
 	{
 		public enum AxisTypes

@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using CYNOVIA.MeshViz.Nodes;
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Fields;
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoParalCartesianGrid3D : PoMeshProperty
 	{
 		public PoSFParalCartesianGrid3D mesh;

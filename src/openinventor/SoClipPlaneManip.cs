@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Manips
+{
 using CYNOVIA.Inventor.Manips;
 using CYNOVIA.Inventor.Nodes;
 using System;
@@ -5,8 +7,6 @@ using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
-namespace CYNOVIA.Inventor.Manips
-{
 	public class SoClipPlaneManip : SoClipPlane
 	{
 		public SoSFVec3f draggerPosition;

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Collision
+{
 using CYNOVIA.Inventor.Collision;
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Collision
-{
 	public partial class SoDualSceneCollider : SoNetBase
 	{
 		private unsafe SoDualSceneCollider.SoCustomDualSceneCollider* m_customDualSceneCollider;

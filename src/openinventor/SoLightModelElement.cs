@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using System;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoLightModelElement : SoNetBase
 	{
 		public enum Models

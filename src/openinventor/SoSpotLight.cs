@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Inventor.Nodes;
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoSpotLight : SoLight
 	{
 		public SoSFVec3f location;

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Manips
+{
 using CYNOVIA.Inventor.Manips;
 using CYNOVIA.Inventor.Nodes;
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Misc;
-namespace CYNOVIA.Inventor.Manips
-{
 	public class SoSpotLightManip : SoSpotLight
 	{
 		protected override void InitializeManagedFields()

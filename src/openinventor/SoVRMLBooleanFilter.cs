@@ -1,7 +1,7 @@
-using System;
-using CYNOVIA.Inventor;
 namespace CYNOVIA.Inventor.VRMLnodes
 {
+using System;
+using CYNOVIA.Inventor;
 	public class SoVRMLBooleanFilter : SoVRMLInterpolator
 	{
 		protected override void InitializeManagedFields()

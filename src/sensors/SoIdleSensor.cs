@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using CYNOVIA.Inventor;
 using System.ComponentModel;
 using System;
-namespace CYNOVIA.Inventor.Sensors
-{
 	public class SoIdleSensor : SoDelayQueueSensor
 	{
 		protected void InitializeManagedFields()

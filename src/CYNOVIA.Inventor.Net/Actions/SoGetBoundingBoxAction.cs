@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Actions
-{
 	public class SoGetBoundingBoxAction : SoAction
 	{
 		public enum ResetTypes

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFDouble : SoSField
 	{
 

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Details
 {
+using System;
+
 	public class SoCubeDetail : SoDetail
 	{
 		protected new void InitializeManagedFields()

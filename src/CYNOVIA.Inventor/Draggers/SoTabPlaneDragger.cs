@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Draggers
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Draggers
-{
 	public class SoTabPlaneDragger : SoDragger
 	{
 		public SoSFVec3f translation;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Engines
-{
 	public class SoBoolOperation : SoEngine
 	{
 		public enum Operations

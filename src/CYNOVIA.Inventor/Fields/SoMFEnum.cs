@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoMFEnum : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Nodekits
-{
 	public class SoWrapperKit : SoSeparatorKit
 	{
 		protected new void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoViewportRegionElement : SoElement
 	{
 		protected new void InitializeManagedFields()

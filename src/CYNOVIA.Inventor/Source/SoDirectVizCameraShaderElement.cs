@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor.DirectViznodes;
 using CYNOVIA.Inventor.Elements;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
 
 	/// <summary>
 	/// This element contains the current 3D Camera.

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Image
-{
 	/// <summary>
 	/// The RasterImage creation.
 	/// </summary>

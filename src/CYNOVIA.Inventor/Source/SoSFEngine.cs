@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Engines;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	/// <summary>
 	/// Single engine.
 	/// </summary>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Elements
-{
 
 	/// <summary>
 	/// Element containing the UNDISTORTED world-to-image coordinates matrix, used by LevelOfDetail.

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLBox : SoVRMLGeometry
 	{
 		public SoSFVec3f size;

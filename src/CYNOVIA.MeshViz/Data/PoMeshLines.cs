@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
 
-namespace CYNOVIA.MeshViz.Data
-{
 	public class PoMeshLines : PoMesh2D
 	{
 		protected new void InitializeManagedFields()

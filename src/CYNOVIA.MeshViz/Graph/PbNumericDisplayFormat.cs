@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Graph;
-namespace CYNOVIA.MeshViz.Graph
-{
 	//
 	// Wrapped class CYNOVIA.MeshViz.Graph.PbNumericDisplayFormat
 	//

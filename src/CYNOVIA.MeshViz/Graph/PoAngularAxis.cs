@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.MeshViz.Graph;
 using CYNOVIA.MeshViz.Graph.Marks;
-namespace CYNOVIA.MeshViz.Graph
-{
 	//
 	// Wrapped class CYNOVIA.MeshViz.Graph.PoAngularAxis
 	//

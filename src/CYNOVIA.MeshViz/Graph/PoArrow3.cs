@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodekits;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public partial class PoArrow3 : PoGraphMaster
 	{
 		public enum PatternTypes

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
-namespace CYNOVIA.MeshViz.Graph
-{
 	//
 	// Wrapped class CYNOVIA.MeshViz.Graph.PoGroup6Axis3
 	//

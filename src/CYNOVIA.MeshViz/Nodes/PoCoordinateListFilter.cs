@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoCoordinateListFilter : PoMesh1DFilter
 	{
 		public enum AxisType

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor.Fields;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Nodes.Datasets;
 using CYNOVIA.MeshViz.Nodes.Geometry;
 using CYNOVIA.MeshViz.Nodes.Renderer;
-namespace CYNOVIA.MeshViz.Nodes
-{
 	//
 	// Wrapped class CYNOVIA.MeshViz.Nodes.PoIndexListFilter
 	//

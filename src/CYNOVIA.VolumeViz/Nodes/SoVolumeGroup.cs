@@ -1,10 +1,10 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
 	public class SoVolumeGroup : SoGroup
 	{
 		public SoSFBool multiVolumes;

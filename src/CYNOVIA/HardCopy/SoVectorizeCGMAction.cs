@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.HardCopy
 {
+using System;
+
   public partial class SoVectorizeCGMAction : SoVectorizeAction
   {
     protected override void InitializeManagedFields()

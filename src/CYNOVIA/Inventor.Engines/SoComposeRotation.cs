@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Engines {
 using System;
 using CYNOVIA.Util.Native;
 
 
-namespace CYNOVIA.Inventor.Engines {
  	public class SoComposeRotation : CYNOVIA.Inventor.Engines.SoEngine {
 
 		public CYNOVIA.Inventor.Fields.SoMFVec3f axis;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields {
 using System.Runtime.InteropServices;
 using System;
 using CYNOVIA.Util.Native;
 using SbLinear;
 
 
-namespace CYNOVIA.Inventor.Fields {
  	public partial class SoSFArray : CYNOVIA.Inventor.Fields.SoSField {
 
 		private System.Runtime.InteropServices.GCHandle m_setValue_data_StrongReference;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Manips {
 using System.Runtime.InteropServices;
 using System;
 using CYNOVIA.Inventor.Nodes;
 
 
-namespace CYNOVIA.Inventor.Manips {
  	public class SoPointLightManip : CYNOVIA.Inventor.Nodes.SoPointLight {
 
    		///<summary><para>Initialization of all managed wrappers of public fields.</para></summary> 

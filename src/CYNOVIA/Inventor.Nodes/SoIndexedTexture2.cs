@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Util.Native;
 
 
-namespace CYNOVIA.Inventor.Nodes {
  	public class SoIndexedTexture2 : CYNOVIA.Inventor.Nodes.SoTexture {
 
 		public CYNOVIA.Inventor.Fields.SoSFFloat minValue;

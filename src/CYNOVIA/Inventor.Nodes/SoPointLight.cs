@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Util.Native;
 using SbLinear;
 
 
-namespace CYNOVIA.Inventor.Nodes {
  	public class SoPointLight : CYNOVIA.Inventor.Nodes.SoLight {
 
 		public CYNOVIA.Inventor.Fields.SoSFVec3f location;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Util.Native;
 using SbLinear;
 
 
-namespace CYNOVIA.Inventor.Nodes {
  	public class SoShuttle : CYNOVIA.Inventor.Nodes.SoTranslation {
 
 		public CYNOVIA.Inventor.Fields.SoSFVec3f translation0;

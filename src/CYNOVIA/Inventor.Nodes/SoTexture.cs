@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System.Runtime.InteropServices;
 using System;
 using CYNOVIA.Util.Native;
 
 
-namespace CYNOVIA.Inventor.Nodes {
  	public class SoTexture : CYNOVIA.Inventor.Nodes.SoNode {
 
 		public CYNOVIA.Inventor.Fields.SoSFBool useAutoMipmap;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Util.Native;
 using SbLinear;
 
 
-namespace CYNOVIA.Inventor.Nodes {
  	public class SoTextureCoordinate2 : CYNOVIA.Inventor.Nodes.SoNode {
 
 		public CYNOVIA.Inventor.Fields.SoMFVec2f point;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.VRMLnodes {
 using System;
 using CYNOVIA.Util.Native;
 
 
-namespace CYNOVIA.Inventor.VRMLnodes {
  	public class SoVRMLOrientationInterpolator : CYNOVIA.Inventor.VRMLnodes.SoVRMLInterpolator {
 
 		public CYNOVIA.Inventor.Fields.SoMFFloat key;

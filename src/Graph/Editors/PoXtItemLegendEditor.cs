@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using System;
 using Microsoft.VisualC;
 using CYNOVIA.Inventor.Actions;
@@ -23,8 +25,6 @@ using CYNOVIA.MeshVizXLabs.XtGraph.Editors;
 using CYNOVIA.Motif.Xt.Forms;
 using Microsoft.Win32;
 
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
 	public partial class PoXtItemLegendEditor : PoXtLegendEditor
 	{
 		public enum ItemLegendMasks

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
     public class PoAxis : PoBaseAxis
     {
         public enum AxisReverses

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Graph
 {
+using System;
+
     public class PoBaseAxis : PoGraphMaster
     {
         protected void InitializeManagedFields()

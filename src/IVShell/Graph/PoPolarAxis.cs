@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Graph
 {
+using System;
+
     public class PoPolarAxis : PoAxis
     {
         public enum MultFactorPositions

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Manips
 {
+using System;
+
     public class SoJackManip : SoTransformManip
 	{
         protected void InitializeManagedFields()

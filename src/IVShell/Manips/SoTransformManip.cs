@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Manips
 {
+using System;
+
     public class SoTransformManip : CYNOVIA.Inventor.Nodes.SoTransform
 	{
         protected void InitializeManagedFields()

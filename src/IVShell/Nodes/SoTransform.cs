@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
     public class SoTransform : SoTransformation
     {
         public CYNOVIA.Inventor.Fields.SoSFVec3f translation;

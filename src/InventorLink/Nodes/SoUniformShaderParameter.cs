@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Conversion;
 using CYNOVIA.Inventor.IntPtrExtensions;
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
   /// <summary>
   /// Managed wrapper class for SoUniformShaderParameter
   /// </summary>

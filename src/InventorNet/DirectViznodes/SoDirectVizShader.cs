@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.DirectViznodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.DirectViznodes
-{
   public class SoDirectVizShader : SoNode
   {
   

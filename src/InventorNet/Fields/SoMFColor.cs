@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using CYNOVIA.Inventor.Nodes;
 using System.Runtime.InteropServices;
 using SbLinear;
 
-namespace CYNOVIA.Inventor.Fields
-{
     public class SoMFColor : SoMField
     {
         //To keep the 'pointer safe'

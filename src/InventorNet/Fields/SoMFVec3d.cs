@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
     /// <summary>
     /// Class SoMFVec3d
     /// </summary>

@@ -1,7 +1,7 @@
+namespace CYNOVIA.Inventor.Fields {
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields {
 
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.Inventor.Engines;

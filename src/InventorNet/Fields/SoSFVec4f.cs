@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using CYNOVIA.Inventor.Nodes;
 using SbLinear;
 
-namespace CYNOVIA.Inventor.Fields
-{
     public class SoSFVec4f : SoSField
     {
         protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.Nodekits
-{
   public class SoSeparatorKit : SoBaseKit
   {
       public enum Cachings

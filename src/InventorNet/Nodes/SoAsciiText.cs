@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.Nodes
-{
   public class SoAsciiText : SoShape
   {
     public enum Justifications

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Inventor.Fields;
 using System;
 
-namespace CYNOVIA.Inventor.Nodes
-{
     /// <summary>
     /// Class SoLocateHighlight
     /// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 
 using CYNOVIA.Inventor;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Projectors;
 using CYNOVIA.Inventor.Sensors;
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     /// <summary>
     /// Class SoTransformSeparator
     /// </summary>

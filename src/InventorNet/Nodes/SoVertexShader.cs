@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes {
     using CYNOVIA.Inventor.Engines;
     using CYNOVIA.Inventor.Misc;
     using CYNOVIA.Inventor.Elements;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Inventor.Fields;
 using System;
 using System.Runtime.InteropServices;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Projectors;
 using CYNOVIA.Inventor.Sensors;
 
-namespace CYNOVIA.Inventor.Nodes
-{
     /// <summary>
     /// Class SoWWWAnchor
     /// </summary>

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Projectors
 {
+using System;
+
     /// <summary>
     /// Class SbLineProjector
     /// </summary>

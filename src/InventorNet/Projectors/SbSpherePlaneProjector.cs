@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Projectors
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Projectors
-{
     /// <summary>
     /// Class SbSpherePlaneProjector
     /// </summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
   public class SoVRMLAppearance : SoVRMLNode
   {
   

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using CYNOVIA.Inventor.Fields;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     /// <summary>
     /// Class SoVRMLVisibilitySensor
     /// </summary>

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Actions {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Actions {
 
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.Inventor.Engines;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Elements {
     public class SoDecimationPercentageElement : SoFloatElement {
         protected internal SoDecimationPercentageElement( SoNetBase.ConstructorCommand c ) : base( c ) {
         }

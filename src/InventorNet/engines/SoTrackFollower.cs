@@ -1,7 +1,7 @@
+namespace CYNOVIA.Inventor.Engines {
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Engines {
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.Inventor.Engines;
     using CYNOVIA.Inventor.Misc;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.IntPtrExtensions;
 using CYNOVIA.Inventor.Conversion;
 
 
-namespace CYNOVIA.Inventor.Fields
-{
   /// <summary>
   /// Managed wrapper class for SoSFVec4i32
   /// </summary>

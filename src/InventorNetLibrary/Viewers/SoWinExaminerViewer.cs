@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Win.Viewers
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.IntPtrExtensions;
 using CYNOVIA.Inventor.Fields;
 
 
-namespace CYNOVIA.Inventor.Win.Viewers
-{
   /// <summary>
   /// Managed wrapper class for SoWinExaminerViewer
   /// </summary>

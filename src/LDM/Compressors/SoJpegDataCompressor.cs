@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Compressors
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.LDM.Compressors
-{
     public class SoJpegDataCompressor : SoDataCompressor
     {
         protected new void InitializeManagedFields()

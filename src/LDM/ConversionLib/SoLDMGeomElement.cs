@@ -1,10 +1,10 @@
+namespace CYNOVIA.LDM
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.LDM
-{
 	public class SoLDMGeomElement : SoNetBase
 	{
 		private GCHandle m_setGeometry_action_StrongReference;

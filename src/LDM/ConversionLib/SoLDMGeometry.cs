@@ -1,11 +1,11 @@
+namespace CYNOVIA.LDM
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.LDM
-{
 	public class SoLDMGeometry : SoLDMLargeDataManagement
 	{
 		protected void InitializeManagedFields()

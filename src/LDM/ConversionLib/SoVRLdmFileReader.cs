@@ -1,10 +1,10 @@
+namespace CYNOVIA.LDM.Readers
+{
 using System;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.LDM.Nodes;
 
-namespace CYNOVIA.LDM.Readers
-{
 	public class SoVRLdmFileReader : SoLDMReader
 	{
 		protected void InitializeManagedFields()

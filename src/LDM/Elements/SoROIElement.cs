@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Elements
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.VRMLnodes;
-namespace CYNOVIA.LDM.Elements
-{
     public class SoROIElement : SoReplacedElement
     {
         protected new void InitializeManagedFields()

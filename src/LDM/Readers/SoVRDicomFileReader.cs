@@ -1,8 +1,8 @@
+namespace CYNOVIA.VolumeViz.Readers {
 using System;
 using CYNOVIA.LDM.Readers;
 using CYNOVIA.Inventor;
 using CYNOVIA.LDM.Nodes;
-namespace CYNOVIA.VolumeViz.Readers {
     public class SoVRDicomFileReader : CYNOVIA.LDM.Readers.SoVolumeReader {
         protected     void InitializeManagedFields()
         {

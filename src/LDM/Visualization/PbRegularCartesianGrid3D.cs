@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Data;
 
-namespace CYNOVIA.MeshViz.Data
-{
 	public partial class PbRegularCartesianGrid3D : PbGrid3D
 	{
 

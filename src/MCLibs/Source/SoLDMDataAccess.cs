@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.LDM.Nodes;
 using System.Runtime.InteropServices;
 using l;
 
-namespace CYNOVIA.LDM
-{
 	/// <summary>
 	/// Access to data sets stored in a LDM
 	/// </summary>

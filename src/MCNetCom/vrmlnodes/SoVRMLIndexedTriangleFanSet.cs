@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using SbTypes;
 using CYNOVIA.Inventor.Fields;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLIndexedTriangleFanSet : SoVRMLTriangle
     {
 

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using SbTypes;
 using CYNOVIA.Inventor.Fields;
@@ -5,8 +7,6 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLProximitySensor : SoVRMLNode
     {
 

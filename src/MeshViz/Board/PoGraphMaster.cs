@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.MeshViz.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Graph
-{
 public class PoGraphMaster : PoBase
 {
 	#region SoSeNodeBase

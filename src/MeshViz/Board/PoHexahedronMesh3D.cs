@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Nodes
-{
 public class PoHexahedronMesh3D : PoMeshProperty
 {
 	#region Fields

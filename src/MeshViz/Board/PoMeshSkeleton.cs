@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.MeshViz.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Data
-{
 public class PoMeshSkeleton : PoMesh3D
 {
 	#region Fields

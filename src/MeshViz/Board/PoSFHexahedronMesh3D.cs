@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.MeshViz.Fields
-{
 public class PoSFHexahedronMesh3D : PoSFMesh
 {
 	#region SoSeNodeBase

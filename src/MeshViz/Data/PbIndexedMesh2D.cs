@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 
 using CYNOVIA.Inventor;
@@ -16,8 +18,6 @@ using CYNOVIA.Inventor.Projectors;
 using CYNOVIA.Inventor.Sensors;
 
 
-namespace CYNOVIA.MeshViz.Data
-{
     /// <summary>
     /// Class PbIndexedMesh2D
     /// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 
 using CYNOVIA.Inventor;
@@ -13,8 +15,6 @@ using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Projectors;
 using CYNOVIA.Inventor.Sensors;
 
-namespace CYNOVIA.MeshViz.Graph
-{
     /// <summary>
     /// Class PoErrorPointField
     /// </summary>

@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 #pragma warning disable 1573
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Windows.Forms;
 using SbtreeWrapper;
@@ -31,8 +33,6 @@ using CYNOVIA.Inventor.STL;
 using  CYNOVIA.Inventor.STL.Containers;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.MeshViz.Graph;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoCircleArcCtrPtAngle : PoCircleArc
 	{
 		public CYNOVIA.Inventor.Fields.SoSFVec2f center;

@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 #pragma warning disable 1573
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Windows.Forms;
 using SbtreeWrapper;
@@ -31,8 +33,6 @@ using CYNOVIA.Inventor.STL;
 using  CYNOVIA.Inventor.STL.Containers;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.MeshViz.Graph;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLElevationGrid : SoVRMLGridShape
 	{
 		public CYNOVIA.Inventor.Fields.SoSFBool ccw;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public class SoVRMLDisk2D : SoVRMLGeometry
 	{
 		public SoSFFloat outerRadius;

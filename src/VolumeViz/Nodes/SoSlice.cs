@@ -1,9 +1,9 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
 public class SoSlice : CYNOVIA.VolumeViz.Nodes.SoVolumeShape
 {
 	public CYNOVIA.Inventor.Fields.SoSFBool enableBumpMapping;

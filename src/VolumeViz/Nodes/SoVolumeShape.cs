@@ -1,9 +1,9 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
 public class SoVolumeShape : CYNOVIA.Inventor.Nodes.SoShape
 {
 	public CYNOVIA.Inventor.Fields.SoSFEnum composition;

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor
 {
+using System;
+
 	public struct SoCollidingPrimitive
 	{
 		public enum PrimitiveType

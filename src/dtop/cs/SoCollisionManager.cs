@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Collision
+{
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Collision
-{
 	public partial class SoCollisionManager : SoNetBase
 	{
 		/// <summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Simplifier
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Simplifier;
 
-namespace CYNOVIA.Inventor.Simplifier
-{
 	public class SoDecimator : SoSimplifier
 	{
 		protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public partial class SoMFVec2d : SoMField
 	{
 		System.Runtime.InteropServices.GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Simplifier
+{
 using System;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Simplifier
-{
 	public class SoSimplifier : SoNetBase
 	{
 		protected void InitializeManagedFields()

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Draggers
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Draggers;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Draggers
-{
 	public class SoTranslate2Dragger : SoDragger
 	{
 		public SoSFVec3f translation;

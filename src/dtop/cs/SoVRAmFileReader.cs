@@ -1,10 +1,10 @@
+namespace CYNOVIA.VolumeViz.Readers
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.LDM.Nodes;
 using CYNOVIA.LDM.Readers;
 
-namespace CYNOVIA.VolumeViz.Readers
-{
 	public partial class SoVRAmFileReader : SoVolumeReader
 	{
 		protected void InitializeManagedFields()

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.Inventor.Fields
-{
     public class SoMFUInt32 : SoMField
     {
         private GCHandle m_setValuesPointer_data_StrongReference;

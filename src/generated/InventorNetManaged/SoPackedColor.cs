@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     /// <summary>
     /// Node that specifies one or more diffuse material colors, stored in a compact format.
     /// </summary>

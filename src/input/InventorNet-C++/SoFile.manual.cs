@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public  partial class SoFile : SoNode
 	{
 		// Fields

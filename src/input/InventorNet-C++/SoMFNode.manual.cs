@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public partial class SoMFNode : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public partial class SoMFVec4f : SoMField
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;

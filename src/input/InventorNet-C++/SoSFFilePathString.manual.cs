@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Windows.Forms;
 
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFFilePathString : SoSFString
 	{
 		protected void InitializeManagedFields()

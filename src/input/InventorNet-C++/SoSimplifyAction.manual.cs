@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using CYNOVIA.Inventor.Simplifier;
 
-namespace CYNOVIA.Inventor.Actions
-{
 	public  partial class SoSimplifyAction : SoAction
 	{
 

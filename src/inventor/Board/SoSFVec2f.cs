@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Details;
-namespace CYNOVIA.Inventor.Fields
-{
 public class SoSFVec2f : SoSField
 {
 	#region SoSeNodeBase

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Engines
-{
 public class SoTriggerAny : SoEngine
 {
 	#region Fields

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Details;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 public class SoVRMLIndexedShape : SoVRMLVertexShape
 {
 	#region Fields

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Components
+{
 using System;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Components
-{
     public class SoGraphicConfigTemplate : SoNetBase
     {
         protected void InitializeManagedFields() { }

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.VolumeViz.Details
 {
+using System;
+
     /// <summary>
     /// Class SoObliqueSliceDetail
     /// </summary>

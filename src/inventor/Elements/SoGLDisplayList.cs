@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Threading;
 
-namespace CYNOVIA.Inventor.Elements
-{
 public class SoGLDisplayList : CYNOVIA.Inventor.SoNetBase
 {
 	private System.Runtime.InteropServices.GCHandle m_setParentRenderCache_parent_StrongReference;

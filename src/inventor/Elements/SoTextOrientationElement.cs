@@ -1,7 +1,7 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Misc;
-namespace CYNOVIA.Inventor.Elements {
     public class SoTextOrientationElement : SoInt32Element {
         protected     void InitializeManagedFields()
         {

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Events
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.Inventor.Events
-{
 public class SoMouseWheelEvent : CYNOVIA.Inventor.Events.SoEvent
 {
 	protected

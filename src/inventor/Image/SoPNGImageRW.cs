@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.Inventor.Image
-{
 public class SoPNGImageRW : SoRasterImageRW
 {
 	protected

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Image {
 using System;
 using CYNOVIA.Inventor.Image;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Image.Metadata;
-namespace CYNOVIA.Inventor.Image {
     public class SoRasterImageFile : CYNOVIA.Inventor.Image.SoRasterImageIO {
         protected     void InitializeManagedFields()
         {

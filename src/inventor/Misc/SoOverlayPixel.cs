@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Misc
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Threading;
 
-namespace CYNOVIA.Inventor.Misc
-{
 public class SoOverlayPixel : CYNOVIA.Inventor.SoNetBase
 {
 	protected

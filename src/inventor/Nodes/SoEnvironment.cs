@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes {
     public class SoEnvironment : CYNOVIA.Inventor.Nodes.SoNode {
         public CYNOVIA.Inventor.Fields.SoSFFloat        ambientIntensity;
         public CYNOVIA.Inventor.Fields.SoSFColor        ambientColor;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
-namespace CYNOVIA.Inventor.Nodes {
     public class SoFragmentShader : CYNOVIA.Inventor.Nodes.SoShaderObject {
         protected     void InitializeManagedFields()
         {

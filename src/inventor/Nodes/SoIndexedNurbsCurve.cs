@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 public class SoIndexedNurbsCurve : CYNOVIA.Inventor.Nodes.SoShape
 {
 	public CYNOVIA.Inventor.Fields.SoSFInt32 numControlPoints;

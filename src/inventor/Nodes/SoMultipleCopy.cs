@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes {
     public class SoMultipleCopy : CYNOVIA.Inventor.Nodes.SoGroup {
         public CYNOVIA.Inventor.Fields.SoMFMatrix    matrix;
 

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes {
     public class SoPattern : CYNOVIA.Inventor.Nodes.SoNode {
         public CYNOVIA.Inventor.Fields.SoSFString    category;
         public CYNOVIA.Inventor.Fields.SoSFString    name;

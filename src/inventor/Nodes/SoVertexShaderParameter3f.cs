@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 public class SoVertexShaderParameter3f : CYNOVIA.Inventor.Nodes.SoVertexShaderParameter
 {
 	public CYNOVIA.Inventor.Fields.SoMFVec3f value;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -5,8 +7,6 @@ using CYNOVIA.Framework;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Errors;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.Nodes
-{
     public class SoVertexShaderParameter3s : SoVertexShaderParameter
     {
         public SoMFVec3s value;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Projectors
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace CYNOVIA.Inventor.Projectors
-{
 public partial class SbSphereSheetProjector : CYNOVIA.Inventor.Projectors.SbSphereProjector
 {
 	protected

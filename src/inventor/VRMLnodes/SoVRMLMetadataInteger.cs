@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.VRMLnodes
 {
+using System;
+
   public partial class SoVRMLMetadataInteger : SoVRMLMetadataObject
   {
     public CYNOVIA.Inventor.Fields.SoMFInt32 value;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.VRMLnodes {
 using System;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
-namespace CYNOVIA.Inventor.VRMLnodes {
     public class SoVRMLMetadataString : SoVRMLMetadataObject {
         public CYNOVIA.Inventor.Fields.SoMFString       value;
 

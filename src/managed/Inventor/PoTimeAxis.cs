@@ -1,5 +1,7 @@
 #region Using directives
 
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.Fields;
 
 #endregion
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public partial class PoTimeAxis : CYNOVIA.MeshViz.Graph.PoAxis , System.IDisposable 
 	{
 		/// <summary>Info returned from Coin :

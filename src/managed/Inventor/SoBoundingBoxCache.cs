@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Caches
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Caches
-{
 	public class SoBoundingBoxCache : SoCache , System.IDisposable 
 	{
 		protected void InitializeManagedFields() {

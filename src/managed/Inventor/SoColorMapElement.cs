@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoColorMapElement : CYNOVIA.Inventor.Elements.SoReplacedElement , System.IDisposable 
 	{
 		protected void InitializeManagedFields() {

@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Manips
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Manips
-{
 	public class SoDirectionalLightManip : CYNOVIA.Inventor.Nodes.SoDirectionalLight , System.IDisposable 
 	{
 		protected void InitializeManagedFields() {

@@ -1,12 +1,12 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Manips
+{
 using System;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Manips
-{
 	public class SoHandleBoxManip : CYNOVIA.Inventor.Manips.SoTransformManip , System.IDisposable 
 	{
 		protected void InitializeManagedFields() {

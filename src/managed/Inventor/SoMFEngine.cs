@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoMFEngine : CYNOVIA.Inventor.Fields.SoMField , System.IDisposable 
 	{
 		private System.Runtime.InteropServices.GCHandle m_setValuesPointer_data_StrongReference;

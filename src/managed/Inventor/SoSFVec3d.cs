@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Util;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFVec3d : CYNOVIA.Inventor.Fields.SoSField , System.IDisposable 
 	{
 		protected void InitializeManagedFields() {

@@ -1,13 +1,13 @@
 #region Using directives
 
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Util;
 using CYNOVIA.Inventor.Fields;
 
 #endregion
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoShaderStateMatrixParameter : CYNOVIA.Inventor.Nodes.SoUniformShaderParameter , System.IDisposable 
 	{
 		/// <summary>Info returned from Coin :

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using CYNOVIA.Inventor;
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public unsafe class SoVRMLMultiTextureTransform : SoVRMLNode
 	{
 		public CYNOVIA.Inventor.Fields.SoMFNode textureTransform;

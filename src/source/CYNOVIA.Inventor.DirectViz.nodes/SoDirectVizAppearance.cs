@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.DirectViznodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.DirectViznodes
-{
 	/// <summary>
 	/// Appearance information managed.
 	/// An SoDirectVizAppearance node defines the appearance of geometric shapes in a scene graph, including color, transparency, texture, anti-aliasing and behavior at mouse-over with a shader applied.

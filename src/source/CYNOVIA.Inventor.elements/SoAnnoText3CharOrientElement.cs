@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	/// <summary>
 	/// Is the 3 character glyph oriented or not.
 	/// </summary>

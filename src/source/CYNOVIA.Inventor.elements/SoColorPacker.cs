@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -10,8 +12,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	/// <summary>
 	/// An SoColorPacker manages the dynamic packing of colors.
 	/// SoColorPacker is used to to pack colors from a material element into an array. The packed color array is used when rendering colors in Shape Hints group nodes, such as SoIndexedFaceSet. 

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Engines
-{
 	/// <summary>
 	/// Decomposes vectors into their X, Y, and Z components.
 	/// </summary>

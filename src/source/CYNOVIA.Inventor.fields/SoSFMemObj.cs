@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	/// <summary>
 	/// Contains a pointer as a field.
 	/// </summary>

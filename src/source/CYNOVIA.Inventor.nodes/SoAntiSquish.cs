@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// Keeps an object from being stretched or squished when the camera moves or the window resizes.
 	/// SoAntiSquish keeps an object from being stretched or squished when the camera moves or the window is resized. 

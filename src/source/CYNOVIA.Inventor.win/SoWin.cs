@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Win
+{
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -9,8 +11,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Win
-{
 	public class SoWin : SoNetBase
 	{
 		static internal System.Windows.Forms.Control TopLevelControl;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Elements
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Engines;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.LDM.Elements
-{
 	/// <summary>
 	/// Element for compositor management
 	/// </summary>

@@ -1,8 +1,8 @@
+namespace CYNOVIA.LDM.Elements {
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Elements;
 
-namespace CYNOVIA.LDM.Elements {
   public class SoGeometryPriorityElement : CYNOVIA.Inventor.Elements.SoReplacedElement {
     protected void InitializeManagedFields() { base.InitializeManagedFields(); }
 

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.Sensors;
 using InvOS;
 
-namespace CYNOVIA.Inventor.Sensors
-{
 	public class SoNodeSensor : SoDataSensor
 	{
 		// InitializeManagedFields

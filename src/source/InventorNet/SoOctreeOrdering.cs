@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using InvOS;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoOctreeOrdering : SoRenderList
 	{
 		// Delegate declaration.

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Caches;
 using CYNOVIA.Inventor.Elements;
 using InvOS;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoCacheElement : SoElement
 	{
 		// InitializeManagedFields

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.Inventor.Nodes;
 using InvOS;
 
-namespace CYNOVIA.Inventor.Nodekits
-{
 	public class SoNodeKitListPart : SoNode
 	{
 		// InitializeManagedFields

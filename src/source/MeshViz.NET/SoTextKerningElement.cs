@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Elements;
 using InvOS;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoTextKerningElement : SoInt32Element
 	{
 		// InitializeManagedFields

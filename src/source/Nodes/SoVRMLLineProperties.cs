@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.VRMLnodes {
 using System;
 
 using CYNOVIA.Inventor.Fields;
@@ -5,7 +6,6 @@ using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor.VRMLnodes;
 
-namespace CYNOVIA.Inventor.VRMLnodes {
   public class SoVRMLLineProperties : SoVRMLNode {
     public CYNOVIA.Inventor.Fields.SoSFBool applied;
     public CYNOVIA.Inventor.Fields.SoSFInt32 lineType;

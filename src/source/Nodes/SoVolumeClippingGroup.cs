@@ -1,6 +1,6 @@
+namespace CYNOVIA.VolumeViz.Nodes {
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.VolumeViz.Nodes {
   public class SoVolumeClippingGroup : CYNOVIA.Inventor.Nodes.SoGroup {
     public CYNOVIA.Inventor.Fields.SoSFInt32 numPasses;
     public CYNOVIA.Inventor.Fields.SoSFBool clipOutside;

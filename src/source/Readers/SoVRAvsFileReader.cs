@@ -1,3 +1,4 @@
+namespace CYNOVIA.VolumeViz.Readers {
 using System;
 
 using CYNOVIA.Inventor.Misc;
@@ -6,7 +7,6 @@ using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.LDM.Nodes;
 using CYNOVIA.LDM.Readers;
 
-namespace CYNOVIA.VolumeViz.Readers {
   public partial class SoVRAvsFileReader : SoVolumeReader {
     protected void InitializeManagedFields() { base.InitializeManagedFields(); }
 

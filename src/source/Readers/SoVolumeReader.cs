@@ -1,3 +1,4 @@
+namespace CYNOVIA.LDM.Readers {
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
@@ -7,7 +8,6 @@ using CYNOVIA.MeshViz.Nodes;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.LDM.Nodes;
 
-namespace CYNOVIA.LDM.Readers {
   public abstract partial class SoVolumeReader : CYNOVIA.Inventor.Fields.SoFieldContainer {
     public enum CopyPolicies {
       COPY = 0,

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLTextureCoordinateGenerator : CYNOVIA.Inventor.VRMLnodes.SoVRMLNode
     {
         public CYNOVIA.Inventor.Fields.SoSFString mode;

@@ -1,7 +1,7 @@
-using CYNOVIA.Inventor;
-using CYNOVIA.Inventor.Nodekits;
 namespace CYNOVIA.MeshViz.Data
 {
+using CYNOVIA.Inventor;
+using CYNOVIA.Inventor.Nodekits;
 	public class PoMeshSkin : PoMesh3D
 	{
 		protected void InitializeManagedFields()

@@ -1,6 +1,6 @@
-using CYNOVIA.Inventor.Fields;
 namespace CYNOVIA.Inventor.Nodes
 {
+using CYNOVIA.Inventor.Fields;
 	public class SoBlinker : SoSwitch
 	{
 		public SoSFFloat speed;

@@ -1,6 +1,6 @@
-using CYNOVIA.Inventor.Fields;
 namespace CYNOVIA.Inventor.Nodes
 {
+using CYNOVIA.Inventor.Fields;
 	public class SoCube : SoShape
 	{
 		public SoSFFloat width;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	public class SoLazyElement : SoElement
 	{
 		public enum cases

@@ -1,7 +1,7 @@
-using CYNOVIA.Inventor.Fields;
-
 namespace CYNOVIA.Inventor.Engines
 {
+using CYNOVIA.Inventor.Fields;
+
 	public class SoOnOff : SoEngine
 	{
 		public SoSFTrigger on;

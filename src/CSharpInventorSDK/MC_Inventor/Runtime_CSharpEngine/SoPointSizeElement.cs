@@ -1,7 +1,7 @@
-using CYNOVIA.Inventor.Misc;
-using CYNOVIA.Inventor.Nodes;
 namespace CYNOVIA.Inventor.Elements
 {
+using CYNOVIA.Inventor.Misc;
+using CYNOVIA.Inventor.Nodes;
 	public class SoPointSizeElement : SoFloatElement
 	{
 		protected void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using CYNOVIA.Inventor.Misc;
-
 namespace CYNOVIA.HardCopy
 {
+using CYNOVIA.Inventor.Misc;
+
 	public class SoVectorizeHPGLAction : SoVectorizeAction
 	{
 		protected void InitializeManagedFields()

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	unsafe public class SoMFUByte : SoMField
 	{
 		#region Fields

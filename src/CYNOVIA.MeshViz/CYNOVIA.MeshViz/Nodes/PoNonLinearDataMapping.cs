@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.MeshViz.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	unsafe public class PoNonLinearDataMapping : PoDataMapping
 	{
 		#region Delegates

@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
 	public class PoXtLogAxisEditor : PoXtCartesianAxisEditor
 	{
 		public enum LogAxisMasks

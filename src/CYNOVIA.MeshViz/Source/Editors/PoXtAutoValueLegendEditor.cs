@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
@@ -6,8 +8,6 @@ using CYNOVIA.MeshViz.Graph.Editors;
 using System.Windows.Forms;
 using CYNOVIA.Inventor.Qt.Widgets;
 
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
 	/// <summary>
 	/// Parent Mask for displaying values automatically in a value legend.
 	/// </summary>

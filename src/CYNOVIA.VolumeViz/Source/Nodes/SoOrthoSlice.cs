@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.VolumeViz.Nodes;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Engines;
 
-namespace CYNOVIA.VolumeViz.Nodes
-{
 	/// <summary>
 	/// Extracts an orthogonal slice from a data set.
 	/// </summary>

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Components
 {
+using System;
+
   public partial class SoGraphicDevice : SoNetBase
   {
     protected override void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Elements
 {
+using System;
+
   public partial class SoFocalDistanceElement : CYNOVIA.Inventor.Elements.SoFloatElement
   {
     protected override void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Elements
 {
+using System;
+
   public partial class SoModifyLogicalViewportElement : SoElement
   {
     protected override void InitializeManagedFields()

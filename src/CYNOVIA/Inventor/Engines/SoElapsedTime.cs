@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Engines
 {
+using System;
+
   public partial class SoElapsedTime : SoEngine
   {
     public CYNOVIA.Inventor.Fields.SoSFTime timeIn;

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
   public partial class SoMarkerSet : SoPointSet
   {
     public CYNOVIA.Inventor.Fields.SoMFInt32 markerIndex;

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
   public partial class SoNurbsProfile : SoProfile
   {
     public CYNOVIA.Inventor.Fields.SoMFFloat knotVector;

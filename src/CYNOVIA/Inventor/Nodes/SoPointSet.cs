@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
   public partial class SoPointSet : SoNonIndexedShape
   {
     public CYNOVIA.Inventor.Fields.SoSFInt32 numPoints;

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
   public partial class SoScale : SoTransformation
   {
     public CYNOVIA.Inventor.Fields.SoSFVec3f scaleFactor;

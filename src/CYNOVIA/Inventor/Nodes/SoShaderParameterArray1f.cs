@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Nodes
 {
+using System;
+
   public partial class SoShaderParameterArray1f : SoUniformShaderParameter
   {
     public CYNOVIA.Inventor.Fields.SoMFFloat value;

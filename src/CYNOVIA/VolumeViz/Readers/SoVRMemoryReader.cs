@@ -1,9 +1,9 @@
+namespace CYNOVIA.VolumeViz.Readers
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using CYNOVIA.Inventor;
-namespace CYNOVIA.VolumeViz.Readers
-{
 	//
 	// Wrapped class CYNOVIA.VolumeViz.Readers.SoVRMemoryReader
 	//

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Actions
-{
     public class SoPickAction : SoAction
     {
         protected void InitializeManagedFields() { base.InitializeManagedFields(); }

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoNurbsPropertyElement : SoReplacedElement
     {
         public enum DrawStyles

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoShapeStyleElement : SoElement
     {
         protected void InitializeManagedFields() { base.InitializeManagedFields(); }

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public class SoNurbsProperty : SoNode
     {
         public CYNOVIA.Inventor.Fields.SoSFBitMask drawStyle;

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public class SoPerspectiveCamera : SoCamera
     {
         public CYNOVIA.Inventor.Fields.SoSFFloat heightAngle;

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Projectors
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
-namespace CYNOVIA.Inventor.Projectors
-{
     public class SbCylinderSectionProjector : SbCylinderProjector
     {
         protected void InitializeManagedFields() { base.InitializeManagedFields(); }

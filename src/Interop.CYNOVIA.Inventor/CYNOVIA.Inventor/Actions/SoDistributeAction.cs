@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Actions
-{
 	unsafe public class SoDistributeAction : SoAction
 	{
 		#region Enums

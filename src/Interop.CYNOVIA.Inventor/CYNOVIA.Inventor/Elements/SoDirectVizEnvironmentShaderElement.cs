@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.DirectViznodes;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	unsafe public class SoDirectVizEnvironmentShaderElement : SoReplacedElement
 	{
 		protected void InitializeManagedFields()

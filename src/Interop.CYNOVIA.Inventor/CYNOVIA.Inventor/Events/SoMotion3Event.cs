@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Events
+{
 using System;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Events
-{
 	unsafe public class SoMotion3Event : SoEvent
 	{
 		protected void InitializeManagedFields()

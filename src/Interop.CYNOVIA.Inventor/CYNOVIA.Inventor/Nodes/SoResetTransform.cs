@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	unsafe public class SoResetTransform : SoTransformation
 	{
 		#region Enums

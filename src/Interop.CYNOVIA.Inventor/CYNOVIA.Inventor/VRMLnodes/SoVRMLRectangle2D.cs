@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	unsafe public class SoVRMLRectangle2D : SoVRMLGeometry
 	{
 		#region Fields

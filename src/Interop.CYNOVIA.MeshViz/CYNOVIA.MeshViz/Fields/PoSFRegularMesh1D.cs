@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.MeshViz.Data;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Fields
-{
 	unsafe public class PoSFRegularMesh1D : PoSFMesh
 	{
 		#region Methods

@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.MeshViz.Fields;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	unsafe public class PoRegularMesh1D : PoMeshProperty
 	{
 		#region Fields

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 
 using CYNOVIA.Inventor;
@@ -15,8 +17,6 @@ using CYNOVIA.Inventor.Projectors;
 using CYNOVIA.Inventor.Sensors;
 
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     /// <summary>
     /// Class SoVRMLFontStyle
     /// </summary>

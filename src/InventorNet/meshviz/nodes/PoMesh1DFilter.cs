@@ -1,8 +1,8 @@
+namespace CYNOVIA.MeshViz.Nodes {
 using System;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Nodes {
     public class PoMesh1DFilter : PoNode {
         protected internal PoMesh1DFilter( SoNetBase.ConstructorCommand c ) : base( c ) {
         }

@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Nodes {
 using System;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Nodes {
     public class PoPeriodFilter : PoMesh1DFilter {
         public enum AxisType : int {
             Y = 1,

@@ -1,8 +1,8 @@
+namespace CYNOVIA.VolumeViz.Readers {
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.VolumeViz.Readers {
 
     using System.Runtime.InteropServices;
     using CYNOVIA.Inventor;

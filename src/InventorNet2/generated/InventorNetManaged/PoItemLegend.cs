@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Nodekits;
 
 
 
-namespace CYNOVIA.MeshViz.Graph
-{
     public partial class PoItemLegend : PoLegend
     {
         public SoSFVec2f start;

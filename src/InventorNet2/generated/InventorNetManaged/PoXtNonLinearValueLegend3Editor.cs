@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph.Editors
+{
 using System;
 using System.Windows.Forms;
 
 
 
-namespace CYNOVIA.MeshViz.Graph.Editors
-{
     public partial class PoXtNonLinearValueLegend3Editor : PoXtAutoValueLegendEditor
     {
         public enum NonLinearValueLegend3Masks : int

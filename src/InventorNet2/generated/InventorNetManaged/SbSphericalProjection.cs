@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Projection
+{
 using System;
 
 
 
-namespace CYNOVIA.Inventor.Projection
-{
     public class SbSphericalProjection : SbProjection
     {
         protected void InitializeManagedFields()

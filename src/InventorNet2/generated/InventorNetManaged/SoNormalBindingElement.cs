@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
 
 
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoNormalBindingElement : SoInt32Element
     {
         /// <summary>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
 
 
-namespace CYNOVIA.Inventor.Nodes
-{
     public class SoShaderParameterMatrix : SoUniformShaderParameter
     {
         public SoSFMatrix value;

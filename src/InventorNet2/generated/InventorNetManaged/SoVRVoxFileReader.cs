@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Readers
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.LDM.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.LDM.Readers;
 
 
 
-namespace CYNOVIA.VolumeViz.Readers
-{
     public partial class SoVRVoxFileReader : SoVolumeReader
     {
         protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 
 
 
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoWindowElement : SoElement
     {
         protected void InitializeManagedFields()

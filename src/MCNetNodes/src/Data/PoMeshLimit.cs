@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Mathematics;
@@ -39,8 +41,6 @@ using CYNOVIA.AdMesh.Nodes;
 
 #pragma warning disable 1591
 
-namespace CYNOVIA.MeshViz.Data
-{
     public class PoMeshLimit : PoMesh2D
     {
         

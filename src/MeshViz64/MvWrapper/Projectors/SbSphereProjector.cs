@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 #pragma warning disable 1573
+namespace CYNOVIA.Inventor.Projectors
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -32,8 +34,6 @@ using CYNOVIA.Inventor.STL;
 using  CYNOVIA.Inventor.STL.Containers;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.MeshViz.Graph;
-namespace CYNOVIA.Inventor.Projectors
-{
 	public class SbSphereProjector : SbProjector
 	{
 		#region Class methods code

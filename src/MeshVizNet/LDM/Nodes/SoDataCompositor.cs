@@ -1,10 +1,10 @@
+namespace CYNOVIA.LDM.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.LDM.Nodes
-{
 	public partial class SoDataCompositor : SoNode
 	{
 		public enum DataTypes

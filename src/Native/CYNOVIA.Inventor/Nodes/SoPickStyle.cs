@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 /// <summary>
 /// SoPickStyle indicates whether or not the shape should be considered pickable, and if so, how. 
 /// </summary>

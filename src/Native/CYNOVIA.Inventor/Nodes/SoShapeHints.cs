@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 /// <summary>
 /// Hints about shape. SoShapeHints indicates whether the shape nodes should use the VBOs if they are supported by available OpenGL library.  
 /// </summary>

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 /// <summary>
 /// Sets the texture coordinate binding mode. 
 /// 	Each texture coordinate may be associated with (or bound to) parts of a shape using one of several different binding mode values. 

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 /// <summary>
 /// Scales by scaleFactor specified units.
 /// 	SoUnits is a node that scales whatever geometry follows it by a specified scale factor. It also sets the current units type within Inventor, which is useful for label nodes or text nodes, when they are specified to be 3D, to know how large they should be.

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.Inventor.Engines;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoField : SoNetBase
 	{
 		protected void InitializeManagedFields()

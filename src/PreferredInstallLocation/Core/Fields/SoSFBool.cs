@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFBool : SoSField
 	{
 		new protected void InitializeManagedFields()

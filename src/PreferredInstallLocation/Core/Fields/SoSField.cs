@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Fields
 {
+using System;
+
 	public class SoSField : SoField
 	{
 

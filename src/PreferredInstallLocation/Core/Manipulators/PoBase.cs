@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoBase : SoBaseKit
 	{
 

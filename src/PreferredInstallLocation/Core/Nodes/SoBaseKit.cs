@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Nodekits
-{
 	public partial class SoBaseKit : SoNode, SoGetView
 	{
 		new protected void InitializeManagedFields()

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using CYNOVIA.Inventor.Misc;
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 public partial class SoFieldContainer: SoBase
 {
 

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes 
+{
 using System;
 using System.Reflection;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.VRMLnodes 
-{
 public class SoVRMLEXTERNPROTOField: SoBase
 {
 public enum Kinds

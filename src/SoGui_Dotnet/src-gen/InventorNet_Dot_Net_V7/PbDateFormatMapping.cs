@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	/// <summary>
 	/// This class handles a link between dates and values of some geometry coordinates
 	/// </summary>

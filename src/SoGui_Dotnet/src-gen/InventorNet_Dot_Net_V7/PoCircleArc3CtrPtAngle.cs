@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 
 using System.Windows.Forms;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Manips;
 using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	/// <summary>
 	/// This class defines an arc in three dimensional space defined by a center, a start point and an angle
 	/// </summary>

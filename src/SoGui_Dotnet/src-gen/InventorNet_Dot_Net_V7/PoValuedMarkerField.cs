@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Runtime.InteropServices;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	/// <summary>
 	/// This object defines a group of 2D positions with a value at each position and a marker.
 	/// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
@@ -6,8 +8,6 @@ using CYNOVIA.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Elements
-{
 	/// <summary>
 	/// This is an internal class. Don't use it if you don't really need.
 	/// </summary>

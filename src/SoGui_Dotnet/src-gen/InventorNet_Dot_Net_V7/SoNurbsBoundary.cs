@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Runtime.InteropServices;
 using CYNOVIA.Inventor.Manips;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	/// <summary>
 	/// The SoNurbsBoundary class
 	/// </summary>

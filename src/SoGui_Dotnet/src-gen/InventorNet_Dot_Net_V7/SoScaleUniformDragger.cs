@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Draggers
+{
 using System;
 
 using System.Windows.Forms;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Manips;
 using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Draggers
-{
 	/// <summary>
 	/// Scale uniformly
 	/// </summary>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Details
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Details
-{
 	/// <summary>
 	/// The SoTextDetail class
 	/// </summary>

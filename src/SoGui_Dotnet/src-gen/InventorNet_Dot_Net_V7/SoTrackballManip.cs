@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Manips
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Manips
-{
 	/// <summary>
 	/// The SoTrackballManip class
 	/// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Misc
+{
 using System;
 using System.Threading;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using CYNOVIA.Runtime.InteropServices;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Misc
-{
 	/// <summary>
 	/// Mechanism for simulated distributed graph.
 	/// </summary>

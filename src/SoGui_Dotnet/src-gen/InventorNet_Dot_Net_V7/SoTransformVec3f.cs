@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Collections;
 using CYNOVIA.Inventor.Events;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Engines
-{
 	/// <summary>
 	/// Vector transformation by a matrix
 	/// </summary>

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Win.Viewers
+{
 using System;
 
 using System.Windows.Forms;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Sensors;
 using CYNOVIA.Inventor.Viewers;
 using CYNOVIA.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Win.Viewers
-{
 	/// <summary>
 	/// The SoWinConstrainedViewer class
 	/// </summary>

@@ -1,8 +1,8 @@
+    namespace CYNOVIA.MeshViz.Data
+    {
 using System;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.MeshViz.Data
-    {
     public class PbPixelCell : PbCell
     {
 

@@ -1,11 +1,11 @@
+    namespace CYNOVIA.MeshViz.Data
+    {
 using System;
 using System.Windows.Forms;
 
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 
-    namespace CYNOVIA.MeshViz.Data
-    {
     public class PoCellFacets : PoCellShape
     {
 

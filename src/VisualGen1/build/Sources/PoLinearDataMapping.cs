@@ -1,9 +1,9 @@
+    namespace CYNOVIA.MeshViz.Nodes
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.MeshViz.Nodes
-    {
     public class PoLinearDataMapping : PoDataMapping
     {
 

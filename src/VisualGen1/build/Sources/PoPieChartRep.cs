@@ -1,11 +1,11 @@
+    namespace CYNOVIA.MeshViz.Graph
+    {
 using System;
 using System.Windows.Forms;
 
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 
-    namespace CYNOVIA.MeshViz.Graph
-    {
     public class PoPieChartRep : PoChart
     {
 

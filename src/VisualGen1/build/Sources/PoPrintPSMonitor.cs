@@ -1,9 +1,9 @@
+    namespace CYNOVIA.HardCopy.Editors
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.HardCopy.Editors
-    {
     public class PoPrintPSMonitor : PoPrintMonitor
     {
  public enum PrintPSMasks

@@ -1,10 +1,10 @@
+    namespace CYNOVIA.Inventor.Draggers
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Nodekits;
 
-    namespace CYNOVIA.Inventor.Draggers
-    {
     public class SoScale1Dragger : SoDragger
     {
 

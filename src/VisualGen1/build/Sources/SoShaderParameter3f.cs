@@ -1,9 +1,9 @@
+    namespace CYNOVIA.Inventor.Nodes
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.Inventor.Nodes
-    {
     public class SoShaderParameter3f : SoUniformShaderParameter
     {
 

@@ -1,9 +1,9 @@
+    namespace CYNOVIA.Inventor.Elements
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.Inventor.Elements
-    {
     public class SoTextAlignmentHElement : SoInt32Element
     {
         public enum AlignmentHs

@@ -1,9 +1,9 @@
+    namespace CYNOVIA.Inventor.VRMLnodes
+    {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
 
-    namespace CYNOVIA.Inventor.VRMLnodes
-    {
     public class SoVRMLStaticGroup : CYNOVIA.Inventor.Nodes.SoGroup
     {
         public enum Cachings

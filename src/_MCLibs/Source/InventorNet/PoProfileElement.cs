@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Elements
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.MeshViz.Nodes;
 using CYNOVIA.Inventor.Elements;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Elements
-{
 	/// <summary>
 	/// This element contains the filter for the profile display.
 	/// </summary>

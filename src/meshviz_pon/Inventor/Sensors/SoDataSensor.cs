@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using System.Runtime.CompilerServices;
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.Sensors
-{
 	public unsafe class SoDataSensor : SoDelayQueueSensor
 	{
 		public enum ChangeTypes

@@ -1,8 +1,8 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.Sensors
-{
 	public unsafe class SoDelayQueueSensor : SoSensor
 	{
 		protected new void InitializeManagedFields() {

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Sensors
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.Sensors
-{
 	public unsafe class SoFieldSensor : SoDataSensor
 	{
 		protected new void InitializeManagedFields() {

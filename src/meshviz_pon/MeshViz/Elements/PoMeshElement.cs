@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Elements
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Misc;
@@ -6,8 +8,6 @@ using CYNOVIA.MeshViz.Data;
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.MeshViz.Elements
-{
 	public unsafe class PoMeshElement : SoReplacedElement
 	{
 		protected new void InitializeManagedFields() {

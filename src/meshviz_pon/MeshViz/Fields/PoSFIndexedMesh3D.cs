@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Data;
 using System.Runtime.CompilerServices;
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-namespace CYNOVIA.MeshViz.Fields
-{
 	public unsafe class PoSFIndexedMesh3D : PoSFMesh
 	{
 		protected new void InitializeManagedFields() {

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-namespace CYNOVIA.MeshViz.Graph
-{
 	public unsafe class PoPolarLinAxis : PoPolarAxis
 	{
 		public enum GradFits

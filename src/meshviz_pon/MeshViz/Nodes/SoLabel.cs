@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.Nodes
-{
 	public unsafe class SoLabel : SoNode
 	{
 		public CYNOVIA.Inventor.Fields.SoSFName label;

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System.Runtime.CompilerServices;
 using System;
 using System.Security.Permissions;
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	public unsafe class SoVRMLPolyline2D : SoVRMLGeometry
 	{
 		public CYNOVIA.Inventor.Fields.SoMFVec2f lineSegments;

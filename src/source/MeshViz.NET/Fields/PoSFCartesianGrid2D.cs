@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -5,8 +7,6 @@ using CYNOVIA.MeshViz.Fields;
 using CYNOVIA.MeshViz.Data;
 using InvOS;
 
-namespace CYNOVIA.MeshViz.Fields
-{
 	public class PoSFCartesianGrid2D : PoSFMesh
 	{
 		// InitializeManagedFields

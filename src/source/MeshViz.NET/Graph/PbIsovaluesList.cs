@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Graph;
 using InvOS;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PbIsovaluesList : PbBase
 	{
 		// InitializeManagedFields

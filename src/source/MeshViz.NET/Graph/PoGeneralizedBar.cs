@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Nodekits;
 using CYNOVIA.MeshViz.Graph;
 using InvOS;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 	public class PoGeneralizedBar : PoBar
 	{
 		// Fields

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Nodes;
 using CYNOVIA.MeshViz.Fields;
 using InvOS;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoCartesianGrid2D : PoMeshProperty
 	{
 		// Fields

@@ -1,3 +1,5 @@
+namespace CYNOVIA.LDM.Manips
+{
 using CYNOVIA.Forge;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -6,8 +8,6 @@ using CYNOVIA.Nouns;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.LDM.Manips
-{
 	public class SoROIManip : SoROI
 	{
 		public SoSFBool boxOn;

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Forge;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Core;
@@ -8,8 +10,6 @@ using CYNOVIA.Inventor.Nodes;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public partial class SoCamera : SoNode
 	{
 		public SoSFEnum viewportMapping;

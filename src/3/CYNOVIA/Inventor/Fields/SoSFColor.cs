@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Fields
+{
 using CYNOVIA.Forge;
 using CYNOVIA.Inventor;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Fields
-{
 	public class SoSFColor : SoSField
 	{
 		protected void InitializeManagedFields()

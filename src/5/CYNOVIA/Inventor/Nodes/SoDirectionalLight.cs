@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using CYNOVIA.Forge;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 	public class SoDirectionalLight : SoLight
 	{
 		public SoSFVec3f direction;

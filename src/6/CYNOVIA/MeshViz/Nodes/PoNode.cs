@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using CYNOVIA.Forge.MESHVIZ;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 using System;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoNode : SoNode
 	{
 		protected void InitializeManagedFields()

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Nodes
+{
 using CYNOVIA.Forge.MESHVIZ;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.MeshViz.Fields;
 using System;
 
-namespace CYNOVIA.MeshViz.Nodes
-{
 	public class PoMeshProperty : PoNode
 	{
 		protected void InitializeManagedFields()

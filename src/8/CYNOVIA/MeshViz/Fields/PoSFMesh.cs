@@ -1,10 +1,10 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using CYNOVIA.Forge.MESHVIZ;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
 using System;
 
-namespace CYNOVIA.MeshViz.Fields
-{
 	public class PoSFMesh : SoSField
 	{
 		protected void InitializeManagedFields()

@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Fields
+{
 using CYNOVIA.Forge;
 using CYNOVIA.Forge.MESHVIZ;
 using CYNOVIA.Inventor;
@@ -6,8 +8,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.MeshViz.Fields
-{
 	public class PoSFRegularCartesianGrid2D : PoSFMesh
 	{
 		protected void InitializeManagedFields()

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Inventor.Misc;
 using CYNOVIA.Inventor.Nodes;
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Engines;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 	/// <summary>
 	/// Defines a set of 3D coordinates.
 	/// </summary>

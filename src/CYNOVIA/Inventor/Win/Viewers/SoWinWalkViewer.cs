@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.Inventor.Win.Viewers
 {
+using System;
+
   public partial class SoWinWalkViewer : SoWinConstrainedViewer
   {
     protected override void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using System;
-
 namespace CYNOVIA.MeshViz.Graph.Editors
 {
+using System;
+
   public partial class PoXtNonLinearValueLegend2Editor : PoXtAutoValueLegendEditor
   {
     protected override void InitializeManagedFields()

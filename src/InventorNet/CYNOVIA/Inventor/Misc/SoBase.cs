@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Misc
+{
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -7,8 +9,6 @@ using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Misc
-{
 public partial class SoBase: SoNetBase
 {
 

@@ -1,6 +1,6 @@
+namespace CYNOVIA.MeshViz.View {
 using System;
 
-namespace CYNOVIA.MeshViz.View {
 
 	/// <summary>
 	/// This class defines the properties and actions of a scene view.

@@ -1,6 +1,6 @@
+namespace CYNOVIA.Inventor.Elements {
 using System;
 
-namespace CYNOVIA.Inventor.Elements {
 
 	/// <summary>
 	/// Maintains the name of the current texture. 

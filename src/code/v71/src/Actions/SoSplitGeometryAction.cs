@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Actions
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.Actions
-{
     public class SoSplitGeometryAction : SoAction
     {
         protected static PreCallback preCB = null;

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using CYNOVIA.Inventor.Elements;
 using CYNOVIA.Inventor.Misc;
 
-namespace CYNOVIA.Inventor.Elements
-{
     public class SoTextOutlineEnabledElement : SoInt32Element
     {
         protected void InitializeManagedFields()

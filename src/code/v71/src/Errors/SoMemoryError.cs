@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Errors
+{
 using System;
 using System.Security;
 using CYNOVIA.Inventor.Errors;
 
-namespace CYNOVIA.Inventor.Errors
-{
     public class SoMemoryError : SoError
     {
         

@@ -1,11 +1,11 @@
+namespace CYNOVIA.HardCopy
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using CYNOVIA.Inventor.Actions;
 using CYNOVIA.HardCopy;
 
-namespace CYNOVIA.HardCopy
-{
     public class SoToU3DAction : CYNOVIA.Inventor.Actions.SoAction
     {
         protected void InitializeManagedFields()

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Image
+{
 using System;
 using System.Security;
 using CYNOVIA.Inventor.Image;
 
-namespace CYNOVIA.Inventor.Image
-{
     public class SoTIFFImageRW : SoRasterImageRW
     {
         public enum CompressionModes

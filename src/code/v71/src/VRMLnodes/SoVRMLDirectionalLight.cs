@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Security;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.VRMLnodes;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLDirectionalLight : SoVRMLLight
     {
         public SoSFVec3f direction;

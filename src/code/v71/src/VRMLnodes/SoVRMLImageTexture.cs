@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.VRMLnodes;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLImageTexture : SoVRMLTexture
     {
         public enum FileTypes

@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.Draggers
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 
 
-namespace CYNOVIA.Inventor.Draggers
-{
 /// <summary>
 /// A dragger with rotation, translation and scale factor outputs.
 /// </summary>

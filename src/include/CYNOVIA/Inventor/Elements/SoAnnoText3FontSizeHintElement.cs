@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Elements
+{
 using System;
 
 using CYNOVIA.Inventor.Misc;
 
 
-namespace CYNOVIA.Inventor.Elements
-{
 /// <summary>
 /// Class SoAnnoText3FontSizeHintElement
 /// </summary>

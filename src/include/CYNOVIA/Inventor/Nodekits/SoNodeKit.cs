@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.Nodekits
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 
 
-namespace CYNOVIA.Inventor.Nodekits
-{
 public class SoNodeKit : SoNetBase
 {
 protected void InitializeManagedFields()

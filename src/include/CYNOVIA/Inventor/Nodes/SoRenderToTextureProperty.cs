@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using System.Runtime.InteropServices;
 
@@ -5,8 +7,6 @@ using CYNOVIA.Inventor.Components;
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Actions;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 /// <summary>
 /// SoRenderToTextureProperty renders a node list into a 2D texture.
 /// </summary>

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 public class SoVRMLFillProperties : SoVRMLNode
 {
 public CYNOVIA.Inventor.Fields.SoSFBool filled;

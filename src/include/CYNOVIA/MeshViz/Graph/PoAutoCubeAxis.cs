@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 
 
-namespace CYNOVIA.MeshViz.Graph
-{
 /// <summary>
 /// PoAutoCubeAxis creates an axis rectangular box using the coordinates given for the minimum starting corner and the maximum finishing corner.
 /// </summary>

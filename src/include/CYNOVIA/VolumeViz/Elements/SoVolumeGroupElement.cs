@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Elements
+{
 using System;
 
 using CYNOVIA.Inventor;
@@ -8,8 +10,6 @@ using CYNOVIA.VolumeViz.Nodes;
 using CYNOVIA.Inventor.Elements;
 
 
-namespace CYNOVIA.VolumeViz.Elements
-{
 /// <summary>
 /// Class SoVolumeGroupElement
 /// </summary>

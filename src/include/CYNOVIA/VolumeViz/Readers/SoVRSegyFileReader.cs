@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Readers
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
@@ -8,8 +10,6 @@ using CYNOVIA.LDM.Readers;
 using CYNOVIA.LDM.Nodes;
 
 
-namespace CYNOVIA.VolumeViz.Readers
-{
 /// <summary>
 /// SoVRSegyFileReader - Reads SEG-Y file.
 /// </summary>

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Win
+{
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System;
 
-namespace CYNOVIA.Inventor.Win
-{
 
 	/// <summary>SoWinComponent is the base class for all Windows components. A
 	/// Windows component could be a viewer or something that is going to be

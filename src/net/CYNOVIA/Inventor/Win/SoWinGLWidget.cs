@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Win
+{
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System;
 
-namespace CYNOVIA.Inventor.Win
-{
 
 	/// <summary>Base class OpenGL rendering area manager for Windows components.</summary>
 	public class SoWinGLWidget: SoWinComponent

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Components.Stereo
+{
 using System;
 using System.Runtime.InteropServices;
 
 
-namespace CYNOVIA.Inventor.Components.Stereo
-{
     public class SoInterlacedStereo : SoBaseStereo
     {
         #region methods

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Engines
-{
     public class SoComposeVec3f : SoEngine
     {
         #region fields

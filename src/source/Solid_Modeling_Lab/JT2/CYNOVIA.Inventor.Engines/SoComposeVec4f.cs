@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.Engines
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.Engines
-{
     public class SoComposeVec4f : SoEngine
     {
         #region fields

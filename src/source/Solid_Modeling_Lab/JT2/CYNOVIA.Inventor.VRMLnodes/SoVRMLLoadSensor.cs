@@ -1,11 +1,11 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using System.Runtime.InteropServices;
 
 
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLLoadSensor : SoVRMLNode
     {
         #region fields

@@ -1,10 +1,10 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodes;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLScript : SoNode
     {
         #region fields

@@ -1,9 +1,9 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 
 using CYNOVIA.Inventor.Fields;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
     public class SoVRMLTextureBackground : SoVRMLNode
     {
         #region fields

@@ -1,10 +1,10 @@
+namespace CYNOVIA.LDM.Compressors
+{
 using System;
 
 
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.LDM.Compressors
-{
     public class SoGzipDataCompressor : SoDataCompressor
     {
         #region methods

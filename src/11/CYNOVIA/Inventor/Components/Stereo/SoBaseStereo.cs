@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Components.Stereo
+{
 using CYNOVIA.Forge.STEREO;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Encoders;
@@ -6,8 +8,6 @@ using CYNOVIA.Inventor.Win.Viewers;
 using System;
 using System.Runtime.InteropServices;
 
-namespace CYNOVIA.Inventor.Components.Stereo
-{
 	public class SoBaseStereo : SoNetBase
 	{
 		private GCHandle m_setStereoViewer_viewer_StrongReference;

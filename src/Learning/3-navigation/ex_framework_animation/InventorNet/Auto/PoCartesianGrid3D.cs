@@ -1,3 +1,4 @@
+namespace CYNOVIA.MeshViz.Nodes {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -24,7 +25,6 @@ using CYNOVIA.MeshViz.Engines;
 using CYNOVIA.MeshViz.Reader;
 using CYNOVIA.MeshViz.Exceptions;
 
-namespace CYNOVIA.MeshViz.Nodes {
 public partial class PoCartesianGrid3D : PoMeshProperty {
 public CYNOVIA.MeshViz.Fields.PoSFCartesianGrid3D mesh ;
 protected unsafe void InitializeManagedFields () {

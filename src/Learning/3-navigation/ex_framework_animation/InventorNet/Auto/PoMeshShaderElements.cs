@@ -1,3 +1,4 @@
+namespace CYNOVIA.MeshViz.Elements {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -24,7 +25,6 @@ using CYNOVIA.MeshViz.Engines;
 using CYNOVIA.MeshViz.Reader;
 using CYNOVIA.MeshViz.Exceptions;
 
-namespace CYNOVIA.MeshViz.Elements {
 public partial class PoDataMappingElement : SoReplacedElement {
 protected void InitializeManagedFields () {
    base.InitializeManagedFields();

@@ -1,3 +1,4 @@
+namespace CYNOVIA.LDM {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -17,7 +18,6 @@ using CYNOVIA.Inventor.Draggers;
 using CYNOVIA.Core;
 using CYNOVIA.LDM;
 
-namespace CYNOVIA.LDM {
 public partial class SoLDMGlobalResourceParameters : SoNetBase {
 protected static LDMLoadCB m_LDMLoadCB;
 public delegate void LDMLoadCB (bool startLoading);

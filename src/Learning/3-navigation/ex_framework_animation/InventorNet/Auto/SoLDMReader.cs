@@ -1,3 +1,4 @@
+namespace CYNOVIA.LDM.Readers {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -17,7 +18,6 @@ using CYNOVIA.Inventor.Draggers;
 using CYNOVIA.Core;
 using CYNOVIA.LDM.Nodes;
 
-namespace CYNOVIA.LDM.Readers {
 public partial class SoLDMReader : SoVolumeReader {
 public enum SoLDMErrors {
   LDM_NO_ERROR        = 0,

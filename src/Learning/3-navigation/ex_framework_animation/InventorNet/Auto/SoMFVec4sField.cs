@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Fields {
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -16,7 +17,6 @@ using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Variants;
 using CYNOVIA.Inventor.Draggers;
 
-namespace CYNOVIA.Inventor.Fields {
 public partial class SoMFVec4s : SoMField {
 private System.Runtime.InteropServices.GCHandle m_setValuesPointer_data_StrongReference ;
 protected override void DisposeInternal ([MarshalAs (UnmanagedType.U1)] bool disposingManaged )

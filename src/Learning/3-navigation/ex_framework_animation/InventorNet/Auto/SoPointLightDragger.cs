@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Draggers {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -15,7 +16,6 @@ using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Variants;
 using CYNOVIA.Inventor.Draggers;
 
-namespace CYNOVIA.Inventor.Draggers {
 public partial class SoPointLightDragger : SoDragger {
 public CYNOVIA.Inventor.Fields.SoSFVec3f translation ;
 protected unsafe void InitializeManagedFields () {

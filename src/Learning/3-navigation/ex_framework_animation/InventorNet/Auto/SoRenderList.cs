@@ -1,3 +1,4 @@
+namespace CYNOVIA.Inventor.Nodes {
 using System;
 using System.Windows.Forms;
 using CYNOVIA.Inventor;
@@ -15,7 +16,6 @@ using CYNOVIA.Inventor.Events;
 using CYNOVIA.Inventor.Variants;
 using CYNOVIA.Inventor.Draggers;
 
-namespace CYNOVIA.Inventor.Nodes {
 public partial class SoRenderList : SoSeparator {
 public CYNOVIA.Inventor.Fields.SoSFBool isHead ;
 protected unsafe void InitializeManagedFields () {

@@ -1,3 +1,5 @@
+namespace CYNOVIA.VolumeViz.Readers
+{
 using System;
 using System.Security;
 using CYNOVIA.LDM.Readers;
@@ -5,8 +7,6 @@ using CYNOVIA.VolumeViz.Readers;
 using CYNOVIA.Inventor;
 using CYNOVIA.LDM.Nodes;
 
-namespace CYNOVIA.VolumeViz.Readers
-{
     public class SoVRXtFileReader : CYNOVIA.LDM.Readers.SoVolumeReader
     {
         protected void InitializeManagedFields()

@@ -1,7 +1,7 @@
-using System.Collections;
-using System;
 namespace CYNOVIA.Inventor.Nodes
 {
+using System.Collections;
+using System;
 
 	/// <summary>Selection node.
 	/// 

@@ -1,9 +1,9 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using System.Security;
 using CYNOVIA.Inventor;
 
-namespace CYNOVIA.MeshViz.Data
-{
     public class PbWedgeCell : PbCell
     {
         protected void InitializeManagedFields()

@@ -1,11 +1,11 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using CYNOVIA.Inventor;
 using CYNOVIA.MeshViz.Graph;
 
-namespace CYNOVIA.MeshViz.Graph
-{
     public class PbDomain : PbBase
     {
         public enum BoundingBoxTypes

@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.Nodes
+{
 using System;
 using CYNOVIA.Util.Geometry;
 using CYNOVIA.Inventor.Base;
@@ -43,8 +45,6 @@ using CYNOVIA.LDM.Misc;
 using CYNOVIA.LDM.Fields;
 using CYNOVIA.LDM.Engines;
 
-namespace CYNOVIA.Inventor.Nodes
-{
 
 
 public class SoNurbsGroup :  SoGroup

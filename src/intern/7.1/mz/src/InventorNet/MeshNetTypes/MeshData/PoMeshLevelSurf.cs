@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Util.Geometry;
@@ -44,8 +46,6 @@ using CYNOVIA.LDM.Misc;
 using CYNOVIA.LDM.Fields;
 using CYNOVIA.LDM.Engines;
 
-namespace CYNOVIA.MeshViz.Data
-{
 public class PoMeshLevelSurf :  PoMesh3D
 {
 	public SoSFEnum surfOrientation;

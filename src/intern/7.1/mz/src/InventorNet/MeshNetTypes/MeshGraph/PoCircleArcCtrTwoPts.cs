@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Graph
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Util.Geometry;
@@ -44,8 +46,6 @@ using CYNOVIA.LDM.Misc;
 using CYNOVIA.LDM.Fields;
 using CYNOVIA.LDM.Engines;
 
-namespace CYNOVIA.MeshViz.Graph
-{
 public class PoCircleArcCtrTwoPts :  PoCircleArc
 {
 	public SoSFVec2f center;

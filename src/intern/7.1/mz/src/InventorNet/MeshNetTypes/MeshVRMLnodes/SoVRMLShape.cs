@@ -1,3 +1,5 @@
+namespace CYNOVIA.Inventor.VRMLnodes
+{
 using System;
 using CYNOVIA.Util.Geometry;
 using CYNOVIA.Inventor.Base;
@@ -43,8 +45,6 @@ using CYNOVIA.LDM.Misc;
 using CYNOVIA.LDM.Fields;
 using CYNOVIA.LDM.Engines;
 
-namespace CYNOVIA.Inventor.VRMLnodes
-{
 public class SoVRMLShape :  SoVRMLNode
 {
 	public SoSFNode appearance;
