@@ -94,7 +94,7 @@ namespace CYNOVIA.Inventor.Elements
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

@@ -84,7 +84,7 @@ namespace CYNOVIA.LDM.Converters
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

@@ -111,7 +111,7 @@ namespace CYNOVIA.Inventor.Actions
       public void SoLineHighlightRenderActionDestruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

@@ -54,7 +54,7 @@ namespace CYNOVIA.VolumeViz.Details
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

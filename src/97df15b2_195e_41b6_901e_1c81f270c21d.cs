@@ -70,7 +70,7 @@ namespace CYNOVIA.Inventor.Nodes
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

@@ -43,7 +43,7 @@ using CYNOVIA.Inventor.Fields;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -61,7 +61,7 @@ using CYNOVIA.Inventor.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+			((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

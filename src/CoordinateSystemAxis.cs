@@ -55,7 +55,7 @@ using CYNOVIA.Inventor.Fields;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -73,7 +73,7 @@ using CYNOVIA.Inventor.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+			((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -23,7 +23,7 @@ using CYNOVIA.Inventor;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -41,7 +41,7 @@ using CYNOVIA.Inventor;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+			((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace CYNOVIA.Inventor.Engines {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((SoNetBase)this).Finalize();
+		  ((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }
@@ -128,7 +128,7 @@ namespace CYNOVIA.Inventor.Projectors {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((SoNetBase)this).Finalize();
+		  ((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }
@@ -139,7 +139,7 @@ namespace CYNOVIA.LDM {
 	using System.Runtime.InteropServices;
 
 	public class SoLDMLargeDataManagement : CYNOVIA.Inventor.SoNetBase {
-		protected void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 		}
 		public static void Init() {
 		GC.KeepAlive(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
@@ -166,7 +166,7 @@ namespace CYNOVIA.LDM {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 
@@ -233,12 +233,12 @@ namespace CYNOVIA.LDM {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 
 	public class SoLDMTileVisitor : SoLDMLargeDataManagement {
-		protected void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 		  base.InitializeManagedFields();
 		}
 		public unsafe void ValuationChangeNotify() {
@@ -263,7 +263,7 @@ namespace CYNOVIA.LDM {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 		public struct NodeStatus {
 			private bool m_visible;
@@ -354,7 +354,7 @@ namespace CYNOVIA.Inventor.Fields {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((SoNetBase)this).Finalize();
+		  ((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }
@@ -391,7 +391,7 @@ namespace CYNOVIA.LDM.Fields {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }
@@ -675,7 +675,7 @@ namespace CYNOVIA.LDM.Nodes {
 		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
-		  ((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 		public enum DataTypes {
 			SIGNED_INT32 = 6,

@@ -21,7 +21,7 @@ public unsafe partial class PbDataMapping : PbBase
     /// <summary>
     /// Set the managed fields with the unmanaged values
     /// </summary>
-    protected void InitializeManagedFields() { base.InitializeManagedFields(); }
+    protected override void InitializeManagedFields() { base.InitializeManagedFields(); }
     /*!
         <summary>Method getting unmanaged DLL</summary>
         <param name="min">   </param>

@@ -129,7 +129,7 @@ using CYNOVIA.MeshViz.Data;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

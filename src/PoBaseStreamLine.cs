@@ -30,7 +30,7 @@ using CYNOVIA.Inventor.Nodekits;
 
 		public SoSFEnum integrationDirection;
 
-		protected unsafe new void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			IntPtr ptr = m_HandleContainer.Handle;
 			startPoints = new SoMFVec3f((IntPtr)((byte*)(void*)ptr + 1324), SoNetBase.ConstructorCommand.CreateFromInstance);

@@ -748,7 +748,7 @@ namespace CYNOVIA.MeshViz.Graph
       /// <summary>Threshold value before which the bars are colored differently.</summary>
       public CYNOVIA.Inventor.Fields.SoSFFloat threshold;
 
-      protected unsafe void InitializeManagedFields()
+      protected unsafe override void InitializeManagedFields()
       {
          IntPtr t0 = base.m_HandleContainer.Handle;
          IntPtr p0 = new System.IntPtr( ( void* )( ( long )t0.ToPointer() + ( int )876 ) );
@@ -1171,7 +1171,7 @@ namespace CYNOVIA.Inventor.Win.Devices
    [System.Runtime.InteropServices.ComVisible(false)]
    public class SoWinDevice : SoNetBase
    {
-      protected void InitializeManagedFields()
+      protected override void InitializeManagedFields()
       {
       }
 

@@ -103,7 +103,7 @@ using CYNOVIA.Inventor.Nodekits;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

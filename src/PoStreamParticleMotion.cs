@@ -22,7 +22,7 @@ using CYNOVIA.Inventor.Nodekits;
 
 		public SoSFFloat blinkSpeed;
 
-		protected unsafe new void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			IntPtr ptr = m_HandleContainer.Handle;
 			pulseFrequency = new SoSFInt32((IntPtr)((byte*)(void*)ptr + 1712), SoNetBase.ConstructorCommand.CreateFromInstance);

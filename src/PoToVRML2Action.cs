@@ -54,7 +54,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void alin()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

@@ -124,7 +124,7 @@ using System.Windows.Forms;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 			NO_VALUE_MASK = 0x0
 		}
 
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

@@ -41,7 +41,7 @@ using CYNOVIA.Inventor.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((SoNetBase)this).Finalize();
+			((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -94,7 +94,7 @@ using CYNOVIA.LDM.Nodes;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

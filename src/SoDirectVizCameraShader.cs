@@ -62,7 +62,7 @@ using CYNOVIA.Inventor.Collections;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

@@ -67,7 +67,7 @@ namespace CYNOVIA.Inventor.Elements
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
         public enum Styles

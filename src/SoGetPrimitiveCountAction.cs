@@ -153,7 +153,7 @@ using DWORD = System.UInt32;
 		}
 		public new void Finalize() {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

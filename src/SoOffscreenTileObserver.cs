@@ -25,7 +25,7 @@ using System.Runtime.InteropServices;
 		
 		public void FinalizeNow() {
 			System.GC.SuppressFinalize(this);
-			((SoNetBase)this).Finalize();
+			((SoNetBase)this).FinalizeFailedConstruction();
 		}
 		
 		protected static SoNetBase.DeleteDelegate deleteDelegate = new SoNetBase.DeleteDelegate(SoOffscreenTileObserverDelete);

@@ -61,7 +61,7 @@ using CYNOVIA.Inventor;
 		public void aldk()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -21,7 +21,7 @@ public unsafe class SoVRMLMetadataObject : SoVRMLNode
     /// <summary>
     /// Set the managed fields with the unmanaged values
     /// </summary>
-    protected void InitializeManagedFields()
+    protected override void InitializeManagedFields()
     {
         reference = new SoSFString(new IntPtr((void*)((nint)m_HandleContainer.Handle + 244)),SoNetBase.ConstructorCommand.CreateFromInstance);
         name = new SoSFString(new IntPtr((void*)((nint)m_HandleContainer.Handle + 336)),SoNetBase.ConstructorCommand.CreateFromInstance);

@@ -20,7 +20,7 @@ using CYNOVIA.Inventor;
 				CommonConstructor(false);
 			}
 			catch {
-				((SoNetBase)this).Finalize();
+				((SoNetBase)this).FinalizeFailedConstruction();
 				throw;
 			}
 		}
@@ -30,7 +30,7 @@ using CYNOVIA.Inventor;
 				CommonConstructor(isClient);
 			}
 			catch {
-				((SoNetBase)this).Finalize();
+				((SoNetBase)this).FinalizeFailedConstruction();
 				throw;
 			}
 		}
@@ -42,7 +42,7 @@ using CYNOVIA.Inventor;
 				SetUnmanagedHandle(((System.IntPtr) obj.ToPointer()), false);
 			}
 			catch {
-				((SoNetBase)this).Finalize();
+				((SoNetBase)this).FinalizeFailedConstruction();
 				throw;
 			}
 		}
@@ -53,7 +53,7 @@ using CYNOVIA.Inventor;
 				m_customLDMConverter = null;
 			}
 			catch {
-				((SoNetBase)this).Finalize();
+				((SoNetBase)this).FinalizeFailedConstruction();
 				throw;
 			}
 		}
@@ -151,7 +151,7 @@ using CYNOVIA.Inventor;
 		
 		public void FinalizeNow() {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		
 		protected static CYNOVIA.Inventor.SoNetBase.DeleteDelegate deleteDelegate = new CYNOVIA.Inventor.SoNetBase.DeleteDelegate(SoLDMConverterDelete);

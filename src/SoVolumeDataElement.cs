@@ -80,7 +80,7 @@ using CYNOVIA.VolumeViz.Nodes;
 		 public new void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 
 		#endregion

@@ -25,7 +25,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
 
         #region  [ InitializeManagedFields ]
 
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }

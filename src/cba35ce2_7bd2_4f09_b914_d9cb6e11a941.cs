@@ -112,7 +112,7 @@ namespace CYNOVIA.Inventor.Win.Devices
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

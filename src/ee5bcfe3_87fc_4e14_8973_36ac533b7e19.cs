@@ -263,7 +263,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

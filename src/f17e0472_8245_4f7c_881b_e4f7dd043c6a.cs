@@ -66,7 +66,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
       public void Destruct()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
 
       #region Get/Set Methods

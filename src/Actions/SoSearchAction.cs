@@ -22,7 +22,7 @@ using CYNOVIA.Inventor.Nodes;
             LAST = 1,
             ALL = 2
         }
-        protected new void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }

@@ -48,6 +48,14 @@ namespace CYNOVIA.Inventor
 		}
 
 		/// <summary>
+		/// The vertex that native memory holds (same layout).
+		/// </summary>
+		internal static unsafe SoPrimitiveVertex marshall(global::SoPrimitiveVertex* native)
+		{
+			return *(SoPrimitiveVertex*)native;
+		}
+
+		/// <summary>
 		/// Assignment operator.
 		/// </summary>
 		public static unsafe void op_Assign(ref SoPrimitiveVertex v1, ref SoPrimitiveVertex v2)

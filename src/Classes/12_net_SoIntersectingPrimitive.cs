@@ -31,5 +31,16 @@ using System;
             LINE_SEGMENT = 2,
             SEGMENT = 2,
         }
+
+        /// <summary>The three vertices of the primitive (SbVec3f vertex[3]).</summary>
+        private struct NativeVertex
+        {
+            public SbVec3f v0, v1, v2;
+        }
+
+        internal static unsafe SoIntersectingPrimitive marshall(global::SoIntersectingPrimitive* native)
+        {
+            return *(SoIntersectingPrimitive*)native;
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace CYNOVIA.Inventor.Components
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

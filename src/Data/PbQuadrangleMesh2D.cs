@@ -93,7 +93,7 @@ using System;
 		public void aliu()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

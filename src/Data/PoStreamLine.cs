@@ -49,7 +49,7 @@ using CYNOVIA.Inventor.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+			((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -93,7 +93,7 @@ void Finish() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR SoDirectVizManager(IntPtr)
@@ -118,7 +118,7 @@ void Finish() {
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class SoDirectVizManager
 

@@ -78,7 +78,7 @@ public object userData;
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
@@ -99,12 +99,12 @@ public object userData;
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
 
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			unsafe
 			{
@@ -401,7 +401,7 @@ ValueChangedUserDataCBData info = enumerator.Current as ValueChangedUserDataCBDa
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 
 		public enum TrackerDirectModes

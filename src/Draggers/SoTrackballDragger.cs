@@ -107,7 +107,7 @@ bool newVal)
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

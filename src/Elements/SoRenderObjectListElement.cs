@@ -35,7 +35,7 @@ using System;
 		public void alim()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

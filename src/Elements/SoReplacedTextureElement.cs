@@ -13,7 +13,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
     */
     public class SoReplacedTextureElement : SoElement
     {
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }
@@ -49,7 +49,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -83,7 +83,7 @@ using System;
 		public void alil()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

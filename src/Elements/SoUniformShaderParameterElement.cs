@@ -57,7 +57,7 @@ using SoMFNode = CYNOVIA.Inventor.Fields.SoMFNode;
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 

@@ -75,7 +75,7 @@ using CYNOVIA.Inventor.Fields;
 		public void aldm()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -47,7 +47,7 @@ using CYNOVIA.Inventor.Sound;
 			{
 				global::SoTrackerEvent* ptr = (global::SoTrackerEvent*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

@@ -110,7 +110,7 @@ using CYNOVIA.Inventor;
 		public void aldj()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -81,7 +81,7 @@ using CYNOVIA.Inventor;
 		public void aldh()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -199,7 +199,7 @@ bool addIfNotFound)
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}

@@ -93,7 +93,7 @@ namespace CYNOVIA.Inventor.Fields
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace CYNOVIA.Inventor.Fields
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -82,7 +82,7 @@ namespace CYNOVIA.Inventor.Fields
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace CYNOVIA.Inventor.Fields
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

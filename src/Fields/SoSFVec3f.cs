@@ -92,7 +92,7 @@ namespace CYNOVIA.Inventor.Fields
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
@@ -105,7 +105,7 @@ namespace CYNOVIA.Inventor.Fields
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

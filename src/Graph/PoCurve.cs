@@ -111,7 +111,7 @@ using CYNOVIA.Inventor.VRMLnodes;
 			{
 				global::PoCurve* ptr = (global::PoCurve*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				InitializeManagedFields();
 				flag = true;
 			}

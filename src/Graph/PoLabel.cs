@@ -80,7 +80,7 @@ using CYNOVIA.Inventor.VRMLnodes;
 			{
 				global::PoLabel* ptr = (global::PoLabel*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				InitializeManagedFields();
 				flag = true;
 			}

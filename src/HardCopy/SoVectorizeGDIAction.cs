@@ -36,7 +36,7 @@ using CYNOVIA.Inventor.Misc;
 			{
 				global::SoVectorizeGDIAction* ptr = (global::SoVectorizeGDIAction*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

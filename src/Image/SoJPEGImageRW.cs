@@ -46,7 +46,7 @@ using System;
 		public void alit()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

@@ -4,7 +4,7 @@ using System;
 /// <exclude/>
 public class Po3DdataMaster: CYNOVIA.MeshViz.Graph.PoBase
 {
-  protected void InitializeManagedFields()
+  protected override void InitializeManagedFields()
   {
     base.InitializeManagedFields();
   }
@@ -56,7 +56,7 @@ public class Po3DdataMaster: CYNOVIA.MeshViz.Graph.PoBase
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

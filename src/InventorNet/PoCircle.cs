@@ -61,7 +61,7 @@ using System;
 		public void __InteropDestructor() // Public only because of C++/CLI
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
     }
 
@@ -138,7 +138,7 @@ using System;
 		public void __InteropDestructor() // Public only because of C++/CLI
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
     }
 }

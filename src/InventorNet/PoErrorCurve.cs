@@ -141,7 +141,7 @@ public partial class PoErrorCurve : PoGraphMaster {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

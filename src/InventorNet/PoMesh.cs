@@ -49,7 +49,7 @@ public class PoMesh: Po3DdataMaster
     }
     base.DisposeInternal(disposingManaged);
   }
-  protected unsafe void InitializeManagedFields()
+  protected unsafe override void InitializeManagedFields()
   {
     IntPtr  hObject = m_HandleContainer.Handle;
 

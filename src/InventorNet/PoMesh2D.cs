@@ -19,7 +19,7 @@ public class PoMesh2D: PoMesh
     }
     base.DisposeInternal(disposingManaged);
   }
-  protected unsafe void InitializeManagedFields()
+  protected unsafe override void InitializeManagedFields()
   {
     IntPtr  hObject = m_HandleContainer.Handle;
 

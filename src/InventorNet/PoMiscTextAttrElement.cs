@@ -71,7 +71,7 @@ public class PoMiscTextAttrElement : SoReplacedElement {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

@@ -72,7 +72,7 @@ public class PoRectangle : PoGraphMaster {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

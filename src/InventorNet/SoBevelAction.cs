@@ -269,7 +269,7 @@ using System.Runtime.InteropServices;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -60,7 +60,7 @@ using CYNOVIA.Inventor;
         }
         public void DestroySoBevelPropertyElement() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

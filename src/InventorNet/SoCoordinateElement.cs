@@ -84,7 +84,7 @@ using CYNOVIA.Inventor.Fields;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

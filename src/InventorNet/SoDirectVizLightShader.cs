@@ -44,7 +44,7 @@ public class SoDirectVizLightShader : SoDirectVizShader {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

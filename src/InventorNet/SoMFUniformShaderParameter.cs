@@ -183,7 +183,7 @@ using CYNOVIA.Inventor.Nodes;
         }
         public void DestroySoMFUniformShaderParameter() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

@@ -134,7 +134,7 @@ using System.Runtime.InteropServices;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -17,7 +17,7 @@ using CYNOVIA.Inventor;
 		public CYNOVIA.Inventor.Fields.SoSFInt32 startIndex;		// Field
 		// GENMASTER CODE END
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			unsafe {
 				// GENMASTER CODE START

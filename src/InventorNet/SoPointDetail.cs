@@ -77,7 +77,7 @@ public class SoPointDetail : SoDetail {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

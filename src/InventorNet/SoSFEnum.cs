@@ -101,7 +101,7 @@ public class SoSFEnum: SoSField
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

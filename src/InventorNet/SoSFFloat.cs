@@ -111,7 +111,7 @@ public class SoSFFloat: SoSField
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

@@ -103,7 +103,7 @@ public class SoSFInt32: SoSField
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

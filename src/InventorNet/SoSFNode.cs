@@ -97,7 +97,7 @@ public class SoSFNode: SoSField
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

@@ -102,7 +102,7 @@ public class SoSFShort: SoSField
   new public void Finalize()
   {
     GC.SuppressFinalize(this);
-    base.Finalize();
+    base.FinalizeFailedConstruction();
   }
 }
 }

@@ -61,7 +61,7 @@ using CYNOVIA.Inventor;
 
 		// GENMASTER CODE END
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 		}
 

@@ -36,7 +36,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoShaderObject() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

@@ -43,7 +43,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoShaderProgram() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

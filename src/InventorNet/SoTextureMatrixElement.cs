@@ -70,7 +70,7 @@ public class SoTextureMatrixElement : SoAccumulatedElement {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

@@ -16,7 +16,7 @@ using CYNOVIA.Inventor;
 		//
 		// GENMASTER CODE END
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			// GENMASTER CODE START
 			base.InitializeManagedFields();

@@ -44,7 +44,7 @@ public class SoVRMLEXTERNPROTODef : SoBase {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

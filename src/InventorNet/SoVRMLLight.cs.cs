@@ -21,7 +21,7 @@ using CYNOVIA.Inventor;
 		public CYNOVIA.Inventor.Fields.SoSFFloat ambientIntensity;		// Field
 		// GENMASTER CODE END
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			unsafe {
 				// GENMASTER CODE START

@@ -58,7 +58,7 @@ public partial class SoVRVolFileReader : SoVolumeReader {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

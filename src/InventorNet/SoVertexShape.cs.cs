@@ -18,7 +18,7 @@ using CYNOVIA.Inventor;
 		public CYNOVIA.Inventor.Fields.SoSFNode vertexProperty;		// Field
 		// GENMASTER CODE END
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			unsafe {
 				// GENMASTER CODE START

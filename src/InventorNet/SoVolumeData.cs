@@ -267,7 +267,7 @@ public partial class SoVolumeData : SoDataSet {
     public void Dispose() {
 
         System.GC.SuppressFinalize(this);
-        this.Finalize();
+        this.FinalizeFailedConstruction();
     }
 
     #endregion

@@ -28,7 +28,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoVolumeIsosurface() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

@@ -30,7 +30,7 @@ using CYNOVIA.Inventor;
         }
         public void DestroySoVolumeRenderingQualityElement() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

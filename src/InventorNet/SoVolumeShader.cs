@@ -42,7 +42,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoVolumeShader() {
           System.GC.SuppressFinalize(this);
-          this.Finalize();
+          this.FinalizeFailedConstruction();
         }
     }
 }

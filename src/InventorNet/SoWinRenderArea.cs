@@ -91,7 +91,7 @@ using CYNOVIA.Inventor;
             Monitor.Exit(CYNOVIA.Inventor.PanReferenceManager.Instance);
         }
         
-        protected new void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }
@@ -1096,7 +1096,7 @@ using CYNOVIA.Inventor;
             InitDevices();
         }
         
-        public void ForceFinalize(){ System.GC.SuppressFinalize(this); base.Finalize(); }
+        public void ForceFinalize(){ System.GC.SuppressFinalize(this); base.FinalizeFailedConstruction(); }
         #endregion
     }
     #endregion

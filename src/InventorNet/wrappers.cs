@@ -474,7 +474,7 @@ namespace CYNOVIA.HardCopy
 			SMOOTH = 1,
 			FLAT = 0,
 		}
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }

@@ -78,7 +78,7 @@ using System;
 		public void __InteropDestructor() // Public only because of C++/CLI
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
     }
 }

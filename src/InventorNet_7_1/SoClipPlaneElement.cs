@@ -85,7 +85,7 @@ using System.Runtime.InteropServices;
 		public void __InteropDestructor() // Public only because of C++/CLI
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
     }
 }

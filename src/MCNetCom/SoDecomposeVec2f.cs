@@ -80,7 +80,7 @@ using CYNOVIA.Inventor.Fields;
 	public void Dispose()
 	{
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 
     }

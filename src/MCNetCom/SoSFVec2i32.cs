@@ -124,7 +124,7 @@ using System.Runtime.InteropServices;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -129,7 +129,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void aldi()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

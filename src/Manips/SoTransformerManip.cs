@@ -53,7 +53,7 @@ using CYNOVIA.Inventor.Sound;
 			{
 				global::SoTransformerManip* ptr = (global::SoTransformerManip*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

@@ -187,7 +187,7 @@ namespace CYNOVIA.Inventor {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -46,14 +46,14 @@ void Init() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR PoMeshViz(IntPtr)
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class PoMeshViz
 

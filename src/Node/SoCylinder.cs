@@ -136,7 +136,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public void alde()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -65,7 +65,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -43,7 +43,7 @@ using System;
 		public void aliv()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}
@@ -90,7 +90,7 @@ using System;
 		public void aliw()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

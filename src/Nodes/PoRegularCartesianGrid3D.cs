@@ -38,7 +38,7 @@ using CYNOVIA.MeshViz.Fields;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -48,7 +48,7 @@ using CYNOVIA.MeshViz.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.Inventor.SoNetBase)this).Finalize();
+			((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -15,7 +15,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
     {
         public MFInt32 index;
         public SFEnum linkage;
-        protected unsafe void InitializeManagedFields()
+        protected unsafe override void InitializeManagedFields()
         {
             // Instantiate index
             IntPtr ptr = m_HandleContainer.Handle, ptr0;
@@ -57,7 +57,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         public enum Profiles
         {

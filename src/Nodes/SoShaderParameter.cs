@@ -16,7 +16,7 @@ namespace CYNOVIA.Inventor.Nodes
 		/// </summary>
 		public CYNOVIA.Inventor.Fields.SoSFInt32 identifier;
 
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			unsafe
 			{
@@ -50,7 +50,7 @@ namespace CYNOVIA.Inventor.Nodes
 			{
 				if (OOisInitialized == false)
 				{
-					base.Finalize();
+					base.FinalizeFailedConstruction();
 				}
 			}
 		}
@@ -63,7 +63,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

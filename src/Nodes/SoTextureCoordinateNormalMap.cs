@@ -34,7 +34,7 @@ using CYNOVIA.Inventor.Sound;
 			{
 				global::SoTextureCoordinateNormalMap* ptr = (global::SoTextureCoordinateNormalMap*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

@@ -45,7 +45,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -108,7 +108,7 @@ namespace CYNOVIA.MeshViz.Data
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

@@ -68,7 +68,7 @@ namespace CYNOVIA.MeshViz.Graph
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

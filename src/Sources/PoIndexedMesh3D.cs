@@ -49,7 +49,7 @@ namespace CYNOVIA.MeshViz.Nodes
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

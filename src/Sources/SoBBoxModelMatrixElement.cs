@@ -57,7 +57,7 @@ namespace CYNOVIA.Inventor.Elements
 		new public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

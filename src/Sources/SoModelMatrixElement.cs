@@ -85,7 +85,7 @@ namespace CYNOVIA.Inventor.Elements
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

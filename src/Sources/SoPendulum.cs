@@ -51,7 +51,7 @@ namespace CYNOVIA.Inventor.Nodes
 		new public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

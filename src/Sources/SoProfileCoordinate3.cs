@@ -48,7 +48,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

@@ -8,7 +8,7 @@ namespace CYNOVIA.Inventor.Nodes
 	{
 		public 	SoSFRotation		rotation;
 
-		protected  unsafe void InitializeManagedFields()
+		protected  unsafe override void InitializeManagedFields()
 		{
 			rotation = new SoSFRotation((IntPtr)((UInt64)m_HandleContainer.Handle+208), SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();
@@ -49,7 +49,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

@@ -104,7 +104,7 @@ namespace CYNOVIA.Inventor.Fields
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

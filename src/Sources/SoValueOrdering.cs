@@ -54,7 +54,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 }
 }

@@ -189,7 +189,7 @@ namespace CYNOVIA.VolumeViz.Nodes
 		public void DestroyInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -59,7 +59,7 @@ using CYNOVIA.Inventor.Sound;
 			{
 				global::SoVRMLMaterial* ptr = (global::SoVRMLMaterial*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				InitializeManagedFields();
 				flag = true;
 			}

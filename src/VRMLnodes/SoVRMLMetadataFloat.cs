@@ -41,7 +41,7 @@ using System;
 		public void alio()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

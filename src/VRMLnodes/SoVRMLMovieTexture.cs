@@ -173,7 +173,7 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
         public void Dispose()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 

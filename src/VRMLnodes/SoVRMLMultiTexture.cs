@@ -83,7 +83,7 @@ using CYNOVIA.Inventor.Fields;
 		public void aldl()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -38,7 +38,7 @@ using CYNOVIA.Inventor.Sound;
 			{
 				global::PoView* ptr = (global::PoView*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

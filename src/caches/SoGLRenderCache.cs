@@ -103,7 +103,7 @@ using System;
 		public void alir()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

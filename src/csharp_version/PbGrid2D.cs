@@ -14,7 +14,7 @@ public class PbGrid2D : PbMesh2D {
     private void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicate) {
     }
 
-    protected new void InitializeManagedFields() {
+    protected override void InitializeManagedFields() {
         base.InitializeManagedFields();
     }
 

@@ -23,7 +23,7 @@ public class PbMesh : PbBase {
     private void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicated) {
     }
 
-    protected new void InitializeManagedFields() {
+    protected override void InitializeManagedFields() {
         base.InitializeManagedFields();
     }
 

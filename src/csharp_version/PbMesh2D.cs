@@ -19,7 +19,7 @@ public class PbMesh2D : PbMesh {
 
     #region Class dependent Methods
 
-    protected new void InitializeManagedFields() {
+    protected override void InitializeManagedFields() {
         base.InitializeManagedFields();
     }
 

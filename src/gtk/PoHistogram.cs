@@ -48,7 +48,7 @@ using CYNOVIA.MeshViz.Nodes;
 			}
 			base.DisposeInternal(disposingManaged);
 		}
-		protected unsafe void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			nint num2 = m_HandleContainer.Handle;
 			this.start = new SoSFVec2f(new IntPtr(unchecked((void*)((nint)num2.ToPointer() + 1004))), SoNetBase.ConstructorCommand.CreateFromInstance);

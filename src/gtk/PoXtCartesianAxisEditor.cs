@@ -13,7 +13,7 @@ using CYNOVIA.Inventor;
 			START = 1,
 			NO_CARTESIAN_MASK = 0
 		}
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

@@ -72,7 +72,7 @@ public class SoGLRenderToBuffer : SoNetBase
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
     public enum TextureTargets
     {

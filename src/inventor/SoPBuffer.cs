@@ -48,7 +48,7 @@ public class SoPBuffer : SoGLRenderToBuffer
     public  new void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

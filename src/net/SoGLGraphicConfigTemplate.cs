@@ -338,7 +338,7 @@ namespace CYNOVIA.Inventor.Components
     public void akld()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

@@ -36,7 +36,7 @@ namespace CYNOVIA.Inventor.Nodes
     public void akle()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

@@ -53,7 +53,7 @@ namespace CYNOVIA.Inventor.Components.Stereo
     public void aklf()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

@@ -94,7 +94,7 @@ namespace CYNOVIA.Inventor.Elements
     public void aklg()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

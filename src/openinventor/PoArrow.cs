@@ -151,7 +151,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public void FinalizeArrow()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

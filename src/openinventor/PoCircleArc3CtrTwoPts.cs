@@ -65,7 +65,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public void FinalizeCircleArc3CtrTwoPts()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -111,7 +111,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public void FinalizeGroup2Axis()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

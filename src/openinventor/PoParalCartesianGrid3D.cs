@@ -45,7 +45,7 @@ using CYNOVIA.MeshViz.Fields;
 		public void FinalizeParalCartesianGrid3D()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -67,7 +67,7 @@ using CYNOVIA.Inventor.Misc;
 		public void FinalizeClipPlaneManip()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -107,7 +107,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void FinalizeDualSceneCollider()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

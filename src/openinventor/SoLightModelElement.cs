@@ -69,7 +69,7 @@ using CYNOVIA.Inventor;
 		public void FinalizeLightModelElement()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -57,7 +57,7 @@ using CYNOVIA.Inventor.Fields;
 		public void FinalizeSpotLight()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -58,7 +58,7 @@ using CYNOVIA.Inventor.Misc;
 		public void FinalizeSpotLightManip()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -35,7 +35,7 @@ using CYNOVIA.Inventor;
 		public void FinalizeBooleanFilter()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

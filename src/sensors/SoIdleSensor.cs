@@ -35,7 +35,7 @@ using System;
 		public void aliq()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 	}

@@ -2,7 +2,30 @@
 // call the native side. Each is Module1, whose functions are written once.
 internal class NativeMethods : Module1 { }
 internal class NativeInterface : Module1 { }
-internal class module1 : Module1 { }
+internal class module1 : Module1
+{
+	internal struct PoMesh3DVecCrossSection { }
+	internal struct PoMesh3DVecGridCrossSection { }
+	internal struct SbPlane { }
+	internal struct SbProjection { }
+	internal struct SoFontSizeElement { }
+	internal struct SoMFDouble { }
+	internal struct SoNode { }
+	internal struct SoNodekitCatalog { }
+	internal struct SoOrthoSliceDetail { }
+	internal struct SoOutput { }
+	internal struct SoProfile { }
+	internal struct SoProfileElement { }
+	internal struct SoProjection { }
+	internal struct SoProjectionElement { }
+	internal struct SoSFPlane { }
+	internal struct SoState { }
+	internal struct SoVRMLEXTERNPROTODef { }
+	internal struct SoVRMLMetadataDouble { }
+	internal struct SoVRMLPROTODef { }
+	internal struct SoVertexShaderParameter2f { }
+	internal struct SoWriteAction { }
+}
 internal class _Module1 : Module1 { }
 internal class IvNetDll2 : Module1 { }
 internal class Global : Module1 { }

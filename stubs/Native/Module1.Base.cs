@@ -73,4 +73,10 @@ internal unsafe partial class Module1
 	{
 		return NativeString(Kept<string>(null, "unlockString"));
 	}
+
+	// a field lies inside its container's block
+	internal static SoFieldContainer* SoField_getContainer(SoField* field)
+	{
+		return (SoFieldContainer*)BlockOf(field);
+	}
 }

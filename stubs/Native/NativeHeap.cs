@@ -115,4 +115,26 @@ internal unsafe partial class Module1
 		Marshal.Copy(bytes, 0, (IntPtr)p, bytes.Length);
 		return (sbyte*)p;
 	}
+
+	/// <summary>A copy of all that was kept for a native object.</summary>
+	internal static Dictionary<string, object> KeptValues(void* obj)
+	{
+		lock (s_lock)
+		{
+			return s_kept.TryGetValue((long)obj, out Dictionary<string, object> values)
+				? new Dictionary<string, object>(values) : new Dictionary<string, object>();
+		}
+	}
+
+	/// <summary>The block of Alloc that holds an address (a field inside its node), or null.</summary>
+	internal static void* BlockOf(void* p)
+	{
+		lock (s_lock)
+		{
+			foreach (KeyValuePair<long, int> block in s_blockSizes)
+				if ((long)p >= block.Key && (long)p < block.Key + block.Value)
+					return (void*)block.Key;
+			return null;
+		}
+	}
 }

@@ -192,7 +192,8 @@ public struct PoXtPolarAxisEditor { }
 public struct PoXtPolarLinAxisEditor { }
 public struct PoXtPolarLogAxisEditor { }
 public struct PoXtValueLegendEditor { }
-public struct SbBox3i32 { }
+public struct SbBox2i32 { public int xmin, ymin, xmax, ymax; }
+public struct SbBox3i32 { public int xmin, ymin, zmin, xmax, ymax, zmax; }
 public struct SbBox3s { }
 public struct SbCPUID { }
 public struct SbColor { }
@@ -839,6 +840,29 @@ public struct SoWinSpaceball { }
 public struct SoWinViewer { }
 public struct SoWinWalkViewer { }
 public struct SoWindowElement { }
+public struct _PbHexahedronMesh3D { }
+public struct _PbIndexedMesh3D { }
+public struct _PbMesh3D { }
+public struct _Pos { }
+public struct _SbTime { }
+public struct _SoCameraKit { }
+public struct _SoGLGraphicConfig { }
+public struct _SoLinearProfile { }
+public struct _SoMFFilePathString { }
+public struct _SoMFNode { }
+public struct _SoNode { }
+public struct _SoNodekitCatalog { }
+public struct _SoProfile { }
+public struct _SoReplacedTextureElement { }
+public struct _SoSFTime { }
+public struct _SoShaderParameter { }
+public struct _SoState { }
+public struct _SoTextureCoordinateBindingElement { }
+public struct _SoUniformShaderParameterElement { }
+public struct _SoVRMLCollision { }
+public struct _SoVRMLMovieTexture { }
+public struct _SoVRMLTexture { }
+public struct _SoWinGLGraphicConfig { }
 namespace std
 {
 	public struct _Container_base { }

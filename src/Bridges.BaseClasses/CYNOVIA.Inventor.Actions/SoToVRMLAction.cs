@@ -236,7 +236,7 @@ namespace CYNOVIA.Inventor.Actions
 		
 		public void ReleaseSoToVRMLAction() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

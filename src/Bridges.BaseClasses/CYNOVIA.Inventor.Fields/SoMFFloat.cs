@@ -203,7 +203,7 @@ namespace CYNOVIA.Inventor.Fields
 		
 		public void ReleaseSoMFFloat() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -120,7 +120,7 @@ namespace CYNOVIA.Inventor.Nodes
 		
 		public void ReleaseSoNurbsSurface() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -153,7 +153,7 @@ namespace CYNOVIA.Inventor.Actions
 		
 		public void ReleaseSoToVRML2Action() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

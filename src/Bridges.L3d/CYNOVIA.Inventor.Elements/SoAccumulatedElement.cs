@@ -12,7 +12,7 @@ namespace CYNOVIA.Inventor.Elements
 		/// <summary>
 		/// Load settings and apply them to the current wrapper instance or to a new wrapper instance
 		/// </summary>
-		protected void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 			base.InitializeManagedFields();
 		}
 		
@@ -44,7 +44,7 @@ namespace CYNOVIA.Inventor.Elements
 		
 		public void ReleaseSoAccumulatedElement() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace CYNOVIA.Inventor.Nodekits
 		
 		public CYNOVIA.Inventor.Fields.SoSFEnum pickCulling;
 		
-		protected void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 			System.IntPtr tempArg0;
 			System.IntPtr tempArg1;
 			System.IntPtr tempArg2;
@@ -77,7 +77,7 @@ namespace CYNOVIA.Inventor.Nodekits
 		
 		public void ReleaseSoInteractionKit() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 		
 		public enum Cachings : int {

@@ -64,7 +64,7 @@ namespace CYNOVIA.Inventor.Nodes
 		
 		public void ReleaseSoRotationXYZ() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 		
 		public enum AxisType : int {

@@ -75,7 +75,7 @@ namespace CYNOVIA.LDM.Elements
 		
 		public void ReleaseSoTransferFunctionElement() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace CYNOVIA.Inventor.Elements
 
 	public class SoInt32Element : SoElement
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

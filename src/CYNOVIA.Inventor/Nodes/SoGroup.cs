@@ -5,7 +5,7 @@ namespace CYNOVIA.Inventor.Nodes
 
 	public class SoGroup : SoNode 
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

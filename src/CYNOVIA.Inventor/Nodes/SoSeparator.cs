@@ -15,7 +15,7 @@ namespace CYNOVIA.Inventor.Nodes
         public SoSFEnum fastEditing;
         public SoSFInt32 renderUnitId;
 
-        protected unsafe void InitializeManagedFields()
+        protected unsafe override void InitializeManagedFields()
         {
             renderCaching = new SoSFEnum(IntPtr.Add(this.m_HandleContainer.Handle, 212), ConstructorCommand.CreateFromInstance);
             boundingBoxCaching = new SoSFEnum(IntPtr.Add(this.m_HandleContainer.Handle, 264), ConstructorCommand.CreateFromInstance);

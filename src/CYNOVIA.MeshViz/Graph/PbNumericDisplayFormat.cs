@@ -171,7 +171,7 @@ using CYNOVIA.MeshViz.Graph;
 		public void aldo()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -117,7 +117,7 @@ using CYNOVIA.MeshViz.Graph.Marks;
 		public void aldn()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

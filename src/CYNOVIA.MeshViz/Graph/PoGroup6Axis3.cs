@@ -180,7 +180,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public void aldg()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -73,7 +73,7 @@ using CYNOVIA.MeshViz.Nodes.Renderer;
 		public void aldp()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -52,7 +52,7 @@ using CYNOVIA.Util.Native;
 		public new void Finalize()
 		{
 			GC.SuppressFinalize( this );
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -33,7 +33,7 @@ using SbLinear;
 			return returnValue;
 		}
 
-		public unsafe CYNOVIA.Util.Native.SbNativeArray GetValue()
+		public unsafe CYNOVIA.Inventor.SbNativeArray GetValue()
 		{
 			System.IntPtr p = this.m_HandleContainer.Handle;
 			#pragma warning restore 1634
@@ -41,7 +41,7 @@ using SbLinear;
 			return returnValue;
 		}
 
-		public unsafe SbLinear.SbVec3i32 GetSize()
+		public unsafe CYNOVIA.Inventor.SbVec3i32 GetSize()
 		{
 			System.IntPtr p = this.m_HandleContainer.Handle;
 			global::SbVec3i32* tmp;
@@ -49,11 +49,11 @@ using SbLinear;
 			tmp = global::NativeMethods.SoSFArray_GetSize((global::SoSFArray*)p.ToPointer());
 			System.IntPtr hdl;
 			hdl = new System.IntPtr(tmp);
-			SbLinear.SbVec3i32 returnValue = SbLinear.SbVec3i32.marshall(hdl);
+			CYNOVIA.Inventor.SbVec3i32 returnValue = CYNOVIA.Inventor.SbVec3i32.marshall(hdl);
 			return returnValue;
 		}
 
-		public void SetValue([System.Runtime.InteropServices.InAttribute()] SbLinear.SbVec3i32 size, [System.Runtime.InteropServices.InAttribute()] SbLinear.SbDataType dataType, CYNOVIA.Util.Native.SbNativeArray data)
+		public void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec3i32 size, [System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbDataType dataType, CYNOVIA.Inventor.SbNativeArray data)
 		{
 			SetValue(size, dataType, data, CopyPolicies.COPY);
 		}
@@ -128,7 +128,7 @@ using SbLinear;
 		public new void Finalize()
 		{
 			GC.SuppressFinalize( this );
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 		public enum CopyPolicies

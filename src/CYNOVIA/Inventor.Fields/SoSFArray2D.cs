@@ -25,12 +25,12 @@ using SbLinear;
 			base.InitializeManagedFields();
 		}
 
-		public void SetValue([System.Runtime.InteropServices.InAttribute()] SbLinear.SbVec2s size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Util.Native.SbNativeArray data)
+		public void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec2s size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Inventor.SbNativeArray data)
 		{
 			SetValue(size, dataType, data, CopyPolicies.COPY);
 		}
 
-		public void SetValue([System.Runtime.InteropServices.InAttribute()] SbLinear.SbVec2i32 size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Util.Native.SbNativeArray data)
+		public void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec2i32 size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Inventor.SbNativeArray data)
 		{
 			SetValue(size, dataType, data, CopyPolicies.COPY);
 		}

@@ -49,7 +49,7 @@ using SbLinear;
 		public new void Finalize()
 		{
 			GC.SuppressFinalize( this );
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -56,7 +56,7 @@ using Microsoft.Win32;
 			{
 				global::PoXtItemLegendEditor* ptr = (global::PoXtItemLegendEditor*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

@@ -78,7 +78,7 @@ using System;
         public void ReleaseUShortField()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

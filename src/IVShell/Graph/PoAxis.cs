@@ -210,7 +210,7 @@ using System.Runtime.InteropServices;
         public void ReleaseAxis()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -4,7 +4,7 @@ using System;
 
     public class PoBaseAxis : PoGraphMaster
     {
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();
         }
@@ -50,7 +50,7 @@ using System;
         public void ReleaseBaseAxis()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

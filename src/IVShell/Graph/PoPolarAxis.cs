@@ -70,7 +70,7 @@ using System;
         public void ReleasePolarAxis()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -34,7 +34,7 @@ using System;
         public void ReleaseJackManip()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

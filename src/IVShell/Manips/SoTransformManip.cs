@@ -48,7 +48,7 @@ using System;
         public void ReleaseTransformManip()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -56,7 +56,7 @@ using System;
         public void ReleaseTransform()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

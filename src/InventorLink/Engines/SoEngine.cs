@@ -19,7 +19,7 @@ using CYNOVIA.Inventor.IntPtrExtensions;
     /// <summary>
     /// Initializes mandatory fields.
     /// </summary>
-    protected void InitializeManagedFields()
+    protected override void InitializeManagedFields()
     {
       /* calling user overload for class SoFieldContainer ... */
       base.InitializeManagedFields(); 
@@ -71,7 +71,7 @@ using CYNOVIA.Inventor.IntPtrExtensions;
     public void Dispose()
     {
       System.GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

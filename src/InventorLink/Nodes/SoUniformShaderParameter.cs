@@ -21,7 +21,7 @@ using CYNOVIA.Inventor.IntPtrExtensions;
     /// <summary>
     /// Initializes mandatory fields.
     /// </summary>
-    unsafe protected void InitializeManagedFields()
+    unsafe protected override void InitializeManagedFields()
     {
       /* calling user overload for class SoShaderParameter ... */
       IntPtr tmpPtr;

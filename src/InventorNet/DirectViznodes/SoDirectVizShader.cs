@@ -12,7 +12,7 @@ using CYNOVIA.Inventor.Nodes;
     public SoSFString name;
     public SoMFString options;
 
-    protected void InitializeManagedFields()
+    protected override void InitializeManagedFields()
     {
       file = new SoSFString((IntPtr)((ulong)m_HandleContainer.Handle + (ulong)208), ConstructorCommand.CreateFromInstance);
       name = new SoSFString((IntPtr)((ulong)m_HandleContainer.Handle + (ulong)300), ConstructorCommand.CreateFromInstance);
@@ -54,7 +54,7 @@ using CYNOVIA.Inventor.Nodes;
     public void DisableDispose()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
     
   }

@@ -135,7 +135,7 @@ using System.Runtime.InteropServices;
         }
         public void DestroySoMFBool() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

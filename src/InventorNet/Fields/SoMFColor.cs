@@ -193,7 +193,7 @@ using SbLinear;
         public void DisableDispose()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

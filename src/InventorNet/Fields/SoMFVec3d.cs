@@ -131,7 +131,7 @@ using System.Runtime.InteropServices;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
        private System.Runtime.InteropServices.GCHandle m_setValuesPointer_data_StrongReference;

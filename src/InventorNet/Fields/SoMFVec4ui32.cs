@@ -35,7 +35,7 @@ using System.Runtime.InteropServices;
         }
         public void DestroySoMFVec4ui32() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         private System.Runtime.InteropServices.GCHandle m_setValuesPointer_data_StrongReference;
         protected override void DisposeInternal( [MarshalAs( UnmanagedType.U1 )] bool disposingManaged ) {

@@ -92,7 +92,7 @@ using SbLinear;
         public void DisableDispose()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -80,7 +80,7 @@ using CYNOVIA.Inventor.Fields;
     public void DisableDispose()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
     
   }

@@ -45,7 +45,7 @@ using CYNOVIA.Inventor.Fields;
     public void DisableDispose()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
     
   }

@@ -77,7 +77,7 @@ using System;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SoLocateHighlight
 } // CYNOVIA.Inventor.Nodes

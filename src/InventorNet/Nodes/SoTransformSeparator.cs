@@ -50,7 +50,7 @@ using CYNOVIA.Inventor.Sensors;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
     } // SoTransformSeparator

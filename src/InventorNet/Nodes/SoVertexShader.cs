@@ -43,7 +43,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoVertexShader() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         protected new void InitializeManagedFields() {
             base.InitializeManagedFields();

@@ -146,7 +146,7 @@ using CYNOVIA.Inventor.Sensors;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ using System;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SbLineProjector
 } // CYNOVIA.Inventor.Projectors

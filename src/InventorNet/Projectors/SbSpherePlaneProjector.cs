@@ -106,7 +106,7 @@ using System.Runtime.InteropServices;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SbSpherePlaneProjector
 } // CYNOVIA.Inventor.Projectors

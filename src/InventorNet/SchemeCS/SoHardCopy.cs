@@ -58,7 +58,7 @@ namespace CYNOVIA.HardCopy
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

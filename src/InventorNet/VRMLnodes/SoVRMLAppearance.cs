@@ -57,7 +57,7 @@ using CYNOVIA.Inventor.Fields;
     public void DisableDispose()
     {
       GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
     
   }

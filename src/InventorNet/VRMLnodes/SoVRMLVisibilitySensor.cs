@@ -79,7 +79,7 @@ using System.Runtime.InteropServices;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SoVRMLVisibilitySensor
 } // CYNOVIA.Inventor.VRMLnodes

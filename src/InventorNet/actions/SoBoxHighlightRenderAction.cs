@@ -77,7 +77,7 @@ using CYNOVIA.Inventor.Misc;
         }
         public void DestroySoBoxHighlightRenderAction() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         protected new void InitializeManagedFields() {
             base.InitializeManagedFields();

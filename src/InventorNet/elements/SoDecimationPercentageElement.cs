@@ -24,7 +24,7 @@ using CYNOVIA.Inventor.Misc;
         }
         public void DestroySoDecimationPercentageElement() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         protected new void InitializeManagedFields() {
             base.InitializeManagedFields();

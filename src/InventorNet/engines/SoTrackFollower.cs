@@ -98,7 +98,7 @@ using CYNOVIA.Inventor.Fields;
         }
         public void DestroySoTrackFollower() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

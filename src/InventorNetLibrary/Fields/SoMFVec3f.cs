@@ -49,7 +49,7 @@ using CYNOVIA.Inventor.Conversion;
       System.IntPtr thisHandle = this.m_HandleContainer.Handle;
       Module1.agxm((global::SoMFVec3f*)thisHandle.ToPointer(), x, y, z);
     }
-    unsafe public CYNOVIA.Inventor.SbLinear.SbVec3f this[Int32 i]
+    unsafe public CYNOVIA.Inventor.SbVec3f this[Int32 i]
     {
       get
       {
@@ -58,13 +58,13 @@ using CYNOVIA.Inventor.Conversion;
         return SbVec3f.marshall(itemValue);
       }
     }
-    unsafe public CYNOVIA.Inventor.SbLinear.SbNativeVec3fArray GetValues(Int32 start)
+    unsafe public CYNOVIA.Inventor.SbNativeVec3fArray GetValues(Int32 start)
     {
       System.IntPtr thisHandle = this.m_HandleContainer.Handle;
       return new SbNativeVec3fArray((void*)Module1.agxg((global::SoMFVec3f*)thisHandle.ToPointer(), start));
     }
 
-    unsafe public CYNOVIA.Inventor.SbLinear.SbNativeVec3fArray StartEditing()
+    unsafe public CYNOVIA.Inventor.SbNativeVec3fArray StartEditing()
     {
       System.IntPtr thisHandle = this.m_HandleContainer.Handle;
       return new SbNativeVec3fArray((void*)Module1.agxd((global::SoMFVec3f*)thisHandle.ToPointer()), (uint)this.GetNum());
@@ -156,7 +156,7 @@ using CYNOVIA.Inventor.Conversion;
     public void Dispose()
     {
       System.GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

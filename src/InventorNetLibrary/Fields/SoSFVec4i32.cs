@@ -119,7 +119,7 @@ using CYNOVIA.Inventor.Conversion;
     public void Dispose()
     {
       System.GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
   }
 }

@@ -268,7 +268,7 @@ using CYNOVIA.Inventor.Fields;
     public void Dispose()
     {
       System.GC.SuppressFinalize(this);
-      base.Finalize();
+      base.FinalizeFailedConstruction();
     }
 
     public class SoViewingFunction : SoNetBase
@@ -348,7 +348,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -407,7 +407,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -466,7 +466,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -525,7 +525,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -584,7 +584,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -643,7 +643,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -702,7 +702,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -761,7 +761,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -820,7 +820,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -879,7 +879,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -938,7 +938,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -997,7 +997,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 
@@ -1056,7 +1056,7 @@ using CYNOVIA.Inventor.Fields;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        base.Finalize();
+        base.FinalizeFailedConstruction();
       }
     }
 

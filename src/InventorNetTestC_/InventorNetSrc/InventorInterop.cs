@@ -683,12 +683,12 @@ namespace CYNOVIA.VolumeViz.Details
                       return result;
                   }
                 
-                public unsafe SbVec3i32 GetValueDataPos()
+                public unsafe CYNOVIA.Inventor.SbVec3i32 GetValueDataPos()
                   {
                       IntPtr tmp;
                       IntPtr p0 = this.m_HandleContainer.Handle;
                       tmp = new IntPtr((void *)module1.SoOrthoSliceDetail_getValueDataPos((module1.SoOrthoSliceDetail*)p0.ToPointer()));
-                      return SbVec3i32.marshall(tmp);
+                      return CYNOVIA.Inventor.SbVec3i32.marshall(tmp);
                   }
                 
                 public unsafe double GetValueD()
@@ -724,7 +724,7 @@ namespace CYNOVIA.VolumeViz.Details
                       IntPtr tmp;
                       IntPtr p0 = this.m_HandleContainer.Handle;
                       tmp = new IntPtr((void *)module1.SoOrthoSliceDetail_getValueObjectPos((module1.SoOrthoSliceDetail*)p0.ToPointer()));
-                      return SbVec3f.marshall(tmp);
+                      return CYNOVIA.Inventor.SbVec3f.marshall(tmp);
                   }
                 
             }

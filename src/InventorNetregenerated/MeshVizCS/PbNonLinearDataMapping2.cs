@@ -64,7 +64,7 @@ namespace CYNOVIA.MeshViz.Graph
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -74,7 +74,7 @@ namespace CYNOVIA.MeshViz.Elements
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

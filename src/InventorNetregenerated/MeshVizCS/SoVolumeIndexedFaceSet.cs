@@ -58,7 +58,7 @@ namespace CYNOVIA.VolumeViz.Nodes
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

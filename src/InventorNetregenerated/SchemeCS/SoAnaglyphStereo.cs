@@ -78,7 +78,7 @@ namespace CYNOVIA.Inventor.Components.Stereo
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

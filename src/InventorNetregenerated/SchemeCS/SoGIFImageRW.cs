@@ -36,7 +36,7 @@ namespace CYNOVIA.Inventor.Image
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

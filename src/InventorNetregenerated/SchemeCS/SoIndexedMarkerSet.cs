@@ -170,7 +170,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

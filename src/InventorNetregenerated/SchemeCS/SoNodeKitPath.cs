@@ -92,7 +92,7 @@ namespace CYNOVIA.Inventor
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

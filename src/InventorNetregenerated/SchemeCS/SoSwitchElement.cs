@@ -85,7 +85,7 @@ namespace CYNOVIA.Inventor.Elements
         public void ReleaseInstance()
         {
             System.GC.SuppressFinalize((object)this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

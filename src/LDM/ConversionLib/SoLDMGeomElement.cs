@@ -86,7 +86,7 @@ using CYNOVIA.Inventor;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -71,7 +71,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

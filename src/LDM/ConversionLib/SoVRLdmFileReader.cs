@@ -52,7 +52,7 @@ using CYNOVIA.LDM.Nodes;
 		public void ReleaseInstance()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

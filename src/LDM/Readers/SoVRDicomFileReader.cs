@@ -25,7 +25,7 @@ using CYNOVIA.LDM.Nodes;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -48,7 +48,7 @@ using CYNOVIA.LDM.Nodes;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((CYNOVIA.LDM.Readers.SoVolumeReader)this).Finalize();
+			((CYNOVIA.LDM.Readers.SoVolumeReader)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -76,7 +76,7 @@ using CYNOVIA.Inventor.Fields;
 	public void Dispose()
 	{
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 
     }

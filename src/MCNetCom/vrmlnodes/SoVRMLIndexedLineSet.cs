@@ -51,7 +51,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
 	public void Dispose()
 	{
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 
     }

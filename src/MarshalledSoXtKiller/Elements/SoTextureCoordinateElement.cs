@@ -235,7 +235,7 @@ namespace CYNOVIA.Inventor.Elements {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -60,7 +60,7 @@ namespace CYNOVIA.MeshViz.Graph {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -47,7 +47,7 @@ namespace CYNOVIA.Inventor.Nodekits {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -34,7 +34,7 @@ namespace CYNOVIA.Inventor.Nodes {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -54,7 +54,7 @@ namespace CYNOVIA.Inventor.Sensors {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

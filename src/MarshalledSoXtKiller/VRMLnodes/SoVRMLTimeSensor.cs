@@ -116,7 +116,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

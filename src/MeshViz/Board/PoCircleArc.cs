@@ -61,7 +61,7 @@ public class PoCircleArc : PoGraphMaster
 	public void FinalizeCircleArc()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

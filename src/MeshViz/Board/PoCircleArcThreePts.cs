@@ -58,7 +58,7 @@ public class PoCircleArcThreePts : PoCircleArc
 	public void FinalizeCircleArcThreePts()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

@@ -8,7 +8,7 @@ using CYNOVIA.Inventor.Fields;
 public class PoGraphMaster : PoBase
 {
 	#region SoSeNodeBase
-	protected void InitializeManagedFields()
+	protected override void InitializeManagedFields()
 	{
 		base.InitializeManagedFields();
 	}
@@ -39,7 +39,7 @@ public class PoGraphMaster : PoBase
 	public void FinalizeGraphMaster()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

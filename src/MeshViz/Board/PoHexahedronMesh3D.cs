@@ -43,7 +43,7 @@ public class PoHexahedronMesh3D : PoMeshProperty
 	public void FinalizeHexahedronMesh3D()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

@@ -19,7 +19,7 @@ public class PoMesh3D : PoMesh
 	}
 
 	#region SoSeNodeBase
-	protected void InitializeManagedFields()
+	protected override void InitializeManagedFields()
 	{
 		base.InitializeManagedFields();
 	}

@@ -71,7 +71,7 @@ public class PoSFHexahedronMesh3D : PoSFMesh
 	public void FinalizeSFHexahedronMesh3D()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

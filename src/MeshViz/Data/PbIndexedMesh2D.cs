@@ -120,7 +120,7 @@ using CYNOVIA.Inventor.Sensors;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // PbIndexedMesh2D
 } // CYNOVIA.MeshViz.Data

@@ -75,7 +75,7 @@ public class PoSFRegularCartesianGrid3D : PoSFMesh
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

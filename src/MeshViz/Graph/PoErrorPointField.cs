@@ -154,7 +154,7 @@ using CYNOVIA.Inventor.Sensors;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // PoErrorPointField
 } // CYNOVIA.MeshViz.Graph

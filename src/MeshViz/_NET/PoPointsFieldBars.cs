@@ -94,7 +94,7 @@ namespace CYNOVIA.MeshViz.Graph
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -37,7 +37,7 @@ namespace CYNOVIA.Inventor.Image
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -49,7 +49,7 @@ namespace CYNOVIA.Inventor.Elements
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -48,7 +48,7 @@ namespace CYNOVIA.LDM.Nodes
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -45,7 +45,7 @@ namespace CYNOVIA.Inventor.Engines
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -47,7 +47,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -83,7 +83,7 @@ namespace CYNOVIA.Inventor.Fields
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

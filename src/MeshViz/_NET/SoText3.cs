@@ -51,7 +51,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
         public enum Justifications

@@ -47,7 +47,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void SuppressAndFinalize()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

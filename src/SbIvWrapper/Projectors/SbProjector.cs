@@ -36,7 +36,7 @@ using CYNOVIA.MeshViz.Graph;
 	public class SbProjector : SoNetBase
 	{
 		#region Class methods code
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 		}
 		public unsafe SbViewVolume GetViewVolume()

@@ -56,14 +56,14 @@ unsafe void InitializeManagedFields() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR SoVolumeShape(IntPtr)
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class SoVolumeShape
 

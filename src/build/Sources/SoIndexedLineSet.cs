@@ -42,7 +42,7 @@ using CYNOVIA.Inventor;
         public void __dtor__SoIndexedLineSet() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

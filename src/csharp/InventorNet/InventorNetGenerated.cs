@@ -63,7 +63,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void akrs()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -168,7 +168,7 @@ namespace CYNOVIA.MeshViz.Fields
         public void akrt()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -213,7 +213,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void akru()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -266,7 +266,7 @@ namespace CYNOVIA.Inventor.Elements
         public void akrv()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -363,7 +363,7 @@ namespace CYNOVIA.Inventor.Misc
         public void akrw()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -470,7 +470,7 @@ namespace CYNOVIA.LDM.Converters
         public void akrx()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
 
@@ -580,7 +580,7 @@ namespace CYNOVIA.Inventor.Fields
         public void akry()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -633,7 +633,7 @@ namespace CYNOVIA.Inventor.Details
         public void akrz()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -696,7 +696,7 @@ namespace CYNOVIA.LDM.Converters
         public void aksa()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
     }
@@ -817,7 +817,7 @@ namespace CYNOVIA.Inventor.Elements
         public void aksb()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
             return;
         }
 

@@ -31,5 +31,16 @@ using System;
 				return (SoCollidingPrimitive.PrimitiveType)m_type;
 			}
 		}
+
+		/// <summary>The three vertices of the primitive (SbVec3f vertex[3]).</summary>
+		private struct SoCollidingPrimitiveVertices
+		{
+			public SbVec3f v0, v1, v2;
+		}
+
+		internal static unsafe SoCollidingPrimitive marshall(global::SoCollidingPrimitive* native)
+		{
+			return *(SoCollidingPrimitive*)native;
+		}
 	}
 }

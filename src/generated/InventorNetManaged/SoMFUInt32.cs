@@ -111,7 +111,7 @@ using System.Runtime.InteropServices;
         public void DestroySoMFUInt32()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

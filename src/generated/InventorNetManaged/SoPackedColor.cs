@@ -57,7 +57,7 @@ using CYNOVIA.Inventor.Fields;
         public void DestroySoPackedColor()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -63,7 +63,7 @@ public class SoSFVec2f : SoSField
 	public void FinalizeSFVec2f()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

@@ -64,7 +64,7 @@ public class SoTriggerAny : SoEngine
 	public void FinalizeTriggerAny()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

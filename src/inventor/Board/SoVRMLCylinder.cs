@@ -54,7 +54,7 @@ public class SoVRMLCylinder : SoVRMLGeometry
 	public void FinalizeVRMLCylinder()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

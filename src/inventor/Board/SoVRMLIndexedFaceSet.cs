@@ -50,7 +50,7 @@ public class SoVRMLIndexedFaceSet : SoVRMLIndexedShape
 	public void FinalizeIndexedFaceSet()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

@@ -50,7 +50,7 @@ public class SoVRMLIndexedShape : SoVRMLVertexShape
 	public void FinalizeIndexedShape()
 	{
 		System.GC.SuppressFinalize(this);
-		Finalize();
+		FinalizeFailedConstruction();
 	}
 }
 }

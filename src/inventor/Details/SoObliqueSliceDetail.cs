@@ -69,7 +69,7 @@ using System;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SoObliqueSliceDetail
 } // CYNOVIA.VolumeViz.Details

@@ -29,7 +29,7 @@ public class SoDirectVizGeneralShader : SoDirectVizShader
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

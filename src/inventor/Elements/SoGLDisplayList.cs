@@ -141,7 +141,7 @@ void DisposeInternal(bool disposingManaged) {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR SoGLDisplayList(IntPtr)
@@ -177,7 +177,7 @@ void DisposeInternal(bool disposingManaged) {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of public CONSTRUCTOR SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState, CYNOVIA.Inventor.Elements.SoGLDisplayList.Types, int)
@@ -191,7 +191,7 @@ void DisposeInternal(bool disposingManaged) {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of public CONSTRUCTOR SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState, CYNOVIA.Inventor.Elements.SoGLDisplayList.Types)
@@ -232,7 +232,7 @@ void DisposeInternal(bool disposingManaged) {
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class SoGLDisplayList
 

@@ -42,14 +42,14 @@ void InitializeManagedFields() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR SoMouseWheelEvent(IntPtr)
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class SoMouseWheelEvent
 

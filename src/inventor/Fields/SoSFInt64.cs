@@ -74,7 +74,7 @@ public class SoSFInt64 : SoSField
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

@@ -25,7 +25,7 @@ using CYNOVIA.Inventor.Image.Metadata;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -35,7 +35,7 @@ using CYNOVIA.Inventor.Image.Metadata;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((SoNetBase)this).Finalize();
+			((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

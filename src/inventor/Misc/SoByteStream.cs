@@ -107,7 +107,7 @@ public class SoByteStream : SoNetBase
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

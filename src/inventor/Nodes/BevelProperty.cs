@@ -54,7 +54,7 @@ public class SoBevelProperty : SoNode
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

@@ -58,7 +58,7 @@ using CYNOVIA.Inventor.Fields;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -68,7 +68,7 @@ using CYNOVIA.Inventor.Fields;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((SoNetBase)this).Finalize();
+			((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -38,7 +38,7 @@ using CYNOVIA.Inventor.Nodes;
             }
             catch
             {
-                base.Finalize();
+                base.FinalizeFailedConstruction();
                 throw;
             }
         }
@@ -48,7 +48,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void Finalize()
 		{
 			System.GC.SuppressFinalize(this);
-			((SoNetBase)this).Finalize();
+			((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -32,7 +32,7 @@ void InitializeManagedFields() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of protected CONSTRUCTOR SbSphereSheetProjector(IntPtr)
@@ -46,7 +46,7 @@ void InitializeManagedFields() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of public CONSTRUCTOR SbSphereSheetProjector()
@@ -60,14 +60,14 @@ void InitializeManagedFields() {
 		finally {
 			if (!ctor_success) {
 				System.GC.SuppressFinalize(this);
-				base.Finalize();
+				base.FinalizeFailedConstruction();
 			}
 		}
 	} // end of public CONSTRUCTOR SbSphereSheetProjector(SbSphere)
 
 	public void Finalize() {
 		System.GC.SuppressFinalize(this);
-		base.Finalize();
+		base.FinalizeFailedConstruction();
 	}
 } // end of class SbSphereSheetProjector
 

@@ -42,7 +42,7 @@ public class SoVRMLLineSet : SoVRMLNode
     public  void __dtor()
     {
 	System.GC.SuppressFinalize(this);
-	this.Finalize() ;
+	this.FinalizeFailedConstruction() ;
     }
 }
 }

@@ -42,7 +42,7 @@ using System.Security.Permissions;
 		public void FinalizeSoVRMLMultiTextureTransform()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

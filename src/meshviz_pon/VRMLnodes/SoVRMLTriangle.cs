@@ -70,7 +70,7 @@ using System.Security.Permissions;
 		public void FinalizeSoVRMLTriangle()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace CYNOVIA.Inventor.Engines
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

@@ -93,7 +93,7 @@ namespace CYNOVIA.Inventor.Fields
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

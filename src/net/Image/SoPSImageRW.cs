@@ -43,7 +43,7 @@ namespace CYNOVIA.Inventor.Image
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

@@ -164,7 +164,7 @@ namespace CYNOVIA.Inventor.MPEG
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }
@@ -222,7 +222,7 @@ namespace CYNOVIA.Inventor.MPEG
         public new void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

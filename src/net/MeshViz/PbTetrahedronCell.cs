@@ -47,7 +47,7 @@ namespace CYNOVIA.MeshViz.Data
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

@@ -72,7 +72,7 @@ namespace CYNOVIA.MeshViz.Graph
         )
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

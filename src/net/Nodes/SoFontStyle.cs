@@ -62,7 +62,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

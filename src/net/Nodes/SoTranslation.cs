@@ -46,7 +46,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

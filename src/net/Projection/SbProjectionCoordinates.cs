@@ -176,7 +176,7 @@ namespace CYNOVIA.Inventor.Projection
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
 
     }

@@ -47,7 +47,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void ReleaseInstance()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
     }
 }

@@ -96,7 +96,7 @@ using CYNOVIA.Inventor.Nodes;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 		#endregion
 	}

@@ -158,7 +158,7 @@ _result = _local_retval != 0;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

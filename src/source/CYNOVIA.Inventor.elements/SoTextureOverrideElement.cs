@@ -120,7 +120,7 @@ _local = _local_0;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -69,7 +69,7 @@ using CYNOVIA.Inventor.Nodes;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

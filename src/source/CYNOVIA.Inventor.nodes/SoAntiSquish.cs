@@ -113,7 +113,7 @@ using CYNOVIA.Inventor.Nodes;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -158,7 +158,7 @@ using CYNOVIA.Inventor.Nodes;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -78,7 +78,7 @@ using CYNOVIA.Inventor.Nodes;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 	}
 }

@@ -54,7 +54,7 @@ using CYNOVIA.Inventor.Misc;
 			result = global::Module1.afcg((global::SoState*)state);
 			return result;
 		}
-		public static unsafe CYNOVIA.Inventor.CoreTypes.SbColor GetSpecular(CYNOVIA.Inventor.Misc.SoState p0_Argument)
+		public static unsafe CYNOVIA.Inventor.SbColor GetSpecular(CYNOVIA.Inventor.Misc.SoState p0_Argument)
 		{
 			var _mutexobject = SoNetBase.ConstructorMutex;
 			
@@ -64,7 +64,7 @@ using CYNOVIA.Inventor.Misc;
 			void* state = stateHandle.ToPointer();
 			color = global::Module1.afcf((global::SoState*)state);
 			colorHandle = new System.IntPtr(color);
-			return CoreTypes.SbColor.marshall(colorHandle);
+			return SbColor.marshall(colorHandle);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static unsafe bool GetColorMaterial(CYNOVIA.Inventor.Misc.SoState p0_Argument)
@@ -100,7 +100,7 @@ using CYNOVIA.Inventor.Misc;
 			if (global::Module1.afci((global::SoState*)state) == 0) { flag = 0; } else { flag = 1; }; result = flag != 0;
 			return result;
 		}
-		public static unsafe CYNOVIA.Inventor.CoreTypes.SbColor GetEmissive(CYNOVIA.Inventor.Misc.SoState p0_Argument)
+		public static unsafe CYNOVIA.Inventor.SbColor GetEmissive(CYNOVIA.Inventor.Misc.SoState p0_Argument)
 		{
 			var _mutexobject = SoNetBase.ConstructorMutex;
 			
@@ -110,7 +110,7 @@ using CYNOVIA.Inventor.Misc;
 			void* state = stateHandle.ToPointer();
 			color = global::Module1.afce((global::SoState*)state);
 			colorHandle = new System.IntPtr(color);
-			return CoreTypes.SbColor.marshall(colorHandle);
+			return SbColor.marshall(colorHandle);
 		}
 		public static unsafe SbNativeUInt32Array GetPackedColors(CYNOVIA.Inventor.Misc.SoState p0_Argument)
 		{
@@ -142,7 +142,7 @@ using CYNOVIA.Inventor.Misc;
 			indices = global::Module1.afcb((global::SoState*)state);
 			return new SbNativeInt32Array(indices);
 		}
-		public static unsafe CYNOVIA.Inventor.CoreTypes.SbColor GetAmbient(CYNOVIA.Inventor.Misc.SoState p0_Argument)
+		public static unsafe CYNOVIA.Inventor.SbColor GetAmbient(CYNOVIA.Inventor.Misc.SoState p0_Argument)
 		{
 			var _mutexobject = SoNetBase.ConstructorMutex;
 			
@@ -152,7 +152,7 @@ using CYNOVIA.Inventor.Misc;
 			void* state = stateHandle.ToPointer();
 			color = global::Module1.afcd((global::SoState*)state);
 			colorHandle = new System.IntPtr(color);
-			return CoreTypes.SbColor.marshall(colorHandle);
+			return SbColor.marshall(colorHandle);
 		}
 		public static unsafe int GetColorIndex(CYNOVIA.Inventor.Misc.SoState p0_Argument, int num)
 		{
@@ -288,7 +288,7 @@ using CYNOVIA.Inventor.Misc;
 			flag = value ? 1 : 0;
 			global::Module1.afbw((global::SoState*)nativeState, flag);
 		}
-		public static unsafe CYNOVIA.Inventor.CoreTypes.SbColor GetDiffuse(CYNOVIA.Inventor.Misc.SoState state, int index)
+		public static unsafe CYNOVIA.Inventor.SbColor GetDiffuse(CYNOVIA.Inventor.Misc.SoState state, int index)
 		{
 			var _mutexobject = SoNetBase.ConstructorMutex;
 			
@@ -298,7 +298,7 @@ using CYNOVIA.Inventor.Misc;
 			void* nativeState = stateHandle.ToPointer();
 			color = global::Module1.afby((global::SoState*)nativeState, index);
 			colorHandle = new System.IntPtr(color);
-			return CoreTypes.SbColor.marshall(colorHandle);
+			return SbColor.marshall(colorHandle);
 		}
 		public static unsafe void SetLightModel(CYNOVIA.Inventor.Misc.SoState state, int model)
 		{
@@ -342,7 +342,7 @@ using CYNOVIA.Inventor.Misc;
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}

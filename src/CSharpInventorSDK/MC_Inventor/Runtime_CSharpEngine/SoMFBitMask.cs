@@ -39,7 +39,7 @@ namespace CYNOVIA.Inventor.Fields
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}

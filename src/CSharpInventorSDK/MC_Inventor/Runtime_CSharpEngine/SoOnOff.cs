@@ -70,7 +70,7 @@ using CYNOVIA.Inventor.Fields;
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}		

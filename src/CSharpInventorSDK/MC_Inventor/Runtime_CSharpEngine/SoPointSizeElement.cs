@@ -82,7 +82,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}		

@@ -51,7 +51,7 @@ using CYNOVIA.Inventor.Misc;
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}		

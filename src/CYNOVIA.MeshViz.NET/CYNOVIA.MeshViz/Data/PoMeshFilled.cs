@@ -115,7 +115,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void SoTextureCoordinateFunctionCleanup()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -167,7 +167,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void SoTextureCoordinateReflectionMapCleanup()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -258,7 +258,7 @@ namespace CYNOVIA.Inventor.Projection
         public void SbProjectionCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -324,7 +324,7 @@ namespace CYNOVIA.Inventor.Elements
         public void SoElementCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -393,7 +393,7 @@ namespace CYNOVIA.Inventor.Elements
         public void SoFloatElementCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -481,7 +481,7 @@ namespace CYNOVIA.Inventor.Elements
         public void SoTextureQualityElementCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -555,7 +555,7 @@ namespace CYNOVIA.Inventor.Nodes
         public void SoShapeCleanup()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         
         public enum ShapeTypes
@@ -637,7 +637,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void SoVRMLGeometryCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -729,7 +729,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void SoVRMLVertexShapeCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -760,7 +760,7 @@ namespace CYNOVIA.Inventor.Fields
     using CYNOVIA.Inventor.Sensors;
     
     
-    public partial class SoMField : CYNOVIA.Inventor.SoField
+    public partial class SoMField : CYNOVIA.Inventor.Fields.SoField
     {
         
         protected bool m_UserDefinedBuffer;
@@ -842,6 +842,12 @@ namespace CYNOVIA.Inventor.Fields
                 this.m_UserDefinedBufferWeakReference.Free();
                 this.m_UserDefinedBuffer = false;
             }
+        }
+        
+        // the native side moved the values out of the user's buffer: it no longer holds it
+        protected void CapacityChange()
+        {
+            this.OnSetValue();
         }
         
         protected void OnSetValuesBuffer(object userBuffer)
@@ -957,7 +963,7 @@ namespace CYNOVIA.Inventor.Fields
         public void SoMFieldCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -1138,7 +1144,7 @@ namespace CYNOVIA.Inventor.Fields
         public void SoMFInt32Cleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -1218,7 +1224,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
         public void SoVRMLTriangleFanSetCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -1296,7 +1302,7 @@ namespace CYNOVIA.Inventor.Misc
         public void SoStateCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }
@@ -1331,6 +1337,11 @@ namespace CYNOVIA.Inventor.Actions
     {
         
         protected static DeleteDelegate deleteDelegate = SoActionDelete;
+        
+        protected static unsafe void SoActionDelete(System.IntPtr handle)
+        {
+            Module1.delete(handle.ToPointer());
+        }
         
         protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
         {
@@ -1395,7 +1406,7 @@ namespace CYNOVIA.Inventor.Actions
         public void SoActionCleanup()
         {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -86,7 +86,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void ReleaseInstance()
 		{
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 		#endregion
 	}

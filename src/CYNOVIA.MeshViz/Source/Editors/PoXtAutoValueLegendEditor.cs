@@ -15,7 +15,7 @@ using CYNOVIA.Inventor.Qt.Widgets;
 	// Comments taken from original file PoXtAutoValueLegendEditor.h
 	public class PoXtAutoValueLegendEditor : PoXtValueLegendEditor
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			//base field initialization
 			base.InitializeManagedFields();

@@ -83,7 +83,7 @@ using System;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
       }
       #pragma warning restore 1591
       

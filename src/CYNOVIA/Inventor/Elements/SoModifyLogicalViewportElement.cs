@@ -57,7 +57,7 @@ using System;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
       }
       #pragma warning restore 1591
       

@@ -133,7 +133,7 @@ using System;
       }
     }
 
-    public static unsafe void AddMarker(int markerIndex, [System.Runtime.InteropServices.In] CYNOVIA.Inventor.MiscTypes.SbVec2s size, byte[] bytes, uint[] orderedRGBA, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isLSBFirst)
+    public static unsafe void AddMarker(int markerIndex, [System.Runtime.InteropServices.In] CYNOVIA.Inventor.SbVec2s size, byte[] bytes, uint[] orderedRGBA, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isLSBFirst)
     {
       CYNOVIA.Inventor.Nodes.SoMarkerSet.AddMarker(markerIndex, size, bytes, orderedRGBA, (bool)isLSBFirst, (bool)true);
     }
@@ -184,7 +184,7 @@ using System;
       public void Dispose()
       {
         System.GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
       }
       #pragma warning restore 1591
       

@@ -37,7 +37,7 @@ namespace CYNOVIA.LDM.Elements {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace CYNOVIA.VolumeViz.Elements {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

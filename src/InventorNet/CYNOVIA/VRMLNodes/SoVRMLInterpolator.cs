@@ -6,7 +6,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
     using CYNOVIA.Inventor.Nodes;
 
     public class SoVRMLInterpolator : SoVRMLNode {
-        protected new void InitializeManagedFields() {
+        protected override void InitializeManagedFields() {
             base.InitializeManagedFields();
         }
 
@@ -32,7 +32,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
         }
         public new void Destroy() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace CYNOVIA.Inventor.Nodes {
         }
         public new void Destroy() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace CYNOVIA.Inventor.Sensors {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -141,7 +141,7 @@ using CYNOVIA.Inventor.Sensors;
         public void Dispose()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     } // SoVRMLFontStyle
 } // CYNOVIA.Inventor.VRMLnodes

@@ -24,7 +24,7 @@ using CYNOVIA.Inventor;
         }
         public void DestroyPoMesh1DFilter() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         protected new void InitializeManagedFields() {
             base.InitializeManagedFields();

@@ -31,7 +31,7 @@ using CYNOVIA.Inventor;
         }
         public void DestroyPoPeriodFilter() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
         unsafe protected void InitializeManagedFields() {
             IntPtr handle_base;

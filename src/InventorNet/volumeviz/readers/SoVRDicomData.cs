@@ -200,7 +200,7 @@ using CYNOVIA.Inventor;
         }
         public void DestroySoVRDicomData() {
             GC.SuppressFinalize( this );
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

@@ -140,7 +140,7 @@ using CYNOVIA.Inventor.Nodekits;
         public void DestroyPoItemLegend()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -89,7 +89,7 @@ using System.Windows.Forms;
         public void DestroyPoXtNonLinearValueLegend3Editor()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -41,7 +41,7 @@ using System;
         public void DestroySbSphericalProjection()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -85,7 +85,7 @@ using CYNOVIA.Inventor.Nodes;
         public void DestroySoNormalBindingElement()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 

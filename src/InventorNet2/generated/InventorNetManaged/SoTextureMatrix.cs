@@ -53,7 +53,7 @@ using CYNOVIA.Inventor.Fields;
         public void DestroySoTextureMatrix()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -53,7 +53,7 @@ using CYNOVIA.Inventor.Fields;
         public void DestroySoVRMLBooleanSequencer()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -84,7 +84,7 @@ using CYNOVIA.Inventor.Fields;
         public void DestroySoVRMLViewpoint()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -52,7 +52,7 @@ using CYNOVIA.LDM.Readers;
         public void DestroySoVRVoxFileReader()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

@@ -41,7 +41,7 @@ using System;
         public void DestroySoWindowElement()
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
     }
 }

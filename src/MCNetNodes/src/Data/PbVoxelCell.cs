@@ -109,7 +109,7 @@ using CYNOVIA.AdMesh.Nodes;
     	public void Dispose()
     	{
     		System.GC.SuppressFinalize(this);
-    		base.Finalize();
+    		base.FinalizeFailedConstruction();
     	}
     
     }

@@ -72,7 +72,7 @@ namespace CYNOVIA.MeshViz.Graph.Editors {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
         public enum GenAxisMasks : int {

@@ -34,7 +34,7 @@ namespace CYNOVIA.Inventor.Win.Devices {
 
         public virtual void __dtor() {
             GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
     }
 }

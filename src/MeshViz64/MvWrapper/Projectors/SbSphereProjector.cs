@@ -37,7 +37,7 @@ using CYNOVIA.MeshViz.Graph;
 	public class SbSphereProjector : SbProjector
 	{
 		#region Class methods code
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

@@ -37,7 +37,7 @@ using CYNOVIA.MeshViz.Graph;
 	public partial class SbSphereSectionProjector : SbSphereProjector
 	{
 		#region Class methods code
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

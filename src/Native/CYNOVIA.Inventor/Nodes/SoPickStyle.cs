@@ -87,7 +87,7 @@ public class SoPickStyle : SoNode
     public void Delete()
     {
 		GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 }

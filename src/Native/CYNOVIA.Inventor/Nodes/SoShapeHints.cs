@@ -162,7 +162,7 @@ public class SoShapeHints : SoNode
     public void Delete()
     {
 		GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 }

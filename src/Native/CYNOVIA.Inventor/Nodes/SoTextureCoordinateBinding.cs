@@ -90,7 +90,7 @@ public class SoTextureCoordinateBinding : SoNode
     public void Delete()
     {
 		GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 }

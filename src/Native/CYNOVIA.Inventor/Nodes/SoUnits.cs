@@ -91,7 +91,7 @@ public class SoUnits : SoTransformation
     public void Delete()
     {
 		GC.SuppressFinalize(this);
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 }

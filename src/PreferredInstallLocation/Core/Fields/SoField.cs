@@ -7,8 +7,14 @@ using CYNOVIA.Inventor.Engines;
 
 	public class SoField : SoNetBase
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
+		}
+
+		public unsafe SoFieldContainer GetContainer()
+		{
+			IntPtr container = new IntPtr(Module1.SoField_getContainer((global::SoField*)m_HandleContainer.Handle.ToPointer()));
+			return (SoFieldContainer)PanObjectManager.GetManagedObjectFor(container, typeof(SoFieldContainer));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -11,7 +11,7 @@ using CYNOVIA.Inventor.Nodekits;
 
 		private GCHandle m_setDomain_dom_StrongReference;
 
-		new protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

@@ -6,7 +6,7 @@ using CYNOVIA.Inventor.Nodes;
 
 	public partial class SoBaseKit : SoNode, SoGetView
 	{
-		new protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}

@@ -6,7 +6,7 @@ using CYNOVIA.Inventor.Fields;
 
 	public class SoNode : SoFieldContainer
 	{
-		new protected unsafe void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			boundingBoxIgnoring = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 76)),SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();

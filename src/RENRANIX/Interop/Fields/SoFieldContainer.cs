@@ -16,7 +16,7 @@ private void ExtraConstructor()
 	this.m_userData = null;
 }
 
-protected void InitializeManagedFields()
+protected override void InitializeManagedFields()
 {
 	base.InitializeManagedFields();
 }
@@ -124,6 +124,16 @@ unsafe public bool FieldsAreEqual(SoFieldContainer fc)
 	return CYNOVIA.Inventor.SoFieldContainerDLL.fieldsAreEqual(
 		(global::SoFieldContainer*)this.m_HandleContainer.Handle.ToPointer(),
 		(global::SoFieldContainer*)unmanagedHandle.ToPointer()) !=0;
+}
+
+// appends the fields of this container (the field members that InitializeManagedFields wraps) to the list
+public int GetFields(SoFieldList list)
+{
+	int count = 0;
+	foreach (FieldInfo field in GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		if (typeof(SoField).IsAssignableFrom(field.FieldType) && field.GetValue(this) != null)
+			count = list.Append((SoField)field.GetValue(this));
+	return count;
 }
 
 unsafe public void SetToDefaults()

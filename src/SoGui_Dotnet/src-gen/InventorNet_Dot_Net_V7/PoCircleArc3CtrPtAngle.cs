@@ -86,7 +86,7 @@ using CYNOVIA.Runtime.InteropServices;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

@@ -128,7 +128,7 @@ using System.Runtime.InteropServices;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

@@ -103,7 +103,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

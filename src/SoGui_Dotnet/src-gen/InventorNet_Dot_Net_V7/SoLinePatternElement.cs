@@ -116,7 +116,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

@@ -61,7 +61,7 @@ using CYNOVIA.Inventor.Manips;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

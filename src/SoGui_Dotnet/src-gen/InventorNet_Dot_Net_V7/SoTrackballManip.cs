@@ -58,7 +58,7 @@ using CYNOVIA.Runtime.InteropServices;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

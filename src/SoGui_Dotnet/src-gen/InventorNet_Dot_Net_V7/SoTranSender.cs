@@ -175,7 +175,7 @@ using CYNOVIA.Inventor.Nodes;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

@@ -16,7 +16,7 @@ using CYNOVIA.Runtime.InteropServices;
 	public class SoWinConstrainedViewer : 
 		SoWinFullViewer
 	{
-		protected new void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}
@@ -32,7 +32,7 @@ using CYNOVIA.Runtime.InteropServices;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

@@ -211,7 +211,7 @@ using CYNOVIA.Runtime.InteropServices;
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			FinalizeFailedConstruction();
 		}
 
 

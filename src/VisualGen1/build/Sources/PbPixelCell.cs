@@ -52,7 +52,7 @@ using CYNOVIA.Inventor;
         public void __dtor__PbPixelCell() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

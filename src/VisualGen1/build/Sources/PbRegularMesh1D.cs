@@ -59,7 +59,7 @@ using CYNOVIA.Inventor;
         public void __dtor__PbRegularMesh1D() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -69,7 +69,7 @@ using CYNOVIA.Inventor;
         public void __dtor__PoLinearDataMapping() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

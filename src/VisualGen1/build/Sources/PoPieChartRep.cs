@@ -130,7 +130,7 @@ using CYNOVIA.Inventor.Nodekits;
         public void __dtor__PoPieChartRep() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -99,7 +99,7 @@ using CYNOVIA.Inventor;
         public void __dtor__PoPrintPSMonitor() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -104,7 +104,7 @@ using CYNOVIA.Inventor;
         public void __dtor__SoTextAlignmentHElement() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -53,7 +53,7 @@ using CYNOVIA.Inventor;
         public void __dtor__SoVRMLPositionInterpolator() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -79,7 +79,7 @@ using CYNOVIA.Inventor;
         public void __dtor__SoVRMLStaticGroup() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

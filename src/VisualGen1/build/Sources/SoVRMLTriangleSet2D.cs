@@ -53,7 +53,7 @@ using CYNOVIA.Inventor;
         public void __dtor__SoVRMLTriangleSet2D() 
         {
             GC.SuppressFinalize(this);
-            Finalize();
+            FinalizeFailedConstruction();
         }
 
 #endregion

@@ -17,7 +17,7 @@ namespace CYNOVIA.Inventor.VRMLnodes
 		public CYNOVIA.Inventor.Fields.SoSFVec3f bboxCenter ; 
 		public CYNOVIA.Inventor.Fields.SoSFVec3f bboxSize ; 
 
-		unsafe protected void InitializeManagedFields()
+		unsafe protected override void InitializeManagedFields()
 		{
 			IntPtr inventorHandle = this.m_HandleContainer.Handle;
             IntPtr voidPtrchildren = new IntPtr((byte*)inventorHandle.ToPointer() + 212 );

@@ -130,7 +130,7 @@ using System.Security.Permissions;
 		public void FinalizeSoDataSensor()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -5,7 +5,7 @@ using System;
 using System.Security.Permissions;
 	public unsafe class SoDelayQueueSensor : SoSensor
 	{
-		protected new void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 			base.InitializeManagedFields();
 		}
 
@@ -56,7 +56,7 @@ using System.Security.Permissions;
 		public void FinalizeSoDelayQueueSensor()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

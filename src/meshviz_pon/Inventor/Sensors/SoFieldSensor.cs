@@ -49,7 +49,7 @@ using System.Security.Permissions;
 		public void FinalizeSoFieldSensor()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -110,7 +110,7 @@ using System.Security.Permissions;
 		public void FinalizePoMeshElement()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

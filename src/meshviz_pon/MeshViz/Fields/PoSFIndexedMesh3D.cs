@@ -85,7 +85,7 @@ using System.Security.Permissions;
 		public void FinalizePoSFIndexedMesh3D()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

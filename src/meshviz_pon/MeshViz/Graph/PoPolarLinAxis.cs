@@ -112,7 +112,7 @@ using System.Security.Permissions;
 		public void FinalizePoPolarLinAxis()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

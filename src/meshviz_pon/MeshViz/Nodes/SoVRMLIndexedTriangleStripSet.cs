@@ -43,7 +43,7 @@ using System.Security.Permissions;
 		public void FinalizeSoVRMLIndexedTriangleStripSet()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

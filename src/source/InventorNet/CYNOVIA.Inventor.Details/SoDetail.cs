@@ -6,7 +6,7 @@ namespace CYNOVIA.Inventor.Details {
 			}
 			base.DisposeInternal(disposingManaged);
 		}
-		protected void InitializeManagedFields() {}
+		protected override void InitializeManagedFields() {}
 		protected internal SoDetail(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c) {}
 		protected internal unsafe SoDetail(System.IntPtr obj,CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
 		bool flag1 = false;
@@ -22,7 +22,7 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 		protected static CYNOVIA.Inventor.SoNetBase.DeleteDelegate deleteDelegate = new CYNOVIA.Inventor.SoNetBase.DeleteDelegate(CYNOVIA.Inventor.Details.SoDetail.SoDetailDelete);
 	}

@@ -61,7 +61,7 @@ this.SetUnmanagedHandle(ptr, false);	this.InitializeManagedFields();	flag1 = tru
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -152,7 +152,7 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

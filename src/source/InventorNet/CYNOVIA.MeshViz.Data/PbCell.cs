@@ -62,7 +62,7 @@ this.SetUnmanagedHandle(ptr, false);	this.InitializeManagedFields();	flag1 = tru
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 	public class PbHexahedronCell : CYNOVIA.MeshViz.Data.PbCell {
@@ -91,7 +91,7 @@ global::Module1.adzx(((global::PbHexahedronCell*)tmp_ptr), ((global::PbHexahedro
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

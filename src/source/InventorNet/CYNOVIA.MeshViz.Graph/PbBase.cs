@@ -1,6 +1,6 @@
 namespace CYNOVIA.MeshViz.Graph {
 	public class PbBase : CYNOVIA.Inventor.SoNetBase {
-		protected void InitializeManagedFields() {}
+		protected override void InitializeManagedFields() {}
 		public unsafe  void Touch() {
 			System.IntPtr tmp_ptr;
 			tmp_ptr = this.m_HandleContainer.Handle;
@@ -43,7 +43,7 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

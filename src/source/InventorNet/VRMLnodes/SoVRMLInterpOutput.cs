@@ -33,7 +33,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
 		}
 		public void Dispose() {
 			System.GC.SuppressFinalize(this);
-			this.Finalize();
+			this.FinalizeFailedConstruction();
 		}
 	}
 }

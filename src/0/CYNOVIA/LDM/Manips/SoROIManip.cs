@@ -74,7 +74,7 @@ using System.Runtime.InteropServices;
 		public void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

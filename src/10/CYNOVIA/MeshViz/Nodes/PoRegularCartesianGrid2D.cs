@@ -52,7 +52,7 @@ using System;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -26,7 +26,7 @@ using System.Runtime.InteropServices;
 
 		public SoSFFloat focalDistance;
 
-		protected unsafe void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			IntPtr nativeObj;
 			IntPtr nativeObj2;
@@ -195,7 +195,7 @@ using System.Runtime.InteropServices;
 		public void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 		public enum StereoModes

@@ -13,7 +13,7 @@ using System;
 
 		public SoSFColor color;
 
-		protected unsafe void InitializeManagedFields()
+		protected unsafe override void InitializeManagedFields()
 		{
 			IntPtr nativeObj;
 			IntPtr nativeObj2;
@@ -59,7 +59,7 @@ using System;
 		public void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

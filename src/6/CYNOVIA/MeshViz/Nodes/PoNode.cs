@@ -8,7 +8,7 @@ using System;
 
 	public class PoNode : SoNode
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}
@@ -42,7 +42,7 @@ using System;
 		public void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -8,7 +8,7 @@ using System;
 
 	public class PoMeshProperty : PoNode
 	{
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
 		}
@@ -47,7 +47,7 @@ using System;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 		public enum DataBindings

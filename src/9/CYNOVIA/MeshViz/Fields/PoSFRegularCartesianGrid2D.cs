@@ -106,7 +106,7 @@ using System.Runtime.InteropServices;
 		public new void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

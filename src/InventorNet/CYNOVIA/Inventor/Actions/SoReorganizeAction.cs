@@ -139,6 +139,6 @@ public class SoReorganizeAction : SoSimplifyAction
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

@@ -57,6 +57,6 @@ public class SoDirectVizSpotLight : SoVRMLSpotLight
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

@@ -51,7 +51,7 @@ namespace CYNOVIA.Inventor.Elements {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace CYNOVIA.Inventor.Elements {
 	using CYNOVIA.Inventor.Nodes;
 
 	public class SoReplacedElement : SoElement {
-		protected new void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 			base.InitializeManagedFields();
 		}
 
@@ -27,7 +27,7 @@ namespace CYNOVIA.Inventor.Elements {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -48,6 +48,6 @@ public class SoViewVolumeElement : SoReplacedElement
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

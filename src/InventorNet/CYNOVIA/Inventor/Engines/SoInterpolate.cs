@@ -36,7 +36,7 @@ namespace CYNOVIA.Inventor.Engines {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

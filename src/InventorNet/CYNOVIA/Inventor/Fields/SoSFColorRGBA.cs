@@ -83,6 +83,6 @@ public class SoSFColorRGBA : SoSField
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

@@ -27,7 +27,7 @@ private void ExtraConstructor()
 }
 
 // methods
-protected void InitializeManagedFields()
+protected override void InitializeManagedFields()
 {
 }
 

@@ -66,6 +66,6 @@ public class SoVRMLStringSensor : SoVRMLNode
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

@@ -115,7 +115,7 @@ using System;
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrp () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -66,7 +66,7 @@ using System;
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrq () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

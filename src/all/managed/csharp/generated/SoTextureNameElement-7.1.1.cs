@@ -46,7 +46,7 @@ using System;
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrr () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

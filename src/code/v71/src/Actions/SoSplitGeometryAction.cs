@@ -259,7 +259,7 @@ using CYNOVIA.Inventor.Nodes;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

@@ -87,7 +87,7 @@ using CYNOVIA.Inventor.Misc;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

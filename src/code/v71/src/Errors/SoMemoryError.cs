@@ -52,7 +52,7 @@ using CYNOVIA.Inventor.Errors;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
 

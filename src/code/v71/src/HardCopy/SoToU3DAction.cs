@@ -60,7 +60,7 @@ using CYNOVIA.HardCopy;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

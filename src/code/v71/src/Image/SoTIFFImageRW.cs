@@ -58,7 +58,7 @@ using CYNOVIA.Inventor.Image;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

@@ -9,7 +9,7 @@ using CYNOVIA.Inventor.VRMLnodes;
     {
         public SoSFVec3f direction;
         
-        protected unsafe void InitializeManagedFields()
+        protected unsafe override void InitializeManagedFields()
         {
             IntPtr directionAddress;
             IntPtr handle = this.m_HandleContainer.Handle;
@@ -50,7 +50,7 @@ using CYNOVIA.Inventor.VRMLnodes;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

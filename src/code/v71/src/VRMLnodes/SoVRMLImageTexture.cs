@@ -123,7 +123,7 @@ using CYNOVIA.Inventor.VRMLnodes;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

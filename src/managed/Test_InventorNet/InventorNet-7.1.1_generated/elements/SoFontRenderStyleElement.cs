@@ -72,7 +72,7 @@ namespace CYNOVIA.Inventor.Elements {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akri () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

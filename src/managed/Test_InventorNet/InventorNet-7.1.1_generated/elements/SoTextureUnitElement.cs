@@ -102,7 +102,7 @@ namespace CYNOVIA.Inventor.Elements {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrj () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

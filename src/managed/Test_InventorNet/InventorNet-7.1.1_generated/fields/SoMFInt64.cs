@@ -156,7 +156,7 @@ namespace CYNOVIA.Inventor.Fields {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akro () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

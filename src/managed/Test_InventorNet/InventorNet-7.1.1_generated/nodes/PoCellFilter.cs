@@ -26,7 +26,7 @@ namespace CYNOVIA.MeshViz.Nodes {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrl () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrh () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 		public enum Kinds {

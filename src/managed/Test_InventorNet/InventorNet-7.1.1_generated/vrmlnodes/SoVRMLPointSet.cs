@@ -29,7 +29,7 @@ namespace CYNOVIA.Inventor.VRMLnodes {
 		// Call to have someone's explicit implementation of Dispose() called.  Internal use only.
 		public void akrn () {
 			System.GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -19,7 +19,7 @@ using System;
 		protected static new DeleteDelegate deleteDelegate = new DeleteDelegate(SoWinComponentDelete);
 
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 
 		}

@@ -28,7 +28,7 @@ using System;
 		{
 		}
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 
 			base.InitializeManagedFields();

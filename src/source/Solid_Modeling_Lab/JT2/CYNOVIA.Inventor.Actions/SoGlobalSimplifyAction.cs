@@ -150,7 +150,7 @@ using System.Runtime.InteropServices;
         public void alhy()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -140,7 +140,7 @@ using System.Runtime.InteropServices;
         public void alhu()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

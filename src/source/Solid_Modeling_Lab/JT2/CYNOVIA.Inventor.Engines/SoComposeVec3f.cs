@@ -90,7 +90,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhs()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

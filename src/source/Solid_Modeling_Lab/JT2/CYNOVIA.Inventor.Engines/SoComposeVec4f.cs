@@ -101,7 +101,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhq()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -91,7 +91,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhv()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -79,7 +79,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhr()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -94,7 +94,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhx()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -112,7 +112,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhw()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -91,7 +91,7 @@ using CYNOVIA.Inventor.Nodes;
         public void alht()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

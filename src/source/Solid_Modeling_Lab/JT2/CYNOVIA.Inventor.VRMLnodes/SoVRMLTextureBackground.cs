@@ -167,7 +167,7 @@ using CYNOVIA.Inventor.Fields;
         public void alhp()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -44,7 +44,7 @@ using CYNOVIA.Inventor;
         public void alhz()
         {
             GC.SuppressFinalize(this);
-            this.Finalize();
+            this.FinalizeFailedConstruction();
         }
         #endregion methods
 

@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 			SoNetBase.GetUnmanagedHandle(stereoViewer as SoNetBase);
 		}
 
-		protected void InitializeManagedFields()
+		protected override void InitializeManagedFields()
 		{
 		}
 
@@ -122,7 +122,7 @@ using System.Runtime.InteropServices;
 		public void Destroy()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 
 		public enum StereoViewTypes

@@ -82,7 +82,7 @@ namespace CYNOVIA.MeshViz.Graph.Editors {
 			this.axisEditorCB = null;
 			this.m_axisChangedCBWithUserData = new Hashtable();
 		}
-		protected new void InitializeManagedFields() {
+		protected override void InitializeManagedFields() {
 			base.InitializeManagedFields();
 		}
 
@@ -184,7 +184,7 @@ namespace CYNOVIA.MeshViz.Graph.Editors {
 		}
 		public new void Destroy() {
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

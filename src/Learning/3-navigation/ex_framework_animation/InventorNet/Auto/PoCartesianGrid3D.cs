@@ -62,7 +62,7 @@ public void Dispose () {
  * will be unusable anyway.  Avoid redundant finalization.
  */
   System.GC.SuppressFinalize (this);
-  Finalize ();
+  FinalizeFailedConstruction ();
 }
 
 } /* End partial class PoCartesianGrid3D */

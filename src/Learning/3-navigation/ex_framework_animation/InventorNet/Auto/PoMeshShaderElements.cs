@@ -80,7 +80,7 @@ public void Dispose () {
  * will be unusable anyway.  Avoid redundant finalization.
  */
   System.GC.SuppressFinalize (this);
-  Finalize ();
+  FinalizeFailedConstruction ();
 }
 
 } /* End partial class PoDataMappingElement */

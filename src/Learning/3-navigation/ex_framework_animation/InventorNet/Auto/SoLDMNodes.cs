@@ -269,7 +269,7 @@ public void Dispose () {
  * will be unusable anyway.  Avoid redundant finalization.
  */
   System.GC.SuppressFinalize (this);
-  Finalize ();
+  FinalizeFailedConstruction ();
 }
 
 public enum VisualFeedbackParams {

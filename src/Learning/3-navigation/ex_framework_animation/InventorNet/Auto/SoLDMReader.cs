@@ -69,7 +69,7 @@ public new void Dispose () {
  * will be unusable anyway.  Avoid redundant finalization.
  */
   System.GC.SuppressFinalize (this);
-  Finalize ();
+  FinalizeFailedConstruction ();
 }
 
 } /* End partial class SoLDMReader */

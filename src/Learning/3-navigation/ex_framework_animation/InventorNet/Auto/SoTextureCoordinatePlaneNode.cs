@@ -55,7 +55,7 @@ public void Dispose () {
  * will be unusable anyway.  Avoid redundant finalization.
  */
   System.GC.SuppressFinalize (this);
-  Finalize ();
+  FinalizeFailedConstruction ();
 }
 
 } /* End partial class SoTextureCoordinatePlane */

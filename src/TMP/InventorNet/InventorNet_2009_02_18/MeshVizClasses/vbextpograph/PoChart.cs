@@ -12,7 +12,7 @@ namespace CYNOVIA.MeshViz.Graph
         public SoSFInt32 yValuesIndex;
         public SoSFInt32 colorValuesIndex;
 
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
             this.colorBinding = new SoSFEnum(new IntPtr(base.m_HandleContainer.Handle.ToInt64() + 0x284), SoNetBase.ConstructorCommand.CreateFromInstance);
             this.yValuesIndex = new SoSFInt32(new IntPtr(base.m_HandleContainer.Handle.ToInt64() + 0x2b8), SoNetBase.ConstructorCommand.CreateFromInstance);

@@ -52,7 +52,7 @@ using CYNOVIA.LDM.Nodes;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

@@ -2,7 +2,7 @@ namespace CYNOVIA.Inventor.Errors
 {
     public class SoError : CYNOVIA.Inventor.SoNetBase
     {
-        protected void InitializeManagedFields()
+        protected override void InitializeManagedFields()
         {
         }
 

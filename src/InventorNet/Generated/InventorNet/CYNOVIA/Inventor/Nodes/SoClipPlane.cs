@@ -5,7 +5,7 @@ namespace CYNOVIA.Inventor.Nodes
         public CYNOVIA.Inventor.Fields.SoSFPlane plane;
         public CYNOVIA.Inventor.Fields.SoSFBool on;
 
-        protected unsafe void InitializeManagedFields()
+        protected unsafe override void InitializeManagedFields()
         {
             plane = new CYNOVIA.Inventor.Fields.SoSFPlane(System.IntPtr.Add(m_HandleContainer.Handle, 208), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             on = new CYNOVIA.Inventor.Fields.SoSFBool(System.IntPtr.Add(m_HandleContainer.Handle, 256), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);

@@ -215,7 +215,7 @@ namespace CYNOVIA.VolumeViz.Converters {
 		
 		public void Dispose() {
 			GC.SuppressFinalize(this);
-			((SoNetBase)(this)).Finalize();
+			((SoNetBase)(this)).FinalizeFailedConstruction();
 		}
 		#endregion
 		#endregion

@@ -44,7 +44,7 @@ namespace CYNOVIA.VolumeViz.Elements {
 		
 		public void Dispose() {
 			GC.SuppressFinalize(this);
-			((SoNetBase)(this)).Finalize();
+			((SoNetBase)(this)).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -70,7 +70,7 @@ namespace CYNOVIA.VolumeViz.LDM {
 		
 		public void Dispose() {
 			GC.SuppressFinalize(this);
-			((SoNetBase)(this)).Finalize();
+			((SoNetBase)(this)).FinalizeFailedConstruction();
 		}
 	}
 }

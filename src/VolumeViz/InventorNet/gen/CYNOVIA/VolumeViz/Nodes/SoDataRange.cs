@@ -53,7 +53,7 @@ namespace CYNOVIA.VolumeViz.Nodes {
 		
 		public void Dispose() {
 			GC.SuppressFinalize(this);
-			((SoNetBase)(this)).Finalize();
+			((SoNetBase)(this)).FinalizeFailedConstruction();
 		}
 	}
 }

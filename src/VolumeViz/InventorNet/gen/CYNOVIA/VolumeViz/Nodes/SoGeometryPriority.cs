@@ -43,7 +43,7 @@ namespace CYNOVIA.VolumeViz.Nodes {
 		
 		public void Dispose() {
 			GC.SuppressFinalize(this);
-			((SoNetBase)(this)).Finalize();
+			((SoNetBase)(this)).FinalizeFailedConstruction();
 		}
 	}
 }

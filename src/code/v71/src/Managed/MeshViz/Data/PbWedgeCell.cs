@@ -48,7 +48,7 @@ using CYNOVIA.Inventor;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

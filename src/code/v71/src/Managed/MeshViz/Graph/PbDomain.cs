@@ -206,7 +206,7 @@ using CYNOVIA.MeshViz.Graph;
         public void CleanupAfterFailedConstruction()
         {
             System.GC.SuppressFinalize(this);
-            base.Finalize();
+            base.FinalizeFailedConstruction();
         }
 
     }

@@ -96,7 +96,7 @@ public class SoNurbsBREPAction :  SoAction
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

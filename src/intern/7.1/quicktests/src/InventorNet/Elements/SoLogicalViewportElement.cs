@@ -112,7 +112,7 @@ public class SoLogicalViewportElement :  SoElement
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -163,7 +163,7 @@ public class SoMaterialElement :  SoReplacedElement
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -183,7 +183,7 @@ public class SoModifyViewVolumeElement :  SoElement
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -96,7 +96,7 @@ public class SoNurbsGroup :  SoGroup
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

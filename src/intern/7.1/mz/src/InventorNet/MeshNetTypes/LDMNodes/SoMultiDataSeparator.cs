@@ -94,7 +94,7 @@ public class SoMultiDataSeparator :  CYNOVIA.Inventor.Nodes.SoSeparator
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -106,7 +106,7 @@ public class SoComposeVec2s :  SoEngine
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -122,7 +122,7 @@ public class PoCircleArcCtrTwoPts :  PoCircleArc
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

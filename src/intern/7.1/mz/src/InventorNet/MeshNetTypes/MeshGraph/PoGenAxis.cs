@@ -118,7 +118,7 @@ public class PoGenAxis :  PoCartesianAxis
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -102,7 +102,7 @@ public class SoVRMLNormal :  SoVRMLNode
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

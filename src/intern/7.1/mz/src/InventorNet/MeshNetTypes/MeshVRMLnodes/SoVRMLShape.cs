@@ -126,7 +126,7 @@ public class SoVRMLShape :  SoVRMLNode
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

@@ -9,7 +9,7 @@ namespace CYNOVIA.MeshViz.Graph
     {
         public SoSFEnum arcType;
 
-        protected unsafe void InitializeManagedFields()
+        protected unsafe override void InitializeManagedFields()
         {
             IntPtr ptr;
             IntPtr handle = this.m_HandleContainer.Handle;

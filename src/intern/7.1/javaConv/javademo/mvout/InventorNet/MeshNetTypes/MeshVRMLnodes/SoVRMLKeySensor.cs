@@ -122,7 +122,7 @@ public class SoVRMLKeySensor :  SoVRMLNode
     {
 	GC.SuppressFinalize(this);
 
-        Finalize();
+        FinalizeFailedConstruction();
     }
 }
 

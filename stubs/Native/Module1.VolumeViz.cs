@@ -1,0 +1,201 @@
+// Stand-in for the native toolkit (not rebuilt here; see the README): the native functions that the
+// wrappers of this area call. A setter keeps its value for the object, the matching getter hands it back,
+// a constructor makes a zeroed object, anything else returns its type's default.
+internal unsafe partial class Module1
+{
+	internal static void EnableEvents(int p0) { Keep(null, "SoVRMLVisibilitySensor.Events", p0); }
+	internal static int IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLVisibilitySensor.Events"); }
+	internal static int NativeGetHeaderSize(void* p0) { return 0; }
+	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
+	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
+	internal static void SoDataCompositor_initClass() { }
+	internal static int SoDataCompositor_isDataSigned(int p0) { return 0; }
+	internal static int SoDataSensor_GetTriggerChildIndex(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerChildIndex"); }
+	internal static int SoDataSensor_GetTriggerMFieldNumValues(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerMFieldNumValues"); }
+	internal static int SoDataSensor_GetTriggerMFieldStartIndex(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerMFieldStartIndex"); }
+	internal static int SoDataSensor_GetTriggerPathFlag(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerPathFlag"); }
+	internal static int SoDataSensor_GetTriggerType(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerType"); }
+	internal static void SoDataSensor_SetDeleteCallback(global::SoDataSensor* p0, int p1, int p2) { }
+	internal static void SoDataSensor_SetTriggerPathFlag(global::SoDataSensor* p0, int p1) { Keep(p0, "TriggerPathFlag", p1); }
+	internal static void SoDataSetElement_set_SO_STATE__SO_NODE__SO_DATA_SET(global::SoState* p0, global::SoNode* p1, global::SoDataSet* p2) { KeepArgs(p0, "SoDataSetElement.SO_STATE__SO_NODE__SO_DATA_SET", Ptr(p1), Ptr(p2)); }
+	internal static int SoDataSet_DataSize(int p0) { return 0; }
+	internal static void SoDataSet_Dispose(global::SoDataSet* p0, int p1, int p2) { }
+	internal static int SoDataSet_GetDataSize(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataSize"); }
+	internal static int SoDataSet_GetDataType(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataType"); }
+	internal static uint SoDataSet_GetDatumSize(global::SoDataSet* p0) { return KeptValue<uint>(p0, "DatumSize"); }
+	internal static global::SoLDMDataAccess* SoDataSet_GetLdmDataAccess(global::SoDataSet* p0) { return (global::SoLDMDataAccess*)KeptPtr(p0, "LdmDataAccess"); }
+	internal static int SoDataSet_GetMaxNumDataSets() { return KeptValue<int>(null, "SoDataSet.MaxNumDataSets"); }
+	internal static global::SoLDMNodeFrontManager* SoDataSet_GetNodeFrontManager(global::SoDataSet* p0) { return (global::SoLDMNodeFrontManager*)KeptPtr(p0, "NodeFrontManager"); }
+	internal static int SoDataSet_GetNumTimeSteps(global::SoDataSet* p0) { return KeptValue<int>(p0, "NumTimeSteps"); }
+	internal static global::SoVolumeReader* SoDataSet_GetReader(global::SoDataSet* p0) { return (global::SoVolumeReader*)KeptPtr(p0, "Reader"); }
+	internal static global::SoLDMTileManager* SoDataSet_GetTileManager(global::SoDataSet* p0) { return (global::SoLDMTileManager*)KeptPtr(p0, "TileManager"); }
+	internal static global::SoLDMTileVisitor* SoDataSet_GetTileVisitor(global::SoDataSet* p0) { return (global::SoLDMTileVisitor*)KeptPtr(p0, "TileVisitor"); }
+	internal static global::SoLDMGeometry* SoDataSet_GetVVizGeometry(global::SoDataSet* p0) { return (global::SoLDMGeometry*)KeptPtr(p0, "VVizGeometry"); }
+	internal static int SoDataSet_IsDataFloat(int p0) { return 0; }
+	internal static int SoDataSet_IsDataSigned(int p0) { return 0; }
+	internal static int SoDataSet_IsTimeDependent(global::SoDataSet* p0) { return KeptValue<int>(p0, "TimeDependent"); }
+	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0) { return 0; }
+	internal static void SoDataSet_SetLDMReader(global::SoDataSet* p0, global::SoLDMReader* p1) { Keep(p0, "LDMReader", (global::System.IntPtr)p1); }
+	internal static void SoDataSet_SetReader(global::SoDataSet* p0, global::SoVolumeReader* p1, int p2) { KeepArgs(p0, "Reader", Ptr(p1), p2); }
+	internal static int SoLDMGlobalResourceParameters_GetIgnoreFullyTransparentTiles() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.IgnoreFullyTransparentTiles"); }
+	internal static int SoLDMGlobalResourceParameters_GetLoadNotificationRate() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.LoadNotificationRate"); }
+	internal static int SoLDMGlobalResourceParameters_GetMaxMainMemory() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.MaxMainMemory"); }
+	internal static int SoLDMGlobalResourceParameters_GetMaxTexMemory() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.MaxTexMemory"); }
+	internal static int SoLDMGlobalResourceParameters_GetMoveLowResolution() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.MoveLowResolution"); }
+	internal static uint SoLDMGlobalResourceParameters_GetNumIO() { return KeptValue<uint>(null, "SoLDMGlobalResourceParameters.NumIO"); }
+	internal static int SoLDMGlobalResourceParameters_GetScreenResolutionCulling() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.ScreenResolutionCulling"); }
+	internal static int SoLDMGlobalResourceParameters_GetSliceEqualResolution() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.SliceEqualResolution"); }
+	internal static int SoLDMGlobalResourceParameters_GetTex3LoadRate() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.Tex3LoadRate"); }
+	internal static int SoLDMGlobalResourceParameters_GetViewCulling() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.ViewCulling"); }
+	internal static int SoLDMGlobalResourceParameters_GetViewpointRefinement() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.ViewpointRefinement"); }
+	internal static int SoLDMGlobalResourceParameters_GetVisualFeedbackParam(int p0) { return 0; }
+	internal static void SoLDMGlobalResourceParameters_SetIgnoreFullyTransparentTiles(int p0) { Keep(null, "SoLDMGlobalResourceParameters.IgnoreFullyTransparentTiles", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetLoadNotificationRate(int p0) { Keep(null, "SoLDMGlobalResourceParameters.LoadNotificationRate", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetMaxMainMemory(int p0) { Keep(null, "SoLDMGlobalResourceParameters.MaxMainMemory", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetMaxTexMemory(int p0) { Keep(null, "SoLDMGlobalResourceParameters.MaxTexMemory", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetMoveLowResolution(int p0) { Keep(null, "SoLDMGlobalResourceParameters.MoveLowResolution", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetNumIO(uint p0) { Keep(null, "SoLDMGlobalResourceParameters.NumIO", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetScreenResolutionCulling(int p0) { Keep(null, "SoLDMGlobalResourceParameters.ScreenResolutionCulling", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetSliceEqualResolution(int p0, int p1) { KeepArgs(null, "SoLDMGlobalResourceParameters.SliceEqualResolution", p0, p1); }
+	internal static void SoLDMGlobalResourceParameters_SetTex3LoadRate(int p0) { Keep(null, "SoLDMGlobalResourceParameters.Tex3LoadRate", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetViewCulling(int p0, int p1) { KeepArgs(null, "SoLDMGlobalResourceParameters.ViewCulling", p0, p1); }
+	internal static void SoLDMGlobalResourceParameters_SetViewpointRefinement(int p0) { Keep(null, "SoLDMGlobalResourceParameters.ViewpointRefinement", p0); }
+	internal static void SoLDMGlobalResourceParameters_SetVisualFeedbackParam(int p0, int p1) { KeepArgs(null, "SoLDMGlobalResourceParameters.VisualFeedbackParam", p0, p1); }
+	internal static void SoLDMLargeDataManagement_Finish() { }
+	internal static void SoLDMLargeDataManagement_Init() { }
+	internal static void SoLDMNodeFrontManager_GeomChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
+	internal static int SoLDMNodeFrontManager_GetNumFileIDs(global::SoLDMNodeFrontManager* p0) { return KeptValue<int>(p0, "NumFileIDs"); }
+	internal static long SoLDMNodeFrontManager_GetNumTileIDs(global::SoLDMNodeFrontManager* p0) { return KeptValue<long>(p0, "NumTileIDs"); }
+	internal static void SoLDMNodeFrontManager_MovingChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
+	internal static void SoLDMNodeFrontManager_ResourceChangeNotify(global::SoLDMNodeFrontManager* p0) { }
+	internal static void SoLDMTileVisitor_ValuationChangeNotify(global::SoLDMTileVisitor* p0) { }
+	internal static void SoVRMLImageTexture_AllowPrequalifyFile(global::SoVRMLImageTexture* p0, int p1) { }
+	internal static int SoVRMLImageTexture_GetBitmapFileType(global::SoVRMLImageTexture* p0) { return KeptValue<int>(p0, "BitmapFileType"); }
+	internal static void SoVRMLImageTexture_SetBitmapFileType(global::SoVRMLImageTexture* p0, int p1) { Keep(p0, "BitmapFileType", p1); }
+	internal static void SoVRMLMovieTexture_AllowPrequalifyFile(global::_SoVRMLMovieTexture* p0, int p1) { }
+	internal static void SoVRMLMovieTexture_SetVideoCaptureFormat(global::_SoVRMLMovieTexture* p0, int p1, int p2, int p3) { KeepArgs(p0, "VideoCaptureFormat", p1, p2, p3); }
+	internal static void SoVRMLPROTOInstance_setupInstance(System.IntPtr p0) { }
+	internal static void SoVRMLPlaneSensor_EnableEvents(int p0) { Keep(null, "SoVRMLPlaneSensor.Events", p0); }
+	internal static int SoVRMLPlaneSensor_IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLPlaneSensor.Events"); }
+	internal static void SoVRMLProximitySensor_EnableEvents(int p0) { Keep(null, "SoVRMLProximitySensor.Events", p0); }
+	internal static int SoVRMLProximitySensor_IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLProximitySensor.Events"); }
+	internal static void SoVRMLTransform_CombineLeft(global::SoVRMLTransform* p0, global::SoVRMLTransform* p1) { }
+	internal static void SoVRMLTransform_CombineRight(global::SoVRMLTransform* p0, global::SoVRMLTransform* p1) { }
+	internal static void SoVRRasterStackReader_setChannelSelection(System.IntPtr p0, int p1) { KeepArgs(null, "SoVRRasterStackReader.ChannelSelection", p0, p1); }
+	internal static void SoVRSegyFileReader_setScanningCallback(global::SoVRSegyFileReader* p0, int p1, int p2) { KeepArgs(p0, "ScanningCallback", p1, p2); }
+	internal static void SoVRSegyFileReader_setVolumeSizeVoxels(int p0) { Keep(null, "SoVRSegyFileReader.VolumeSizeVoxels", p0); }
+	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p1), Ptr(p2)); }
+	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoVolumeRendering_Finish() { }
+	internal static int SoVolumeRendering_GetDelayedRendering() { return KeptValue<int>(null, "SoVolumeRendering.DelayedRendering"); }
+	internal static int SoVolumeRendering_GetReadAlternateRep() { return KeptValue<int>(null, "SoVolumeRendering.ReadAlternateRep"); }
+	internal static int SoVolumeRendering_GetWriteAlternateRep() { return KeptValue<int>(null, "SoVolumeRendering.WriteAlternateRep"); }
+	internal static void SoVolumeRendering_Init() { }
+	internal static int SoVolumeRendering_IsSupported(int p0) { return 0; }
+	internal static void SoVolumeRendering_SetDelayedRendering(int p0) { Keep(null, "SoVolumeRendering.DelayedRendering", p0); }
+	internal static void SoVolumeRendering_SetReadAlternateRep(int p0) { Keep(null, "SoVolumeRendering.ReadAlternateRep", p0); }
+	internal static void SoVolumeRendering_SetWriteAlternateRep(int p0) { Keep(null, "SoVolumeRendering.WriteAlternateRep", p0); }
+	internal static void VRMLKeySensorEnableEvents(int p0) { Keep(null, "SoVRMLKeySensor.Events", p0); }
+	internal static int VRMLKeySensorIsEventsEnabled() { return KeptValue<int>(null, "SoVRMLKeySensor.Events"); }
+	internal static byte* abxc(global::SoVRDicomData* p0) { return (byte*)KeptPtr(p0, "Image"); }
+	internal static void abxe(sbyte** p0) { }
+	internal static int adfd(global::SoVolumeData* p0) { return KeptValue<int>(p0, "TexMemorySize"); }
+	internal static int adfe(global::SoVolumeData* p0) { return KeptValue<int>(p0, "SubSampling"); }
+	internal static int adff(global::SoVolumeData* p0) { return KeptValue<int>(p0, "AutoSubSampling"); }
+	internal static int adfg(global::SoVolumeData* p0) { return KeptValue<int>(p0, "AutoUnSampling"); }
+	internal static int adfh(global::SoVolumeData* p0) { return KeptValue<int>(p0, "CoordinateType"); }
+	internal static void adfn(global::SoVolumeData* p0, int p1) { Keep(p0, "Paging", p1); }
+	internal static int adfo(global::SoVolumeData* p0) { return KeptValue<int>(p0, "Paging"); }
+	internal static void adfr(global::SoVolumeData* p0, int p1) { Keep(p0, "TexMemorySize", p1); }
+	internal static void adfs(global::SoVolumeData* p0, int p1) { Keep(p0, "PageSize", p1); }
+	internal static void adfv(global::SoVolumeData* p0, int p1) { Keep(p0, "SubSampling", p1); }
+	internal static void adfw(global::SoVolumeData* p0, int p1) { Keep(p0, "AutoSubSampling", p1); }
+	internal static void adfx(global::SoVolumeData* p0, int p1) { Keep(p0, "AutoUnSampling", p1); }
+	internal static void adfy(global::SoVolumeData* p0) { }
+	internal static void adfz(global::SoVolumeData* p0, int p1) { Keep(p0, "SubSamplingMethod", p1); }
+	internal static void adgo(global::SoVolumeRender* p0, int p1, int p2) { }
+	internal static int adgz() { return KeptValue<int>(null, "SoVolumeShader.Supported"); }
+	internal static int adhi(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "NumFrames"); }
+	internal static int adhj(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "ImageWidth"); }
+	internal static int adhk(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "ImageHeight"); }
+	internal static int adhl(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "SizeInBytes"); }
+	internal static int adhm(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "BytesPerPixel"); }
+	internal static int adhn(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "SamplesPerPixel"); }
+	internal static int adho(global::SoVRDicomData* p0) { return 0; }
+	internal static float adhp(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "SliceThicknessMM"); }
+	internal static float adhq(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "SliceSpacing"); }
+	internal static int adhr(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "SeriesNumber"); }
+	internal static int adhs(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "ImageNumber"); }
+	internal static float adht(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "SliceLocation"); }
+	internal static float adhu(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "XPixelSize"); }
+	internal static float adhv(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "YPixelSize"); }
+	internal static int adhw(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "BitsStored"); }
+	internal static int adhx(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "HighBit"); }
+	internal static int adhy(global::SoVRDicomData* p0) { return 0; }
+	internal static float adhz(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "Intercept"); }
+	internal static float adia(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "Slope"); }
+	internal static sbyte* adib(global::SoVRDicomData* p0, ushort p1, ushort p2) { return null; }
+	internal static void adjy(global::SoState* p0, global::SoNode* p1, global::SoVolumeClippingGroup* p2) { KeepArgs(p0, "SoVolumeClippingGroupElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void adkg(global::SoState* p0, global::SoNode* p1, global::SoVolumeRenderingQuality* p2) { KeepArgs(p0, "SoVolumeRenderingQualityElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static sbyte** adnk(uint p0) { return null; }
+	internal static void afog(int p0) { Keep(null, "SoVRMLAnchor.Events", p0); }
+	internal static void afoz(int p0) { Keep(null, "SoVRMLCylinderSensor.Events", p0); }
+	internal static int afpa() { return KeptValue<int>(null, "SoVRMLCylinderSensor.Events"); }
+	internal static void afps(global::SoVRMLEXTERNPROTOInstance* p0) { }
+	internal static void afqm(global::SoVRMLInline* p0) { }
+	internal static int afqn(global::SoVRMLInline* p0) { return KeptValue<int>(p0, "URLDataRequested"); }
+	internal static int afqo(global::SoVRMLInline* p0) { return KeptValue<int>(p0, "URLDataHere"); }
+	internal static void afqp(global::SoVRMLInline* p0) { }
+	internal static void afqq(int p0) { Keep(null, "SoVRMLInline.BoundingBoxVisibility", p0); }
+	internal static void afqv(global::SoVRMLInline* p0, global::SoNode* p1) { Keep(p0, "ChildData", (global::System.IntPtr)p1); }
+	internal static int afqy(global::SoVRMLInterpOutput* p0) { return KeptValue<int>(p0, "Enabled"); }
+	internal static void afrc(global::SoVRMLInterpOutput* p0, int p1) { Keep(p0, "Enabled", p1); }
+	internal static void afrj(int p0) { Keep(null, "SoVRMLLoadSensor.Events", p0); }
+	internal static int afrk() { return KeptValue<int>(null, "SoVRMLLoadSensor.Events"); }
+	internal static int afsy(global::SoVRMLPROTOField* p0) { return KeptValue<int>(p0, "FieldKind"); }
+	internal static void aftu(int p0) { Keep(null, "SoVRMLStringSensor.Events", p0); }
+	internal static int aftv() { return KeptValue<int>(null, "SoVRMLStringSensor.Events"); }
+	internal static void aftw(global::SoVRMLSwitch* p0, global::SoNode* p1) { }
+	internal static void aftw(global::SoVRMLSwitch* p0, int p1) { }
+	internal static void aftx(global::SoVRMLSwitch* p0, int p1, global::SoNode* p2) { }
+	internal static void aftx(global::SoVRMLSwitch* p0, global::SoNode* p1, global::SoNode* p2) { }
+	internal static void aftz(global::SoVRMLSwitch* p0, global::SoNode* p1) { }
+	internal static void afua(global::SoVRMLSwitch* p0, global::SoNode* p1, int p2) { }
+	internal static int afuc(global::SoVRMLSwitch* p0, global::SoNode* p1) { return 0; }
+	internal static int afud(global::SoVRMLSwitch* p0) { return KeptValue<int>(p0, "NumChoices"); }
+	internal static void afue(global::SoVRMLSwitch* p0) { }
+	internal static void aful(int p0) { Keep(null, "SoVRMLTouchSensor.Events", p0); }
+	internal static int afum() { return KeptValue<int>(null, "SoVRMLTouchSensor.Events"); }
+	internal static void afvv(global::SoVRMLInterpolator* p0, global::SoVRMLInterpOutput* p1) { }
+	internal static void afwe(int p0) { Keep(null, "SoVRMLTimeSensor.Events", p0); }
+	internal static int afwf() { return KeptValue<int>(null, "SoVRMLTimeSensor.Events"); }
+	internal static void ajlt(global::SoLDMDataAccess* p0, global::SoDataSet* p1) { Keep(p0, "DataSet", (global::System.IntPtr)p1); }
+	internal static float ajmb(global::SoLDMGeomElement* p0) { return KeptValue<float>(p0, "Weight"); }
+	internal static void* ajmd(global::SoLDMGeomElement* p0) { return (void*)KeptPtr(p0, "Matrix"); }
+	internal static void ajmi(global::SoLDMGeometry* p0) { }
+	internal static void ajmj(global::SoLDMGeometry* p0, global::SoAction* p1, global::SoNode* p2) { }
+	internal static void ajmk(global::SoLDMGeometry* p0) { }
+	internal static void ajmm(global::SoLDMGeometry* p0) { }
+	internal static void ajsx(global::SoLDMResourceParameters* p0, float p1) { Keep(p0, "MovingTimeOut", p1); }
+	internal static float ajsy(global::SoLDMResourceParameters* p0) { return KeptValue<float>(p0, "MovingTimeOut"); }
+	internal static int ajsz(global::SoLDMResourceParameters* p0) { return KeptValue<int>(p0, "DataSize"); }
+	internal static void ajtl(global::SoState* p0, global::SoNode* p1, global::SoDataRange* p2) { KeepArgs(p0, "SoDataRangeElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void ajtu(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void ajua(global::SoState* p0, global::SoNode* p1, global::SoTransferFunction* p2) { KeepArgs(p0, "SoTransferFunctionElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static int ajud(global::SoState* p0) { return KeptValue<int>(p0, "SoTransferFunctionElement.Transparency"); }
+	internal static int ajug(global::SoROIManip* p0, global::SoPath* p1) { return 0; }
+	internal static int ajuh(global::SoROIManip* p0, global::SoPath* p1, global::SoROI* p2) { return 0; }
+	internal static int ajum(global::SoConverter* p0, int p1, sbyte** p2) { return 0; }
+	internal static void ajun(global::SoConverter* p0, int p1, sbyte** p2) { }
+	internal static int ajur(global::SoConverter* p0, int p1, int p2) { return 0; }
+	internal static int ajuy(global::SoLDMWriter* p0, int p1) { return 0; }
+	internal static int getFieldKind(global::SoVRMLEXTERNPROTOField* p0) { return KeptValue<int>(p0, "FieldKind"); }
+	internal static sbyte** zce(uint p0) { return null; }
+	internal static void zlm(global::SoLDMConverter* p0) { }
+	internal static void zlo(global::SoLDMConverter* p0, int p1, sbyte** p2) { }
+	internal static int zlr(global::SoLDMConverter* p0, int p1, int p2) { return 0; }
+	internal static global::SoLDMProximityVisitor* zmj(global::SoLDMProximityVisitor* p0) { return (global::SoLDMProximityVisitor*)NewObject(); }
+	internal static void zpg(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void zpp(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p1), Ptr(p2)); }
+}
