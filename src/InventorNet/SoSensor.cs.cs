@@ -122,6 +122,15 @@ using CYNOVIA.Inventor;
 
 		// GENMASTER CODE START
 
+		private void SoSensorDispose(bool disposingManaged)
+		{
+			sensorCB = null;
+			sensorUserDataCB = null;
+			sensorUserDataCBData = null;
+			if (m_weakReference.IsAllocated)
+				m_weakReference.Free();
+		}
+
 		internal void InvokeSensorCB()
 		{
 			SensorCB cb = sensorCB;

@@ -159,6 +159,12 @@ internal unsafe partial class Module1
 	internal static void SoWWWInlineSetBoundingBoxVisibility(int p0) { Keep(null, "SoWWWInline.BoundingBoxVisibility", p0); }
 	internal static void SoWWWInlineSetChildData(global::SoWWWInline* p0, global::SoNode* p1) { Keep(p0, "ChildData", (global::System.IntPtr)p1); }
 	internal static global::SoNodekitCatalog* SoWrapperKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoWrapperKit.catalog"); }
+	internal static void ablc() { }
+	internal static global::SoLDMTileID* able(global::std.er* p0, uint p1) { return null; }
+	internal static void ablh() { }
+	internal static global::SbBox3i32* ablj(global::std.qww* p0, uint p1) { return null; }
+	internal static long* aboc(global::std.yh* p0, uint p1) { return null; }
+	internal static void aboh() { }
 	internal static void abxa(global::std.dv* p0, global::std.dv* p1) { }
 	internal static void abxb(global::std.el* p0, global::std.el* p1) { }
 	internal static void abxh(global::SbName* p0) { }
@@ -337,6 +343,15 @@ internal unsafe partial class Module1
 	internal static void ajar(global::SoDualSceneCollider* p0, global::SoTransform* p1) { }
 	internal static void ajas(global::SoDualSceneCollider* p0, double p1) { Keep(p0, "MinEdgeLength", p1); }
 	internal static double ajat(global::SoDualSceneCollider* p0) { return KeptValue<double>(p0, "MinEdgeLength"); }
+	internal static void ajau(global::SoDualSceneCollider* p0) { }
+	internal static int ajav(global::SoDualSceneCollider* p0) { return 0; }
+	internal static int ajax(global::SoDualSceneCollider* p0) { return 0; }
+	internal static global::SoPath* ajay(global::SoDualSceneCollider* p0) { return null; }
+	internal static global::SoPath* ajaz(global::SoDualSceneCollider* p0) { return null; }
+	internal static void ajba(global::SoDualSceneCollider* p0, global::SbVec3f* p1, global::SbVec3f* p2, global::SbVec3f* p3) { }
+	internal static void ajbb(global::SoDualSceneCollider* p0, global::SbVec3f* p1, global::SbVec3f* p2, global::SbVec3f* p3) { }
+	internal static void ajbc(global::SoDualSceneCollider* p0, global::SbVec3f* p1, global::SbVec3f* p2) { }
+	internal static void ajck(global::SoOffscreenTileObserver* p0) { }
 	internal static global::SbViewVolume* ajfn(global::SbProjector* p0) { return (global::SbViewVolume*)KeptBytes(p0, "ViewVolume", 128); }
 	internal static global::SbMatrix* ajfo(global::SbProjector* p0) { return (global::SbMatrix*)KeptBytes(p0, "WorkingSpace", 64); }
 	internal static global::SbSphere* ajfq(global::SbSphereProjector* p0) { return (global::SbSphere*)KeptBytes(p0, "Sphere", 16); }
@@ -376,6 +391,11 @@ internal unsafe partial class Module1
 	internal static void ajkp() { }
 	internal static int ajkr(global::SoDirectVizManager* p0) { return KeptValue<int>(p0, "CurrentAccumValue"); }
 	internal static double ajkt(global::SoDirectVizManager* p0) { return KeptValue<double>(p0, "LastRenderTime"); }
+	internal static void ajlq(global::SbBox3i32* p0) { }
+	internal static void ajpm(global::SoLDMTileManager* p0) { }
+	internal static void ajpo(global::SoLDMTileManager* p0) { }
+	internal static void ajpp(global::SoLDMTileManager* p0, global::SbBox3i32* p1, int p2) { }
+	internal static void ajqv(global::SoVolumeReader* p0) { }
 	internal static void ajtd(global::SoTimeHints* p0, uint p1) { Keep(p0, "NextTimeStep", p1); }
 	internal static void ajwm() { }
 	internal static void ajzl() { }
