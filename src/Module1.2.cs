@@ -673,6 +673,10 @@ namespace CYNOVIA.LDM.Nodes {
 				}
 			}
 		}
+		private unsafe void SetNativeLDMDataTransformCB([MarshalAs(UnmanagedType.U1)] bool remove) {
+		 IntPtr tmpThis = this.m_HandleContainer.Handle;
+		Module1.SoDataSet_SetLDMDataTransformCallback((global::SoDataSet*)tmpThis.ToPointer(), remove ? 0 : 1);
+		}
 		public new void Destroy() {
 		  GC.SuppressFinalize(this);
 		  ((CYNOVIA.Inventor.SoNetBase)this).FinalizeFailedConstruction();

@@ -70,6 +70,16 @@ public unsafe partial class PbDataMapping : PbBase
         <param name="cmax">   </param>
         <group>Public</group>
     */
+    private void SetMinThreshold(float threshold_min,float[] cmin,float transparency)
+    {
+        fixed (float* color = cmin) Module1.PbDataMapping_SetMinThreshold_Color(((global::PbDataMapping*)m_HandleContainer.Handle),threshold_min,color,transparency);
+    }
+
+    private void SetMaxThreshold(float threshold_max,float[] cmax,float transparency)
+    {
+        fixed (float* color = cmax) Module1.PbDataMapping_SetMaxThreshold_Color(((global::PbDataMapping*)m_HandleContainer.Handle),threshold_max,color,transparency);
+    }
+
     public void SetMaxThreshold(float threshold_max,float[] cmax)
     {
         SetMaxThreshold(threshold_max, cmax,0.0F);

@@ -54,7 +54,7 @@ using CYNOVIA.VolumeViz;
 		{
 			var constructorMutex = SoNetBase.ConstructorMutex;
 			IntPtr param0 = SoNetBase.GetUnmanagedHandle(state);
-			Module1.aezb((SoState*) param0, angle);
+			Module1.aezb((global::SoState*) param0, angle);
 			return;
 		}
 
@@ -63,7 +63,7 @@ using CYNOVIA.VolumeViz;
 			var constructorMutex = SoNetBase.ConstructorMutex;
 			IntPtr param0 = SoNetBase.GetUnmanagedHandle(state);
 			IntPtr param1 = SoNetBase.GetUnmanagedHandle(p0_Argument);
-			Module1.aezb((SoState*) param0, (SoNode*) param1, angle);
+			Module1.aezb((global::SoState*) param0, (global::SoNode*) param1, angle);
 			return;
 		}
 
@@ -78,7 +78,7 @@ using CYNOVIA.VolumeViz;
 			var constructorMutex = SoNetBase.ConstructorMutex;
 			float ret_val;
 			IntPtr param0 = SoNetBase.GetUnmanagedHandle(state);
-			ret_val = Module1.aezc((SoState*) param0);
+			ret_val = Module1.aezc((global::SoState*) param0);
 			return ret_val;
 		}
 		#endregion

@@ -29,6 +29,11 @@ using System.Runtime.InteropServices;
 		}
 		
 		protected static SoNetBase.DeleteDelegate deleteDelegate = new SoNetBase.DeleteDelegate(SoOffscreenTileObserverDelete);
+
+		protected static unsafe void SoOffscreenTileObserverDelete(System.IntPtr handle) { Module1.delete(handle.ToPointer()); }
+
+		// the native observer that calls TileUpdated back through the weak reference it holds
+		internal struct CustomOffscreenTileObserver { }
 		
 		private unsafe CustomOffscreenTileObserver* m_tileObserver;
 		private System.Runtime.InteropServices.GCHandle m_weakReference;

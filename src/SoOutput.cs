@@ -10,6 +10,8 @@ using CYNOVIA.Inventor.Misc;
 	{
 		protected static DeleteDelegate deleteDelegate = new DeleteDelegate(SoOutputDelete);
 
+		protected static unsafe void SoOutputDelete(IntPtr handle) { Module1.delete(handle.ToPointer()); }
+
 		protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
 		{
 			if (!m_hasDispose && m_deleteUnmanagedWhenDisposing && m_HandleContainer.Handle != IntPtr.Zero)

@@ -25,14 +25,14 @@ namespace CYNOVIA.Inventor.Elements {
         /// <summary>
         /// Returns the list of vertex attributes
         /// </summary>
-        public static unsafe CYNOVIA.Inventor.Misc.SoNodeList GetVertexAttribs(CYNOVIA.Inventor.Misc.SoState state) {
-            CYNOVIA.Inventor.Misc.SoNodeList __retValue;
+        public static unsafe CYNOVIA.Inventor.SoNodeList GetVertexAttribs(CYNOVIA.Inventor.Misc.SoState state) {
+            CYNOVIA.Inventor.SoNodeList __retValue;
             lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex) {
-                CYNOVIA.Inventor.Misc.SoNodeList tmp;
+                CYNOVIA.Inventor.SoNodeList tmp;
                 System.IntPtr tempIntPtrstate = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
                 global::SoNodeList* tempC;
                 tempC = global::Module1.afnw((global::SoState*)tempIntPtrstate.ToPointer());
-                tmp = new CYNOVIA.Inventor.Misc.SoNodeList();
+                tmp = new CYNOVIA.Inventor.SoNodeList();
                 tmp.CopyFrom(tempC);
                 __retValue = tmp;
             }

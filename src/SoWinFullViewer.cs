@@ -32,6 +32,35 @@ namespace CYNOVIA.Inventor.Win.Viewers
 
         #endregion  [ InitializeManagedFields ]
 
+        #region  [ CommonConstructor ]
+
+        // creates the native viewer and registers its finish callback, which calls back this viewer through its weak reference
+        protected unsafe void CommonConstructor(System.Windows.Forms.Control parent, string name,
+            [MarshalAs(UnmanagedType.U1)] bool buildInsideParent, BuildFlags flag, Types type)
+        {
+            IntPtr nativeName = Marshal.StringToHGlobalAnsi(name);
+            try
+            {
+                lock (ConstructorMutex)
+                {
+                    global::SoWinFullViewer* viewer = Module1.SoWinFullViewer_ctor(parent == null ? null : (global::HWND__*)parent.Handle.ToPointer(), (sbyte*)nativeName, buildInsideParent ? 1 : 0, (int)flag, (int)type);
+                    SetUnmanagedHandle(new IntPtr(viewer), true);
+                }
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(nativeName);
+            }
+            lock (PanReferenceManager.Instance)
+            {
+                m_weakReference = GCHandle.Alloc(this, GCHandleType.WeakTrackResurrection);
+                PanReferenceManager.Instance.AddWeakReference(GCHandle.ToIntPtr(m_weakReference));
+            }
+            Module1.SoWinViewer_addFinishCallback((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_finish_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
+        }
+
+        #endregion  [ CommonConstructor ]
+
         #region [ IsPopupMenuEnabled ]
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -931,6 +931,163 @@ namespace CYNOVIA.Inventor.Win.Viewers
 
         #endregion [ Invoke Callbacks ]
 
+        #region [ Native Callbacks ]
+
+        // the native finish/fps/decimation/camera callbacks call back this viewer through its weak reference
+        private unsafe void SoWinViewerDispose(
+            [MarshalAs(UnmanagedType.U1)] bool disposingManaged)
+        {
+            if (m_weakReference.IsAllocated)
+            {
+                IntPtr obj = m_HandleContainer.Handle;
+                Module1.SoWinViewer_removeFinishCallback((global::SoWinViewer*)obj.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_finish_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
+                lock (PanReferenceManager.Instance)
+                {
+                    PanReferenceManager.Instance.RemoveWeakReference(GCHandle.ToIntPtr(m_weakReference));
+                    m_weakReference.Free();
+                }
+            }
+        }
+
+        private unsafe void* NativeUserData([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            return setNull || !m_weakReference.IsAllocated ? null : GCHandle.ToIntPtr(m_weakReference).ToPointer();
+        }
+
+        private unsafe void SetNativeFPSCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            IntPtr obj = m_HandleContainer.Handle;
+            Module1.SoWinViewer_setFramesPerSecondCallback((global::SoWinViewer*)obj.ToPointer(), setNull ? null : (void*)(delegate*<float, void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_fps_callback, NativeUserData(setNull));
+        }
+
+        private unsafe void SetNativeDPCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            IntPtr obj = m_HandleContainer.Handle;
+            Module1.SoWinViewer_setDecimationPercentageCallback((global::SoWinViewer*)obj.ToPointer(), setNull ? null : (void*)(delegate*<float, void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_percentage_callback, NativeUserData(setNull));
+        }
+
+        private unsafe void SetNativeCameraChangeCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            IntPtr obj = m_HandleContainer.Handle;
+            Module1.SoWinViewer_setCameraTypeChangeCallback((global::SoWinViewer*)obj.ToPointer(), null, NativeUserData(setNull));
+        }
+
+        #endregion [ Native Callbacks ]
+
+        #region [ SoStereoViewer ]
+
+        public unsafe void SetStereoActive([MarshalAs(UnmanagedType.U1)] bool activate)
+        {
+            Module1.SoWinViewer_setStereoActive((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), activate ? 1 : 0);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool IsStereoActive()
+        {
+            return Module1.SoWinViewer_isStereoActive((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer()) != 0;
+        }
+
+        public unsafe void ActualRendering()
+        {
+            Module1.SoWinViewer_actualRendering((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public unsafe SoCamera GetViewerCamera()
+        {
+            global::SoCamera* camera = Module1.SoWinViewer_getViewerCamera((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+            return camera == null ? null : (SoCamera)PanObjectManager.GetManagedObjectFor(new IntPtr(camera), typeof(SoCamera), false);
+        }
+
+        public unsafe void AdjustClippingPlanes()
+        {
+            Module1.SoWinViewer_adjustClippingPlanes((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public unsafe SbVec2s GetSize()
+        {
+            return SbVec2s.marshall(new IntPtr(Module1.SoWinViewer_getSize((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer())));
+        }
+
+        public unsafe SbVec2s GetTopLeft()
+        {
+            return SbVec2s.marshall(new IntPtr(Module1.SoWinViewer_getTopLeft((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer())));
+        }
+
+        public unsafe SbVec2s GetBottomRight()
+        {
+            return SbVec2s.marshall(new IntPtr(Module1.SoWinViewer_getBottomRight((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer())));
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool IsViewerDoubleBuffer()
+        {
+            return Module1.SoWinViewer_isViewerDoubleBuffer((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer()) != 0;
+        }
+
+        public unsafe void SetStereoViewType(SoBaseStereo stereoViewType)
+        {
+            if (m_setStereoViewType_stereo_StrongReference.IsAllocated)
+            {
+                m_setStereoViewType_stereo_StrongReference.Free();
+            }
+            if (stereoViewType != null)
+            {
+                m_setStereoViewType_stereo_StrongReference = GCHandle.Alloc(stereoViewType, GCHandleType.Normal);
+            }
+            Module1.SoWinViewer_setStereoViewType((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), (global::SoBaseStereo*)GetUnmanagedHandle(stereoViewType).ToPointer());
+        }
+
+        public unsafe SoBaseStereo GetStereoViewType()
+        {
+            global::SoBaseStereo* stereo = Module1.SoWinViewer_getStereoViewType((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+            return stereo == null ? null : (SoBaseStereo)PanObjectManager.GetManagedObjectFor(new IntPtr(stereo), typeof(SoBaseStereo), false);
+        }
+
+        public unsafe void ReverseStereoView([MarshalAs(UnmanagedType.U1)] bool reverse)
+        {
+            Module1.SoWinViewer_reverseStereoView((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), reverse ? 1 : 0);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool IsStereoViewReversed()
+        {
+            return Module1.SoWinViewer_isStereoViewReversed((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer()) != 0;
+        }
+
+        public unsafe void SetStereoOffset(float offSet)
+        {
+            Module1.SoWinViewer_setStereoOffset((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), offSet);
+        }
+
+        public unsafe float GetStereoOffset()
+        {
+            return Module1.SoWinViewer_getStereoOffset((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public unsafe void SetStereoBalance(float balance)
+        {
+            Module1.SoWinViewer_setStereoBalance((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), balance);
+        }
+
+        public unsafe float GetStereoBalance()
+        {
+            return Module1.SoWinViewer_getStereoBalance((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public unsafe void SetViewport(short left, short bottom, short width, short height)
+        {
+            Module1.SoWinViewer_setViewport((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), left, bottom, width, height);
+        }
+
+        public unsafe void GetViewport(out short left, out short bottom, out short width, out short height)
+        {
+            short l, b, w, h;
+            Module1.SoWinViewer_getViewport((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), &l, &b, &w, &h);
+            left = l; bottom = b; width = w; height = h;
+        }
+
+        #endregion [ SoStereoViewer ]
+
         #region [ FinalizeViewer ]
 
         public void FinalizeViewer()

@@ -43,6 +43,13 @@ namespace CYNOVIA.Inventor.Actions
 			m_postTailCallbacksWithData = new Hashtable();
 
 			m_callbackDatas = new ArrayList();
+
+			// Register a weak reference to this object with the manager
+			lock( PanReferenceManager.Instance )
+			{
+				m_weakReference = GCHandle.Alloc( this, GCHandleType.WeakTrackResurrection );
+				PanReferenceManager.Instance.AddWeakReference( (IntPtr)m_weakReference );
+			}
 		}
 
 		internal class CallbackActionCBData
@@ -302,6 +309,23 @@ namespace CYNOVIA.Inventor.Actions
 		public void GetMaterial(out SbColor ambient,out SbColor diffuse,out SbColor specular,out SbColor emission,out float shininess,out float transparency)
 		{
 			GetMaterial(out ambient, out diffuse, out specular, out emission, out shininess, out transparency, 0);
+		}
+
+		public void GetMaterial(out SbColor ambient,out SbColor diffuse,out SbColor specular,out SbColor emission,out float shininess,out float transparency,int mtlIndex)
+		{
+			SbColor nativeAmbient = new SbColor(), nativeDiffuse = new SbColor(), nativeSpecular = new SbColor(), nativeEmission = new SbColor();
+			float nativeShininess = 0, nativeTransparency = 0;
+			unsafe
+			{
+				System.IntPtr examineThis = this.m_HandleContainer.Handle;
+				SbCallbackAction.GetMaterial((global::SoCallbackAction*)examineThis.ToPointer(),(global::SbColor*)&nativeAmbient,(global::SbColor*)&nativeDiffuse,(global::SbColor*)&nativeSpecular,(global::SbColor*)&nativeEmission,&nativeShininess,&nativeTransparency,mtlIndex);
+			}
+			ambient = nativeAmbient;
+			diffuse = nativeDiffuse;
+			specular = nativeSpecular;
+			emission = nativeEmission;
+			shininess = nativeShininess;
+			transparency = nativeTransparency;
 		}
 
 		public void SetCallbackAll([MarshalAs(UnmanagedType.U1)]bool  flag)
@@ -751,6 +775,89 @@ namespace CYNOVIA.Inventor.Actions
 		public void AddPointCallback( Type shapeType,PointCB cb )
 		{
 			AddPointCallback(shapeType,cb,null,null);
+		}
+
+		// The native side calls the callback's trampoline in Module1 with a weak GCHandle of its data, which the
+		// action keeps in m_callbackDatas as long as it lives; the node or shape type is handed over by name.
+		private unsafe void* RegisterCallbackData( Object dataObj )
+		{
+			m_callbackDatas.Add( dataObj );
+			return ((IntPtr)GCHandle.Alloc( dataObj, GCHandleType.Weak )).ToPointer();
+		}
+
+		public void AddPreCallback( Type nodeType,CallbackActionCB cb,CallbackActionUserDataCB cbData,Object userData )
+		{
+			CallbackActionCBData dataObj = new CallbackActionCBData();
+			dataObj.action = this;
+			dataObj.cb = cb;
+			dataObj.cbData = cbData;
+			dataObj.userData = userData;
+			unsafe
+			{
+				IntPtr typeName = Marshal.StringToHGlobalAnsi(nodeType.Name);
+				SbCallbackAction.AddPreCallback((global::SoCallbackAction*)this.m_HandleContainer.Handle.ToPointer(),(sbyte*)typeName.ToPointer(),RegisterCallbackData(dataObj));
+				Marshal.FreeHGlobal(typeName);
+			}
+		}
+
+		public void AddPostCallback( Type nodeType,CallbackActionCB cb,CallbackActionUserDataCB cbData,Object userData )
+		{
+			CallbackActionCBData dataObj = new CallbackActionCBData();
+			dataObj.action = this;
+			dataObj.cb = cb;
+			dataObj.cbData = cbData;
+			dataObj.userData = userData;
+			unsafe
+			{
+				IntPtr typeName = Marshal.StringToHGlobalAnsi(nodeType.Name);
+				SbCallbackAction.AddPostCallback((global::SoCallbackAction*)this.m_HandleContainer.Handle.ToPointer(),(sbyte*)typeName.ToPointer(),RegisterCallbackData(dataObj));
+				Marshal.FreeHGlobal(typeName);
+			}
+		}
+
+		public void AddTriangleCallback( Type shapeType,TriangleCB cb,TriangleUserDataCB cbData,Object userData )
+		{
+			TriangleCBData dataObj = new TriangleCBData();
+			dataObj.action = this;
+			dataObj.cb = cb;
+			dataObj.cbData = cbData;
+			dataObj.userData = userData;
+			unsafe
+			{
+				IntPtr typeName = Marshal.StringToHGlobalAnsi(shapeType.Name);
+				SbCallbackAction.AddTriangleCallback((global::SoCallbackAction*)this.m_HandleContainer.Handle.ToPointer(),(sbyte*)typeName.ToPointer(),RegisterCallbackData(dataObj));
+				Marshal.FreeHGlobal(typeName);
+			}
+		}
+
+		public void AddLineSegmentCallback( Type shapeType,LineSegmentCB cb,LineSegmentUserDataCB cbData,Object userData )
+		{
+			LineCBData dataObj = new LineCBData();
+			dataObj.action = this;
+			dataObj.cb = cb;
+			dataObj.cbData = cbData;
+			dataObj.userData = userData;
+			unsafe
+			{
+				IntPtr typeName = Marshal.StringToHGlobalAnsi(shapeType.Name);
+				SbCallbackAction.AddLineSegmentCallback((global::SoCallbackAction*)this.m_HandleContainer.Handle.ToPointer(),(sbyte*)typeName.ToPointer(),RegisterCallbackData(dataObj));
+				Marshal.FreeHGlobal(typeName);
+			}
+		}
+
+		public void AddPointCallback( Type shapeType,PointCB cb,PointUserDataCB cbData,Object userData )
+		{
+			PointCBData dataObj = new PointCBData();
+			dataObj.action = this;
+			dataObj.cb = cb;
+			dataObj.cbData = cbData;
+			dataObj.userData = userData;
+			unsafe
+			{
+				IntPtr typeName = Marshal.StringToHGlobalAnsi(shapeType.Name);
+				SbCallbackAction.AddPointCallback((global::SoCallbackAction*)this.m_HandleContainer.Handle.ToPointer(),(sbyte*)typeName.ToPointer(),RegisterCallbackData(dataObj));
+				Marshal.FreeHGlobal(typeName);
+			}
 		}
 
 		internal Responses InvokePreTailCallbacks( SoNode node )

@@ -53,6 +53,13 @@ using CYNOVIA.Inventor.Nodes;
         {
             this.SetType(t, true);
         }
+        public unsafe void SetType(Type t, [MarshalAs(UnmanagedType.U1)] Boolean derivedIsOK)
+        {
+            IntPtr handle = m_HandleContainer.Handle;
+            IntPtr typeName = Marshal.StringToHGlobalAnsi(t.Name);
+            NativeMethods.SoSearchAction_setType((global::SoSearchAction*) handle.ToPointer(), (SByte*) typeName.ToPointer(), derivedIsOK ? 1 : 0);
+            Marshal.FreeHGlobal(typeName);
+        }
         public unsafe SoPathList GetPaths()
         {
             SoPathList paths;

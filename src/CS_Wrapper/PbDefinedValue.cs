@@ -13,6 +13,8 @@ using System.Runtime.InteropServices;
     /// </summary>
     protected static DeleteDelegate deleteDelegate = new DeleteDelegate(PbDefinedValueDelete);
 
+    protected static unsafe void PbDefinedValueDelete(System.IntPtr handle) { global::Module1.delete(handle.ToPointer()); }
+
     /// <summary>
     /// Contains the management information for the allocated memory. 
     /// </summary>

@@ -86,6 +86,28 @@ public unsafe partial class SoSFImage : SoSField
         SetValue(size, nc, bytes, CopyPolicies.COPY);
     }
 
+    public void SetValue( [In] SbVec2s size,int nc,byte[] bytes,CopyPolicies copy)
+    {
+        PinBytes(bytes);
+        Module1.SoSFImage_setValue(((global::SoSFImage*)m_HandleContainer.Handle),((global::SbVec2s*)&size),nc,((byte*)m_setValue_bytes_StrongReference.AddrOfPinnedObject()),((int)copy));
+    }
+
+    public void SetValue( [In] SbVec2i32 size,int nc,byte[] bytes,CopyPolicies copy)
+    {
+        PinBytes(bytes);
+        Module1.SoSFImage_setValue(((global::SoSFImage*)m_HandleContainer.Handle),((global::SbVec2i32*)&size),nc,((byte*)m_setValue_bytes_StrongReference.AddrOfPinnedObject()),((int)copy));
+    }
+
+    // the native field reads the bytes in place (NO_COPY keeps them): they stay pinned until the next SetValue or Dispose
+    private void PinBytes(byte[] bytes)
+    {
+        if (m_setValue_bytes_StrongReference.IsAllocated)
+        {
+            m_setValue_bytes_StrongReference.Free();
+        }
+        m_setValue_bytes_StrongReference = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+    }
+
     [return:MarshalAs(UnmanagedType.U1)]
     public bool IsNeverWrite()
     {

@@ -20,7 +20,7 @@ using CYNOVIA.Inventor.Elements;
 			bool __result0;
 			IntPtr obj_this;
 			IntPtr cs_this_copy;
-			cs_this_copy = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(otherField);
+			cs_this_copy = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(otherField);
 			if ((object)dst == (object)otherField)
 				return false;
 			if ((object)dst != null && (object)otherField != null)
@@ -41,7 +41,7 @@ using CYNOVIA.Inventor.Elements;
 			bool __result0;
 			IntPtr obj_this;
 			IntPtr cs_this_copy;
-			cs_this_copy = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(otherField);
+			cs_this_copy = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(otherField);
 			if ((object)dst == (object)otherField)
 				return true;
 			if ((object)dst != null && (object)otherField != null)
@@ -67,7 +67,7 @@ using CYNOVIA.Inventor.Elements;
 		{
 		}
 
-		unsafe protected internal SoSFName(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal SoSFName(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try

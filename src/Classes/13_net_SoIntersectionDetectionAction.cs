@@ -80,6 +80,21 @@ using CYNOVIA.Inventor;
 
             this.RemoveIntersectionCallback(cb, true);
         }
+        private void RemoveIntersectionCallback(Delegate cb, bool removeNative)
+        {
+            IntersectionUserDataCBData data = m_intersectionCBHandle[cb] as IntersectionUserDataCBData;
+            if (data == null)
+            {
+                return;
+            }
+            if (removeNative)
+            {
+                Module1.SoIntersectionDetectionAction_removeIntersectionCallback((global::SoIntersectionDetectionAction*)m_HandleContainer.Handle.ToPointer(), GCHandle.ToIntPtr(data.handle).ToPointer());
+            }
+            data.handle.Free();
+            m_intersectionCBHandle.Remove(cb);
+            m_intersectionCBWithUserData.Remove(cb);
+        }
         public void SetFilterCallback(SoIntersectionDetectionAction.FilterUserDataCB cb, object userData)
         {
             this.filterCB = null;

@@ -25,7 +25,7 @@ using CYNOVIA.Inventor.Fields;
             {
                 {
                     IntPtr handle = this.m_HandleContainer.Handle;
-                    return SoCylinderDetail_getPart((global::SoCylinderDetail*)(void*)handle);
+                    return Module1.SoCylinderDetail_getPart((global::SoCylinderDetail*)(void*)handle);
                 }
             }
         }

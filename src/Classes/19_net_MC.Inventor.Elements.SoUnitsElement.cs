@@ -25,7 +25,7 @@ using CYNOVIA.Inventor.Elements;
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
             IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(state);
-            SoUnitsElement_set__SWIG_0((global::SoState*)(void*)unmanagedHandle, (int)units);
+            Module1.SoUnitsElement_set__SWIG_0((global::SoState*)(void*)unmanagedHandle, (int)units);
         }
         public static void Set(
             CYNOVIA.Inventor.Misc.SoState state,
@@ -35,7 +35,7 @@ using CYNOVIA.Inventor.Elements;
             object constructorMutex = SoNetBase.ConstructorMutex;
             IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(state);
             IntPtr unmanagedHandle2 = SoNetBase.GetUnmanagedHandle(p0_Argument);
-            SoUnitsElement_set__SWIG_3((global::SoState*)(void*)unmanagedHandle, (global::SoNode*)(void*)unmanagedHandle2,
+            Module1.SoUnitsElement_set__SWIG_3((global::SoState*)(void*)unmanagedHandle, (global::SoNode*)(void*)unmanagedHandle2,
                             (int)units);
         }
         public static SoUnitsElement.Units GetDefault()
@@ -47,7 +47,7 @@ using CYNOVIA.Inventor.Elements;
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
             IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(state);
-            return (SoUnitsElement.Units)SoUnitsElement_get((global::SoState*)(void*)unmanagedHandle);
+            return (SoUnitsElement.Units)Module1.SoUnitsElement_get((global::SoState*)(void*)unmanagedHandle);
         }
         protected internal SoUnitsElement(SoNetBase.ConstructorCommand c)
             : base(c)

@@ -52,6 +52,14 @@ using CYNOVIA.MeshViz.Data;
         {
             this.SetGeometry(num_r, num_t, r, t, (Single[]) null);
         }
+        public unsafe void SetGeometry(Int32 num_r, Int32 num_t, Single[] r, Single[] t, Single[] v)
+        {
+            IntPtr handle = m_HandleContainer.Handle;
+            fixed (Single* pr = r, pt = t, pv = v)
+            {
+                NativeMethods.PoSFPolarGrid2D_setGeometry((global::PoSFPolarGrid2D*) handle.ToPointer(), num_r, num_t, pr, pt, pv);
+            }
+        }
         public unsafe PbPolarGrid2D GetValue()
         {
             IntPtr valueHandle;

@@ -85,7 +85,7 @@ using CYNOVIA.Inventor.Matrices;
 			{
 				global::SoMFPlane* ptr = (global::SoMFPlane*)obj.ToPointer();
 				IntPtr unmanagedHandle = new IntPtr(ptr);
-				SetUnmanagedHandle(unmanagedHandle, isFullHandle: false);
+				SetUnmanagedHandle(unmanagedHandle, false);
 				base.InitializeManagedFields();
 				flag = true;
 			}

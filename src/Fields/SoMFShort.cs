@@ -212,7 +212,7 @@ bool addIfNotFound)
 		public void Finalize()
 		{
 System.GC.SuppressFinalize(this);
-((SoNetBase)this).Finalize();
+((SoNetBase)this).FinalizeFailedConstruction();
 		}
 	}
 }

@@ -176,7 +176,7 @@ using CYNOVIA.Inventor.Nodes;
             UInt32 num68 = (uint) values.Length; UInt32 num66; 
             if(num68 <= 1073741823u) { num66 = num68<<2; } else {    num66 = UInt32.MaxValue;    } 
             ptr64 = (global::SoUniformShaderParameter**)Module1.adnk(num66); for(i = 0; i < values.Length; i++)  {
-            System.IntPtr ptr26 = values[i].m_HandleContainer.Handle; ptr64[i] = (global::SoUniformShaderParameter*)ptr26.ToPointer(); }
+            System.IntPtr ptr26 = SoNetBase.GetUnmanagedHandle(values[i]); ptr64[i] = (global::SoUniformShaderParameter*)ptr26.ToPointer(); }
             
             System.IntPtr ptr60 = this.m_HandleContainer.Handle; Module1.agtv((global::SoMFUniformShaderParameter*)ptr60.ToPointer(), start,num,ptr64);
             Module1.abxe((void*)ptr64);

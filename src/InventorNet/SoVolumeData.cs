@@ -134,6 +134,15 @@ public partial class SoVolumeData : SoDataSet {
         return ReSampling(dimension, subMethod, OverMethods.NONE);
     }
 
+    public unsafe SoVolumeData ReSampling(SbVec3i32 dimension, SubMethods subMethod, OverMethods overMethod) {
+        IntPtr tmp__TheObject = this.m_HandleContainer.Handle;
+        global::SoVolumeData* tmp__Result = Module1.SoVolumeData_reSampling((global::SoVolumeData*) tmp__TheObject.ToPointer(), (global::SbVec3i32*) &dimension, (int) subMethod, (int) overMethod);
+        if (tmp__Result == null) {
+            return null;
+        }
+        return (SoVolumeData) PanObjectManager.GetManagedObjectFor(new IntPtr(tmp__Result), typeof(SoVolumeData));
+    }
+
     public unsafe void EnableAutoUnSampling(bool enable) {
         int Param_enable;
         if (enable) {

@@ -77,6 +77,34 @@ using CYNOVIA.Inventor;
             CYNOVIA.Inventor.PanReferenceManager.Instance.AddWeakReference(ptr);
             Monitor.Exit(CYNOVIA.Inventor.PanReferenceManager.Instance);
         }
+        
+        private unsafe void CommonConstructor(System.Windows.Forms.Control parent, string name, [MarshalAs(UnmanagedType.U1)] bool buildInsideParent, [MarshalAs(UnmanagedType.U1)] bool getMouseInput, [MarshalAs(UnmanagedType.U1)] bool getKeyboardInput)
+        {
+            IntPtr native_name = Marshal.StringToHGlobalAnsi(name);
+            try{
+                Monitor.Enter(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
+                try{
+                    global::SoWinRenderArea* native_ra = Module1.SoWinRenderArea_ctor(parent == null ? null : (global::HWND__*)parent.Handle.ToPointer(), (sbyte*)native_name, buildInsideParent ? 1 : 0, getMouseInput ? 1 : 0, getKeyboardInput ? 1 : 0);
+                    SetUnmanagedHandle(new IntPtr(native_ra), true);
+                }finally{
+                    Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
+                }
+            }finally{
+                Marshal.FreeHGlobal(native_name);
+            }
+            ExtraConstructor();
+        }
+        
+        // the native post-render/event callbacks call back this render area through its weak reference
+        private unsafe void SetNativePostRenderCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            Module1.SoWinRenderArea_setPostRenderCallback(((global::SoWinRenderArea*)m_HandleContainer.Handle.ToPointer()), null, setNull ? null : GCHandle.ToIntPtr(selfThisRef_GC_Handle).ToPointer());
+        }
+        
+        private unsafe void SetNativeEventCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
+        {
+            Module1.SoWinRenderArea_setEventCallback(((global::SoWinRenderArea*)m_HandleContainer.Handle.ToPointer()), null, setNull ? null : GCHandle.ToIntPtr(selfThisRef_GC_Handle).ToPointer());
+        }
         #endregion
         
         #region Disposal
@@ -507,6 +535,18 @@ using CYNOVIA.Inventor;
         /// Method Render
         /// </summary>
         ///
+        public unsafe void SetSceneGraph(CYNOVIA.Inventor.Nodes.SoNode newScene)
+        {
+            _currentSceneGraph = newScene;
+            global::SoNode* native_newScene = (global::SoNode*)SoNetBase.GetUnmanagedHandle(newScene).ToPointer();
+            Module1.SoWinRenderArea_setSceneGraph(((global::SoWinRenderArea*)m_HandleContainer.Handle.ToPointer()), native_newScene);
+        }
+        
+        public CYNOVIA.Inventor.Nodes.SoNode GetSceneGraph()
+        {
+            return _currentSceneGraph;
+        }
+        
         public unsafe void Render()
         {
             Module1.SoWinRenderArea_render(((global::SoWinRenderArea*)m_HandleContainer.Handle.ToPointer()));

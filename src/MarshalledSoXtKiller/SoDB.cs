@@ -152,6 +152,17 @@ namespace CYNOVIA.Inventor {
         }
 
         // Summary:
+        //     Reads all graphs from the input and returns them under one separator; null on a read error.
+        public static unsafe SoSeparator ReadAll(SoInput @in) {
+            SoMutex __ctorlock = SoNetBase.ConstructorMutex;
+            global::SoNode* tempResult = Module1.SoDB_readAll((global::SoInput*) SoNetBase.GetUnmanagedHandle(@in).ToPointer());
+            if (tempResult == null) {
+                return null;
+            }
+            return (SoSeparator) PanObjectManager.GetManagedObjectFor((IntPtr) tempResult, typeof(SoSeparator));
+        }
+
+        // Summary:
         //     Returns the toolkit version.
         public static unsafe string GetVersion() {
             SoMutex __ctorlock = SoNetBase.ConstructorMutex;

@@ -27,8 +27,9 @@ using CYNOVIA.Inventor.VRMLnodes;
 	{
 		#region "Methods"
 
-		private void CommonConstructor(bool is_data_duplicate)
+		protected void CommonConstructor(bool is_data_duplicate)
 		{
+			base.CommonConstructor(is_data_duplicate);
 		}
 
 		protected void InitializeManagedFields()

@@ -159,7 +159,7 @@ using CYNOVIA.Inventor.VRMLnodes;
 			global::SoPath** ptr = (global::SoPath**)global::NativeMethods.AllocateMemory(num2);
 			for (int i = 0; i < values.Length; i++)
 			{
-				ptr[i] = (global::SoPath*)values[i].m_HandleContainer.Handle.ToPointer();
+				ptr[i] = (global::SoPath*)SoNetBase.GetUnmanagedHandle(values[i]).ToPointer();
 			}
 			global::NativeMethods.SoMFPath_SetValues((global::SoMFPath*)this.m_HandleContainer.Handle.ToPointer(), start, num, ptr);
 			global::NativeMethods.FreeMemory((void*)ptr);

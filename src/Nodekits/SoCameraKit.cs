@@ -1,7 +1,7 @@
+using SoNodekitCatalog = CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
 namespace CYNOVIA.Inventor.Nodekits
 {
 using System;
-using SoNodekitCatalog = CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
 using SoNetBase = CYNOVIA.Inventor.SoNetBase;
 
     /*

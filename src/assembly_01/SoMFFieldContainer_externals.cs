@@ -225,7 +225,7 @@ namespace CYNOVIA.Inventor.Fields
             {
                 do
                 {
-                    IntPtr handle = values[index].m_HandleContainer.Handle;
+                    IntPtr handle = SoNetBase.GetUnmanagedHandle(values[index]);
                     containerPointer2[index] = (global::SoFieldContainer*) handle.ToPointer();
                     index++;
                 }

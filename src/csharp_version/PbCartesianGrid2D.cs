@@ -10,6 +10,16 @@ using CYNOVIA.MeshViz.Data;
 public partial class PbCartesianGrid2D : PbGrid2D {
     #region Class dependent Methods
 
+    private unsafe void CommonConstructor(int num_x, int num_y, float[] x, float[] y, float[] z, bool is_data_duplicate) {
+        fixed (float* x_ptr = x, y_ptr = y, z_ptr = z) {
+            SetUnmanagedHandle(new IntPtr(LexerBase.PbCartesianGrid2DNew(num_x, num_y, x_ptr, y_ptr, z_ptr, is_data_duplicate ? 1 : 0)), true);
+        }
+    }
+
+    private void CommonConstructor(int num_x, int num_y, float[] x, float[] y, bool is_data_duplicate) {
+        CommonConstructor(num_x, num_y, x, y, null, is_data_duplicate);
+    }
+
     protected new void InitializeManagedFields() {
         base.InitializeManagedFields();
     }

@@ -11,7 +11,8 @@ using CYNOVIA.MeshViz.Data;
 public class PbGrid2D : PbMesh2D {
     #region Class dependent Methods
 
-    private void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicate) {
+    protected void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicate) {
+        base.CommonConstructor(is_data_duplicate);
     }
 
     protected override void InitializeManagedFields() {

@@ -20,7 +20,8 @@ public class PbMesh : PbBase {
 
     #region Class dependent Methods
 
-    private void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicated) {
+    protected unsafe void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool is_data_duplicated) {
+        SetUnmanagedHandle(new IntPtr(LexerBase.PbMeshNew(is_data_duplicated ? 1 : 0)), true);
     }
 
     protected override void InitializeManagedFields() {

@@ -18,25 +18,25 @@ using CYNOVIA.Inventor.Nodes;
 		public SoSFFloat transparencyValueDeletedParts;
 		protected unsafe void InitializeManagedFields()
 		{
-			nint num = m_HandleContainer.Handle;
+			IntPtr num = m_HandleContainer.Handle;
 			minThresholdEnabled = new SoSFBool(new IntPtr(unchecked((void*)((nint)num.ToPointer() + 208))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num2 = m_HandleContainer.Handle;
+			IntPtr num2 = m_HandleContainer.Handle;
 			minThreshold = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num2.ToPointer() + 244))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num3 = m_HandleContainer.Handle;
+			IntPtr num3 = m_HandleContainer.Handle;
 			minThresholdColor = new SoSFColor(new IntPtr(unchecked((void*)((nint)num3.ToPointer() + 280))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num4 = m_HandleContainer.Handle;
+			IntPtr num4 = m_HandleContainer.Handle;
 			minThresholdTransparency = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num4.ToPointer() + 324))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num5 = m_HandleContainer.Handle;
+			IntPtr num5 = m_HandleContainer.Handle;
 			maxThresholdEnabled = new SoSFBool(new IntPtr(unchecked((void*)((nint)num5.ToPointer() + 360))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num6 = m_HandleContainer.Handle;
+			IntPtr num6 = m_HandleContainer.Handle;
 			maxThreshold = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num6.ToPointer() + 396))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num7 = m_HandleContainer.Handle;
+			IntPtr num7 = m_HandleContainer.Handle;
 			maxThresholdColor = new SoSFColor(new IntPtr(unchecked((void*)((nint)num7.ToPointer() + 432))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num8 = m_HandleContainer.Handle;
+			IntPtr num8 = m_HandleContainer.Handle;
 			maxThresholdTransparency = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num8.ToPointer() + 476))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num9 = m_HandleContainer.Handle;
+			IntPtr num9 = m_HandleContainer.Handle;
 			transparencyEnabled = new SoSFBool(new IntPtr(unchecked((void*)((nint)num9.ToPointer() + 512))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num10 = m_HandleContainer.Handle;
+			IntPtr num10 = m_HandleContainer.Handle;
 			transparencyValueDeletedParts = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num10.ToPointer() + 548))), SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();
 		}

@@ -50,43 +50,43 @@ using CYNOVIA.MeshViz.Nodes;
 		}
 		protected unsafe override void InitializeManagedFields()
 		{
-			nint num2 = m_HandleContainer.Handle;
+			IntPtr num2 = m_HandleContainer.Handle;
 			this.start = new SoSFVec2f(new IntPtr(unchecked((void*)((nint)num2.ToPointer() + 1004))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num = m_HandleContainer.Handle;
+			IntPtr num = m_HandleContainer.Handle;
 			this.end = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num.ToPointer() + 1044))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num3 = m_HandleContainer.Handle;
+			IntPtr num3 = m_HandleContainer.Handle;
 			this.type = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num3.ToPointer() + 1080))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num4 = m_HandleContainer.Handle;
+			IntPtr num4 = m_HandleContainer.Handle;
 			this.color = new SoMFColor(new IntPtr(unchecked((void*)((nint)num4.ToPointer() + 1132))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num5 = m_HandleContainer.Handle;
+			IntPtr num5 = m_HandleContainer.Handle;
 			this.coloring = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num5.ToPointer() + 1192))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num6 = m_HandleContainer.Handle;
+			IntPtr num6 = m_HandleContainer.Handle;
 			this.valueVisibility = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num6.ToPointer() + 1244))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num7 = m_HandleContainer.Handle;
+			IntPtr num7 = m_HandleContainer.Handle;
 			this.valuePosition = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num7.ToPointer() + 1296))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num8 = m_HandleContainer.Handle;
+			IntPtr num8 = m_HandleContainer.Handle;
 			this.valuePath = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num8.ToPointer() + 1348))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num9 = m_HandleContainer.Handle;
+			IntPtr num9 = m_HandleContainer.Handle;
 			this.valueFontSize = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num9.ToPointer() + 1400))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num10 = m_HandleContainer.Handle;
+			IntPtr num10 = m_HandleContainer.Handle;
 			this.valueFontName = new SoSFString(new IntPtr(unchecked((void*)((nint)num10.ToPointer() + 1436))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num11 = m_HandleContainer.Handle;
+			IntPtr num11 = m_HandleContainer.Handle;
 			this.valueAddStringVisibility = new SoSFBool(new IntPtr(unchecked((void*)((nint)num11.ToPointer() + 1528))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num12 = m_HandleContainer.Handle;
+			IntPtr num12 = m_HandleContainer.Handle;
 			this.valueAddString = new SoSFString(new IntPtr(unchecked((void*)((nint)num12.ToPointer() + 1564))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num13 = m_HandleContainer.Handle;
+			IntPtr num13 = m_HandleContainer.Handle;
 			this.nameVisibility = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num13.ToPointer() + 1656))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num14 = m_HandleContainer.Handle;
+			IntPtr num14 = m_HandleContainer.Handle;
 			this.namePosition = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num14.ToPointer() + 1708))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num15 = m_HandleContainer.Handle;
+			IntPtr num15 = m_HandleContainer.Handle;
 			this.namePath = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num15.ToPointer() + 1760))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num16 = m_HandleContainer.Handle;
+			IntPtr num16 = m_HandleContainer.Handle;
 			this.nameFontSize = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num16.ToPointer() + 1812))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num17 = m_HandleContainer.Handle;
+			IntPtr num17 = m_HandleContainer.Handle;
 			this.nameFontName = new SoSFString(new IntPtr(unchecked((void*)((nint)num17.ToPointer() + 1848))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num18 = m_HandleContainer.Handle;
+			IntPtr num18 = m_HandleContainer.Handle;
 			this.barSpaceType = new SoSFEnum(new IntPtr(unchecked((void*)((nint)num18.ToPointer() + 1940))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num19 = m_HandleContainer.Handle;
+			IntPtr num19 = m_HandleContainer.Handle;
 			this.barSpaceValue = new SoSFFloat(new IntPtr(unchecked((void*)((nint)num19.ToPointer() + 1992))), SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();
 		}
@@ -101,12 +101,12 @@ using CYNOVIA.MeshViz.Nodes;
 				this.m_setFormat_format_StrongReference = GCHandle.Alloc(format, GCHandleType.Normal);
 			}
 			IntPtr other = SoNetBase.GetUnmanagedHandle(format);
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.adse((global::PoHistogram*)num.ToPointer(), (global::PbNumericDisplayFormat*)other.ToPointer());
 		}
 		public unsafe PbDataMapping GetDataMapping()
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			global::PbDataMapping* ptr = Module1.adsd((global::PoHistogram*)num.ToPointer());
 			PbDataMapping result;
 			if (ptr == null)
@@ -122,7 +122,7 @@ using CYNOVIA.MeshViz.Nodes;
 		}
 		public unsafe PbNumericDisplayFormat GetFormat()
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			global::PbNumericDisplayFormat* ptr = Module1.adsf((global::PoHistogram*)num.ToPointer());
 			PbNumericDisplayFormat result;
 			if (ptr == null)
@@ -163,7 +163,7 @@ using CYNOVIA.MeshViz.Nodes;
 				this.m_setMiscTextAttr_textAttr_StrongReference = GCHandle.Alloc(textAttr, GCHandleType.Normal);
 			}
 			IntPtr other = SoNetBase.GetUnmanagedHandle(textAttr);
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.adsa((global::PoHistogram*)num.ToPointer(), (global::PbMiscTextAttr*)other.ToPointer());
 		}
 		public unsafe void SetDataMapping(PbDataMapping dataMapping)
@@ -177,12 +177,12 @@ using CYNOVIA.MeshViz.Nodes;
 				this.m_setDataMapping_dataMapping_StrongReference = GCHandle.Alloc(dataMapping, GCHandleType.Normal);
 			}
 			IntPtr other = SoNetBase.GetUnmanagedHandle(dataMapping);
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.adsc((global::PoHistogram*)num.ToPointer(), (global::PbDataMapping*)other.ToPointer());
 		}
 		public unsafe PbMiscTextAttr GetMiscTextAttr()
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			global::PbMiscTextAttr* ptr = Module1.adsb((global::PoHistogram*)num.ToPointer());
 			PbMiscTextAttr result;
 			if (ptr == null)

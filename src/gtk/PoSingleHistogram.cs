@@ -9,9 +9,9 @@ using CYNOVIA.Inventor;
 		public SoMFString name;
 		protected unsafe void InitializeManagedFields()
 		{
-			nint num = m_HandleContainer.Handle;
+			IntPtr num = m_HandleContainer.Handle;
 			value = new SoMFFloat(new IntPtr(unchecked((void*)((nint)num.ToPointer() + 2232))), SoNetBase.ConstructorCommand.CreateFromInstance);
-			nint num2 = m_HandleContainer.Handle;
+			IntPtr num2 = m_HandleContainer.Handle;
 			name = new SoMFString(new IntPtr(unchecked((void*)((nint)num2.ToPointer() + 2292))), SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();
 		}

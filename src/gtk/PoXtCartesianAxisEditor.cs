@@ -19,7 +19,7 @@ using CYNOVIA.Inventor;
 		}
 		public unsafe void SetCartesianAxisFilter(uint inclusionMask, uint exclusionMask)
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.adwv((global::PoXtCartesianAxisEditor*)num.ToPointer(), inclusionMask, exclusionMask);
 		}
 		protected internal PoXtCartesianAxisEditor(SoNetBase.ConstructorCommand c) : base(c)

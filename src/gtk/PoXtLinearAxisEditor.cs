@@ -74,7 +74,7 @@ using CYNOVIA.Inventor;
 		}
 		public unsafe void SetLinearAxisFilter(uint inclusionMask, uint exclusionMask)
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.adxn((global::PoXtLinearAxisEditor*)num.ToPointer(), inclusionMask, exclusionMask);
 		}
 		public void ReleaseLinearAxisEditor()

@@ -20,7 +20,7 @@ using CYNOVIA.Inventor;
 			}
 			if ((object)dst != null && (object)otherField != null)
 			{
-				nint num = dst.m_HandleContainer.Handle;
+				IntPtr num = dst.m_HandleContainer.Handle;
 				return Module1.ahik((global::SoSFUByte*)num.ToPointer(), (global::SoSFUByte*)unmanagedHandle.ToPointer()) == 1;
 			}
 			return false;
@@ -28,7 +28,7 @@ using CYNOVIA.Inventor;
 		[SpecialName]
 		public static unsafe void op_Assign(SoSFUByte dst, [In] byte newValue)
 		{
-			nint num = dst.m_HandleContainer.Handle;
+			IntPtr num = dst.m_HandleContainer.Handle;
 			Module1.ahih((global::SoSFUByte*)num.ToPointer(), newValue);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -41,19 +41,19 @@ using CYNOVIA.Inventor;
 			}
 			if ((object)dst != null && (object)otherField != null)
 			{
-				nint num = dst.m_HandleContainer.Handle;
+				IntPtr num = dst.m_HandleContainer.Handle;
 				return Module1.ahii((global::SoSFUByte*)num.ToPointer(), (global::SoSFUByte*)unmanagedHandle.ToPointer()) == 1;
 			}
 			return true;
 		}
 		public unsafe byte GetValue()
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			return Module1.ahig((global::SoSFUByte*)num.ToPointer());
 		}
 		public unsafe void SetValue([In] byte newValue)
 		{
-			nint num = this.m_HandleContainer.Handle;
+			IntPtr num = this.m_HandleContainer.Handle;
 			Module1.ahij((global::SoSFUByte*)num.ToPointer(), newValue);
 		}
 		protected internal SoSFUByte(SoNetBase.ConstructorCommand c) : base(c)

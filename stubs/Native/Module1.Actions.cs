@@ -3,6 +3,11 @@
 // a constructor makes a zeroed object, anything else returns its type's default.
 internal unsafe partial class Module1
 {
+	internal static void AddLineSegmentCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
+	internal static void AddPointCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
+	internal static void AddPostCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
+	internal static void AddPreCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
+	internal static void AddTriangleCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
 	internal static void DOTNET_SoComplexityTypeElement_1_Set(global::SoState* p0, int p1) { Keep(p0, "SoComplexityTypeElement.Value", p1); }
 	internal static void DOTNET_SoComplexityTypeElement_2_Set(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoComplexityTypeElement.Value", Ptr(p1), p2); }
 	internal static int DOTNET_SoComplexityTypeElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoComplexityTypeElement.Value"); }
@@ -24,6 +29,7 @@ internal unsafe partial class Module1
 	internal static ushort GetLinePattern(global::SoCallbackAction* p0) { return KeptValue<ushort>(p0, "LinePattern"); }
 	internal static int GetLinePatternScaleFactor(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "LinePatternScaleFactor"); }
 	internal static float GetLineWidth(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "LineWidth"); }
+	internal static void GetMaterial(global::SoCallbackAction* p0, global::SbColor* p1, global::SbColor* p2, global::SbColor* p3, global::SbColor* p4, float* p5, float* p6, int p7) { }
 	internal static int GetMaterialBinding(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "MaterialBinding"); }
 	internal static global::SbMatrix* GetModelMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "ModelMatrix", 64); }
 	internal static global::SbVec3f* GetNormal(global::SoCallbackAction* p0, int p1) { return null; }
@@ -34,7 +40,6 @@ internal unsafe partial class Module1
 	internal static int GetNumTextureCoordinates(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "NumTextureCoordinates"); }
 	internal static int GetPickStyle(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "PickStyle"); }
 	internal static float GetPointSize(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "PointSize"); }
-	internal static global::SoNodeList GetProfile(global::SoCallbackAction* p0) { return KeptValue<global::SoNodeList>(p0, "Profile"); }
 	internal static global::SbVec2f* GetProfileCoordinate2(global::SoCallbackAction* p0, int p1) { return null; }
 	internal static global::SbVec3f* GetProfileCoordinate3(global::SoCallbackAction* p0, int p1) { return null; }
 	internal static global::SbMatrix* GetProjectionMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "ProjectionMatrix", 64); }
@@ -85,9 +90,11 @@ internal unsafe partial class Module1
 	internal static float SoComplexityElement_getDefault_0() { return KeptValue<float>(null, "SoComplexityElement.Default_0"); }
 	internal static int SoConeDetailGetPart(global::SoConeDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoCubeDetail_getPart(global::SoCubeDetail* p0) { return KeptValue<int>(p0, "Part"); }
+	internal static int SoCylinderDetail_getPart(global::SoCylinderDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoDecimationTypeElement_Get(System.IntPtr p0) { return 0; }
 	internal static void SoDecimationTypeElement_Set(System.IntPtr p0, int p1) { KeepArgs(null, "SoDecimationTypeElement.Value", p0, p1); }
 	internal static void SoDecimationTypeElement_SetForNode(System.IntPtr p0, System.IntPtr p1, int p2) { KeepArgs(null, "SoDecimationTypeElement.Value", p0, p1, p2); }
+	internal static global::SoDetail* SoDetail_copy(global::SoDetail* p0) { return null; }
 	internal static void* SoEdgeFlagElement_getMarked(global::SoEdgeFlagElement* p0) { return (void*)KeptPtr(p0, "Marked"); }
 	internal static int SoEdgeFlagElement_getNumMarked(global::SoEdgeFlagElement* p0) { return KeptValue<int>(p0, "NumMarked"); }
 	internal static int SoEdgeFlagElement_getNumUnmarked(global::SoEdgeFlagElement* p0) { return KeptValue<int>(p0, "NumUnmarked"); }
@@ -124,6 +131,7 @@ internal unsafe partial class Module1
 	internal static void SoHandleEventAction_setHandled_(global::SoHandleEventAction* p0) { }
 	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius_F", p1); }
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
+	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
 	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLightAttenuationElement.Value"); }
 	internal static void* SoLightElement_GetMatrix(global::SoState* p0, int p1) { return null; }
 	internal static float SoLineWidthElement_Get(global::SoState* p0) { return KeptValue<float>(p0, "SoLineWidthElement.Value"); }
@@ -138,6 +146,14 @@ internal unsafe partial class Module1
 	internal static double SoOrthoSliceDetail_getValueD(global::module1.SoOrthoSliceDetail* p0) { return KeptValue<double>(p0, "ValueD"); }
 	internal static void* SoOrthoSliceDetail_getValueDataPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueDataPos"); }
 	internal static void* SoOrthoSliceDetail_getValueObjectPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueObjectPos"); }
+	internal static global::SoDetail* SoPickedPoint_getDetail(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbMatrix* SoPickedPoint_getImageToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbVec3f* SoPickedPoint_getObjectNormal(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbVec3f* SoPickedPoint_getObjectPoint(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbVec4f* SoPickedPoint_getObjectTextureCoords(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbMatrix* SoPickedPoint_getObjectToImage(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbMatrix* SoPickedPoint_getObjectToWorld(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
+	internal static global::SbMatrix* SoPickedPoint_getWorldToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
 	internal static global::SbVec2f* SoProfileCoordinateElement_Get2(global::SoProfileCoordinateElement* p0, int p1) { return null; }
 	internal static global::SbVec3f* SoProfileCoordinateElement_Get3(global::SoProfileCoordinateElement* p0, int p1) { return null; }
 	internal static int SoProfileCoordinateElement_GetNum(global::SoProfileCoordinateElement* p0) { return KeptValue<int>(p0, "Num"); }
@@ -149,13 +165,13 @@ internal unsafe partial class Module1
 	internal static void* SoProjectionMatrixElement_get(void* p0) { return null; }
 	internal static void SoRayPickAction_clearPickedPointList(global::SoRayPickAction* p0) { }
 	internal static void SoRayPickAction_enableRadiusForTriangles(global::SoRayPickAction* p0, int p1) { Keep(p0, "RadiusForTriangles", p1); }
-	internal static void SoRayPickAction_enableTriangleCulling(int p0) { Keep(null, "SoRayPickAction.TriangleCulling", p0); }
 	internal static int SoRayPickAction_getStereoMode() { return KeptValue<int>(null, "SoRayPickAction.StereoMode"); }
 	internal static int SoRayPickAction_isPickAll(global::SoRayPickAction* p0) { return KeptValue<int>(p0, "PickAll"); }
-	internal static int SoRayPickAction_isRadiusEnableForTriangles(global::SoRayPickAction* p0) { return KeptValue<int>(p0, "RadiusEnableForTriangles"); }
 	internal static void SoRayPickAction_setPickAll(global::SoRayPickAction* p0, int p1) { Keep(p0, "PickAll", p1); }
 	internal static void SoRayPickAction_setRadius(global::SoRayPickAction* p0, float p1) { Keep(p0, "Radius", p1); }
 	internal static void SoRayPickAction_setStereoMode(int p0) { Keep(null, "SoRayPickAction.StereoMode", p0); }
+	internal static global::SoReorganizeAction* SoReorganizeAction_New(global::SoSimplifier* p0) { return (global::SoReorganizeAction*)NewObject(); }
+	internal static void SoSearchAction_setType(global::SoSearchAction* p0, sbyte* p1, int p2) { KeepArgs(p0, "Type", Ptr(p1), p2); }
 	internal static int SoShapeStyleElement_getRenderCaseMask(global::SoShapeStyleElement* p0) { return KeptValue<int>(p0, "RenderCaseMask"); }
 	internal static int SoShapeStyleElement_isScreenDoor(global::SoState* p0) { return KeptValue<int>(p0, "SoShapeStyleElement.ScreenDoor"); }
 	internal static int SoShapeStyleElement_mightNotRender(global::SoShapeStyleElement* p0) { return 0; }
@@ -210,6 +226,9 @@ internal unsafe partial class Module1
 	internal static bool SoToU3DAction_CloseFile(global::SoToU3DAction* p0) { return false; }
 	internal static void SoUniformGridClippingElement_set_SO_STATE__SO_NODE(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoUniformGridClippingElement.SO_STATE__SO_NODE", (global::System.IntPtr)p1); }
 	internal static void SoUniformShaderParameterElement_Add(global::_SoState* p0, global::_SoShaderParameter* p1, global::_SoMFNode* p2) { }
+	internal static int SoUnitsElement_get(global::SoState* p0) { return KeptValue<int>(p0, "SoUnitsElement.Value"); }
+	internal static void SoUnitsElement_set__SWIG_0(global::SoState* p0, int p1) { Keep(p0, "SoUnitsElement.SWIG_0", p1); }
+	internal static void SoUnitsElement_set__SWIG_3(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoUnitsElement.SWIG_3", Ptr(p1), p2); }
 	internal static int SoVectorizeAction_getHLHSRMode(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "HLHSRMode"); }
 	internal static float SoVectorizeAction_getHLHSRRasterQuality(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "HLHSRRasterQuality"); }
 	internal static float SoVectorizeAction_getLineOffset(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "LineOffset"); }
@@ -229,7 +248,6 @@ internal unsafe partial class Module1
 	internal static void SoWriteAction_writeAllPROTO(global::module1.SoWriteAction* p0) { }
 	internal static void SoWriteAction_writeEXTERNPROTO(global::module1.SoWriteAction* p0, global::module1.SoVRMLEXTERNPROTODef* p1) { }
 	internal static void SoWriteAction_writePROTO(global::module1.SoWriteAction* p0, global::module1.SoVRMLPROTODef* p1) { }
-	internal static sbyte* abwt(sbyte* p0) { return null; }
 	internal static void* aepy(global::SoVectorizeHPGLAction* p0) { return (void*)KeptPtr(p0, "HPGLVectorOutput"); }
 	internal static float aewz(global::SoBevelPropertyElement* p0) { return KeptValue<float>(p0, "Angle"); }
 	internal static float aexa(global::SoBevelPropertyElement* p0) { return KeptValue<float>(p0, "Radius"); }

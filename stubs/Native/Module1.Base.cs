@@ -61,6 +61,7 @@ internal unsafe partial class Module1
 	internal static void touch(SoBase* obj)
 	{
 		Keep(obj, "touched", Kept<int>(obj, "touched") + 1);
+		ScheduleSensorsOf(obj);
 	}
 
 	// SoLockManager's unlock string: kept and handed back as it was given

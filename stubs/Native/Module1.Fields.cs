@@ -3,9 +3,7 @@
 // a constructor makes a zeroed object, anything else returns its type's default.
 internal unsafe partial class Module1
 {
-	internal static global::SoPath** AllocateMemory(uint p0) { Keep(null, "SoMFPath.Values", p0); return null; }
 	internal static void FinishEditing(global::SoMFVec3d* p0) { }
-	internal static void FreeMemory(void* p0) { }
 	internal static System.IntPtr GetValues(global::SoMFVec3d* p0, int p1) { return global::System.IntPtr.Zero; }
 	internal static void NativeFinishEditing(void* p0) { }
 	internal static void* NativeGetValues(void* p0, int p1) { return (void*)MFValues(p0, p1); }
@@ -19,6 +17,7 @@ internal unsafe partial class Module1
 	internal static int PbIndexedMesh2DNEQ(global::PoSFIndexedMesh2D* p0, global::PoSFIndexedMesh2D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static int PbTetrahedronMesh3DEQ(global::PoSFTetrahedronMesh3D* p0, global::PoSFTetrahedronMesh3D* p1) { return KeptEqual(p0, p1); }
 	internal static int PbTetrahedronMesh3DNEQ(global::PoSFTetrahedronMesh3D* p0, global::PoSFTetrahedronMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
+	internal static void PoSFCartesianGrid2D_setGeometry(global::PoSFCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
 	internal static void PoSFIndexedMesh2DAssign(global::PoSFIndexedMesh2D* p0, global::PbIndexedMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static global::PbIndexedMesh2D* PoSFIndexedMesh2DGetValue(global::PoSFIndexedMesh2D* p0) { return (global::PbIndexedMesh2D*)KeptPtr(p0, "Value"); }
 	internal static void PoSFIndexedMesh2DSetValue(global::PoSFIndexedMesh2D* p0, global::PbIndexedMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
@@ -27,30 +26,13 @@ internal unsafe partial class Module1
 	internal static int PoSFIndexedMesh3D_OpNE(global::PoSFIndexedMesh3D* p0, global::PoSFIndexedMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void PoSFIndexedMesh3D_Op_PbIndexedMesh3D(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PoSFIndexedMesh3D_SetValue(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PoSFPolarGrid2D_setGeometry(global::PoSFPolarGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
 	internal static void PoSFTetrahedronMesh3DAssign(global::PoSFTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static global::PbTetrahedronMesh3D* PoSFTetrahedronMesh3DGetValue(global::PoSFTetrahedronMesh3D* p0) { return (global::PbTetrahedronMesh3D*)KeptPtr(p0, "Value"); }
 	internal static void PoSFTetrahedronMesh3DSetValue(global::PoSFTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void Set1Value(global::SoMFVec3d* p0, int p1, double p2, double p3, double p4) { MFSet1(p0, p1, p2, p3, p4); }
-	internal static void SetValue(global::SoMFVec3d* p0, double p1, double p2, double p3) { MFSetValue(p0, p1, p2, p3); }
-	internal static void SoFieldSensor_Attach(global::SoFieldSensor* p0, global::SoField* p1) { }
-	internal static void SoFieldSensor_Detach(global::SoFieldSensor* p0) { }
-	internal static int SoField_appendConnection(global::SoField* p0, global::SoEngineOutput* p1) { return 0; }
-	internal static int SoField_appendConnection(global::SoField* p0, global::SoField* p1) { return 0; }
-	internal static int SoField_appendConnection(global::SoField* p0, global::SoVRMLInterpOutput* p1) { return 0; }
-	internal static int SoField_connectFrom(global::SoField* p0, global::SoField* p1) { return 0; }
-	internal static int SoField_connectFrom(global::SoField* p0, global::SoVRMLInterpOutput* p1) { return 0; }
-	internal static int SoField_connectFrom(global::SoField* p0, global::SoEngineOutput* p1) { return 0; }
-	internal static void SoField_disconnect(global::SoField* p0, global::SoField* p1) { }
-	internal static void SoField_disconnect(global::SoField* p0, global::SoVRMLInterpOutput* p1) { }
-	internal static void SoField_disconnect(global::SoField* p0, global::SoEngineOutput* p1) { }
-	internal static void SoField_disconnect(global::SoField* p0) { }
 	internal static void SoField_enableConnection(global::SoField* p0, int p1) { Keep(p0, "Connection", p1); }
 	internal static int SoField_equal_op__1(global::SoField* p0, global::SoField* p1) { return KeptEqual(p0, p1); }
-	internal static int SoField_getNumConnections(global::SoField* p0) { return KeptValue<int>(p0, "NumConnections"); }
-	internal static int SoField_isConnected(global::SoField* p0) { return KeptValue<int>(p0, "Connected"); }
-	internal static int SoField_isConnectedFromEngine(global::SoField* p0) { return KeptValue<int>(p0, "ConnectedFromEngine"); }
-	internal static int SoField_isConnectedFromField(global::SoField* p0) { return KeptValue<int>(p0, "ConnectedFromField"); }
-	internal static int SoField_isConnectedFromVRMLInterp(global::SoField* p0) { return KeptValue<int>(p0, "ConnectedFromVRMLInterp"); }
 	internal static int SoField_isConnectionEnabled(global::SoField* p0) { return KeptValue<int>(p0, "Connection"); }
 	internal static int SoField_isDefault(global::SoField* p0) { return KeptValue<int>(p0, "Default"); }
 	internal static int SoField_isIgnored(global::SoField* p0) { return KeptValue<int>(p0, "Ignored"); }
@@ -71,8 +53,6 @@ internal unsafe partial class Module1
 	internal static void SoMFEnum_finishEditing(global::SoMFEnum* p0) { }
 	internal static int SoMFEnum_getValue(global::SoMFEnum* p0, int p1) { return MFGet<int>(p0, p1); }
 	internal static void* SoMFEnum_getValues(global::SoMFEnum* p0, int p1) { return (void*)MFValues(p0, p1); }
-	internal static int SoMFEnum_isEqual(global::SoMFEnum* p0, global::SoMFEnum* p1) { return 0; }
-	internal static int SoMFEnum_isNotEqual(global::SoMFEnum* p0, global::SoMFEnum* p1) { return 0; }
 	internal static void SoMFEnum_set1Value(global::SoMFEnum* p0, int p1, int p2) { MFSet1(p0, p1, p2); }
 	internal static void SoMFEnum_setValue(global::SoMFEnum* p0, int p1) { MFSetValue(p0, p1); }
 	internal static void* SoMFEnum_startEditing(global::SoMFEnum* p0) { return (void*)MFValues(p0, 0); }
@@ -94,16 +74,12 @@ internal unsafe partial class Module1
 	internal static System.IntPtr SoMFRotation___item(global::SoMFRotation* p0, int p1) { return MFGet<System.IntPtr>(p0, p1); }
 	internal static void SoMFRotation_finishEditing(global::SoMFRotation* p0) { }
 	internal static void* SoMFRotation_getValues(global::SoMFRotation* p0, int p1) { return (void*)MFValues(p0, p1); }
-	internal static int SoMFRotation_op_IsEqual__SoMFRotation(global::SoMFRotation* p0, global::SoMFRotation* p1) { return 0; }
-	internal static int SoMFRotation_op_isNotEqual__SoMFRotation(global::SoMFRotation* p0, global::SoMFRotation* p1) { return 0; }
 	internal static void SoMFRotation_set1Value(global::SoMFRotation* p0, int p1, float p2, float p3, float p4, float p5) { MFSet1(p0, p1, p2, p3, p4, p5); }
 	internal static void SoMFRotation_setValue(global::SoMFRotation* p0, float p1, float p2, float p3, float p4) { MFSetValue(p0, p1, p2, p3, p4); }
 	internal static void* SoMFRotation_startEditing(global::SoMFRotation* p0) { return (void*)MFValues(p0, 0); }
 	internal static void SoMFString_deleteText(global::SoMFString* p0, int p1, int p2, int p3, int p4) { }
 	internal static void SoMFString_finishEditing(global::SoMFString* p0) { }
 	internal static void* SoMFString_getValues(global::SoMFString* p0, int p1) { return (void*)MFValues(p0, p1); }
-	internal static int SoMFString_operator_eqeq(global::SoMFString* p0, global::SoMFString* p1) { return 0; }
-	internal static int SoMFString_operator_neq(global::SoMFString* p0, global::SoMFString* p1) { return 0; }
 	internal static void* SoMFString_startEditing(global::SoMFString* p0) { return (void*)MFValues(p0, 0); }
 	internal static ushort SoMFUShort__subscript(void* p0, int p1) { return MFGet<ushort>(p0, p1); }
 	internal static int SoMFUShort_equals(void* p0, void* p1) { return 0; }
@@ -126,8 +102,6 @@ internal unsafe partial class Module1
 	internal static System.IntPtr SoMFVec2s___item(global::SoMFVec2s* p0, int p1) { return MFGet<System.IntPtr>(p0, p1); }
 	internal static void SoMFVec2s_finishEditing(global::SoMFVec2s* p0) { }
 	internal static void* SoMFVec2s_getValues(global::SoMFVec2s* p0, int p1) { return (void*)MFValues(p0, p1); }
-	internal static int SoMFVec2s_op_IsEqual__SoMFVec2s(global::SoMFVec2s* p0, global::SoMFVec2s* p1) { return 0; }
-	internal static int SoMFVec2s_op_isNotEqual__SoMFVec2s(global::SoMFVec2s* p0, global::SoMFVec2s* p1) { return 0; }
 	internal static void SoMFVec2s_set1Value(global::SoMFVec2s* p0, int p1, short p2, short p3) { MFSet1(p0, p1, p2, p3); }
 	internal static void SoMFVec2s_setValue(global::SoMFVec2s* p0, short p1, short p2) { MFSetValue(p0, p1, p2); }
 	internal static void* SoMFVec2s_startEditing(global::SoMFVec2s* p0) { return (void*)MFValues(p0, 0); }
@@ -147,9 +121,9 @@ internal unsafe partial class Module1
 	internal static void SoMFVec4s_Set1Value(global::SoMFVec4s* p0, int p1, short p2, short p3, short p4, short p5) { MFSet1(p0, p1, p2, p3, p4, p5); }
 	internal static void SoMFVec4s_SetValue(global::SoMFVec4s* p0, short p1, short p2, short p3, short p4) { MFSetValue(p0, p1, p2, p3, p4); }
 	internal static void* SoMFVec4s_StartEditing(global::SoMFVec4s* p0) { return (void*)MFValues(p0, 0); }
-	internal static int SoMField_GetNum(global::SoMField* p0) { return KeptValue<int>(p0, "Values"); }
-	internal static int SoMField_getNum(global::SoMField* p0) { return KeptValue<int>(p0, "Num"); }
 	internal static void SoSFArray2D_Assign(global::SoSFArray2D* p0, global::SoSFArray2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void SoSFArray2D_SetValue(global::SoSFArray2D* p0, global::SbVec2s* p1, int p2, void* p3, int p4) { KeepArgs(p0, "Value", Bytes(p1, 4), p2, Ptr(p3), p4); }
+	internal static void SoSFArray2D_SetValue(global::SoSFArray2D* p0, global::SbVec2i32* p1, int p2, void* p3, int p4) { KeepArgs(p0, "Value", Bytes(p1, 8), p2, Ptr(p3), p4); }
 	internal static void SoSFArray_Assign(global::SoSFArray* p0, global::SoSFArray* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void SoSFArray_FinishEditing(global::SoSFArray* p0) { }
 	internal static int SoSFArray_GetDataType(global::SoSFArray* p0) { return KeptValue<int>(p0, "DataType"); }
@@ -169,28 +143,26 @@ internal unsafe partial class Module1
 	internal static void SoSFBox3f_SetValue(global::SoSFBox3f* p0, float p1, float p2, float p3, float p4, float p5, float p6) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5, p6); }
 	internal static void SoSFDouble_assign(System.IntPtr p0, double p1) { }
 	internal static double SoSFDouble_getValue(System.IntPtr p0) { return 0; }
-	internal static int SoSFDouble_isEqual(System.IntPtr p0, System.IntPtr p1) { return 0; }
-	internal static int SoSFDouble_isNotEqual(System.IntPtr p0, System.IntPtr p1) { return 0; }
 	internal static void SoSFDouble_setValue(System.IntPtr p0, double p1) { KeepArgs(null, "SoSFDouble.Value", p0, p1); }
 	internal static void SoSFImage3_finishEditing(System.IntPtr p0) { }
 	internal static int SoSFImage3_isNeverWrite(System.IntPtr p0) { return 0; }
 	internal static void SoSFImage3_opAssign(System.IntPtr p0, System.IntPtr p1) { }
-	internal static int SoSFImage3_opEquals(System.IntPtr p0, System.IntPtr p1) { return 0; }
-	internal static int SoSFImage3_opNotEquals(System.IntPtr p0, System.IntPtr p1) { return 0; }
 	internal static void SoSFImage3_setNeverWrite(System.IntPtr p0, int p1) { KeepArgs(null, "SoSFImage3.NeverWrite", p0, p1); }
+	internal static void SoSFImage3_setSubValue(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.SubValue", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4); }
+	internal static void SoSFImage3_setSubValues(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, int p3, System.IntPtr p4, int p5) { KeepArgs(null, "SoSFImage3.SubValues", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4, p5); }
+	internal static void SoSFImage3_setValue(System.IntPtr p0, global::SbVec3s* p1, int p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.Value", p0, Bytes(p1, 6), p2, p3, p4); }
 	internal static void SoSFImage__Copy_SoSFImage(global::SoSFImage* p0, global::SoSFImage* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void SoSFImage_finishEditing(global::SoSFImage* p0) { }
 	internal static int SoSFImage_hasTransparency(global::SoSFImage* p0) { return KeptValue<int>(p0, "Transparency"); }
 	internal static int SoSFImage_isNeverWrite(global::SoSFImage* p0) { return KeptValue<int>(p0, "NeverWrite"); }
-	internal static int SoSFImage_op_IsEqual__SoSFImage(global::SoSFImage* p0, global::SoSFImage* p1) { return 0; }
-	internal static int SoSFImage_op_isNotEqual__SoSFImage(global::SoSFImage* p0, global::SoSFImage* p1) { return 0; }
 	internal static void SoSFImage_setNeverWrite(global::SoSFImage* p0, int p1) { Keep(p0, "NeverWrite", p1); }
+	internal static void SoSFImage_setValue(global::SoSFImage* p0, global::SbVec2s* p1, int p2, byte* p3, int p4) { KeepArgs(p0, "Value", Bytes(p1, 4), p2, Ptr(p3), p4); }
+	internal static void SoSFImage_setValue(global::SoSFImage* p0, global::SbVec2i32* p1, int p2, byte* p3, int p4) { KeepArgs(p0, "Value", Bytes(p1, 8), p2, Ptr(p3), p4); }
 	internal static void SoSFLDMResourceParameters_Assign(global::SoSFLDMResourceParameters* p0, global::SoLDMResourceParameters* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int SoSFMemObj_Equals(global::SoSFMemObj* p0, global::SoSFMemObj* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFMemObj_NotEquals(global::SoSFMemObj* p0, global::SoSFMemObj* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoSFPath_opasgn_(System.IntPtr p0, System.IntPtr p1) { }
 	internal static int SoSFPath_opeqequal_(System.IntPtr p0, System.IntPtr p1) { return KeptEqual((void*)p0, (void*)p1); }
-	internal static int SoSFPath_opnoteqequal_(System.IntPtr p0, System.IntPtr p1) { return 0; }
 	internal static void SoSFPath_setValue_(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoSFPath.Value_", p0, p1); }
 	internal static global::module1.SbPlane* SoSFPlane_getValue(global::module1.SoSFPlane* p0) { return (global::module1.SbPlane*)KeptBytes(p0, "Value", 16); }
 	internal static int SoSFPlane_op_eq(global::module1.SoSFPlane* p0, global::module1.SoSFPlane* p1) { return KeptEqual(p0, p1); }
@@ -200,8 +172,6 @@ internal unsafe partial class Module1
 	internal static int SoSFTime_NotEqual(global::_SoSFTime* p0, global::_SoSFTime* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoSFTrigger_getValue(global::SoSFTrigger* p0) { }
 	internal static void SoSFTrigger_operator_assign(global::SoSFTrigger* p0, global::SoSFTrigger* p1) { }
-	internal static int SoSFTrigger_operator_eqeq(global::SoSFTrigger* p0, global::SoSFTrigger* p1) { return 0; }
-	internal static int SoSFTrigger_operator_neq(global::SoSFTrigger* p0, global::SoSFTrigger* p1) { return 0; }
 	internal static void SoSFTrigger_setValue(global::SoSFTrigger* p0) { }
 	internal static int SoSFVec2d_Equal(global::SoSFVec2d* p0, global::SoSFVec2d* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFVec2d_NotEqual(global::SoSFVec2d* p0, global::SoSFVec2d* p1) { return 1 - KeptEqual(p0, p1); }
@@ -215,7 +185,6 @@ internal unsafe partial class Module1
 	internal static int __MCOperatorAreEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return KeptEqual(p0, p1); }
 	internal static global::SbVec3d* __MCOperatorGet__Array__(global::SoMFVec3d* p0, int p1) { return (global::SbVec3d*)MFValues(p0, p1); }
 	internal static int __MCOperatorNotEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void abxe(void* p0) { }
 	internal static global::PbCartesianGrid2D* aege(global::PoSFCartesianGrid2D* p0) { return (global::PbCartesianGrid2D*)KeptPtr(p0, "Value"); }
 	internal static void aegf(global::PoSFCartesianGrid2D* p0, global::PbCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegg(global::PoSFCartesianGrid2D* p0, global::PoSFCartesianGrid2D* p1) { return 1 - KeptEqual(p0, p1); }
@@ -252,7 +221,9 @@ internal unsafe partial class Module1
 	internal static void aeit(global::PoSFRegularCartesianGrid2D* p0, global::PbRegularCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeiu(global::PoSFRegularCartesianGrid2D* p0, global::PoSFRegularCartesianGrid2D* p1) { return KeptEqual(p0, p1); }
 	internal static void* aeiw(global::PoSFRegularCartesianGrid3D* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void aeix(global::PoSFRegularCartesianGrid3D* p0, global::PbRegularCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeiy(global::PoSFRegularCartesianGrid3D* p0, global::PoSFRegularCartesianGrid3D* p1) { return 1 - KeptEqual(p0, p1); }
+	internal static void aeiz(global::PoSFRegularCartesianGrid3D* p0, global::PbRegularCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeja(global::PoSFRegularCartesianGrid3D* p0, global::PoSFRegularCartesianGrid3D* p1) { return KeptEqual(p0, p1); }
 	internal static void aejb(global::PoSFRegularCartesianGrid3D* p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { KeepArgs(p0, "Geometry", p1, p2, p3, p4, p5, p6, p7, p8, p9); }
 	internal static void aejd(global::PoSFRegularMesh1D* p0, global::PbRegularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
@@ -331,7 +302,6 @@ internal unsafe partial class Module1
 	internal static int agnt(global::SoMFInt64* p0, global::SoMFInt64* p1) { return KeptEqual(p0, p1); }
 	internal static void agoh(global::SoMFName* p0) { }
 	internal static int agok(global::SoMFName* p0, global::SoMFName* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void agom(global::SoMFName* p0, int p1, int p2, sbyte** p3) { MFSetValues(p0, p1, p2, p3, 4); }
 	internal static int agop(global::SoMFName* p0, global::SoMFName* p1) { return KeptEqual(p0, p1); }
 	internal static void* agoq(global::SoMFName* p0) { return (void*)MFValues(p0, 0); }
 	internal static void* agor(global::SoMFName* p0, int p1) { return (void*)MFValues(p0, p1); }
@@ -446,7 +416,6 @@ internal unsafe partial class Module1
 	internal static int ahbr(global::SoMFVec4us* p0, global::SoMFVec4us* p1) { return KeptEqual(p0, p1); }
 	internal static uint ahck(global::SoSFArray3D* p0) { return KeptValue<uint>(p0, "NumSigBits"); }
 	internal static void ahcl(global::SoSFArray3D* p0, global::SoSFArray3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static int ahcn(global::SoSFArray3D* p0, global::SoSFArray3D* p1) { return 0; }
 	internal static global::SbBox3s* ahcy(global::SoSFBox3s* p0) { return (global::SbBox3s*)KeptBytes(p0, "Value", 12); }
 	internal static int ahda(global::SoSFBox3s* p0, global::SoSFBox3s* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahdb(global::SoSFBox3s* p0, short p1, short p2, short p3, short p4, short p5, short p6) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5, p6); }

@@ -18,9 +18,13 @@ internal unsafe partial class Module1
 	internal static float PbDataMapping_GetTransparencyValueDeletedParts(global::PbDataMapping* p0) { return KeptValue<float>(p0, "TransparencyValueDeletedParts"); }
 	internal static int PbDataMapping_IsTransparencyEnabled(global::PbDataMapping* p0) { return KeptValue<int>(p0, "Transparency"); }
 	internal static void PbDataMapping_SetMaxThreshold(global::PbDataMapping* p0, float p1) { Keep(p0, "MaxThreshold", p1); }
+	internal static void PbDataMapping_SetMaxThreshold_Color(global::PbDataMapping* p0, float p1, float* p2, float p3) { KeepArgs(p0, "MaxThreshold", p1, Ptr(p2), p3); }
 	internal static void PbDataMapping_SetMinThreshold(global::PbDataMapping* p0, float p1) { Keep(p0, "MinThreshold", p1); }
+	internal static void PbDataMapping_SetMinThreshold_Color(global::PbDataMapping* p0, float p1, float* p2, float p3) { KeepArgs(p0, "MinThreshold", p1, Ptr(p2), p3); }
 	internal static void PbDataMapping_SetTransparencyValueDeletedParts(global::PbDataMapping* p0, float p1) { Keep(p0, "TransparencyValueDeletedParts", p1); }
 	internal static void PbDataMapping__Copy_PbDataMapping(global::PbDataMapping* p0, global::PbDataMapping* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static sbyte* PbDateFormatMapping_GetFormat(void* p0) { return null; }
+	internal static void PbDateFormatMapping_set(void* p0, void* p1) { KeepArgs(null, "PbDateFormatMapping.Value", Ptr(p0), Ptr(p1)); }
 	internal static void PbDomain_Assign(global::PbDomain* p0, global::PbDomain* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int PbDomain_Equals(global::PbDomain* p0, global::PbDomain* p1) { return KeptEqual(p0, p1); }
 	internal static int PbDomain_GetTransformType(global::PbDomain* p0) { return KeptValue<int>(p0, "TransformType"); }
@@ -130,7 +134,10 @@ internal unsafe partial class Module1
 	internal static System.IntPtr PoScatter_GetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoScatter.ClassNodekitCatalog"); }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* PoStreamSurface_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("PoStreamSurface.catalog"); }
 	internal static global::SoNodekitCatalog* PoValuedMarkerField_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoValuedMarkerField.catalog"); }
+	internal static global::PbDataMapping* PoValuedMarkerField_getDataMapping(void* p0) { return null; }
+	internal static void PoValuedMarkerField_setDataMapping(void* p0, void* p1) { KeepArgs(null, "PoValuedMarkerField.DataMapping", Ptr(p0), Ptr(p1)); }
 	internal static global::SoNodekitCatalog* PoView_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoView.catalog"); }
+	internal static void PoXtAxisEditor_addAxisChangedCallback(global::PoXtAxisEditor* p0, void* p1) { }
 	internal static void PoXtItemLegendEditor_SetItemLegendFilter(global::PoXtItemLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "ItemLegendFilter", p1, p2); }
 	internal static void PoXtLegendEditor_Detach(global::PoXtLegendEditor* p0) { }
 	internal static int PoXtLegendEditor_GetPresentation(global::PoXtLegendEditor* p0) { return KeptValue<int>(p0, "Presentation"); }
@@ -296,6 +303,5 @@ internal unsafe partial class Module1
 	internal static sbyte* ajvc() { return KeptString(null, "PoMeshViz.Version"); }
 	internal static void akae() { }
 	internal static void akln() { }
-	internal static void op_Assign(global::PbIndexedMesh2D* p0, global::PbIndexedMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void operator_set_PPB_TRIANGLE_MESH_2D(global::PbTriangleMesh2D* p0, global::PbTriangleMesh2D* p1) { Keep(p0, "PbTriangleMesh2D.PPB_TRIANGLE_MESH_2D", (global::System.IntPtr)p1); }
 }

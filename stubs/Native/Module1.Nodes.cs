@@ -28,6 +28,8 @@ internal unsafe partial class Module1
 	internal static void* NativeSoCollisionManagerSoPathSoGroupSoTransform(void* p0, void* p1, void* p2, void* p3) { return (void*)NewObject(); }
 	internal static System.IntPtr NativeSoTranslate2DraggerGetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "SoTranslate2Dragger.ClassNodekitCatalog"); }
 	internal static void SbCylinderSectionProjector_setTolerance(global::SbCylinderSectionProjector* p0, float p1) { Keep(p0, "Tolerance", p1); }
+	internal static void** SbPList_get(void* p0, int p1) { return null; }
+	internal static int SbPList_getLength(void* p0) { return 0; }
 	internal static global::SbPlane* SbPlaneProjector_GetPlane(global::SbPlaneProjector* p0) { return (global::SbPlane*)KeptBytes(p0, "Plane", 16); }
 	internal static int SbPlaneProjector_IsOrientToEye(global::SbPlaneProjector* p0) { return KeptValue<int>(p0, "OrientToEye"); }
 	internal static void SbPlaneProjector_SetOrientToEye(global::SbPlaneProjector* p0, int p1) { Keep(p0, "OrientToEye", p1); }
@@ -37,8 +39,8 @@ internal unsafe partial class Module1
 	internal static uint SoAnnoText3Property_getMaxViewingFontSize() { return KeptValue<uint>(null, "SoAnnoText3Property.MaxViewingFontSize"); }
 	internal static void SoAnnoText3Property_setMaxViewingFontSize(uint p0) { Keep(null, "SoAnnoText3Property.MaxViewingFontSize", p0); }
 	internal static void SoAntiSquish_Recalc(global::SoAntiSquish* p0) { }
+	internal static global::SoNodeKitPath* SoBaseKit_createPathToPart(global::SoBaseKit* p0, sbyte* p1, int p2, global::SoPath* p3) { return (global::SoNodeKitPath*)NewObject(); }
 	internal static global::SoNodekitCatalog* SoBaseKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoBaseKit.catalog"); }
-	internal static void SoBaseKit_setSearchingChildren(int p0) { Keep(null, "SoBaseKit.SearchingChildren", p0); }
 	internal static global::_SoNodekitCatalog* SoCameraKit_GetClassNodekitCatalog() { return (global::_SoNodekitCatalog*)ClassObject("SoCameraKit.catalog"); }
 	internal static global::SoNodekitCatalog* SoCenterballDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoCenterballDragger.catalog"); }
 	internal static global::SoColorPacker* SoColorPacker_Construct(global::SoColorPacker* p0) { return (global::SoColorPacker*)NewObject(); }
@@ -69,17 +71,12 @@ internal unsafe partial class Module1
 	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
 	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return global::System.IntPtr.Zero; }
-	internal static void SoEvent_SetAltDown(System.IntPtr p0, int p1) { KeepArgs(null, "SoEvent.AltDown", p0, p1); }
-	internal static void SoEvent_SetButton1Down(System.IntPtr p0, int p1) { KeepArgs(null, "SoEvent.Button1Down", p0, p1); }
-	internal static void SoEvent_SetCtrlDown(System.IntPtr p0, int p1) { KeepArgs(null, "SoEvent.CtrlDown", p0, p1); }
-	internal static void SoEvent_SetShiftDown(System.IntPtr p0, int p1) { KeepArgs(null, "SoEvent.ShiftDown", p0, p1); }
-	internal static int SoEvent_WasAltDown(System.IntPtr p0) { return 0; }
-	internal static int SoEvent_WasButton1Down(System.IntPtr p0) { return 0; }
-	internal static int SoEvent_WasCtrlDown(System.IntPtr p0) { return 0; }
-	internal static int SoEvent_WasShiftDown(System.IntPtr p0) { return 0; }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* SoHandleBoxDragger_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("SoHandleBoxDragger.catalog"); }
 	internal static int SoHardwareQuery_isSupported(int p0) { return 0; }
 	internal static void SoIndexedTexture2_ComputeDataRange(global::SoIndexedTexture2* p0) { }
+	internal static void SoInput_clearDirectories() { }
+	internal static void* SoInput_ctor() { return (void*)NewObject(); }
+	internal static void* SoInput_getDirectories() { return (void*)KeptPtr(null, "SoInput.Directories"); }
 	internal static global::SoNodekitCatalog* SoJackDragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoJackDragger.catalog"); }
 	internal static void SoNodeKit_finish() { }
 	internal static void SoNodeKit_init() { }
@@ -97,8 +94,6 @@ internal unsafe partial class Module1
 	internal static void SoOcclusionCullingSetThreshold(global::SoOcclusionCulling* p0, uint p1) { Keep(p0, "Threshold", p1); }
 	internal static void SoOcclusionCullingSetUseHPExtension(global::SoOcclusionCulling* p0, int p1) { Keep(p0, "UseHPExtension", p1); }
 	internal static int SoOutput_isWritingForScaleViz(System.IntPtr p0) { return 0; }
-	internal static void SoPathSensorAttach(global::SoPathSensor* p0, global::SoPath* p1) { }
-	internal static void SoPathSensorDetach(global::SoPathSensor* p0) { }
 	internal static global::SoNodekitCatalog* SoPointLightDragger_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoPointLightDragger.catalog"); }
 	internal static int SoPointLightManip_ReplaceManip(global::SoPointLightManip* p0, global::SoPath* p1, global::SoPointLight* p2) { return 0; }
 	internal static int SoPointLightManip_ReplaceNode(global::SoPointLightManip* p0, global::SoPath* p1) { return 0; }
@@ -209,25 +204,10 @@ internal unsafe partial class Module1
 	internal static int afyo() { return KeptValue<int>(null, "SoOverlayPixel.NumOverlayPixels"); }
 	internal static void afyp(int p0) { Keep(null, "SoOverlayPixel.OverlayVisual", p0); }
 	internal static int afyq() { return KeptValue<int>(null, "SoOverlayPixel.OverlayVisual"); }
-	internal static void afyr(global::SoPath* p0, int p1) { }
-	internal static void afys(global::SoPath* p0) { }
-	internal static int afyx(global::SoPath* p0, int p1) { return 0; }
-	internal static int afyy(global::SoPath* p0, int p1) { return 0; }
-	internal static void afza(global::SoPath* p0, global::SoNode* p1) { Keep(p0, "Head", (global::System.IntPtr)p1); }
-	internal static void afzb(global::SoPath* p0, global::SoPath* p1) { }
-	internal static void afzb(global::SoPath* p0, global::SoNode* p1) { }
-	internal static void afzb(global::SoPath* p0, int p1) { }
-	internal static int afzc(global::SoPath* p0) { return KeptValue<int>(p0, "Length"); }
-	internal static void afzd(global::SoPath* p0, int p1) { }
-	internal static int afze(global::SoPath* p0, global::SoNode* p1) { return 0; }
-	internal static int afzf(global::SoPath* p0, global::SoPath* p1) { return 0; }
-	internal static int afzg(global::SoPath* p0, global::SoPath* p1) { return 0; }
 	internal static int afzk(void* p0) { return 0; }
 	internal static global::SoTranReceiver* agcd(global::SoTranReceiver* p0, global::SoGroup* p1) { return (global::SoTranReceiver*)NewObject(); }
 	internal static int agce(global::SoTranReceiver* p0, global::SoInput* p1) { return 0; }
 	internal static global::SbTime* agcm(global::SoAlarmSensor* p0) { return (global::SbTime*)KeptBytes(p0, "Time", 8); }
-	internal static void agdk(global::SoNodeSensor* p0, global::SoNode* p1) { }
-	internal static void agdl(global::SoNodeSensor* p0) { }
 	internal static global::SbTime* agdw(global::SoTimerSensor* p0) { return (global::SbTime*)KeptBytes(p0, "BaseTime", 8); }
 	internal static global::SbTime* agdx(global::SoTimerSensor* p0) { return (global::SbTime*)KeptBytes(p0, "Interval", 8); }
 	internal static global::SoNodekitCatalog* agfc() { return (global::SoNodekitCatalog*)ClassObject("SoAppearanceKit.catalog"); }

@@ -6,7 +6,9 @@ internal unsafe partial class Module1
 	internal static void EnableEvents(int p0) { Keep(null, "SoVRMLVisibilitySensor.Events", p0); }
 	internal static int IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLVisibilitySensor.Events"); }
 	internal static int NativeGetHeaderSize(void* p0) { return 0; }
+	internal static global::SoCustomDataCompositor* SoCustomDataCompositor_construct(global::SoCustomDataCompositor* p0, void* p1) { return (global::SoCustomDataCompositor*)NewObject(); }
 	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoDataCompositor_compose(System.IntPtr p0, int p1, global::SbVec3i32* p2, int p3, int* p4, void** p5, int* p6, void* p7) { }
 	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
 	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
 	internal static void SoDataCompositor_initClass() { }
@@ -19,12 +21,10 @@ internal unsafe partial class Module1
 	internal static void SoDataSensor_SetDeleteCallback(global::SoDataSensor* p0, int p1, int p2) { }
 	internal static void SoDataSensor_SetTriggerPathFlag(global::SoDataSensor* p0, int p1) { Keep(p0, "TriggerPathFlag", p1); }
 	internal static void SoDataSetElement_set_SO_STATE__SO_NODE__SO_DATA_SET(global::SoState* p0, global::SoNode* p1, global::SoDataSet* p2) { KeepArgs(p0, "SoDataSetElement.SO_STATE__SO_NODE__SO_DATA_SET", Ptr(p1), Ptr(p2)); }
-	internal static int SoDataSet_DataSize(int p0) { return 0; }
 	internal static void SoDataSet_Dispose(global::SoDataSet* p0, int p1, int p2) { }
 	internal static int SoDataSet_GetDataSize(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataSize"); }
 	internal static int SoDataSet_GetDataType(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataType"); }
 	internal static uint SoDataSet_GetDatumSize(global::SoDataSet* p0) { return KeptValue<uint>(p0, "DatumSize"); }
-	internal static global::SoLDMDataAccess* SoDataSet_GetLdmDataAccess(global::SoDataSet* p0) { return (global::SoLDMDataAccess*)KeptPtr(p0, "LdmDataAccess"); }
 	internal static int SoDataSet_GetMaxNumDataSets() { return KeptValue<int>(null, "SoDataSet.MaxNumDataSets"); }
 	internal static global::SoLDMNodeFrontManager* SoDataSet_GetNodeFrontManager(global::SoDataSet* p0) { return (global::SoLDMNodeFrontManager*)KeptPtr(p0, "NodeFrontManager"); }
 	internal static int SoDataSet_GetNumTimeSteps(global::SoDataSet* p0) { return KeptValue<int>(p0, "NumTimeSteps"); }
@@ -36,8 +36,8 @@ internal unsafe partial class Module1
 	internal static int SoDataSet_IsDataSigned(int p0) { return 0; }
 	internal static int SoDataSet_IsTimeDependent(global::SoDataSet* p0) { return KeptValue<int>(p0, "TimeDependent"); }
 	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0) { return 0; }
+	internal static void SoDataSet_SetLDMDataTransformCallback(global::SoDataSet* p0, int p1) { Keep(p0, "NativeLDMDataTransformCB", p1); }
 	internal static void SoDataSet_SetLDMReader(global::SoDataSet* p0, global::SoLDMReader* p1) { Keep(p0, "LDMReader", (global::System.IntPtr)p1); }
-	internal static void SoDataSet_SetReader(global::SoDataSet* p0, global::SoVolumeReader* p1, int p2) { KeepArgs(p0, "Reader", Ptr(p1), p2); }
 	internal static int SoLDMGlobalResourceParameters_GetIgnoreFullyTransparentTiles() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.IgnoreFullyTransparentTiles"); }
 	internal static int SoLDMGlobalResourceParameters_GetLoadNotificationRate() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.LoadNotificationRate"); }
 	internal static int SoLDMGlobalResourceParameters_GetMaxMainMemory() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.MaxMainMemory"); }
@@ -69,6 +69,19 @@ internal unsafe partial class Module1
 	internal static long SoLDMNodeFrontManager_GetNumTileIDs(global::SoLDMNodeFrontManager* p0) { return KeptValue<long>(p0, "NumTileIDs"); }
 	internal static void SoLDMNodeFrontManager_MovingChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
 	internal static void SoLDMNodeFrontManager_ResourceChangeNotify(global::SoLDMNodeFrontManager* p0) { }
+	internal static void SoLDMTileManager_endNumDataNotify(global::SoLDMTileManager* p0, int p1, int p2, int p3) { }
+	internal static void SoLDMTileManager_endTransaction(global::SoLDMTileManager* p0) { }
+	internal static void SoLDMTileManager_flushTilesOfRes(global::SoLDMTileManager* p0, int p1) { }
+	internal static int SoLDMTileManager_getMemoryUsed(global::SoLDMTileManager* p0) { return KeptValue<int>(p0, "MemoryUsed"); }
+	internal static void SoLDMTileManager_notifyDataAvailable(global::SoLDMTileManager* p0) { }
+	internal static void SoLDMTileManager_notifyDataChange(global::SoLDMTileManager* p0, global::SbBox3i32* p1, int p2) { }
+	internal static void SoLDMTileManager_registerVolumeData(global::SoLDMTileManager* p0, global::SoVolumeData* p1, int p2) { }
+	internal static void SoLDMTileManager_resetWeights(global::SoLDMTileManager* p0) { }
+	internal static void SoLDMTileManager_resourceChangeNotify(global::SoLDMTileManager* p0) { }
+	internal static void SoLDMTileManager_setAllowLoading(global::SoLDMTileManager* p0, int p1) { Keep(p0, "AllowLoading", p1); }
+	internal static void SoLDMTileManager_startNumDataNotify(global::SoLDMTileManager* p0, int p1, int p2) { }
+	internal static void SoLDMTileManager_startTransaction(global::SoLDMTileManager* p0) { }
+	internal static void SoLDMTileManager_updateRegions(global::SoLDMTileManager* p0, global::SbBox3i32* p1, int p2) { }
 	internal static void SoLDMTileVisitor_ValuationChangeNotify(global::SoLDMTileVisitor* p0) { }
 	internal static void SoVRMLImageTexture_AllowPrequalifyFile(global::SoVRMLImageTexture* p0, int p1) { }
 	internal static int SoVRMLImageTexture_GetBitmapFileType(global::SoVRMLImageTexture* p0) { return KeptValue<int>(p0, "BitmapFileType"); }
@@ -86,7 +99,21 @@ internal unsafe partial class Module1
 	internal static void SoVRSegyFileReader_setScanningCallback(global::SoVRSegyFileReader* p0, int p1, int p2) { KeepArgs(p0, "ScanningCallback", p1, p2); }
 	internal static void SoVRSegyFileReader_setVolumeSizeVoxels(int p0) { Keep(null, "SoVRSegyFileReader.VolumeSizeVoxels", p0); }
 	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p1), Ptr(p2)); }
+	internal static global::SoVolumeData* SoVolumeData_reSampling(global::SoVolumeData* p0, global::SbVec3i32* p1, int p2, int p3) { return null; }
 	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static int SoVolumeReader_getBorderFlag(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "BorderFlag"); }
+	internal static int SoVolumeReader_getDataChar(global::SoVolumeReader* p0, global::SbBox3f* p1, int* p2, global::SbVec3i32* p3) { return 0; }
+	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, int* p1, int* p2) { return 0; }
+	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, long* p1, long* p2) { return 0; }
+	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, double* p1, double* p2) { return 0; }
+	internal static int SoVolumeReader_getNumSignificantBits(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "NumSignificantBits"); }
+	internal static sbyte* SoVolumeReader_getOriginalFilename(global::SoVolumeReader* p0) { return KeptString(p0, "OriginalFilename"); }
+	internal static int SoVolumeReader_getReaderType(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "ReaderType"); }
+	internal static void SoVolumeReader_getSubSlice(global::SoVolumeReader* p0, global::SbBox2i32* p1, int p2, void* p3) { }
+	internal static int SoVolumeReader_isThreadSafe(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "ThreadSafe"); }
+	internal static int SoVolumeReader_readTile(global::SoVolumeReader* p0, int p1, void* p2, global::SbBox3i32* p3) { return 0; }
+	internal static int SoVolumeReader_setDirectCoordSysAutoDetection(global::SoVolumeReader* p0, int p1) { Keep(p0, "DirectCoordSysAutoDetection", p1); return 0; }
+	internal static int SoVolumeReader_setOutputDataType(global::SoVolumeReader* p0, int p1, int p2) { KeepArgs(p0, "OutputDataType", p1, p2); return 0; }
 	internal static void SoVolumeRendering_Finish() { }
 	internal static int SoVolumeRendering_GetDelayedRendering() { return KeptValue<int>(null, "SoVolumeRendering.DelayedRendering"); }
 	internal static int SoVolumeRendering_GetReadAlternateRep() { return KeptValue<int>(null, "SoVolumeRendering.ReadAlternateRep"); }
@@ -99,7 +126,6 @@ internal unsafe partial class Module1
 	internal static void VRMLKeySensorEnableEvents(int p0) { Keep(null, "SoVRMLKeySensor.Events", p0); }
 	internal static int VRMLKeySensorIsEventsEnabled() { return KeptValue<int>(null, "SoVRMLKeySensor.Events"); }
 	internal static byte* abxc(global::SoVRDicomData* p0) { return (byte*)KeptPtr(p0, "Image"); }
-	internal static void abxe(sbyte** p0) { }
 	internal static int adfd(global::SoVolumeData* p0) { return KeptValue<int>(p0, "TexMemorySize"); }
 	internal static int adfe(global::SoVolumeData* p0) { return KeptValue<int>(p0, "SubSampling"); }
 	internal static int adff(global::SoVolumeData* p0) { return KeptValue<int>(p0, "AutoSubSampling"); }
@@ -138,7 +164,6 @@ internal unsafe partial class Module1
 	internal static sbyte* adib(global::SoVRDicomData* p0, ushort p1, ushort p2) { return null; }
 	internal static void adjy(global::SoState* p0, global::SoNode* p1, global::SoVolumeClippingGroup* p2) { KeepArgs(p0, "SoVolumeClippingGroupElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static void adkg(global::SoState* p0, global::SoNode* p1, global::SoVolumeRenderingQuality* p2) { KeepArgs(p0, "SoVolumeRenderingQualityElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static sbyte** adnk(uint p0) { return null; }
 	internal static void afog(int p0) { Keep(null, "SoVRMLAnchor.Events", p0); }
 	internal static void afoz(int p0) { Keep(null, "SoVRMLCylinderSensor.Events", p0); }
 	internal static int afpa() { return KeptValue<int>(null, "SoVRMLCylinderSensor.Events"); }

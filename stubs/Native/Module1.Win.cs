@@ -25,14 +25,12 @@ internal unsafe partial class Module1
 	internal static int SoGLRenderAction_IsSmoothing(System.IntPtr p0) { return 0; }
 	internal static int SoGLRenderAction_IsSortedLayersSupported() { return KeptValue<int>(null, "SoGLRenderAction.SortedLayersSupported"); }
 	internal static void SoGLRenderAction_ResetFrameCounter(System.IntPtr p0, uint p1) { }
-	internal static void SoGLRenderAction_SetAbortCallback(System.IntPtr p0, System.IntPtr p1, System.IntPtr p2) { }
 	internal static void SoGLRenderAction_SetAlphaTest(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.AlphaTest", p0, p1); }
 	internal static void SoGLRenderAction_SetCacheContext(System.IntPtr p0, uint p1) { KeepArgs(null, "SoGLRenderAction.CacheContext", p0, p1); }
 	internal static void SoGLRenderAction_SetDecimationValue(System.IntPtr p0, int p1, float p2) { KeepArgs(null, "SoGLRenderAction.DecimationValue", p0, p1, p2); }
 	internal static void SoGLRenderAction_SetFastEditSavePolicy(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.FastEditSavePolicy", p0, p1); }
 	internal static void SoGLRenderAction_SetInvalidateCacheMode(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.InvalidateCacheMode", p0, p1); }
 	internal static void SoGLRenderAction_SetNumPasses(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.NumPasses", p0, p1); }
-	internal static void SoGLRenderAction_SetPassCallback(System.IntPtr p0, System.IntPtr p1, System.IntPtr p2) { }
 	internal static void SoGLRenderAction_SetPassUpdate(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.PassUpdate", p0, p1); }
 	internal static void SoGLRenderAction_SetRenderingIsRemote(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.RenderingIsRemote", p0, p1); }
 	internal static void SoGLRenderAction_SetSmoothing(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.Smoothing", p0, p1); }
@@ -68,13 +66,9 @@ internal unsafe partial class Module1
 	internal static void SoWinGLWidget_SetStealFocus(global::SoWinGLWidget* p0, int p1) { Keep(p0, "StealFocus", p1); }
 	internal static int SoWinGLWidget_SwapOverlayBuffers(global::SoWinGLWidget* p0) { return 0; }
 	internal static global::SoWinKeyboard* SoWinKeyboard_ctor(global::SoWinKeyboard* p0, int p1) { return (global::SoWinKeyboard*)NewObject(); }
-	internal static void SoWinMaterialEditor_attach(System.IntPtr p0, System.IntPtr p1, int p2) { }
 	internal static void SoWinMaterialEditor_attachVRML(System.IntPtr p0, System.IntPtr p1) { }
-	internal static void SoWinMaterialEditor_detach(System.IntPtr p0) { }
 	internal static int SoWinMaterialEditor_getUpdateFrequency(System.IntPtr p0) { return 0; }
-	internal static int SoWinMaterialEditor_isAttached(System.IntPtr p0) { return 0; }
 	internal static int SoWinMaterialEditor_isAttachedVRML(System.IntPtr p0) { return 0; }
-	internal static void SoWinMaterialEditor_setMaterial(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoWinMaterialEditor.Material", p0, p1); }
 	internal static void SoWinMaterialEditor_setMaterialVRML(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoWinMaterialEditor.MaterialVRML", p0, p1); }
 	internal static void SoWinMaterialEditor_setUpdateFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoWinMaterialEditor.UpdateFrequency", p0, p1); }
 	internal static global::SoWinMouse* SoWinMouse_ctor(global::SoWinMouse* p0, int p1) { return (global::SoWinMouse*)NewObject(); }
@@ -98,7 +92,6 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_redrawOnSelectionChange(global::SoWinRenderArea* p0, global::SoSelection* p1) { }
 	internal static void SoWinRenderArea_redrawOverlayOnSelectionChange(global::SoWinRenderArea* p0, global::SoSelection* p1) { }
 	internal static void SoWinRenderArea_registerDevice(global::SoWinRenderArea* p0, global::SoWinDevice* p1) { }
-	internal static void SoWinRenderArea_render(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_renderOverlay(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_scheduleOverlayRedraw(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_scheduleRedraw(global::SoWinRenderArea* p0) { }
@@ -107,7 +100,6 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_setBackgroundIndex(global::SoWinRenderArea* p0, int p1) { Keep(p0, "BackgroundIndex", p1); }
 	internal static void SoWinRenderArea_setClearBeforeOverlayRender(global::SoWinRenderArea* p0, int p1) { Keep(p0, "ClearBeforeOverlayRender", p1); }
 	internal static void SoWinRenderArea_setClearBeforeRender(global::SoWinRenderArea* p0, int p1, int p2) { KeepArgs(p0, "ClearBeforeRender", p1, p2); }
-	internal static void SoWinRenderArea_setEventCallback(global::SoWinRenderArea* p0, void* p1, void* p2) { KeepArgs(p0, "EventCallback", Ptr(p1), Ptr(p2)); }
 	internal static void SoWinRenderArea_setFastEditSavePolicy(global::SoWinRenderArea* p0, int p1) { Keep(p0, "FastEditSavePolicy", p1); }
 	internal static void SoWinRenderArea_setGLRenderAction(global::SoWinRenderArea* p0, global::SoGLRenderAction* p1) { Keep(p0, "GLRenderAction", (global::System.IntPtr)p1); }
 	internal static void SoWinRenderArea_setInvalidateCacheMode(global::SoWinRenderArea* p0, int p1) { Keep(p0, "InvalidateCacheMode", p1); }
@@ -115,14 +107,34 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_setOverlayGLRenderAction(global::SoWinRenderArea* p0, global::SoGLRenderAction* p1) { Keep(p0, "OverlayGLRenderAction", (global::System.IntPtr)p1); }
 	internal static void SoWinRenderArea_setOverlaySceneGraph(global::SoWinRenderArea* p0, global::SoNode* p1) { Keep(p0, "OverlaySceneGraph", (global::System.IntPtr)p1); }
 	internal static void SoWinRenderArea_setOverlaySceneManager(global::SoWinRenderArea* p0, global::SoSceneManager* p1) { Keep(p0, "OverlaySceneManager", (global::System.IntPtr)p1); }
-	internal static void SoWinRenderArea_setPostRenderCallback(global::SoWinRenderArea* p0, void* p1, void* p2) { KeepArgs(p0, "PostRenderCallback", Ptr(p1), Ptr(p2)); }
 	internal static void SoWinRenderArea_setRedrawPriority(global::SoWinRenderArea* p0, uint p1) { Keep(p0, "RedrawPriority", p1); }
+	internal static void SoWinRenderArea_setSceneGraph(global::SoWinRenderArea* p0, global::SoNode* p1) { Keep(p0, "SceneGraph", (global::System.IntPtr)p1); }
 	internal static void SoWinRenderArea_setSceneManager(global::SoWinRenderArea* p0, global::SoSceneManager* p1) { Keep(p0, "SceneManager", (global::System.IntPtr)p1); }
 	internal static void SoWinRenderArea_setSortedTrianglesNumCaches(global::SoWinRenderArea* p0, int p1) { Keep(p0, "SortedTrianglesNumCaches", p1); }
 	internal static void SoWinRenderArea_setSortedTrianglesSortFrequency(global::SoWinRenderArea* p0, int p1) { Keep(p0, "SortedTrianglesSortFrequency", p1); }
 	internal static void SoWinRenderArea_setTransparencyType(global::SoWinRenderArea* p0, int p1) { Keep(p0, "TransparencyType", p1); }
 	internal static void SoWinRenderArea_unregisterDevice(global::SoWinRenderArea* p0, global::SoWinDevice* p1) { }
-	internal static void SoWin_DoIdleTasks() { }
+	internal static void SoWinViewer_actualRendering(global::SoWinViewer* p0) { }
+	internal static void SoWinViewer_adjustClippingPlanes(global::SoWinViewer* p0) { }
+	internal static void* SoWinViewer_getBottomRight(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "BottomRight"); }
+	internal static void* SoWinViewer_getSize(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "Size"); }
+	internal static float SoWinViewer_getStereoBalance(global::SoWinViewer* p0) { return KeptValue<float>(p0, "StereoBalance"); }
+	internal static float SoWinViewer_getStereoOffset(global::SoWinViewer* p0) { return KeptValue<float>(p0, "StereoOffset"); }
+	internal static global::SoBaseStereo* SoWinViewer_getStereoViewType(global::SoWinViewer* p0) { return (global::SoBaseStereo*)KeptPtr(p0, "StereoViewType"); }
+	internal static void* SoWinViewer_getTopLeft(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "TopLeft"); }
+	internal static global::SoCamera* SoWinViewer_getViewerCamera(global::SoWinViewer* p0) { return (global::SoCamera*)KeptPtr(p0, "ViewerCamera"); }
+	internal static void SoWinViewer_getViewport(global::SoWinViewer* p0, short* p1, short* p2, short* p3, short* p4) { KeptTo(p0, "Viewport", p1, 0, 2); KeptTo(p0, "Viewport", p2, 2, 2); KeptTo(p0, "Viewport", p3, 4, 2); KeptTo(p0, "Viewport", p4, 6, 2); }
+	internal static int SoWinViewer_isStereoActive(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoActive"); }
+	internal static int SoWinViewer_isStereoViewReversed(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoViewReversed"); }
+	internal static int SoWinViewer_isViewerDoubleBuffer(global::SoWinViewer* p0) { return KeptValue<int>(p0, "ViewerDoubleBuffer"); }
+	internal static void SoWinViewer_reverseStereoView(global::SoWinViewer* p0, int p1) { }
+	internal static void SoWinViewer_setCameraTypeChangeCallback(global::SoWinViewer* p0, void* p1, void* p2) { KeepArgs(p0, "CameraTypeChangeCallback", Ptr(p1), Ptr(p2)); }
+	internal static void SoWinViewer_setStereoActive(global::SoWinViewer* p0, int p1) { Keep(p0, "StereoActive", p1); }
+	internal static void SoWinViewer_setStereoBalance(global::SoWinViewer* p0, float p1) { Keep(p0, "StereoBalance", p1); }
+	internal static void SoWinViewer_setStereoOffset(global::SoWinViewer* p0, float p1) { Keep(p0, "StereoOffset", p1); }
+	internal static void SoWinViewer_setStereoViewType(global::SoWinViewer* p0, global::SoBaseStereo* p1) { Keep(p0, "StereoViewType", (global::System.IntPtr)p1); }
+	internal static void SoWinViewer_setViewport(global::SoWinViewer* p0, short p1, short p2, short p3, short p4) { KeepArgs(p0, "Viewport", p1, p2, p3, p4); }
+	internal static void SoWin_CreateSimpleErrorDialog(global::HWND__* p0, sbyte* p1, sbyte* p2, sbyte* p3) { }
 	internal static void SoWin_Finish() { }
 	internal static global::SoConsole* SoWin_GetErrorConsole() { return (global::SoConsole*)KeptPtr(null, "SoWin.ErrorConsole"); }
 	internal static void SoWin_Init(global::HWND__* p0) { }

@@ -10,6 +10,7 @@ public struct PbCell { }
 public struct PbDataMapping { }
 public struct PbDateFormatMapping { }
 public struct PbDefinedValue { }
+public struct CustomDefinedValue { }
 public struct PbDomain { }
 public struct PbGrid2D { }
 public struct PbGrid3D { }
@@ -36,6 +37,7 @@ public struct PbPyramidCell { }
 public struct PbQuadrangleCell { }
 public struct PbQuadrangleMesh2D { }
 public struct PbRegularCartesianGrid2D { }
+public struct PbRegularCartesianGrid3D { }
 public struct PbRegularMesh1D { }
 public struct PbTetrahedronCell { }
 public struct PbTetrahedronMesh3D { }
@@ -276,7 +278,7 @@ public struct SoCollidingPrimitive { }
 public struct SoColorMap { }
 public struct SoColorMapElement { }
 public struct SoColorPacker { }
-public struct SoComplexityTypeElement { }
+public struct SoComplexityTypeElement { public enum Types { } }
 public struct SoComposeMatrix { }
 public struct SoComposeRotationFromTo { }
 public struct SoComposeVec2f { }
@@ -296,6 +298,7 @@ public struct SoCylinder { }
 public struct SoCylinderDetail { }
 public struct SoDB { }
 public struct SoDataCompositor { }
+public struct SoCustomDataCompositor { }
 public struct SoDataCompositorElement { }
 public struct SoDataCompressor { }
 public struct SoDataRange { }
@@ -403,7 +406,7 @@ public struct SoJackManip { }
 public struct SoJpegDataCompressor { }
 public struct SoKeyboardEvent { }
 public struct SoLDMConverter { }
-public struct SoLDMDataAccess { }
+public struct SoLDMDataAccess { public struct DataInfo { } public struct DataInfoPolyLine { } }
 public struct SoLDMGeomElement { }
 public struct SoLDMGeometry { }
 public struct SoLDMGlobalResourceParameters { }
@@ -413,7 +416,7 @@ public struct SoLDMProximityVisitor { }
 public struct SoLDMReader { }
 public struct SoLDMResourceParameters { }
 public struct SoLDMTileID { }
-public struct SoLDMTileManager { }
+public struct SoLDMTileManager { public struct SoCustomLDMTileManager { } public struct LDMSliceAccessor { public struct CustomLDMSliceAccessor { } } }
 public struct SoLDMTileVisitor { }
 public struct SoLDMVVizGeometry { }
 public struct SoLDMWriter { }
@@ -568,7 +571,13 @@ public struct SoSFColor { }
 public struct SoSFColorRGBA { }
 public struct SoSFEngine { }
 public struct SoSFEnum { }
-public struct SoSFFieldContainer { }
+public unsafe struct SoSFFieldContainer
+{
+	internal static int op_Equals(SoSFFieldContainer* field, SoSFFieldContainer* other) { return Module1.KeptEqual(field, other); }
+	internal static int op_NotEquals(SoSFFieldContainer* field, SoSFFieldContainer* other) { return 1 - Module1.KeptEqual(field, other); }
+	internal static void op_Assign(SoSFFieldContainer* field, SoFieldContainer* value) { Module1.Keep(field, "Value", (System.IntPtr)value); }
+	internal static void SetValue(SoSFFieldContainer* field, SoFieldContainer* value) { Module1.Keep(field, "Value", (System.IntPtr)value); }
+}
 public struct SoSFFloat { }
 public struct SoSFImage { }
 public struct SoSFInt32 { }
@@ -830,7 +839,7 @@ public struct SoWinCollisionViewer { }
 public struct SoWinColorEditor { }
 public struct SoWinComponent { }
 public struct SoWinDevice { }
-public struct SoWinExaminerViewer { }
+public struct SoWinExaminerViewer { public struct SoViewingDolly { } public struct SoViewingEmpty { } public struct SoViewingFunction { } public struct SoViewingReverseDolly { } public struct SoViewingRotationX { } public struct SoViewingRotationXViewer { } public struct SoViewingRotationY { } public struct SoViewingRotationYViewer { } public struct SoViewingRotationZ { } public struct SoViewingRotationZViewer { } public struct SoViewingSeek { } public struct SoViewingSphericalRotation { } public struct SoViewingTranslation { } }
 public struct SoWinFullViewer { }
 public struct SoWinGLWidget { }
 public struct SoWinKeyboard { }
@@ -909,3 +918,7 @@ namespace SbTypesManagedGlue
 	public struct SoVertexShaderParameter4b { }
 	public struct SoVertexShaderParameter4i { }
 }
+// Fixed arrays of SoLDMDataAccess's DataInfoPlane (polygon and quad coordinates) and DataInfoLine (line coordinates).
+public struct az { }
+public struct ba { }
+public struct bb { }

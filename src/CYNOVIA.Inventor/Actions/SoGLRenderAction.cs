@@ -377,6 +377,16 @@ namespace CYNOVIA.Inventor.Actions
 			this.abortUserDataCB = null;
 			this.abortUserData = null;
 		}
+		// The native side calls back Module1.marshal_cb_add_abort_callback with this object's weak reference
+		private void SetNativeAbordCallback( bool clear )
+		{
+			MC.Inventor2005Wrapper.SoGLRenderAction_SetAbortCallback( (IntPtr)m_HandleContainer.Handle, (IntPtr)0, clear ? (IntPtr)0 : (IntPtr)m_weakReference );
+		}
+		// The native side calls back Module1.marshal_cb_add_pass_callback with this object's weak reference
+		private void SetNativePassCallback( bool clear )
+		{
+			MC.Inventor2005Wrapper.SoGLRenderAction_SetPassCallback( (IntPtr)m_HandleContainer.Handle, (IntPtr)0, clear ? (IntPtr)0 : (IntPtr)m_weakReference );
+		}
 		internal AbortCodes InvokeAbortCallback()
 		{
 			AbortCB cb = this.abortCB;
@@ -396,14 +406,14 @@ namespace CYNOVIA.Inventor.Actions
 
 		public void SetPassCallback( PassUserDataCB cb, Object userData )
 		{
-			SetNativeAbordCallback( cb == null );
+			SetNativePassCallback( cb == null );
 			this.passCB = null;
 			this.passUserDataCB = cb;
 			this.passUserData = userData;
 		}
 		public void SetPassCallback( PassCB cb )
 		{
-			SetNativeAbordCallback( cb == null );
+			SetNativePassCallback( cb == null );
 			this.passCB = cb;
 			this.passUserDataCB = null;
 			this.passUserData = null;

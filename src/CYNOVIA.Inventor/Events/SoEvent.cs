@@ -8,6 +8,7 @@ namespace CYNOVIA.Inventor.Events
 	public partial class SoEvent : SoNetBase
 	{
 		protected static SoNetBase.DeleteDelegate deleteDelegate = new DeleteDelegate( SoEventDelete );
+		protected static unsafe void SoEventDelete(System.IntPtr handle) { Module1.delete(handle.ToPointer()); }
 		protected override void DisposeInternal( [MarshalAs(UnmanagedType.U1)] bool disposingManaged )
 		{
 			if ( !m_hasDispose )

@@ -16,6 +16,11 @@ using CYNOVIA.MeshViz.Graph;
 			AUTO_FORMAT		= 0,
 		}
 
+		private unsafe void CommonConstructor(FormatTypes type, int tenPower, int numDecimal)
+		{
+			SetUnmanagedHandle(new IntPtr(Module1.PbNumericDisplayFormat_New((int)type, tenPower, numDecimal)), true);
+		}
+
 		// Initialize managed fields defined in this class
 		protected void InitializeManagedFields()
 		{

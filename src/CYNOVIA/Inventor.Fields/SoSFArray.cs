@@ -58,6 +58,16 @@ using SbLinear;
 			SetValue(size, dataType, data, CopyPolicies.COPY);
 		}
 
+		public unsafe void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec3i32 size, [System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbDataType dataType, CYNOVIA.Inventor.SbNativeArray data, CopyPolicies copy)
+		{
+			if (this.m_setValue_data_StrongReference.IsAllocated)
+			{
+				this.m_setValue_data_StrongReference.Free(); 			}
+			this.m_setValue_data_StrongReference = System.Runtime.InteropServices.GCHandle.Alloc(data);
+			System.IntPtr p = this.m_HandleContainer.Handle;
+			global::NativeMethods.SoSFArray_SetValue((global::SoSFArray*)p.ToPointer(), (global::SbVec3i32*)&size, (int)(DataTypes)dataType, data.At(0, 0), (int)copy);
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsNeverWrite()
 		{

@@ -30,9 +30,29 @@ using SbLinear;
 			SetValue(size, dataType, data, CopyPolicies.COPY);
 		}
 
+		public unsafe void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec2s size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Inventor.SbNativeArray data, CopyPolicies copy)
+		{
+			if (this.m_setValue_data_StrongReference.IsAllocated)
+			{
+				this.m_setValue_data_StrongReference.Free(); 			}
+			this.m_setValue_data_StrongReference = System.Runtime.InteropServices.GCHandle.Alloc(data);
+			System.IntPtr p = this.m_HandleContainer.Handle;
+			global::NativeMethods.SoSFArray2D_SetValue((global::SoSFArray2D*)p.ToPointer(), (global::SbVec2s*)&size, (int)dataType, data.At(0, 0), (int)copy);
+		}
+
 		public void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec2i32 size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Inventor.SbNativeArray data)
 		{
 			SetValue(size, dataType, data, CopyPolicies.COPY);
+		}
+
+		public unsafe void SetValue([System.Runtime.InteropServices.InAttribute()] CYNOVIA.Inventor.SbVec2i32 size, CYNOVIA.Inventor.Fields.SoSFArray.DataTypes dataType, CYNOVIA.Inventor.SbNativeArray data, CopyPolicies copy)
+		{
+			if (this.m_setValue_data_StrongReference.IsAllocated)
+			{
+				this.m_setValue_data_StrongReference.Free(); 			}
+			this.m_setValue_data_StrongReference = System.Runtime.InteropServices.GCHandle.Alloc(data);
+			System.IntPtr p = this.m_HandleContainer.Handle;
+			global::NativeMethods.SoSFArray2D_SetValue((global::SoSFArray2D*)p.ToPointer(), (global::SbVec2i32*)&size, (int)dataType, data.At(0, 0), (int)copy);
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]

@@ -295,7 +295,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 ///  Sets projection in state.
                 /// </summary>
-                public static unsafe void Set(SoState state,SoProjection prj)
+                public static unsafe void Set(CYNOVIA.Inventor.Misc.SoState state,CYNOVIA.Inventor.Nodes.SoProjection prj)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p0;
@@ -309,7 +309,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 ///  Sets projection in state.
                 /// </summary>
-                public static unsafe void Set(SoState state,SoNode p0_Argument,SoProjection prj)
+                public static unsafe void Set(CYNOVIA.Inventor.Misc.SoState state,CYNOVIA.Inventor.Nodes.SoNode p0_Argument,CYNOVIA.Inventor.Nodes.SoProjection prj)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p1;
@@ -325,7 +325,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 ///  Returns current projection.
                 /// </summary>
-                public static unsafe SbProjection GetInternalProjection(SoState state)
+                public static unsafe CYNOVIA.Inventor.Projection.SbProjection GetInternalProjection(CYNOVIA.Inventor.Misc.SoState state)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p1 = SoNetBase.GetUnmanagedHandle(state);
@@ -335,7 +335,7 @@ namespace CYNOVIA.Inventor.Elements
                   if (p0 == null) return 
                     null;
                   tmp = new IntPtr((void *)p0);
-                  return PanObjectManager.GetManagedObjectFor(tmp, typeof(SbProjection),  false) as SbProjection;
+                  return PanObjectManager.GetManagedObjectFor(tmp, typeof(CYNOVIA.Inventor.Projection.SbProjection),  false) as CYNOVIA.Inventor.Projection.SbProjection;
                   }
         
         protected internal SoProjectionElement(ConstructorCommand c) : base(c) {}
@@ -378,7 +378,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 /// Sets font size in state, affecting all shape nodes which follow.
                 /// </summary>
-                public static unsafe void Set(SoState state,float size)
+                public static unsafe void Set(CYNOVIA.Inventor.Misc.SoState state,float size)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p1 = SoNetBase.GetUnmanagedHandle(state);
@@ -390,7 +390,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 /// Sets font size in state, affecting all shape nodes which follow. The node argument is included for compatibility with Inventor. Document coordinates are specified in this case.
                 /// </summary>
-                public static unsafe void Set(SoState state,SoNode p0_Argument,float size)
+                public static unsafe void Set(CYNOVIA.Inventor.Misc.SoState state,CYNOVIA.Inventor.Nodes.SoNode p0_Argument,float size)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p1;
@@ -404,7 +404,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 /// Returns current font size.
                 /// </summary>
-                public static unsafe float Get(SoState state)
+                public static unsafe float Get(CYNOVIA.Inventor.Misc.SoState state)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       float result;
@@ -747,7 +747,7 @@ namespace CYNOVIA.Inventor.Actions
                 /// <summary>
                 /// Sets action to write all EXTERNPROTO definitions found in a VRML scene
                 /// </summary>
-                public unsafe void WriteEXTERNPROTO(SoVRMLEXTERNPROTODef externprotoDef)
+                public unsafe void WriteEXTERNPROTO(CYNOVIA.Inventor.VRMLnodes.SoVRMLEXTERNPROTODef externprotoDef)
                   {
                       IntPtr p1;
                       IntPtr p0 = this.m_HandleContainer.Handle;
@@ -759,7 +759,7 @@ namespace CYNOVIA.Inventor.Actions
                 /// <summary>
                 /// Sets action to write all PROTO definitions found in a VRML scene
                 /// </summary>
-                public unsafe void WritePROTO(SoVRMLPROTODef protoDef)
+                public unsafe void WritePROTO(CYNOVIA.Inventor.VRMLnodes.SoVRMLPROTODef protoDef)
                   {
                       IntPtr p1;
                       IntPtr p0 = this.m_HandleContainer.Handle;
@@ -830,7 +830,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 /// Adds one profile to state.
                 /// </summary>
-                public static unsafe void Add(SoState state,SoProfile profile)
+                public static unsafe void Add(CYNOVIA.Inventor.Misc.SoState state,SoProfile profile)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       IntPtr p1;
@@ -844,7 +844,7 @@ namespace CYNOVIA.Inventor.Elements
                 /// <summary>
                 /// Returns list of profiles from state. Must not be modified.
                 /// </summary>
-                public static unsafe SoNodeList Get(SoState state)
+                public static unsafe SoNodeList Get(CYNOVIA.Inventor.Misc.SoState state)
                   {
                       _ = SoNetBase.ConstructorMutex;
                       SoNodeList tmp;

@@ -165,7 +165,7 @@ using l;
 				{
 					IntPtr HandleThis;
 					HandleThis = m_HandleContainer.Handle;
-					(*((int*)((int*)HandleThis.ToPointer() + 2)) = (value));
+					*((int*)((int*)HandleThis.ToPointer() + 2)) = (value);
 				}
 			}
 			/// <summary>
@@ -177,7 +177,7 @@ using l;
 				{
 					IntPtr HandleThis;
 					HandleThis = m_HandleContainer.Handle;
-					(*((int*)((int*)HandleThis.ToPointer() + 1)) = ((int)value));
+					*((int*)((int*)HandleThis.ToPointer() + 1)) = ((int)value);
 				}
 				get
 				{
@@ -195,7 +195,7 @@ using l;
 				{
 					IntPtr HandleThis;
 					HandleThis = m_HandleContainer.Handle;
-					(*((int*)((int*)HandleThis.ToPointer() + 3)) = (value));
+					*((int*)((int*)HandleThis.ToPointer() + 3)) = (value);
 				}
 				get
 				{
@@ -426,6 +426,17 @@ using l;
 		public void GetData(SoLDMDataAccess.DataInfoPolyLine infoPolyline, int resolution, [In] SbBox3i32 subVolume, SbVec3i32[] polyline)
 		{
 			GetData(infoPolyline, resolution, subVolume, polyline, (SbNativeArray)null);
+		}
+
+		// C++ signature : int getData(SoLDMDataAccess::DataInfoPolyLine& infoPolyline,int resolution,const SbBox3i32& subVolume,SbVec3i32 * polyline,void * objectPool=0)
+		unsafe public void GetData(SoLDMDataAccess.DataInfoPolyLine infoPolyline, int resolution, [In] SbBox3i32 subVolume, SbVec3i32[] polyline, SbNativeArray objectPool)
+		{
+			IntPtr unmanagedHandleInfoPolyline = GetUnmanagedHandle(infoPolyline);
+
+			IntPtr HandleThis;
+			HandleThis = m_HandleContainer.Handle;
+			fixed (SbVec3i32* polylinePoints = polyline)
+				Module1.SoLDMDataAccess_getData((global::SoLDMDataAccess*)HandleThis.ToPointer(), (global::SoLDMDataAccess.DataInfoPolyLine*)unmanagedHandleInfoPolyline.ToPointer(), resolution, (global::SbBox3i32*)&subVolume, (global::SbVec3i32*)polylinePoints, objectPool == null ? null : objectPool.At(0, 1));
 		}
 		#region constructors
 		/// <summary>

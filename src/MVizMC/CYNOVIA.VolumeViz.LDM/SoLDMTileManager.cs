@@ -1,4 +1,4 @@
-namespace CYNOVIA.VolumeViz.LDM
+namespace CYNOVIA.LDM
 {
     using System;
     using System.Runtime.InteropServices;
@@ -16,7 +16,7 @@ namespace CYNOVIA.VolumeViz.LDM
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.VolumeViz.Nodes;
     using CYNOVIA.VolumeViz.Exceptions;
-    unsafe public partial class SoLDMTileManager  : SoLDMLargeDataManagement
+    unsafe public partial class SoLDMTileManager  : CYNOVIA.VolumeViz.LDM.SoLDMLargeDataManagement
     {
         private global::SoLDMTileManager.SoCustomLDMTileManager* m_customTileManager;
         private GCHandle m_gch;
@@ -63,6 +63,85 @@ namespace CYNOVIA.VolumeViz.LDM
 
         }
 
+        // The native tile manager of a caller's own tile manager: its virtuals call the managed one back
+        // (Module1.TileManager*, marshal_cb_*), which read its GCHandle at +8.
+        internal struct SoCustomLDMTileManager { }
+
+        // The toolkit's SoLDMTileManager virtuals that the native tile manager calls back; a tile manager
+        // overrides them, these run the toolkit's own.
+        public virtual void RegisterVolumeData(SoVolumeData vd, [MarshalAs(UnmanagedType.U1)] bool isDataTextureOn)
+        {
+            Module1.SoLDMTileManager_registerVolumeData((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), (global::SoVolumeData*)GetUnmanagedHandle(vd).ToPointer(), isDataTextureOn ? 1 : 0);
+        }
+
+        public virtual LDMSliceAccessor GetLdmSliceAccessor(ushort volumeDataId)
+        {
+            global::SoLDMTileManager.LDMSliceAccessor* sliceAccessor = Module1.SoLDMTileManager_getLdmSliceAccessor((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), volumeDataId);
+            return sliceAccessor == null ? null : (LDMSliceAccessor)PanObjectManager.GetManagedObjectFor(new IntPtr(sliceAccessor), typeof(LDMSliceAccessor));
+        }
+
+        public virtual void NotifyDataAvailable()
+        {
+            Module1.SoLDMTileManager_notifyDataAvailable((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void ResourceChangeNotify()
+        {
+            Module1.SoLDMTileManager_resourceChangeNotify((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void SetAllowLoading([MarshalAs(UnmanagedType.U1)] bool allowLoad)
+        {
+            Module1.SoLDMTileManager_setAllowLoading((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), allowLoad ? 1 : 0);
+        }
+
+        public virtual void ResetWeights()
+        {
+            Module1.SoLDMTileManager_resetWeights((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void UpdateRegions(SbBox3i32[] regions)
+        {
+            fixed (SbBox3i32* region = regions)
+                Module1.SoLDMTileManager_updateRegions((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), (global::SbBox3i32*)region, regions.Length);
+        }
+
+        public virtual int GetMemoryUsed()
+        {
+            return Module1.SoLDMTileManager_getMemoryUsed((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void FlushTilesOfRes(int resolution)
+        {
+            Module1.SoLDMTileManager_flushTilesOfRes((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), resolution);
+        }
+
+        public virtual void StartNumDataNotify(int id, int entry)
+        {
+            Module1.SoLDMTileManager_startNumDataNotify((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), id, entry);
+        }
+
+        public virtual void EndNumDataNotify([MarshalAs(UnmanagedType.U1)] bool isAdded, [MarshalAs(UnmanagedType.U1)] bool sync, [MarshalAs(UnmanagedType.U1)] bool shouldInit)
+        {
+            Module1.SoLDMTileManager_endNumDataNotify((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), isAdded ? 1 : 0, sync ? 1 : 0, shouldInit ? 1 : 0);
+        }
+
+        public virtual void StartTransaction()
+        {
+            Module1.SoLDMTileManager_startTransaction((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void EndTransaction()
+        {
+            Module1.SoLDMTileManager_endTransaction((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer());
+        }
+
+        public virtual void NotifyDataChange(SbBox3i32[] regions)
+        {
+            fixed (SbBox3i32* region = regions)
+                Module1.SoLDMTileManager_notifyDataChange((global::SoLDMTileManager*)m_HandleContainer.Handle.ToPointer(), (global::SbBox3i32*)region, regions.Length);
+        }
+
 
         ///<summary>
         ///Destructor.
@@ -77,6 +156,14 @@ namespace CYNOVIA.VolumeViz.LDM
         {
             private global::SoLDMTileManager.LDMSliceAccessor.CustomLDMSliceAccessor* m_customLDMSliceAccessor;
             private GCHandle m_gch;
+
+            // The native slice accessor of a caller's own slice accessor, its GCHandle at +4 (Module1.SliceAccessor*).
+            internal struct CustomLDMSliceAccessor { }
+
+            public virtual void ReleaseOrthoSliceBuffer(SbNativeByteArray buffer)
+            {
+                Module1.SoLDMTileManager_LDMSliceAccessor_releaseOrthoSliceBuffer((global::SoLDMTileManager.LDMSliceAccessor*)m_HandleContainer.Handle.ToPointer(), buffer.At(0, 1));
+            }
             /// <summary>
             /// Constructor used internally by NETWrapper.
             /// </summary>

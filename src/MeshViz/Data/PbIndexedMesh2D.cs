@@ -23,6 +23,20 @@ using CYNOVIA.Inventor.Sensors;
     /// </summary>
     public unsafe  partial class PbIndexedMesh2D : PbMesh2D
     {
+        private void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, int num_cells, int[] cell_index, int[] cell_type, bool is_data_duplicate)
+        {
+            CommonConstructor(num_nodes, x_nod, y_nod, null, num_cells, cell_index, cell_type, is_data_duplicate);
+        }
+
+        private void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, int num_cells, int[] cell_index, int[] cell_type, bool is_data_duplicate)
+        {
+            fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+            fixed (int* index_ptr = cell_index, type_ptr = cell_type)
+            {
+                SetUnmanagedHandle(new System.IntPtr(SoPbIndexedMesh2DNative.PbIndexedMesh2DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_cells, index_ptr, type_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
         protected override void InitializeManagedFields()
         {
             base.InitializeManagedFields();

@@ -42,7 +42,7 @@ public class PoSFRegularCartesianGrid3D : PoSFMesh
     }
     public static unsafe void op_Assign(CYNOVIA.MeshViz.Fields.PoSFRegularCartesianGrid3D dst, CYNOVIA.MeshViz.Data.PbRegularCartesianGrid3D newValue)
    {
-	    Module1.aeix((global::PoSFRegularCartesianGrid3D*)dst.m_HandleContainer.Handle, (PbRegularCartesianGrid3D*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(newValue)) ;
+	    Module1.aeix((global::PoSFRegularCartesianGrid3D*)dst.m_HandleContainer.Handle, (global::PbRegularCartesianGrid3D*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(newValue)) ;
 	}
     public unsafe CYNOVIA.MeshViz.Data.PbRegularCartesianGrid3D  GetValue()
     {
@@ -51,7 +51,7 @@ public class PoSFRegularCartesianGrid3D : PoSFMesh
 
     public unsafe void SetValue (CYNOVIA.MeshViz.Data.PbRegularCartesianGrid3D  newValue)
     {
-	    Module1.aeiz((global::PoSFRegularCartesianGrid3D*)m_HandleContainer.Handle, (PbRegularCartesianGrid3D*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(newValue)) ;
+	    Module1.aeiz((global::PoSFRegularCartesianGrid3D*)m_HandleContainer.Handle, (global::PbRegularCartesianGrid3D*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(newValue)) ;
 	}
 	protected internal PoSFRegularCartesianGrid3D (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
     {

@@ -281,7 +281,7 @@ namespace CYNOVIA.Inventor.Misc
             return;
         }
 
-        public unsafe bool Interpret(CYNOVIA.Inventor.Misc.SoInput @in)
+        public unsafe bool Interpret(CYNOVIA.Inventor.SoInput @in)
         {
             IntPtr inputHandle = SoNetBase.GetUnmanagedHandle(@in);
             IntPtr handle = this.m_HandleContainer.Handle;

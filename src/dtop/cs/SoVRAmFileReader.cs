@@ -51,7 +51,7 @@ using CYNOVIA.LDM.Readers;
 			size = default(SbBox3f);
 			type = default(SoDataSet.DataTypes);
 			dim = default(SbVec3i32);
-			return GetDataCharImpl(ref size, ref type, ref dim);
+			return GetDataCharImpl(out size, out type, out dim);
 		}
 
 		public override void GetSubSlice(SbBox2i32 subSlice, int sliceNumber, SbNativeArray data)

@@ -293,7 +293,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			for (csIndex = 0; csIndex < values.Length; csIndex++)
 			{
-				IntPtr valuesCIL = values[csIndex].m_HandleContainer.Handle;
+				IntPtr valuesCIL = SoNetBase.GetUnmanagedHandle(values[csIndex]);
 				*(void**)((byte*)valuesNatPointerArray + csIndex * 4) = valuesCIL.ToPointer();
 			}
 

@@ -6,11 +6,11 @@ public class SoByteStream : SoNetBase
     {
     }
 
-    public static unsafe CYNOVIA.Inventor.Misc.SoPathList Unconvert (CYNOVIA.Inventor.Misc.SoByteStream byteStream)
+    public static unsafe CYNOVIA.Inventor.SoPathList Unconvert (CYNOVIA.Inventor.Misc.SoByteStream byteStream)
     {
 	System.Threading.Monitor.Enter(SoNetBase.ConstructorMutex);
 	try  {
-	CYNOVIA.Inventor.Misc.SoPathList __retVal  = new CYNOVIA.Inventor.Misc.SoPathList();
+	CYNOVIA.Inventor.SoPathList __retVal  = new CYNOVIA.Inventor.SoPathList();
 	__retVal.CopyFrom(Module1.afxy((global::SoByteStream*)SoNetBase.GetUnmanagedHandle(byteStream))) ;
 	    return __retVal;
 	}
@@ -24,7 +24,7 @@ public class SoByteStream : SoNetBase
 	    return Module1.afxu((global::SoByteStream*)m_HandleContainer.Handle) ;
     }
 
-    public unsafe void Convert (CYNOVIA.Inventor.Misc.SoPath path, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean binaryFormat) 
+    public unsafe void Convert (CYNOVIA.Inventor.SoPath path, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean binaryFormat) 
     {
 	    Module1.afxx((global::SoByteStream*)m_HandleContainer.Handle, (global::SoPath*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(path), (binaryFormat ? 1 : 0)) ;
     }
@@ -34,7 +34,7 @@ public class SoByteStream : SoNetBase
 	    Module1.afxx((global::SoByteStream*)m_HandleContainer.Handle, (SoNode*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node), (binaryFormat ? 1 : 0)) ;
     }
 
-    public unsafe void Convert (CYNOVIA.Inventor.Misc.SoPath path) 
+    public unsafe void Convert (CYNOVIA.Inventor.SoPath path) 
     {
 	    Module1.afxx((global::SoByteStream*)m_HandleContainer.Handle, (global::SoPath*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(path), 1) ;
     }

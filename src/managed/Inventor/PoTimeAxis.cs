@@ -81,6 +81,17 @@ using CYNOVIA.Inventor.Fields;
 			DEUTSCH = 2,
 			/// <summary>value ESPANOL</summary>
 			ESPANOL = 3}
+			private unsafe void CommonConstructor(string _startDate, string _endDate, float _coord, Types _type) {
+				IntPtr nativeStartDate = Marshal.StringToHGlobalAnsi(_startDate);
+				IntPtr nativeEndDate = Marshal.StringToHGlobalAnsi(_endDate);
+				try {
+					SetUnmanagedHandle(new IntPtr(global::Module1.PoTimeAxis_New((sbyte*)nativeStartDate, (sbyte*)nativeEndDate, _coord, (int)_type)), true);
+					InitializeManagedFields();
+				} finally {
+					Marshal.FreeHGlobal(nativeStartDate);
+					Marshal.FreeHGlobal(nativeEndDate);
+				}
+			}
 			protected unsafe void InitializeManagedFields() {
 				
 				IntPtr mfieldVptr;

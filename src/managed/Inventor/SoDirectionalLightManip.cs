@@ -24,7 +24,7 @@ using CYNOVIA.Util;
 		///indicate if it did replace the node.
 		///</summary>
 		[return: MarshalAs(UnmanagedType.U1)]
-		public unsafe bool ReplaceNode(CYNOVIA.Inventor.Misc.SoPath p)
+		public unsafe bool ReplaceNode(CYNOVIA.Inventor.SoPath p)
 		{
 			//Test arguments as possible.
  
@@ -62,7 +62,7 @@ using CYNOVIA.Util;
 		///indicate if it did replace the manip.
 		///</summary>
 		[return: MarshalAs(UnmanagedType.U1)]
-		public unsafe bool ReplaceManip(CYNOVIA.Inventor.Misc.SoPath p, CYNOVIA.Inventor.Nodes.SoDirectionalLight newOne)
+		public unsafe bool ReplaceManip(CYNOVIA.Inventor.SoPath p, CYNOVIA.Inventor.Nodes.SoDirectionalLight newOne)
 		{
 			//Test arguments as possible.
  

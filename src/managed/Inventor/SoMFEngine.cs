@@ -269,7 +269,7 @@ using CYNOVIA.Util;
 			a2 = (global::SoEngine **)Marshal.AllocHGlobal(new IntPtr((long)byteCount)).ToPointer();
 			for(i0 = 0 ; i0 < values.Length ; ++i0)
 			{
-				System.IntPtr a1 = values[i0].m_HandleContainer.Handle;
+				System.IntPtr a1 = SoNetBase.GetUnmanagedHandle(values[i0]);
 				a2[i0] = (global::SoEngine *)a1.ToPointer();
 			} 
 

@@ -46,6 +46,19 @@ using CYNOVIA.Inventor.Nodes;
 				CreateSimpleErrorDialog(
 				widget,dialogTitle,errorStr1,(string)null);
 		}
+		public static unsafe void CreateSimpleErrorDialog(System.Windows.Forms.Control widget, string dialogTitle, String errorStr1, String errorStr2)
+		{
+			IntPtr title = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(dialogTitle);
+			IntPtr str1 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(errorStr1);
+			IntPtr str2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(errorStr2);
+			try {
+				global::NativeMethods.SoWin_CreateSimpleErrorDialog(widget == null ? null : (global::HWND__ *)widget.Handle.ToPointer(), (sbyte*)title, (sbyte*)str1, (sbyte*)str2);
+			} finally {
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(title);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(str1);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(str2);
+			}
+		}
 		public static void Finish()
 		{
 			global::NativeMethods.SoWin_Finish();
@@ -133,21 +146,25 @@ using CYNOVIA.Inventor.Nodes;
 			// but C++ doesn't allow that.
 			new public static void Init(System.Windows.Forms.Control topLevelControl) {
 				TopLevelControl = topLevelControl;
+				InitInternal(topLevelControl);
 			}
 
 
 			new public static void Init() {
 				TopLevelControl = null;
+				InitInternal(null);
 			}
 
 			new public static void ThreadInit(System.Windows.Forms.Control topLevelControl) {
 				TopLevelControl = topLevelControl;
 				SoDB.InitMultiThread = 1;
+				ThreadInitInternal(topLevelControl);
 			}
 
 			new public static void ThreadInit() {
 				TopLevelControl = null;
 				SoDB.InitMultiThread = 1;
+				ThreadInitInternal(null);
 			}
 		#endregion
 		/// <summary>

@@ -39,6 +39,19 @@ using CYNOVIA.LDM.Nodes;
     protected object m_data; // user's data
     private unsafe SoCustomVolumeReader* m_customVolumeReader;
     private System.Runtime.InteropServices.GCHandle m_getSubVolumeMethodDataStrongReference;
+    private System.Runtime.InteropServices.GCHandle m_gch;
+
+    // The native reader of a caller's own reader: the toolkit's SoVolumeReader whose virtuals call the
+    // managed reader back through Module1.VolumeReader*, which read its GCHandle at +312.
+    [StructLayout(LayoutKind.Explicit, Size = 316)]
+    internal struct SoCustomVolumeReader {
+      [FieldOffset(16)] public FileInfo fileInfo;
+      [FieldOffset(312)] public int gcHandle;
+
+      internal struct FileInfo {
+        public int converted;
+      }
+    }
 
     public abstract ReadErrors GetDataChar(out CYNOVIA.Inventor.SbBox3f size, out CYNOVIA.LDM.Nodes.SoDataSet.DataTypes type, out CYNOVIA.Inventor.SbVec3i32 dim);
 
@@ -99,6 +112,12 @@ using CYNOVIA.LDM.Nodes;
     protected internal SoVolumeReader(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base(c) {
       unsafe {
         this.m_customVolumeReader = null;
+        if (c == CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateInstance) {
+          // a caller's own reader: the native custom reader calls it back
+          m_gch = GCHandle.Alloc(this, GCHandleType.Weak);
+          this.m_customVolumeReader = (SoCustomVolumeReader*)Module1.SoCustomVolumeReader_construct(Module1.@new(316u), ((IntPtr)m_gch).ToPointer());
+          SetUnmanagedHandle(new IntPtr(this.m_customVolumeReader), true);
+        }
       }
     }
 
@@ -108,6 +127,90 @@ using CYNOVIA.LDM.Nodes;
         SetUnmanagedHandle(obj, false);
         InitializeManagedFields ();
       }
+    }
+
+    // The toolkit's own getDataChar and getSubSlice of a built-in reader.
+    protected unsafe ReadErrors GetDataCharImpl(out CYNOVIA.Inventor.SbBox3f size, out CYNOVIA.LDM.Nodes.SoDataSet.DataTypes type, out CYNOVIA.Inventor.SbVec3i32 dim) {
+      CYNOVIA.Inventor.SbBox3f nativeSize;
+      CYNOVIA.Inventor.SbVec3i32 nativeDim;
+      int nativeType;
+      ReadErrors result = (ReadErrors)Module1.SoVolumeReader_getDataChar((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), (global::SbBox3f*)&nativeSize, &nativeType, (global::SbVec3i32*)&nativeDim);
+      size = nativeSize;
+      type = (CYNOVIA.LDM.Nodes.SoDataSet.DataTypes)nativeType;
+      dim = nativeDim;
+      return result;
+    }
+
+    protected unsafe void GetSubSliceImpl(ref CYNOVIA.Inventor.SbBox2i32 subSlice, int sliceNumber, CYNOVIA.Inventor.SbNativeArray data) {
+      fixed (CYNOVIA.Inventor.SbBox2i32* box = &subSlice)
+        Module1.SoVolumeReader_getSubSlice((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), (global::SbBox2i32*)box, sliceNumber, data == null ? null : data.At(0, 1));
+    }
+
+    // The toolkit's SoVolumeReader virtuals that the native reader calls back (Module1.VolumeReader*);
+    // a reader overrides them, these run the toolkit's own.
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool SetOutputDataType([MarshalAs(UnmanagedType.U1)] bool doChange, CYNOVIA.LDM.Nodes.SoDataSet.DataTypes outputType) {
+      return Module1.SoVolumeReader_setOutputDataType((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), doChange ? 1 : 0, (int)outputType) != 0;
+    }
+
+    public virtual unsafe int GetNumSignificantBits() {
+      return Module1.SoVolumeReader_getNumSignificantBits((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer());
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ReadTile(int index, CYNOVIA.Inventor.SbNativeByteArray buffer, CYNOVIA.Inventor.SbBox3i32 tilePosition) {
+      return Module1.SoVolumeReader_readTile((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), index, buffer.At(0, 1), (global::SbBox3i32*)&tilePosition) != 0;
+    }
+
+    public virtual unsafe int GetBorderFlag() {
+      return Module1.SoVolumeReader_getBorderFlag((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer());
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetMinMax(out int min, out int max) {
+      int nativeMin, nativeMax;
+      bool result = Module1.SoVolumeReader_getMinMax((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), &nativeMin, &nativeMax) != 0;
+      min = nativeMin;
+      max = nativeMax;
+      return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetMinMax(out long min, out long max) {
+      long nativeMin, nativeMax;
+      bool result = Module1.SoVolumeReader_getMinMax((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), &nativeMin, &nativeMax) != 0;
+      min = nativeMin;
+      max = nativeMax;
+      return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetMinMax(out double min, out double max) {
+      double nativeMin, nativeMax;
+      bool result = Module1.SoVolumeReader_getMinMax((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), &nativeMin, &nativeMax) != 0;
+      min = nativeMin;
+      max = nativeMax;
+      return result;
+    }
+
+    public virtual unsafe ReaderTypes GetReaderType() {
+      return (ReaderTypes)Module1.SoVolumeReader_getReaderType((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer());
+    }
+
+    public virtual unsafe string GetOriginalFilename() {
+      return new string(Module1.SoVolumeReader_getOriginalFilename((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer()));
+    }
+
+    public virtual unsafe bool IsThreadSafe {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get {
+        return Module1.SoVolumeReader_isThreadSafe((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer()) != 0;
+      }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool SetDirectCoordSysAutoDetection([MarshalAs(UnmanagedType.U1)] bool autoValue) {
+      return Module1.SoVolumeReader_setDirectCoordSysAutoDetection((global::SoVolumeReader*)this.m_HandleContainer.Handle.ToPointer(), autoValue ? 1 : 0) != 0;
     }
 
     //void *CYNOVIA::LDM::Readers::SoVolumeReader::getBuffer(long64 offset, CYNOVIA::uint32 size)

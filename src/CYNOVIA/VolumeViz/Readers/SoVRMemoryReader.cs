@@ -7,7 +7,7 @@ using CYNOVIA.Inventor;
 	//
 	// Wrapped class CYNOVIA.VolumeViz.Readers.SoVRMemoryReader
 	//
-	public partial class SoVRMemoryReader : LDM.Readers.SoVolumeReader
+	public partial class SoVRMemoryReader : CYNOVIA.LDM.Readers.SoVolumeReader
 	{
 		private GCHandle m_setProperties_internalData_StrongReference;
 
@@ -40,7 +40,7 @@ using CYNOVIA.Inventor;
 		//
 		public void SetProperties(
 			[In] SbBox3f size,
-			LDM.Nodes.SoDataSet.DataTypes type,
+			CYNOVIA.LDM.Nodes.SoDataSet.DataTypes type,
 			[In] SbVec3s dim,
 			SbNativeArray internalData)
 		{
@@ -90,9 +90,9 @@ using CYNOVIA.Inventor;
 		//
 		// Wrapped method CYNOVIA.VolumeViz.Readers.SoVRMemoryReader.getDataChar
 		//
-		public override LDM.Readers.SoVolumeReader.ReadErrors GetDataChar(
+		public override CYNOVIA.LDM.Readers.SoVolumeReader.ReadErrors GetDataChar(
 			out SbBox3f size,
-			out LDM.Nodes.SoDataSet.DataTypes type,
+			out CYNOVIA.LDM.Nodes.SoDataSet.DataTypes type,
 			out SbVec3i32 dim)
 		{
 			return GetDataCharImpl(out size, out type, out dim);

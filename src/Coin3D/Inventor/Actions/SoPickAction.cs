@@ -72,7 +72,7 @@ using System.Security.Permissions;
             {
                 return null;
             }
-            return (SoPickedPoint)CYNOVIA.Inventor.Misc.PanObjectManager.GetManagedObjectFor(new System.IntPtr(_Result), typeof(SoPickedPoint), false);
+            return (SoPickedPoint)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(new System.IntPtr(_Result), typeof(SoPickedPoint), false);
         }
 
         public unsafe void ClearPickedPointList()

@@ -153,6 +153,23 @@ using CYNOVIA.Inventor.Nodes;
 			Compose(false, tileDimension, vdid, inputBuffer, outputBuffer);
 		}
 
+		// The toolkit's compose of this compositor (its predefined compositor), or, asked so, the managed Compose
+		// through the native custom compositor.
+		protected unsafe void Compose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool callManaged, SbVec3i32 tileDimension, int[] vdid, SbNativeArray[] inputBuffer, DataTypes[] dataTypes, SbNativeArray outputBuffer)
+		{
+			void** inputs = stackalloc void*[inputBuffer.Length];
+			for (int i = 0; i < inputBuffer.Length; i++)
+				inputs[i] = inputBuffer[i].At(0, 1);
+			fixed (int* ids = vdid)
+			fixed (DataTypes* types = dataTypes)
+				Module1.SoDataCompositor_compose(m_HandleContainer.Handle, callManaged ? 1 : 0, (global::SbVec3i32*)&tileDimension, vdid.Length, ids, inputs, (int*)types, outputBuffer.At(0, 1));
+		}
+
+		protected void Compose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool callManaged, SbVec3i32 tileDimension, int[] vdid, SbNativeArray[] inputBuffer, SbNativeArray outputBuffer)
+		{
+			Compose(callManaged, tileDimension, vdid, inputBuffer, null, outputBuffer);
+		}
+
 		public override void Dispose()
 		{
 			System.GC.SuppressFinalize(this);

@@ -18,12 +18,30 @@ using CYNOVIA.Inventor.Nodes;
 			{
 				return null;
 			}
-			return PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(SoNodekitCatalog) );
+			return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(SoNodekitCatalog) );
 		}
 
 		public SoNodeKitPath CreatePathToPart([In] String partName, [MarshalAs(UnmanagedType.U1)] bool makeIfNeeded)
 		{
 			return CreatePathToPart(partName,makeIfNeeded,null);
+		}
+
+		public unsafe SoNodeKitPath CreatePathToPart([In] String partName, [MarshalAs(UnmanagedType.U1)] bool makeIfNeeded, SoPath pathToExtend)
+		{
+			IntPtr nativeName = Marshal.StringToHGlobalAnsi(partName);
+			try
+			{
+				global::SoNodeKitPath* pNativeReturn = global::Module1.SoBaseKit_createPathToPart((global::SoBaseKit*)m_HandleContainer.Handle.ToPointer(), (sbyte*)nativeName, (makeIfNeeded? 1: 0), (global::SoPath*)GetUnmanagedHandle(pathToExtend).ToPointer());
+				if (pNativeReturn == null)
+				{
+					return null;
+				}
+				return (SoNodeKitPath)PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(SoNodeKitPath) );
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(nativeName);
+			}
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

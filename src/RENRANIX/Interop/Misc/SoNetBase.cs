@@ -82,6 +82,9 @@ public void SelfFinalize() { FinalizeFailedConstruction(); }
 public void ReleaseInstance() { FinalizeFailedConstruction(); }
 public void Destruct() { FinalizeFailedConstruction(); }
 public void CleanupAfterFailedConstruction() { FinalizeFailedConstruction(); }
+public void CleanUpPreConstruction() { FinalizeFailedConstruction(); }
+public void DisableDispose() { FinalizeFailedConstruction(); }
+public void Delete() { FinalizeFailedConstruction(); }
 public virtual void __dtor() { FinalizeFailedConstruction(); }
 public void DestroySoNetBase() { FinalizeFailedConstruction(); }
 public void FinalizeInstance() { FinalizeFailedConstruction(); }
@@ -102,6 +105,7 @@ public void DestroySbProjection() { FinalizeFailedConstruction(); }
 public void DestroySoDetail() { FinalizeFailedConstruction(); }
 public void DestroySoDragger() { FinalizeFailedConstruction(); }
 public void DestroySoElement() { FinalizeFailedConstruction(); }
+public void SetRecoveryHandle() { FinalizeFailedConstruction(); }
 public void DestroySoEngine() { FinalizeFailedConstruction(); }
 public void DestroySoFloatElement() { FinalizeFailedConstruction(); }
 public void DestroySoGLRenderAction() { FinalizeFailedConstruction(); }

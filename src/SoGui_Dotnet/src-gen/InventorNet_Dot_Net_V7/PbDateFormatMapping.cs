@@ -11,6 +11,23 @@ using CYNOVIA.Runtime.InteropServices;
 	public partial class PbDateFormatMapping : 
 		PbBase
 	{
+		private unsafe void CommonConstructor(string date1, string date2, float coord1, float coord2, string format)
+		{
+			IntPtr nativeDate1 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(date1);
+			IntPtr nativeDate2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(date2);
+			IntPtr nativeFormat = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(format);
+			try
+			{
+				SetUnmanagedHandle(new IntPtr(PbR9Module.PbDateFormatMapping_New((sbyte*)nativeDate1, (sbyte*)nativeDate2, coord1, coord2, (sbyte*)nativeFormat)), true);
+			}
+			finally
+			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeDate1);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeDate2);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeFormat);
+			}
+		}
+
 		protected new void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();
@@ -26,7 +43,7 @@ using CYNOVIA.Runtime.InteropServices;
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			return new string(PbR9Module.PbDateFormatMapping_GetFormat(unsafe_cast<PbDateFormatMapping>(unmanagedObject)));
+			return new string(PbR9Module.PbDateFormatMapping_GetFormat(Module1.unsafe_cast<PbDateFormatMapping>(unmanagedObject)));
 		}
 		/// <summary>
 		/// Don't use this contructor in the .NET Wrapper. This constructor is used in the .NET Wrapper to create an object from an instance.
@@ -51,7 +68,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<PbDateFormatMapping, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<PbDateFormatMapping, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}
@@ -109,7 +126,7 @@ using CYNOVIA.Runtime.InteropServices;
 			IntPtr dateFormatMapPtr = GetUnmanagedHandle(dateFormatMap);
 
 			IntPtr dstPtr = dst.m_HandleContainer.Handle;
-			PbR9Module.PbDateFormatMapping_set(unsafe_cast<PbDateFormatMapping>(dstPtr), unsafe_cast<PbDateFormatMapping>(dateFormatMapPtr));
+			PbR9Module.PbDateFormatMapping_set(Module1.unsafe_cast<PbDateFormatMapping>(dstPtr), Module1.unsafe_cast<PbDateFormatMapping>(dateFormatMapPtr));
 
 		}public void Dispose()
 		{

@@ -49,9 +49,9 @@ using System.Runtime.InteropServices;
 			global::PbDataMapping* returnValue;
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			returnValue = PbR9Module.PoValuedMarkerField_getDataMapping(unsafe_cast<PoValuedMarkerField>(unmanagedObject));
+			returnValue = PbR9Module.PoValuedMarkerField_getDataMapping(Module1.unsafe_cast<PoValuedMarkerField>(unmanagedObject));
 			if (returnValue== null) {return null;}
-			IntPtr returnValue_ptr = new IntPtr(unsafe_cast<CYNOVIA.MeshViz.Graph.PbDataMapping, IntPtr>(returnValue));
+			IntPtr returnValue_ptr = new IntPtr(Module1.unsafe_cast<CYNOVIA.MeshViz.Graph.PbDataMapping, IntPtr>(returnValue));
 			return (CYNOVIA.MeshViz.Graph.PbDataMapping)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.MeshViz.Graph.PbDataMapping));
 		}
 		unsafe
@@ -71,7 +71,7 @@ using System.Runtime.InteropServices;
 			IntPtr dataMappingPtr = GetUnmanagedHandle(dataMapping);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			PbR9Module.PoValuedMarkerField_setDataMapping(unsafe_cast<PoValuedMarkerField>(unmanagedObject), unsafe_cast<PbDataMapping>(dataMappingPtr));
+			PbR9Module.PoValuedMarkerField_setDataMapping(Module1.unsafe_cast<PoValuedMarkerField>(unmanagedObject), Module1.unsafe_cast<PbDataMapping>(dataMappingPtr));
 		}
 		unsafe
 		public static 
@@ -82,7 +82,7 @@ using System.Runtime.InteropServices;
 		
 			returnValue = PbR9Module.PoValuedMarkerField_getClassNodekitCatalog();
 			if (returnValue== null) {return null;}
-			IntPtr returnValue_ptr = new IntPtr(unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
+			IntPtr returnValue_ptr = new IntPtr(Module1.unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
 			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));
 		}
 		/// <summary>
@@ -108,7 +108,7 @@ using System.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<PoValuedMarkerField, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<PoValuedMarkerField, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

@@ -51,6 +51,49 @@ namespace CYNOVIA.Inventor {
 
         protected static SoNetBase.DeleteDelegate deleteDelegate = new SoNetBase.DeleteDelegate(SoInputDelete);
 
+        protected static unsafe void SoInputDelete(IntPtr handle) { Module1.delete(handle.ToPointer()); }
+
+        public SoInput() : base(ConstructorCommand.DontCreateInstance) {
+            bool flag = false;
+            try {
+                this.CommonConstructor();
+                flag = true;
+            } finally {
+                if (!flag) {
+                    this.__Disposer();
+                }
+            }
+        }
+
+        private unsafe void CommonConstructor() {
+            lock (ConstructorMutex) {
+                SetUnmanagedHandle(new IntPtr(Module1.SoInput_ctor()), true);
+            }
+            InitializeManagedFields();
+        }
+
+        // Opens the named file for reading; false when it cannot be opened.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool OpenFile(string fileName) {
+            IntPtr nativeName = Marshal.StringToHGlobalAnsi(fileName);
+            try {
+                return Module1.SoInput_openFile((global::SoInput*) m_HandleContainer.Handle.ToPointer(), (sbyte*) nativeName) != 0;
+            } finally {
+                Marshal.FreeHGlobal(nativeName);
+            }
+        }
+
+        // The native directory list (an SbStringList of SbString*) that GetDirectories walks.
+        private static unsafe void* getDirectoryList() { return Module1.SoInput_getDirectories(); }
+
+        private static unsafe int getLength(void* list) { return Module1.SbPList_getLength(list); }
+
+        private static unsafe void** getDirectory(void* list, int index) { return Module1.SbPList_get(list, index); }
+
+        private static unsafe sbyte* getChars(void* str) { return Module1.SbString_getString(str); }
+
+        private static void ClearDirectoriesNative() { Module1.SoInput_clearDirectories(); }
+
         public enum FileTypes {
             ALL = 6,
             CATIA5 = 5,

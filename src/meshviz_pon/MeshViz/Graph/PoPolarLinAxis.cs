@@ -33,6 +33,11 @@ using System.Security.Permissions;
 			base.DisposeInternal(disposingManaged);
 		}
 
+		private void CommonConstructor(float offset, float startRadius, float endRadius, float theta, float step) {
+			SetUnmanagedHandle(new IntPtr(global::Module1.PoPolarLinAxis_New(offset, startRadius, endRadius, theta, step)), true);
+			InitializeManagedFields();
+		}
+
 		public float GetStep() {
 			IntPtr handle = m_HandleContainer.Handle;
 			return global::Module1.PoPolarLinAxis_GetStep((global::PoPolarLinAxis*)handle.ToPointer());

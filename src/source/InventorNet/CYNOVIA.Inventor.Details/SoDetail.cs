@@ -24,6 +24,13 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 			System.GC.SuppressFinalize(this);
 			this.FinalizeFailedConstruction();
 		}
+		public unsafe virtual object Clone() {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			global::SoDetail * copy_ptr = global::Module1.SoDetail_copy(((global::SoDetail*)tmp_ptr));
+			if (copy_ptr == null) {return null;}
+			return CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(new System.IntPtr(copy_ptr), this.GetType(), true);
+		}
+		protected static unsafe void SoDetailDelete(System.IntPtr handle) { global::Module1.delete(handle.ToPointer()); }
 		protected static CYNOVIA.Inventor.SoNetBase.DeleteDelegate deleteDelegate = new CYNOVIA.Inventor.SoNetBase.DeleteDelegate(CYNOVIA.Inventor.Details.SoDetail.SoDetailDelete);
 	}
 }

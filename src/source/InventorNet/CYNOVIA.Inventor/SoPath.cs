@@ -53,6 +53,11 @@ namespace CYNOVIA.Inventor {
 		public SoPath Copy() {
 			return ((CYNOVIA.Inventor.SoPath)(this.Copy(0, 0)));
 		}
+		public unsafe SoPath Copy(int startFromNodeIndex, int numNodes) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			global::SoPath* copied = global::Module1.SoPath_copy(((global::SoPath*)tmp_ptr), startFromNodeIndex, numNodes);
+			return (copied == null) ? null : ((CYNOVIA.Inventor.SoPath)(CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(new System.IntPtr(copied), typeof(CYNOVIA.Inventor.SoPath))));
+		}
 		public unsafe  void Append(SoPath fromPath) {
 			System.IntPtr tmp_ptr;
 			System.IntPtr fromPath_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(fromPath);

@@ -25,6 +25,55 @@ namespace CYNOVIA.Inventor {
 		public SbMatrix GetWorldToObject() {
 			return this.GetWorldToObject(((CYNOVIA.Inventor.Nodes.SoNode)(null)));
 		}
+		public unsafe SbVec3f GetObjectNormal(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbVec3f * __retvalp_ptr = global::Module1.SoPickedPoint_getObjectNormal(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbVec3f)(CYNOVIA.Inventor.SbVec3f.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbVec4f GetObjectTextureCoords(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbVec4f * __retvalp_ptr = global::Module1.SoPickedPoint_getObjectTextureCoords(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbVec4f)(CYNOVIA.Inventor.SbVec4f.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbMatrix GetObjectToImage(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbMatrix * __retvalp_ptr = global::Module1.SoPickedPoint_getObjectToImage(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbMatrix)(CYNOVIA.Inventor.SbMatrix.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbMatrix GetImageToObject(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbMatrix * __retvalp_ptr = global::Module1.SoPickedPoint_getImageToObject(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbMatrix)(CYNOVIA.Inventor.SbMatrix.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbVec3f GetObjectPoint(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbVec3f * __retvalp_ptr = global::Module1.SoPickedPoint_getObjectPoint(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbVec3f)(CYNOVIA.Inventor.SbVec3f.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbMatrix GetObjectToWorld(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbMatrix * __retvalp_ptr = global::Module1.SoPickedPoint_getObjectToWorld(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbMatrix)(CYNOVIA.Inventor.SbMatrix.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe SbMatrix GetWorldToObject(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SbMatrix * __retvalp_ptr = global::Module1.SoPickedPoint_getWorldToObject(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			return ((CYNOVIA.Inventor.SbMatrix)(CYNOVIA.Inventor.SbMatrix.marshall(new System.IntPtr(__retvalp_ptr))));
+		}
+		public unsafe CYNOVIA.Inventor.Details.SoDetail GetDetail(CYNOVIA.Inventor.Nodes.SoNode node) {
+			System.IntPtr tmp_ptr = this.m_HandleContainer.Handle;
+			System.IntPtr node_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+			global::SoDetail * detail_ptr = global::Module1.SoPickedPoint_getDetail(((global::SoPickedPoint*)tmp_ptr), ((global::SoNode*)node_ptr));
+			if (detail_ptr == null) {return null;}
+			return ((CYNOVIA.Inventor.Details.SoDetail)(CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(new System.IntPtr(detail_ptr), typeof(CYNOVIA.Inventor.Details.SoDetail), false)));
+		}
 		public unsafe SoPickedPoint Copy() {
 			global::SoPickedPoint * pp_ptr;
 			System.IntPtr tmp_ptr;

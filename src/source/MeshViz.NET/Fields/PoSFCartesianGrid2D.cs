@@ -55,6 +55,17 @@ using InvOS;
 			this.SetGeometry(num_x, num_y, xn, yn, (float[]) null);
 		}
 
+		// SetGeometry
+		unsafe public void SetGeometry(int num_x, int num_y, float[] xn, float[] yn, float[] v)
+		{
+			IntPtr obj1 = this.m_HandleContainer.Handle;
+			fixed (float* x = xn, y = yn, z = v)
+			{
+				// Native method 'SetGeometry' call //
+				global::Module1.PoSFCartesianGrid2D_setGeometry((global::PoSFCartesianGrid2D *) obj1.ToPointer(), num_x, num_y, x, y, z);
+			}
+		}
+
 		// GetValue
 		unsafe public PbCartesianGrid2D GetValue()
 		{

@@ -17,6 +17,19 @@ namespace CYNOVIA.Inventor.Win
 			m_materialCBWithUserData = new Hashtable();
 		}
 
+		// creates the native editor and registers its material-changed callback, which calls back this editor through its weak reference
+		private new void CommonConstructor(System.Windows.Forms.Control parent, string name, [MarshalAs(UnmanagedType.U1)] bool buildInsideParent)
+		{
+			base.CommonConstructor(parent, name, buildInsideParent);
+			ExtraConstructor();
+			lock (PanReferenceManager.Instance)
+			{
+				m_weakReference = GCHandle.Alloc(this, GCHandleType.WeakTrackResurrection);
+				PanReferenceManager.Instance.AddWeakReference(GCHandle.ToIntPtr(m_weakReference));
+			}
+			Module1.SoWinMaterialEditor_addMaterialChangedCallback(m_HandleContainer.Handle, IntPtr.Zero, GCHandle.ToIntPtr(m_weakReference));
+		}
+
 		protected new void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();

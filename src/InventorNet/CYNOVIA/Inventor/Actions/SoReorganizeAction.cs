@@ -81,6 +81,15 @@ public class SoReorganizeAction : SoSimplifyAction
 		}
 	}
 
+	private unsafe void CommonConstructor(SoSimplifier simplifier)
+	{
+		lock (ConstructorMutex)
+		{
+			global::SoReorganizeAction* action = global::Module1.SoReorganizeAction_New((global::SoSimplifier*)SoNetBase.GetUnmanagedHandle(simplifier).ToPointer());
+			this.SetUnmanagedHandle(new IntPtr((void*)action), true);
+		}
+	}
+
 	public SoReorganizeAction()
 		: base(SoNetBase.ConstructorCommand.DontCreateInstance)
 	{

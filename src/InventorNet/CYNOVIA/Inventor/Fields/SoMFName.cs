@@ -38,6 +38,14 @@ public class SoMFName : SoMField
 		return Find(targetValue, false);
 	}
 
+	public unsafe int Find([In] string targetValue, [MarshalAs(UnmanagedType.U1)] bool addIfNotFound)
+	{
+		IntPtr intPtr = Marshal.StringToHGlobalAnsi(targetValue);
+		int result = global::Module1.SoMFName_find((global::SoMFName*)(void*)m_HandleContainer.Handle, (sbyte*)intPtr.ToPointer(), addIfNotFound ? 1 : 0);
+		Marshal.FreeHGlobal(intPtr);
+		return result;
+	}
+
 	public unsafe void SetValues(int start, string[] strings)
 	{
 		int num;
@@ -165,6 +173,6 @@ public class SoMFName : SoMField
 	public void FinalizeNow()
 	{
 		System.GC.SuppressFinalize((object)this);
-		((SoNetBase)this).Finalize();
+		((SoNetBase)this).FinalizeFailedConstruction();
 	}
 }

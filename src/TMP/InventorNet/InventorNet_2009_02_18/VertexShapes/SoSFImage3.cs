@@ -185,6 +185,40 @@ namespace CYNOVIA.Inventor.Fields
             this.SetSubValues(subSizes, offsets, num, bytes, CopyPolicies.COPY);
         }
 
+        // the native field reads the bytes in place (NO_COPY keeps them): they stay pinned until the next call or Dispose
+        public unsafe void SetValue([In] SbVec3s size, int nc, byte[] bytes, CopyPolicies copy)
+        {
+            if (this.m_setValue_bytes_StrongReference.IsAllocated)
+            {
+                this.m_setValue_bytes_StrongReference.Free();
+            }
+            this.m_setValue_bytes_StrongReference = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+            NativeMethods.SoSFImage3_setValue(base.m_HandleContainer.Handle, (global::SbVec3s*)&size, nc, this.m_setValue_bytes_StrongReference.AddrOfPinnedObject(), (int) copy);
+        }
+
+        public unsafe void SetSubValue([In] SbVec3s subSize, [In] SbVec3s offset, byte[] bytes, CopyPolicies copy)
+        {
+            if (this.m_setSubValue_bytes_StrongReference.IsAllocated)
+            {
+                this.m_setSubValue_bytes_StrongReference.Free();
+            }
+            this.m_setSubValue_bytes_StrongReference = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+            NativeMethods.SoSFImage3_setSubValue(base.m_HandleContainer.Handle, (global::SbVec3s*)&subSize, (global::SbVec3s*)&offset, this.m_setSubValue_bytes_StrongReference.AddrOfPinnedObject(), (int) copy);
+        }
+
+        public unsafe void SetSubValues(SbVec3s[] subSizes, SbVec3s[] offsets, int num, byte[,] bytes, CopyPolicies copy)
+        {
+            if (this.m_setSubValues_bytes_StrongReference.IsAllocated)
+            {
+                this.m_setSubValues_bytes_StrongReference.Free();
+            }
+            this.m_setSubValues_bytes_StrongReference = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+            fixed (SbVec3s* sizes = subSizes, offs = offsets)
+            {
+                NativeMethods.SoSFImage3_setSubValues(base.m_HandleContainer.Handle, (global::SbVec3s*)sizes, (global::SbVec3s*)offs, num, this.m_setSubValues_bytes_StrongReference.AddrOfPinnedObject(), (int) copy);
+            }
+        }
+
         public void Dispose()
         {
             GC.SuppressFinalize(this);

@@ -18,6 +18,34 @@ using System;
 
 		protected static new DeleteDelegate deleteDelegate = new DeleteDelegate(SoWinComponentDelete);
 
+		protected static unsafe void SoWinComponentDelete(System.IntPtr handle) { Module1.delete(handle.ToPointer()); }
+
+		public void Delete() { FinalizeFailedConstruction(); }
+
+		/// <summary>Creates the native component, inside its parent's window when buildInsideParent is TRUE.</summary>
+		protected unsafe void CommonConstructor(Control parent, string name, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool buildInsideParent)
+		{
+			System.IntPtr nativeName = Marshal.StringToHGlobalAnsi(name);
+			try
+			{
+				lock (ConstructorMutex)
+				{
+					global::SoWinComponent* component = Module1.SoWinComponent_ctor(parent == null ? null : (global::HWND__*)parent.Handle.ToPointer(), (sbyte*)nativeName, buildInsideParent ? 1 : 0);
+					SetUnmanagedHandle(new System.IntPtr(component), true);
+				}
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(nativeName);
+			}
+		}
+
+		/// <summary>Hides the component. (ivwin:: SoWinComponent::hide(void) is a C++ member function)</summary>
+		public unsafe void Hide()
+		{
+			Module1.SoWinComponent_Hide((global::SoWinComponent*)m_HandleContainer.Handle);
+		}
+
 
 		protected override void InitializeManagedFields()
 		{

@@ -82,6 +82,24 @@ namespace CYNOVIA.MeshViz.Graph.Editors {
 			this.axisEditorCB = null;
 			this.m_axisChangedCBWithUserData = new Hashtable();
 		}
+		protected override unsafe void OnUnmanagedHandleSet() {
+			System.Threading.Monitor.Enter(PanReferenceManager.Instance);
+			this.m_weakReference = GCHandle.Alloc(this, GCHandleType.WeakTrackResurrection);
+			IntPtr userData = GCHandle.ToIntPtr(this.m_weakReference);
+			PanReferenceManager.Instance.AddWeakReference(userData);
+			System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			Module1.PoXtAxisEditor_addAxisChangedCallback((global::PoXtAxisEditor*)m_HandleContainer.Handle.ToPointer(), userData.ToPointer());
+			base.OnUnmanagedHandleSet();
+		}
+		private unsafe void PoXtAxisEditorDispose(bool disposingManaged) {
+			if (this.m_weakReference.IsAllocated) {
+				Module1.PoXtAxisEditor_addAxisChangedCallback((global::PoXtAxisEditor*)m_HandleContainer.Handle.ToPointer(), null);
+				System.Threading.Monitor.Enter(PanReferenceManager.Instance);
+				PanReferenceManager.Instance.RemoveWeakReference(GCHandle.ToIntPtr(this.m_weakReference));
+				this.m_weakReference.Free();
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
 		protected override void InitializeManagedFields() {
 			base.InitializeManagedFields();
 		}

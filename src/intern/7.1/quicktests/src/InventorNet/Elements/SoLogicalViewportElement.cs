@@ -58,7 +58,7 @@ public class SoLogicalViewportElement :  SoElement
 
     public static SbViewportRegion Get(SoState state)
     {
-        SbViewportRegion result = null;
+        SbViewportRegion result;
 
         IntPtr temp1 = SoNetBase.ConstructorMutex;
         IntPtr temp2 = SoNetBase.GetUnmanagedHandle(state);

@@ -58,7 +58,7 @@ public class SoMaterialElement :  SoReplacedElement
 
     public static SbColor GetReflective(SoState p0_Argument)
     {
-        SbColor result = null;
+        SbColor result;
 
         IntPtr temp1 = SoNetBase.ConstructorMutex;
         IntPtr temp2 = SoNetBase.GetUnmanagedHandle(p0_Argument);

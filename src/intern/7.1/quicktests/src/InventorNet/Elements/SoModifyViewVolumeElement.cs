@@ -65,7 +65,7 @@ public class SoModifyViewVolumeElement :  SoElement
 
     public static SbBox3f GetBox(SoState state)
     {
-        SbBox3f result = null;
+        SbBox3f result;
 
         IntPtr temp1 = SoNetBase.ConstructorMutex;
         IntPtr temp2 = SoNetBase.GetUnmanagedHandle(state);
@@ -102,7 +102,7 @@ public class SoModifyViewVolumeElement :  SoElement
 
     public static SbVec4f Get(SoState state)
     {
-        SbVec4f result = null;
+        SbVec4f result;
 
         IntPtr temp1 = SoNetBase.ConstructorMutex;
         IntPtr temp2 = SoNetBase.GetUnmanagedHandle(state);

@@ -1,0 +1,169 @@
+// Stand-in for the native toolkit (not rebuilt here; see the README): the scene database, input files, paths
+// and node kits. It reads no scene format: a file that opens gives an empty root separator, one that does not
+// gives null. A path is the list of (node, child index) entries that it was built from; no children are traversed.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+internal unsafe partial class Module1
+{
+	// SoInput::openFile: keeps the name of a file that opens
+	internal static int SoInput_openFile(global::SoInput* input, sbyte* fileName)
+	{
+		string name = Str(fileName);
+		bool opens = name != null && File.Exists(name);
+		Keep(input, "FileName", opens ? name : null);
+		if (!opens)
+			PostReadError("Can't open file \"" + name + "\" for reading");
+		return opens ? 1 : 0;
+	}
+
+	// SoDB::readAll: an empty root separator for an input whose file opened, null otherwise
+	internal static global::SoNode* SoDB_readAll(global::SoInput* input)
+	{
+		return input == null || Kept<string>(input, "FileName") == null ? null : (global::SoNode*)NewObject();
+	}
+
+	// SoBaseKit's static searchingChildren flag
+	internal static int* SoBaseKit_searchingChildren = (int*)Alloc(sizeof(int));
+
+	internal static void SoBaseKit_setSearchingChildren(int p0)
+	{
+		*SoBaseKit_searchingChildren = p0;
+	}
+
+	// a path: its nodes (zero where only a child index was given) and their child indices (-1: head or unknown)
+	private class PathEntries
+	{
+		internal readonly List<IntPtr> Nodes = new List<IntPtr>();
+		internal readonly List<int> Indices = new List<int>();
+	}
+
+	private static PathEntries Path(void* path)
+	{
+		PathEntries p = Kept<PathEntries>(path, "Path");
+		if (p == null)
+			Keep(path, "Path", p = new PathEntries());
+		return p;
+	}
+
+	private static void PathAdd(void* path, IntPtr node, int index)
+	{
+		PathEntries p = Path(path);
+		p.Nodes.Add(node);
+		p.Indices.Add(index);
+	}
+
+	// setHead
+	internal static void afza(global::SoPath* p0, global::SoNode* p1)
+	{
+		afzd(p0, 0);
+		PathAdd(p0, (IntPtr)p1, -1);
+	}
+
+	// append(fromPath): its head is the tail of this path or a child of it
+	internal static void afzb(global::SoPath* p0, global::SoPath* p1)
+	{
+		PathEntries from = Path(p1), p = Path(p0);
+		int first = from.Nodes.Count > 0 && p.Nodes.Count > 0 && from.Nodes[0] == p.Nodes[p.Nodes.Count - 1] ? 1 : 0;
+		for (int i = first; i < from.Nodes.Count; i++)
+			PathAdd(p0, from.Nodes[i], from.Indices[i]);
+	}
+
+	// append(childNode)
+	internal static void afzb(global::SoPath* p0, global::SoNode* p1)
+	{
+		PathAdd(p0, (IntPtr)p1, -1);
+	}
+
+	// append(childIndex)
+	internal static void afzb(global::SoPath* p0, int p1)
+	{
+		PathAdd(p0, IntPtr.Zero, p1);
+	}
+
+	// push(childIndex)
+	internal static void afyr(global::SoPath* p0, int p1)
+	{
+		PathAdd(p0, IntPtr.Zero, p1);
+	}
+
+	// pop
+	internal static void afys(global::SoPath* p0)
+	{
+		PathEntries p = Path(p0);
+		if (p.Nodes.Count > 0)
+			afzd(p0, p.Nodes.Count - 1);
+	}
+
+	// getLength
+	internal static int afzc(global::SoPath* p0)
+	{
+		return Path(p0).Nodes.Count;
+	}
+
+	// truncate(start): keeps the first start entries
+	internal static void afzd(global::SoPath* p0, int p1)
+	{
+		PathEntries p = Path(p0);
+		if (p1 < 0 || p1 >= p.Nodes.Count)
+			return;
+		p.Nodes.RemoveRange(p1, p.Nodes.Count - p1);
+		p.Indices.RemoveRange(p1, p.Indices.Count - p1);
+	}
+
+	// getIndex(i)
+	internal static int afyx(global::SoPath* p0, int p1)
+	{
+		PathEntries p = Path(p0);
+		return p1 >= 0 && p1 < p.Indices.Count ? p.Indices[p1] : 0;
+	}
+
+	// getIndexFromTail(i)
+	internal static int afyy(global::SoPath* p0, int p1)
+	{
+		return afyx(p0, Path(p0).Indices.Count - 1 - p1);
+	}
+
+	// containsNode
+	internal static int afze(global::SoPath* p0, global::SoNode* p1)
+	{
+		return p1 != null && Path(p0).Nodes.Contains((IntPtr)p1) ? 1 : 0;
+	}
+
+	// containsPath: the nodes of the other path stand in this one, in a row
+	internal static int afzf(global::SoPath* p0, global::SoPath* p1)
+	{
+		List<IntPtr> a = Path(p0).Nodes, b = Path(p1).Nodes;
+		for (int s = 0; s + b.Count <= a.Count; s++)
+		{
+			int i = 0;
+			while (i < b.Count && a[s + i] == b[i])
+				i++;
+			if (i == b.Count)
+				return 1;
+		}
+		return 0;
+	}
+
+	// findFork: the index of the last node that both paths share from their heads
+	internal static int afzg(global::SoPath* p0, global::SoPath* p1)
+	{
+		List<IntPtr> a = Path(p0).Nodes, b = Path(p1).Nodes;
+		int i = 0;
+		while (i < a.Count && i < b.Count && a[i] == b[i])
+			i++;
+		return i - 1;
+	}
+
+	// copy(startFromNodeIndex, numNodes): a new path of numNodes entries (0: up to the tail)
+	internal static global::SoPath* SoPath_copy(global::SoPath* p0, int p1, int p2)
+	{
+		PathEntries from = Path(p0);
+		global::SoPath* copy = (global::SoPath*)NewObject();
+		int end = p2 == 0 ? from.Nodes.Count : Math.Min(from.Nodes.Count, p1 + p2);
+		for (int i = Math.Max(p1, 0); i < end; i++)
+			PathAdd(copy, from.Nodes[i], from.Indices[i]);
+		return copy;
+	}
+}

@@ -1,0 +1,86 @@
+// Stand-in for the native toolkit (not rebuilt here; see the README): the native custom reader of a caller's
+// own SoVolumeReader keeps the reader's GCHandle at +312, where the trampolines Module1.VolumeReader* read it;
+// a data set keeps its reader and hands out its data access; a data request on a data set whose reader is a
+// caller's reader asks that reader for the requested region, slice by slice, into the caller's buffer. No
+// volume file format is read. The managed reader and the trampolines are found by name, so that this file
+// builds whether or not they do.
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+	private const int CustomReaderHandleOffset = 312;
+
+	internal static void* SoCustomVolumeReader_construct(void* reader, void* gcHandle)
+	{
+		*(int*)((byte*)reader + CustomReaderHandleOffset) = (int)gcHandle;
+		Keep(reader, "CustomReader", true);
+		return reader;
+	}
+
+	internal static void SoDataSet_SetReader(global::SoDataSet* p0, global::SoVolumeReader* p1, int p2)
+	{
+		Keep(p0, "Reader", Ptr(p1));
+		Keep(p0, "ReaderOwnership", p2);
+	}
+
+	// each data set has its data access, which serves the requests on that data set
+	internal static global::SoLDMDataAccess* SoDataSet_GetLdmDataAccess(global::SoDataSet* p0)
+	{
+		void* access = KeptPtr(p0, "LdmDataAccess");
+		if (access == null)
+		{
+			access = NewObject();
+			Keep(p0, "LdmDataAccess", Ptr(access));
+			Keep(access, "DataSet", Ptr(p0));
+		}
+		return (global::SoLDMDataAccess*)access;
+	}
+
+	// the toolkit's size of a datum of a SoDataSet::DataType
+	internal static int SoDataSet_DataSize(int p0)
+	{
+		return p0 == 0 || p0 == 4 ? 1 : p0 == 1 || p0 == 5 ? 2 : 4;
+	}
+
+	// getData of a polyline on a subvolume: the data set's reader answers getDataChar, then is asked for the
+	// subvolume slice by slice into the caller's buffer; the info gets the error flag (+4) and the number of values (+8)
+	internal static int SoLDMDataAccess_getData(global::SoLDMDataAccess* p0, global::SoLDMDataAccess.DataInfoPolyLine* p1, int resolution, global::SbBox3i32* subVolume, global::SbVec3i32* polyline, void* buffer)
+	{
+		const int Correct = 0, IncorrectResolution = 1, IncorrectSubvolume = 2, RequestNotCompleted = 9;
+		int* info = (int*)p1;
+		void* reader = KeptPtr(KeptPtr(p0, "DataSet"), "Reader");
+		info[1] = RequestNotCompleted;
+		info[2] = 0;
+		object volumeReader = reader != null && Kept<bool>(reader, "CustomReader")
+			? GCHandle.FromIntPtr(new IntPtr(*(int*)((byte*)reader + CustomReaderHandleOffset))).Target : null;
+		if (volumeReader == null)
+			return info[1];
+		object[] dataChar = new object[3];
+		if (Convert.ToInt32(volumeReader.GetType().GetMethod("GetDataChar").Invoke(volumeReader, dataChar)) != 0)
+			return info[1];
+		if (resolution < 0)
+			return info[1] = IncorrectResolution;
+		int[] dim = new int[3];
+		for (int i = 0; i < 3; i++)
+			dim[i] = (int)dataChar[2].GetType().GetField("xyz".Substring(i, 1)).GetValue(dataChar[2]);
+		SbBox3i32 box = *subVolume;
+		if (box.xmin < 0 || box.ymin < 0 || box.zmin < 0 || box.xmin > box.xmax || box.ymin > box.ymax || box.zmin > box.zmax
+			|| box.xmax >= dim[0] || box.ymax >= dim[1] || box.zmax >= dim[2])
+			return info[1] = IncorrectSubvolume;
+		int datumSize = SoDataSet_DataSize(Convert.ToInt32(dataChar[1]));
+		int sliceSize = (box.xmax - box.xmin + 1) * (box.ymax - box.ymin + 1) * datumSize;
+		if (buffer != null)
+		{
+			MethodInfo getSubSlice = typeof(Module1).GetMethod("VolumeReaderGetSubSlice", BindingFlags.NonPublic | BindingFlags.Static);
+			SbBox2i32 subSlice = new SbBox2i32 { xmin = box.xmin, ymin = box.ymin, xmax = box.xmax, ymax = box.ymax };
+			ParameterInfo[] parameters = getSubSlice.GetParameters();
+			for (int slice = box.zmin; slice <= box.zmax; slice++)
+				getSubSlice.Invoke(null, new object[] { Pointer.Box(reader, parameters[0].ParameterType), Pointer.Box(&subSlice, parameters[1].ParameterType),
+					slice, Pointer.Box((byte*)buffer + (long)(slice - box.zmin) * sliceSize, typeof(void*)) });
+		}
+		info[2] = sliceSize / datumSize * (box.zmax - box.zmin + 1);
+		return info[1] = Correct;
+	}
+}

@@ -1,0 +1,148 @@
+// Stand-in for the native toolkit (not rebuilt here; see the README): WinForms components, render areas and viewers.
+// A component is a plain block that keeps what it is given; it draws nothing (the WinForms control that the code
+// shows is the window a user sees). A render area's render runs its registered callbacks: the post-render callback,
+// and for a viewer the frames-per-second, decimation-percentage and finish callbacks; each calls the managed side
+// back through the user data (a GCHandle) and, where the wrapper handed one over, the project's trampoline.
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+	// the default devices that a render area registers for its event callback
+	internal static SoWinMouse* defaultMouse;
+	internal static SoWinKeyboard* defaultKeyboard;
+
+	private static void* NewComponent(HWND__* parent, sbyte* name)
+	{
+		void* component = NewObject();
+		Keep(component, "Handle", (IntPtr)parent);
+		Keep(component, "WidgetName", Str(name));
+		return component;
+	}
+
+	internal static SoWinComponent* SoWinComponent_ctor(HWND__* parent, sbyte* name, int buildInsideParent)
+	{
+		return (SoWinComponent*)NewComponent(parent, name);
+	}
+
+	internal static SoWinRenderArea* SoWinRenderArea_ctor(HWND__* parent, sbyte* name, int buildInsideParent, int getMouseInput, int getKeyboardInput)
+	{
+		return (SoWinRenderArea*)NewComponent(parent, name);
+	}
+
+	internal static SoWinFullViewer* SoWinFullViewer_ctor(HWND__* parent, sbyte* name, int buildInsideParent, int flag, int type)
+	{
+		void* viewer = NewComponent(parent, name);
+		Keep(viewer, "Viewer", 1);
+		return (SoWinFullViewer*)viewer;
+	}
+
+	internal static void SoWinComponent_Hide(SoWinComponent* component)
+	{
+		Keep(component, "Visible", 0);
+	}
+
+	internal static void SoWinRenderArea_setPostRenderCallback(SoWinRenderArea* ra, void* f, void* userData)
+	{
+		Keep(ra, "PostRenderCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoWinRenderArea_setEventCallback(SoWinRenderArea* ra, void* f, void* userData)
+	{
+		Keep(ra, "EventCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoWinViewer_addFinishCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "FinishCallback", (IntPtr)f);
+		Keep(viewer, "FinishCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoWinViewer_removeFinishCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "FinishCallback", IntPtr.Zero);
+		Keep(viewer, "FinishCallback.userData", IntPtr.Zero);
+	}
+
+	internal static void SoWinViewer_setFramesPerSecondCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "FramesPerSecondCallback", (IntPtr)f);
+		Keep(viewer, "FramesPerSecondCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoWinViewer_setDecimationPercentageCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "DecimationPercentageCallback", (IntPtr)f);
+		Keep(viewer, "DecimationPercentageCallback.userData", (IntPtr)userData);
+	}
+
+	// the managed object behind the user data (a GCHandle) that a wrapper handed over with its callback
+	private static object CallbackTarget(void* obj, string member)
+	{
+		IntPtr userData = Kept<IntPtr>(obj, member + ".userData");
+		return userData == IntPtr.Zero ? null : GCHandle.FromIntPtr(userData).Target;
+	}
+
+	// renders nothing; runs the callbacks that a render runs
+	internal static void SoWinRenderArea_render(SoWinRenderArea* ra)
+	{
+		long now = Stopwatch.GetTimestamp();
+		long last = Kept<long>(ra, "LastRender");
+		Keep(ra, "LastRender", now);
+		if (CallbackTarget(ra, "PostRenderCallback") is CYNOVIA.Inventor.Win.SoWinRenderArea renderArea)
+			renderArea.InvokePostRenderCallback();
+		if (Kept<int>(ra, "Viewer") == 0)
+			return;
+		void* f = (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback");
+		if (f != null)
+			((delegate*<float, void*, SoWinViewer*, void>)f)(last == 0 ? 0f : (float)Stopwatch.Frequency / (now - last), (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback.userData"), (SoWinViewer*)ra);
+		f = (void*)Kept<IntPtr>(ra, "DecimationPercentageCallback");
+		if (f != null)
+			((delegate*<float, void*, SoWinViewer*, void>)f)(1f, (void*)Kept<IntPtr>(ra, "DecimationPercentageCallback.userData"), (SoWinViewer*)ra);
+		f = (void*)Kept<IntPtr>(ra, "FinishCallback");
+		if (f != null)
+			((delegate*<void*, SoWinViewer*, void>)f)((void*)Kept<IntPtr>(ra, "FinishCallback.userData"), (SoWinViewer*)ra);
+	}
+}
+
+// Material editor: attach keeps the material node; setting the editor's material calls the material-changed
+// callbacks back with the attached material (or, when none is attached, the material given).
+internal unsafe partial class Module1
+{
+	internal static void SoWinMaterialEditor_attach(IntPtr editor, IntPtr material, int index)
+	{
+		Keep((void*)editor, "Attached", material);
+	}
+
+	internal static void SoWinMaterialEditor_detach(IntPtr editor)
+	{
+		Keep((void*)editor, "Attached", IntPtr.Zero);
+	}
+
+	internal static int SoWinMaterialEditor_isAttached(IntPtr editor)
+	{
+		return Kept<IntPtr>((void*)editor, "Attached") != IntPtr.Zero ? 1 : 0;
+	}
+
+	internal static void SoWinMaterialEditor_addMaterialChangedCallback(IntPtr editor, IntPtr f, IntPtr userData)
+	{
+		Keep((void*)editor, "MaterialChangedCallback.userData", userData);
+	}
+
+	internal static void SoWinMaterialEditor_setMaterial(IntPtr editor, IntPtr material)
+	{
+		Keep((void*)editor, "Material", material);
+		IntPtr attached = Kept<IntPtr>((void*)editor, "Attached");
+		if (CallbackTarget((void*)editor, "MaterialChangedCallback") is CYNOVIA.Inventor.Win.SoWinMaterialEditor materialEditor)
+			materialEditor.InvokeMaterialChangedCallback((CYNOVIA.Inventor.Nodes.SoMaterial)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(attached != IntPtr.Zero ? attached : material, typeof(CYNOVIA.Inventor.Nodes.SoMaterial)));
+	}
+}
+
+internal unsafe partial class Module1
+{
+	internal static void aicd(SoWinExaminerViewer.SoViewingFunction* function, SoWinViewer* viewer)
+	{
+		Keep(function, "Viewer", (IntPtr)viewer);
+	}
+}
