@@ -71,6 +71,18 @@ namespace CYNOVIA.Inventor.Projectors {
 			__retValue = tmpRetInt != 0;
 			return __retValue;
 		}
+		private unsafe void CommonConstructor(bool orientToEye) {
+			lock (ConstructorMutex) {
+				SetUnmanagedHandle(new IntPtr(Module1.SbPlaneProjector_new(null, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
+		private unsafe void CommonConstructor(SbPlane plane, bool orientToEye) {
+			lock (ConstructorMutex) {
+				SetUnmanagedHandle(new IntPtr(Module1.SbPlaneProjector_new((global::SbPlane*)&plane, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
 		protected internal SbPlaneProjector(SoNetBase.ConstructorCommand c) : base(c) {
 		}
 		protected internal unsafe SbPlaneProjector(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance) {
@@ -204,6 +216,16 @@ namespace CYNOVIA.LDM {
 		}
 		public void GetNextTexFront([Out] Queue toLoad, [Out] Queue toUnload) {
 		  this.GetNextTexFront(toLoad, toUnload, 0);
+		}
+		// the tiles to load and to unload next: the native front manager fills both queues
+		public unsafe void GetNextTexFront([Out] Queue toLoad, [Out] Queue toUnload, int frontId) {
+		 void* address = this.m_HandleContainer.Handle.ToPointer();
+			int numToLoad = Module1.SoLDMNodeFrontManager_GetNumTilesInFront((global::SoLDMNodeFrontManager*)address, frontId, 1);
+			for (int i = 0; i < numToLoad; i++)
+			  toLoad.Enqueue((long)Module1.SoLDMNodeFrontManager_GetTileInFront((global::SoLDMNodeFrontManager*)address, frontId, 1, i));
+			int numToUnload = Module1.SoLDMNodeFrontManager_GetNumTilesInFront((global::SoLDMNodeFrontManager*)address, frontId, 0);
+			for (int i = 0; i < numToUnload; i++)
+			  toUnload.Enqueue((long)Module1.SoLDMNodeFrontManager_GetTileInFront((global::SoLDMNodeFrontManager*)address, frontId, 0, i));
 		}
 		protected internal SoLDMNodeFrontManager(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c) {
 		}

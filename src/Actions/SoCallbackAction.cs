@@ -190,7 +190,7 @@ namespace CYNOVIA.Inventor.Actions
 			unsafe
 			{
 				System.IntPtr examineThis = this.m_HandleContainer.Handle;
-				SoNodeList tempResult = SbCallbackAction.GetProfile((global::SoCallbackAction*)examineThis.ToPointer());
+				global::SoNodeList* tempResult = SbCallbackAction.GetProfile((global::SoCallbackAction*)examineThis.ToPointer());
 				result.CopyFrom(tempResult);
 			}
 			return result;

@@ -83,7 +83,7 @@ using CYNOVIA.Inventor.Elements;
 		/// </summary>
 		public static void EnableEvents([MarshalAs(UnmanagedType.U1)] bool OnOffFlag)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				int flagValue;
 				flagValue = (OnOffFlag == false) ? (0) : (1);
@@ -98,7 +98,7 @@ using CYNOVIA.Inventor.Elements;
 		public static bool IsEventsEnabled()
 		{
 			bool __result0;
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				int cs_result;
 				cs_result = (Module1.afpa() == 0) ? (0) : (1);
@@ -112,7 +112,7 @@ using CYNOVIA.Inventor.Elements;
 		{
 		}
 
-		protected internal SoVRMLCylinderSensor(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		protected internal SoVRMLCylinderSensor(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try

@@ -64,6 +64,12 @@ unsafe void InitializeManagedFields() {
 	{
 		SetCacheFile(file, CacheModes.READ_WRITE_MODE);
 	}
+	public unsafe void SetCacheFile([System.Runtime.InteropServices.In] string file, CacheModes mode)
+	{
+		IntPtr nativeFile = Marshal.StringToHGlobalAnsi(file);
+		Module1.SoDirectVizManager_setCacheFile((global::SoDirectVizManager*)m_HandleContainer.Handle.ToPointer(), (sbyte*)nativeFile.ToPointer(), (int)mode);
+		Marshal.FreeHGlobal(nativeFile);
+	}
 	public static
 void Init() {
 		Module1.ader() ;

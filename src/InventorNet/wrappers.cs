@@ -634,6 +634,34 @@ namespace CYNOVIA.HardCopy
             }
         }
 
+        public void SetPenDescription(CYNOVIA.Inventor.SbColor[] colors, float[] widths, SoVectorizeAction.DimensionUnits unit)
+        {
+            unsafe
+            {
+                IntPtr objPtr = this.m_HandleContainer.Handle;
+                fixed (CYNOVIA.Inventor.SbColor* colorsPtr = colors)
+                fixed (float* widthsPtr = widths)
+                {
+                    NativeInterface.SoVectorizeAction_setPenDescription((global::SoVectorizeAction*)objPtr.ToPointer(),
+                        colors == null ? 0 : colors.Length, (global::SbColor*)colorsPtr, widthsPtr, (int)unit);
+                }
+            }
+        }
+
+        public void GetPenDescription(CYNOVIA.Inventor.SbColor[] colors, float[] widths, SoVectorizeAction.DimensionUnits unit)
+        {
+            unsafe
+            {
+                IntPtr objPtr = this.m_HandleContainer.Handle;
+                fixed (CYNOVIA.Inventor.SbColor* colorsPtr = colors)
+                fixed (float* widthsPtr = widths)
+                {
+                    NativeInterface.SoVectorizeAction_getPenDescription((global::SoVectorizeAction*)objPtr.ToPointer(),
+                        colors == null ? 0 : colors.Length, (global::SbColor*)colorsPtr, widthsPtr, (int)unit);
+                }
+            }
+        }
+
         public void SetPenDescription(CYNOVIA.Inventor.SbColor[] colors)
         {
             this.SetPenDescription(colors, (float[])null,

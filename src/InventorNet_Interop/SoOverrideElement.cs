@@ -961,7 +961,7 @@ using System.Runtime.InteropServices;
 			bool flag = false;
 			try
 			{
-				*(nint*)(&obj) = new nint(obj.ToPointer());
+				*(System.IntPtr*)(&obj) = new System.IntPtr(obj.ToPointer());
 				SetUnmanagedHandle(obj, false);
 				InitializeManagedFields();
 				flag = true;

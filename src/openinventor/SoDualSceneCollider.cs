@@ -12,6 +12,28 @@ using CYNOVIA.Inventor.Nodes;
 
 		private GCHandle m_gch;
 
+		// the native collider that calls back CheckCollision/SearchNextIntersection; its GCHandle to this is at +128
+		internal struct SoCustomDualSceneCollider
+		{
+		}
+
+		private unsafe void CreateCustomCollider()
+		{
+			this.m_gch = GCHandle.Alloc(this, GCHandleType.Weak);
+			this.m_customDualSceneCollider = Module1.SoCustomDualSceneCollider_new(GCHandle.ToIntPtr(this.m_gch).ToPointer());
+			base.SetUnmanagedHandle(new IntPtr(this.m_customDualSceneCollider), true);
+		}
+
+		public virtual unsafe bool CheckCollision()
+		{
+			return Module1.ajax((global::SoDualSceneCollider*)base.m_HandleContainer.Handle.ToPointer()) != 0;
+		}
+
+		public virtual unsafe bool SearchNextIntersection()
+		{
+			return Module1.SoDualSceneCollider_searchNextIntersection((global::SoDualSceneCollider*)base.m_HandleContainer.Handle.ToPointer()) != 0;
+		}
+
 		private unsafe void ExtraConstructor()
 		{
 			this.m_customDualSceneCollider = null;
@@ -74,6 +96,8 @@ using CYNOVIA.Inventor.Nodes;
 			try
 			{
 				this.ExtraConstructor();
+				if (c == SoNetBase.ConstructorCommand.CreateInstance)
+					this.CreateCustomCollider();
 				flag = true;
 			}
 			finally

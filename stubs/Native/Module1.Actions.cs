@@ -230,11 +230,13 @@ internal unsafe partial class Module1
 	internal static void SoUnitsElement_set__SWIG_0(global::SoState* p0, int p1) { Keep(p0, "SoUnitsElement.SWIG_0", p1); }
 	internal static void SoUnitsElement_set__SWIG_3(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoUnitsElement.SWIG_3", Ptr(p1), p2); }
 	internal static int SoVectorizeAction_getHLHSRMode(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "HLHSRMode"); }
+	internal static int SoVectorizeAction_getHLHSRRasterCaching(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "HLHSRRasterCaching"); }
 	internal static float SoVectorizeAction_getHLHSRRasterQuality(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "HLHSRRasterQuality"); }
 	internal static float SoVectorizeAction_getLineOffset(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "LineOffset"); }
 	internal static float SoVectorizeAction_getMarkerOffset(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "MarkerOffset"); }
 	internal static float SoVectorizeAction_getPolygonOffset(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "PolygonOffset"); }
 	internal static int SoVectorizeAction_getShadeModel(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "ShadeModel"); }
+	internal static int SoVectorizeAction_isLightingEnabled(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "Lighting"); }
 	internal static void SoVectorizeAction_setHLHSRRasterCaching(global::SoVectorizeAction* p0, int p1) { Keep(p0, "HLHSRRasterCaching", p1); }
 	internal static void SoVectorizeAction_setHLHSRRasterQuality(global::SoVectorizeAction* p0, float p1) { Keep(p0, "HLHSRRasterQuality", p1); }
 	internal static void SoVectorizeAction_setLineOffset(global::SoVectorizeAction* p0, float p1) { Keep(p0, "LineOffset", p1); }

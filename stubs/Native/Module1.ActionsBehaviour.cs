@@ -43,6 +43,57 @@ internal unsafe partial class Module1
 		return KeptValue<int>(action, "CallbackAll");
 	}
 
+	internal static sbyte* GetTextureFileName(SoCallbackAction* action)
+	{
+		return KeptString(action, "TextureFileName");
+	}
+
+	internal static sbyte* GetFontName(SoCallbackAction* action)
+	{
+		return KeptString(action, "FontName");
+	}
+
+	// lists that the toolkit fills in its traversal: empty here
+	internal static SoNodeList* GetProfile(SoCallbackAction* action)
+	{
+		return null;
+	}
+
+	internal static void* aitc(SoSearchAction* action)
+	{
+		return null;
+	}
+
+	internal static SoPickedPointList* SoRayPickAction_getPickedPointList(SoRayPickAction* action)
+	{
+		return null;
+	}
+
+	internal static void* SoLightElement_GetLights(SoState* state)
+	{
+		return null;
+	}
+
+	internal static sbyte* aisw(SoSearchAction* action)
+	{
+		return KeptString(action, "Name");
+	}
+
+	internal static void* SoSearchPathAction_GetSearchString(SoSearchPathAction* action)
+	{
+		return KeptPtr(action, "SearchString");
+	}
+
+	internal static sbyte* SbString_GetString(void* str)
+	{
+		return (sbyte*)str;
+	}
+
+	internal static sbyte* afmi(SoState* state)
+	{
+		return KeptString(state, "SoTextureNameElement");
+	}
+
 	// SoRayPickAction: the stand-in picks nothing
 	internal static SoPickedPoint* SoRayPickAction_getPickedPoint(SoRayPickAction* action, int index)
 	{

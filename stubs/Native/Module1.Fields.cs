@@ -4,7 +4,6 @@
 internal unsafe partial class Module1
 {
 	internal static void FinishEditing(global::SoMFVec3d* p0) { }
-	internal static System.IntPtr GetValues(global::SoMFVec3d* p0, int p1) { return global::System.IntPtr.Zero; }
 	internal static void NativeFinishEditing(void* p0) { }
 	internal static void* NativeGetValues(void* p0, int p1) { return (void*)MFValues(p0, p1); }
 	internal static System.IntPtr NativeIndexer(void* p0, int p1) { return MFGet<System.IntPtr>(p0, p1); }
@@ -56,15 +55,10 @@ internal unsafe partial class Module1
 	internal static void SoMFEnum_set1Value(global::SoMFEnum* p0, int p1, int p2) { MFSet1(p0, p1, p2); }
 	internal static void SoMFEnum_setValue(global::SoMFEnum* p0, int p1) { MFSetValue(p0, p1); }
 	internal static void* SoMFEnum_startEditing(global::SoMFEnum* p0) { return (void*)MFValues(p0, 0); }
-	internal static void SoMFPath_Assign(global::SoMFPath* p0, global::SoPath* p1) { MFSetValue(p0, Ptr(p1)); }
-	internal static int SoMFPath_Find(global::SoMFPath* p0, global::SoPath* p1, int p2) { return MFFind(p0, p2 != 0, Ptr(p1)); }
 	internal static void SoMFPath_FinishEditing(global::SoMFPath* p0) { }
 	internal static global::SoPath** SoMFPath_GetValues(global::SoMFPath* p0, int p1) { return (global::SoPath**)MFValues(p0, p1); }
 	internal static int SoMFPath_IsEqual(global::SoMFPath* p0, global::SoMFPath* p1) { return KeptEqual(p0, p1); }
 	internal static int SoMFPath_IsNotEqual(global::SoMFPath* p0, global::SoMFPath* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void SoMFPath_Set1Value(global::SoMFPath* p0, int p1, global::SoPath* p2) { MFSet1(p0, p1, Ptr(p2)); }
-	internal static void SoMFPath_SetValue(global::SoMFPath* p0, global::SoPath* p1) { MFSetValue(p0, Ptr(p1)); }
-	internal static void SoMFPath_SetValues(global::SoMFPath* p0, int p1, int p2, global::SoPath** p3) { MFSetValues(p0, p1, p2, p3, 4); }
 	internal static global::SoPath** SoMFPath_StartEditing(global::SoMFPath* p0) { return (global::SoPath**)MFValues(p0, 0); }
 	internal static int SoMFPlane_Equals(global::SoMFPlane* p0, global::SoMFPlane* p1) { return KeptEqual(p0, p1); }
 	internal static void SoMFPlane_FinishEditing(global::SoMFPlane* p0) { }
@@ -181,7 +175,6 @@ internal unsafe partial class Module1
 	internal static void SoSFVec2i32_SetValue_int_int(global::SbTypesManagedGlue.SoSFVec2i32* p0, int p1, int p2) { KeepArgs(p0, "Value", p1, p2); }
 	internal static int SoSFVec2i32_opeq_SoSFVec2i32(global::SbTypesManagedGlue.SoSFVec2i32* p0, global::SbTypesManagedGlue.SoSFVec2i32* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFVec2i32_opne_SoSFVec2i32(global::SbTypesManagedGlue.SoSFVec2i32* p0, global::SbTypesManagedGlue.SoSFVec2i32* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static System.IntPtr StartEditing(global::SoMFVec3d* p0) { return global::System.IntPtr.Zero; }
 	internal static int __MCOperatorAreEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return KeptEqual(p0, p1); }
 	internal static global::SbVec3d* __MCOperatorGet__Array__(global::SoMFVec3d* p0, int p1) { return (global::SbVec3d*)MFValues(p0, p1); }
 	internal static int __MCOperatorNotEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return 1 - KeptEqual(p0, p1); }
@@ -268,7 +261,6 @@ internal unsafe partial class Module1
 	internal static int agmc(global::SoMFFieldContainer* p0) { return KeptValue<int>(p0, "NumFieldContainers"); }
 	internal static void agmd(global::SoMFFieldContainer* p0) { }
 	internal static void agme(global::SoMFFieldContainer* p0) { }
-	internal static void agmg(global::SoMFFieldContainer* p0, int p1, int p2, global::SoFieldContainer** p3) { MFSetValues(p0, p1, p2, p3, 4); }
 	internal static void* agmi(global::SoMFFloat* p0) { return (void*)MFValues(p0, 0); }
 	internal static void agmj(global::SoMFFloat* p0) { }
 	internal static float agmk(global::SoMFFloat* p0, int p1) { return MFGet<float>(p0, p1); }
@@ -357,7 +349,6 @@ internal unsafe partial class Module1
 	internal static int agtr(global::SoMFUniformShaderParameter* p0) { return KeptValue<int>(p0, "NumShaderParameters"); }
 	internal static void agts(global::SoMFUniformShaderParameter* p0) { }
 	internal static void agtt(global::SoMFUniformShaderParameter* p0) { }
-	internal static void agtv(global::SoMFUniformShaderParameter* p0, int p1, int p2, global::SoUniformShaderParameter** p3) { MFSetValues(p0, p1, p2, p3, 4); }
 	internal static void* aguv(global::SoMFVec2f* p0) { return (void*)MFValues(p0, 0); }
 	internal static void aguw(global::SoMFVec2f* p0) { }
 	internal static global::SbVec2f* agux(global::SoMFVec2f* p0, int p1) { return (global::SbVec2f*)MFValues(p0, p1); }

@@ -52,6 +52,40 @@ internal unsafe partial class Module1
 		return MFNum(f) - 1;
 	}
 
+	// a user buffer: the stand-in keeps a copy of its values (the caller's pin is the managed side's rule)
+	internal static void SoMFVec2f_setValuesPointer(global::SoMFVec2f* f, int num, float* data)
+	{
+		MFSetNum(f, 0);
+		MFSetValues(f, 0, num, data, 8);
+	}
+
+	// pointer arrays that the wrappers fill with the process's pointers; these fields keep 4-byte entries
+	private static void MFSetPointers(void* f, int start, int num, void** values)
+	{
+		for (int i = 0; i < num; i++)
+			MFSet1(f, start + i, (IntPtr)values[i]);
+	}
+
+	internal static void agmg(global::SoMFFieldContainer* f, int start, int num, global::SoFieldContainer** values) { MFSetPointers(f, start, num, (void**)values); }
+	internal static void agtv(global::SoMFUniformShaderParameter* f, int start, int num, global::SoUniformShaderParameter** values) { MFSetPointers(f, start, num, (void**)values); }
+
+	// SoMFPath: the wrapper reads SoPath** entries of the process's pointer size
+	internal static void SoMFPath_Assign(global::SoMFPath* f, global::SoPath* path) { MFSetValue(f, (long)path); }
+	internal static void SoMFPath_SetValue(global::SoMFPath* f, global::SoPath* path) { MFSetValue(f, (long)path); }
+	internal static void SoMFPath_Set1Value(global::SoMFPath* f, int index, global::SoPath* path) { MFSet1(f, index, (long)path); }
+	internal static int SoMFPath_Find(global::SoMFPath* f, global::SoPath* path, int addIfNotFound) { return MFFind(f, addIfNotFound != 0, (long)path); }
+
+	internal static void SoMFPath_SetValues(global::SoMFPath* f, int start, int num, global::SoPath** paths)
+	{
+		for (int i = 0; i < num; i++)
+			MFSet1(f, start + i, (long)paths[i]);
+	}
+
+	// SoMFVec3d (called through SoMFVec3dNative): its buffer handed out as an IntPtr
+	internal static void SetValue(global::SoMFVec3d* f, double x, double y, double z) { MFSetValue(f, x, y, z); }
+	internal static IntPtr StartEditing(global::SoMFVec3d* f) { return (IntPtr)MFValues(f, 0); }
+	internal static IntPtr GetValues(global::SoMFVec3d* f, int start) { return (IntPtr)MFValues(f, start); }
+
 	// SoMFString: SbString entries of 60 bytes
 	internal static void* SoMFString_get(global::SoMFString* f, int i) { return (byte*)MFValues(f, 0) + i * 60; }
 

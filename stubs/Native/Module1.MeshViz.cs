@@ -32,6 +32,8 @@ internal unsafe partial class Module1
 	internal static void PbDomain_SetDomain2D(global::PbDomain* p0, float p1, float p2, float p3, float p4, int p5) { KeepArgs(p0, "Domain", p1, p2, p3, p4, p5); }
 	internal static void PbDomain_SetDomain3D(global::PbDomain* p0, float p1, float p2, float p3, float p4, float p5, float p6, int p7) { KeepArgs(p0, "Domain", p1, p2, p3, p4, p5, p6, p7); }
 	internal static void PbDomain_SetTransformType(global::PbDomain* p0, int p1) { Keep(p0, "TransformType", p1); }
+	internal static void* PbDomain_new2(float p0, float p1, float p2, float p3, int p4) { return (void*)NewObject(); }
+	internal static void* PbDomain_new3(float p0, float p1, float p2, float p3, float p4, float p5, int p6) { return (void*)NewObject(); }
 	internal static void PbGrid2DAssign(global::PbGrid2D* p0, global::PbGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbGrid3D_Assign(global::PbGrid3D* p0, global::PbGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbHexahedronMesh3D_Assign(global::_PbHexahedronMesh3D* p0, global::_PbHexahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
@@ -176,10 +178,12 @@ internal unsafe partial class Module1
 	internal static int adom(global::PoAxis* p0) { return KeptValue<int>(p0, "ReverseFlag"); }
 	internal static global::SoNodekitCatalog* adon() { return (global::SoNodekitCatalog*)ClassObject("PoBar.catalog"); }
 	internal static global::SoNodekitCatalog* adpd() { return (global::SoNodekitCatalog*)ClassObject("PoBaseAxis.catalog"); }
+	internal static int adpi() { return KeptValue<int>(null, "PoCircle.ClassNodekitCatalog"); }
 	internal static global::SoNodekitCatalog* adpo() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArc.catalog"); }
 	internal static global::SoNodekitCatalog* adpt() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArc3CtrTwoPts.catalog"); }
 	internal static global::SoNodekitCatalog* adpz() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcCtrRadTwoAngle.catalog"); }
 	internal static global::SoNodekitCatalog* adqd() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcThreePts.catalog"); }
+	internal static int adqf() { return KeptValue<int>(null, "PoCircleCenterRadius.ClassNodekitCatalog"); }
 	internal static global::SoNodekitCatalog* adql() { return (global::SoNodekitCatalog*)ClassObject("PoCoordinateSystemAxis.catalog"); }
 	internal static global::SoNodekitCatalog* adqw() { return (global::SoNodekitCatalog*)ClassObject("PoCylindricalBar.catalog"); }
 	internal static global::SoNodekitCatalog* adra() { return (global::SoNodekitCatalog*)ClassObject("PoErrorCurve.catalog"); }
@@ -265,6 +269,7 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* aedv() { return (global::SoNodekitCatalog*)ClassObject("PoMesh3D.catalog"); }
 	internal static void aedw(global::PoMesh3D* p0, global::PbMesh3D* p1) { Keep(p0, "Mesh", (global::System.IntPtr)p1); }
 	internal static global::SoNodekitCatalog* aedx() { return (global::SoNodekitCatalog*)ClassObject("PoMesh3DVec.catalog"); }
+	internal static int aeej() { return KeptValue<int>(null, "PoMeshCrossContour.ClassNodekitCatalog"); }
 	internal static global::SoNodekitCatalog* aeeo() { return (global::SoNodekitCatalog*)ClassObject("PoMeshFilled.catalog"); }
 	internal static global::SoNodekitCatalog* aeew() { return (global::SoNodekitCatalog*)ClassObject("PoMeshProbePoint.catalog"); }
 	internal static void aeey(global::PoMeshProbePoint* p0, int p1, int p2) { }
@@ -290,6 +295,7 @@ internal unsafe partial class Module1
 	internal static int aemd(global::PoToVRML2Action* p0) { return KeptValue<int>(p0, "FirstSceneViewSensitive"); }
 	internal static void aeme(global::SoState* p0, global::SoNode* p1, int p2, float p3, int p4, float p5) { KeepArgs(p0, "PoBevelEdgeElement.Value", Ptr(p1), p2, p3, p4, p5); }
 	internal static void aeml(global::SoState* p0, global::SoNode* p1, global::PbDateFormatMapping* p2) { KeepArgs(p0, "PoDateFormatMappingElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static int aemm(global::SoState* p0) { return KeptValue<int>(p0, "PoDateFormatMappingElement.Value"); }
 	internal static void aemp(global::SoState* p0, global::SoNode* p1, global::PbIsovaluesList* p2) { KeepArgs(p0, "PoIsovaluesListElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static global::PbIsovaluesList* aemq(global::SoState* p0) { return (global::PbIsovaluesList*)KeptPtr(p0, "PoIsovaluesListElement.Value"); }
 	internal static void aemw(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "PoMesh1DHintsElement.Value", Ptr(p1), p2); }

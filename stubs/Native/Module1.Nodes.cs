@@ -18,6 +18,7 @@ internal unsafe partial class Module1
 	internal static int NativeIsGluing(void* p0) { return 0; }
 	internal static int NativeIsObjectBBoxOnly(void* p0) { return 0; }
 	internal static int NativeIsSceneBBoxOnly(void* p0) { return 0; }
+	internal static void NativeSetFilterCallback(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.NativeFilterCallback", Ptr(p0), Ptr(p1)); }
 	internal static void NativeSetGluing(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.Gluing", Ptr(p0), p1); }
 	internal static void NativeSetGluingLevel(void* p0, uint p1) { KeepArgs(null, "SoCollisionManager.GluingLevel", Ptr(p0), p1); }
 	internal static void NativeSetObject(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.Object", Ptr(p0), Ptr(p1)); }
@@ -27,12 +28,15 @@ internal unsafe partial class Module1
 	internal static void NativeSetTransform(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.Transform", Ptr(p0), Ptr(p1)); }
 	internal static void* NativeSoCollisionManagerSoPathSoGroupSoTransform(void* p0, void* p1, void* p2, void* p3) { return (void*)NewObject(); }
 	internal static System.IntPtr NativeSoTranslate2DraggerGetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "SoTranslate2Dragger.ClassNodekitCatalog"); }
+	internal static int SbCylinderSectionProjector_getTolerance(global::SbCylinderSectionProjector* p0) { return KeptValue<int>(p0, "Tolerance"); }
 	internal static void SbCylinderSectionProjector_setTolerance(global::SbCylinderSectionProjector* p0, float p1) { Keep(p0, "Tolerance", p1); }
 	internal static void** SbPList_get(void* p0, int p1) { return null; }
 	internal static int SbPList_getLength(void* p0) { return 0; }
 	internal static global::SbPlane* SbPlaneProjector_GetPlane(global::SbPlaneProjector* p0) { return (global::SbPlane*)KeptBytes(p0, "Plane", 16); }
 	internal static int SbPlaneProjector_IsOrientToEye(global::SbPlaneProjector* p0) { return KeptValue<int>(p0, "OrientToEye"); }
 	internal static void SbPlaneProjector_SetOrientToEye(global::SbPlaneProjector* p0, int p1) { Keep(p0, "OrientToEye", p1); }
+	internal static void* SbPlaneProjector_new(void* p0, int p1) { return (void*)NewObject(); }
+	internal static void* SbPlaneProjector_new(global::SbPlane* p0, int p1) { return (void*)NewObject(); }
 	internal static void SetFront(global::SbCylinderProjector* p0, int p1) { Keep(p0, "Front", p1); }
 	internal static void SetOrientToEye(global::SbCylinderProjector* p0, int p1) { Keep(p0, "OrientToEye", p1); }
 	internal static int ShapeHintsIsVBOSupported() { return KeptValue<int>(null, "SoShapeHints.VBOSupported"); }
@@ -42,6 +46,7 @@ internal unsafe partial class Module1
 	internal static global::SoNodeKitPath* SoBaseKit_createPathToPart(global::SoBaseKit* p0, sbyte* p1, int p2, global::SoPath* p3) { return (global::SoNodeKitPath*)NewObject(); }
 	internal static global::SoNodekitCatalog* SoBaseKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoBaseKit.catalog"); }
 	internal static global::_SoNodekitCatalog* SoCameraKit_GetClassNodekitCatalog() { return (global::_SoNodekitCatalog*)ClassObject("SoCameraKit.catalog"); }
+	internal static void* SoCamera_getViewVolume(global::SoCamera* p0, float p1) { return null; }
 	internal static global::SoNodekitCatalog* SoCenterballDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoCenterballDragger.catalog"); }
 	internal static global::SoColorPacker* SoColorPacker_Construct(global::SoColorPacker* p0) { return (global::SoColorPacker*)NewObject(); }
 	internal static int SoColorPacker_DiffuseMatch(global::SoColorPacker* p0, uint p1) { return 0; }
@@ -62,7 +67,9 @@ internal unsafe partial class Module1
 	internal static int SoDebugErrorGetSeverity(global::SoDebugError* p0) { return KeptValue<int>(p0, "Severity"); }
 	internal static uint SoDelayQueueSensor_GetPriority(global::SoDelayQueueSensor* p0) { return KeptValue<uint>(p0, "Priority"); }
 	internal static void SoDelayQueueSensor_SetPriority(global::SoDelayQueueSensor* p0, uint p1) { Keep(p0, "Priority", p1); }
+	internal static void SoDirectVizManager_setCacheFile(global::SoDirectVizManager* p0, sbyte* p1, int p2) { KeepArgs(p0, "CacheFile", Ptr(p1), p2); }
 	internal static global::SoNodekitCatalog* SoDirectionalLightDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoDirectionalLightDragger.catalog"); }
+	internal static int SoDualSceneCollider_searchNextIntersection(global::SoDualSceneCollider* p0) { return 0; }
 	internal static void SoEngineOutput_enable(global::SoEngineOutput* p0, int p1) { Keep(p0, "Enabled", p1); }
 	internal static global::SoPickedPoint* SoEventCallback_GetPickedPoint(global::SoEventCallback* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint"); }
 	internal static void SoEventCallback_GrabEvents(global::SoEventCallback* p0) { }
@@ -193,6 +200,8 @@ internal unsafe partial class Module1
 	internal static int aetc(global::SoEvent* p0, int p1) { return 0; }
 	internal static int aetd(global::SoEvent* p0, int p1) { return 0; }
 	internal static char aete(global::SoKeyboardEvent* p0) { return KeptValue<char>(p0, "PrintableCharacter"); }
+	internal static int aeth(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Translation"); }
+	internal static int aetj(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Rotation"); }
 	internal static void aetr(global::SoMouseWheelEvent* p0, int p1) { Keep(p0, "Delta", p1); }
 	internal static int aets(global::SoMouseWheelEvent* p0) { return KeptValue<int>(p0, "Delta"); }
 	internal static uint afxu(global::SoByteStream* p0) { return KeptValue<uint>(p0, "NumBytes"); }
@@ -320,7 +329,6 @@ internal unsafe partial class Module1
 	internal static void aizh(global::SoTrackballDragger* p0, int p1) { Keep(p0, "Animation", p1); }
 	internal static void ajap(global::SoDualSceneCollider* p0, global::SoPath* p1, int p2) { KeepArgs(p0, "MovingScene", Ptr(p1), p2); }
 	internal static void ajaq(global::SoDualSceneCollider* p0, global::SoPath* p1, int p2) { KeepArgs(p0, "StaticScene", Ptr(p1), p2); }
-	internal static void ajar(global::SoDualSceneCollider* p0, global::SoTransform* p1) { }
 	internal static void ajas(global::SoDualSceneCollider* p0, double p1) { Keep(p0, "MinEdgeLength", p1); }
 	internal static double ajat(global::SoDualSceneCollider* p0) { return KeptValue<double>(p0, "MinEdgeLength"); }
 	internal static void ajau(global::SoDualSceneCollider* p0) { }

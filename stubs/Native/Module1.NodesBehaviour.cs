@@ -25,7 +25,7 @@ internal unsafe partial class Module1
 	}
 
 	// SoBaseKit's static searchingChildren flag
-	internal static int* SoBaseKit_searchingChildren = (int*)Alloc(sizeof(int));
+	internal static int* SoBaseKit_searchingChildren = (int*)System.Runtime.InteropServices.Marshal.AllocHGlobal(4); // TEMP-FIELDS
 
 	internal static void SoBaseKit_setSearchingChildren(int p0)
 	{
@@ -165,5 +165,44 @@ internal unsafe partial class Module1
 		for (int i = Math.Max(p1, 0); i < end; i++)
 			PathAdd(copy, from.Nodes[i], from.Indices[i]);
 		return copy;
+	}
+
+	// SoByteStream::unconvert: reads no format, so it gives no path list
+	internal static void* afxy(global::SoByteStream* p0)
+	{
+		return null;
+	}
+
+	// the node kit catalogs of PoAngularAxis and PoGroup6Axis3
+	internal static global::SoNodekitCatalog* adnr()
+	{
+		return (global::SoNodekitCatalog*)ClassObject("PoAngularAxis.catalog");
+	}
+
+	internal static global::SoNodekitCatalog* adrw()
+	{
+		return (global::SoNodekitCatalog*)ClassObject("PoGroup6Axis3.catalog");
+	}
+
+	// SoEnvironmentElement::getAmbientColor, getLightAttenuation
+	internal static global::SbColor* aezw(global::SoState* p0)
+	{
+		return (global::SbColor*)KeptBytes(p0, "SoEnvironmentElement.AmbientColor", 12);
+	}
+
+	internal static global::SbVec3f* aezx(global::SoState* p0)
+	{
+		return (global::SbVec3f*)KeptBytes(p0, "SoEnvironmentElement.LightAttenuation", 12);
+	}
+
+	// SoPrimitiveCountCache::setIsApproximated, setContains3DText
+	internal static void ajjl(void* p0)
+	{
+		Keep(p0, "SoPrimitiveCountCache.IsApproximated", 1);
+	}
+
+	internal static void ajjk(void* p0)
+	{
+		Keep(p0, "SoPrimitiveCountCache.Contains3DText", 1);
 	}
 }

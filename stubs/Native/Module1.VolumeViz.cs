@@ -67,6 +67,8 @@ internal unsafe partial class Module1
 	internal static void SoLDMNodeFrontManager_GeomChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
 	internal static int SoLDMNodeFrontManager_GetNumFileIDs(global::SoLDMNodeFrontManager* p0) { return KeptValue<int>(p0, "NumFileIDs"); }
 	internal static long SoLDMNodeFrontManager_GetNumTileIDs(global::SoLDMNodeFrontManager* p0) { return KeptValue<long>(p0, "NumTileIDs"); }
+	internal static int SoLDMNodeFrontManager_GetNumTilesInFront(global::SoLDMNodeFrontManager* p0, int p1, int p2) { return 0; }
+	internal static long SoLDMNodeFrontManager_GetTileInFront(global::SoLDMNodeFrontManager* p0, int p1, int p2, int p3) { return 0; }
 	internal static void SoLDMNodeFrontManager_MovingChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
 	internal static void SoLDMNodeFrontManager_ResourceChangeNotify(global::SoLDMNodeFrontManager* p0) { }
 	internal static void SoLDMTileManager_endNumDataNotify(global::SoLDMTileManager* p0, int p1, int p2, int p3) { }

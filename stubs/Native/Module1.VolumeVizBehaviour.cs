@@ -83,4 +83,12 @@ internal unsafe partial class Module1
 		info[2] = sliceSize / datumSize * (box.zmax - box.zmin + 1);
 		return info[1] = Correct;
 	}
+
+	// the static flag of the custom volume reader, and the slice accessor's native destructor
+	internal static int aawc;
+
+	internal static void ajpn(global::SoLDMTileManager.LDMSliceAccessor* accessor)
+	{
+		Free(accessor);
+	}
 }

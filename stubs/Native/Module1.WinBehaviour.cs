@@ -90,6 +90,9 @@ internal unsafe partial class Module1
 		long now = Stopwatch.GetTimestamp();
 		long last = Kept<long>(ra, "LastRender");
 		Keep(ra, "LastRender", now);
+		SoGLRenderAction* action = (SoGLRenderAction*)Kept<IntPtr>(ra, "GLRenderAction");
+		if (action != null)
+			RunGLRenderActionCallbacks(action);
 		if (CallbackTarget(ra, "PostRenderCallback") is CYNOVIA.Inventor.Win.SoWinRenderArea renderArea)
 			renderArea.InvokePostRenderCallback();
 		if (Kept<int>(ra, "Viewer") == 0)

@@ -36,6 +36,25 @@ using SbLinear;
             }
         }
 
+        /// <summary>
+        /// Makes the caller's array the values of the field: it stays pinned, and the field's container a candidate
+        /// for a strong reference, until a SetValue or a capacity change releases it.
+        /// </summary>
+        public void SetValuesPointer(SbVec2f[] data)
+        {
+            OnSetValuesBuffer(data);
+            if (m_setValuesPointer_data_StrongReference.IsAllocated)
+            {
+                m_setValuesPointer_data_StrongReference.Free();
+            }
+            m_setValuesPointer_data_StrongReference = GCHandle.Alloc(data, GCHandleType.Normal);
+            unsafe
+            {
+                IntPtr unmanagedThis = m_HandleContainer.Handle;
+                global::Module1.SoMFVec2f_setValuesPointer((global::SoMFVec2f*)unmanagedThis.ToPointer(), data.Length, (float*)Marshal.UnsafeAddrOfPinnedArrayElement(data, 0));
+            }
+        }
+
         public void SetValue(float x, float y)
         {
             OnSetValue();

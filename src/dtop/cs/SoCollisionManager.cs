@@ -430,6 +430,12 @@ using CYNOVIA.Inventor.Nodes;
 			return Resps.ABORT;
 		}
 
+		// hands the native side the managed trampoline's user data (this manager's GCHandle), or clears it
+		private unsafe void SetNativeFilterCallback(bool clear)
+		{
+			MC_Module.NativeSetFilterCallback(m_HandleContainer.Handle.ToPointer(), clear ? null : GCHandle.ToIntPtr(m_strongReference).ToPointer());
+		}
+
 		/// <summary>
 		/// Sets the filter callback.
 		/// </summary>

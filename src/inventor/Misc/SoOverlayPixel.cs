@@ -26,7 +26,7 @@ void SetOverlayVisual([System.Runtime.InteropServices.MarshalAs(System.Runtime.I
 	public static
 bool IsOverlayVisual() {
 		bool __result_raw;
-		System.Threading.Monitor.Enter(Inventor.SoNetBase.ConstructorMutex);
+		System.Threading.Monitor.Enter(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		int num;
 		if((global::Module1.afyq() == 0)) {
 			num = 0;
@@ -34,7 +34,7 @@ bool IsOverlayVisual() {
 			num = 1;
 		}
 		__result_raw = (num != 0);
-		System.Threading.Monitor.Exit(Inventor.SoNetBase.ConstructorMutex);
+		System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		bool ret = __result_raw;
 		return ret;
 	}
@@ -51,11 +51,11 @@ int GetOverlayPixel(int ind) {
 		return ret;
 	}
 
-	protected internal SoOverlayPixel(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoOverlayPixel(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoOverlayPixel(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoOverlayPixel(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {

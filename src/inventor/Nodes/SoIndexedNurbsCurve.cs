@@ -18,17 +18,17 @@ unsafe void InitializeManagedFields() {
 		numControlPoints_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 228);
 		coordIndex_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 264);
 		knotVector_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 324);
-	numControlPoints = new Inventor.Fields.SoSFInt32(numControlPoints_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-	coordIndex = new Inventor.Fields.SoMFInt32(coordIndex_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-	knotVector = new Inventor.Fields.SoMFFloat(knotVector_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	numControlPoints = new CYNOVIA.Inventor.Fields.SoSFInt32(numControlPoints_ptr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	coordIndex = new CYNOVIA.Inventor.Fields.SoMFInt32(coordIndex_ptr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	knotVector = new CYNOVIA.Inventor.Fields.SoMFFloat(knotVector_ptr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 		base.InitializeManagedFields();
 	}
 
-	protected internal SoIndexedNurbsCurve(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoIndexedNurbsCurve(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoIndexedNurbsCurve(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoIndexedNurbsCurve(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {

@@ -12,15 +12,15 @@ public class SoVertexShaderParameter3f : CYNOVIA.Inventor.Nodes.SoVertexShaderPa
 unsafe void InitializeManagedFields() {
 		IntPtr value_ptr;
 		value_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 336);
-	value = new Inventor.Fields.SoMFVec3f(value_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+	value = new CYNOVIA.Inventor.Fields.SoMFVec3f(value_ptr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 		base.InitializeManagedFields();
 	}
 
-	protected internal SoVertexShaderParameter3f(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoVertexShaderParameter3f(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoVertexShaderParameter3f(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoVertexShaderParameter3f(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {
@@ -32,7 +32,7 @@ unsafe void InitializeManagedFields() {
 			SetUnmanagedHandle(this_handle_container, false);
 	{
 		IntPtr value_ptr = new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 336);
-		value = new Inventor.Fields.SoMFVec3f(value_ptr, Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+		value = new CYNOVIA.Inventor.Fields.SoMFVec3f(value_ptr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 	}
 			base.InitializeManagedFields();
 			ctor_success = true;

@@ -116,7 +116,7 @@ using CYNOVIA.Inventor.Nodekits;
 			{
 				return null;
 			}
-			return PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(PbDomain) );
+			return (PbDomain)PanObjectManager.GetManagedObjectFor(new IntPtr((void*)pNativeReturn),typeof(PbDomain) );
 		}
 
 		public unsafe void TouchKit()

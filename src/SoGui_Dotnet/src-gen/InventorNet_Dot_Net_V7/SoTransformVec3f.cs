@@ -12,8 +12,8 @@ using CYNOVIA.Runtime.InteropServices;
 	public class SoTransformVec3f : 
 		SoEngine
 	{
-		public  Inventor.Fields.SoMFVec3f vector;
-		public  Inventor.Fields.SoMFMatrix matrix;
+		public  CYNOVIA.Inventor.Fields.SoMFVec3f vector;
+		public  CYNOVIA.Inventor.Fields.SoMFMatrix matrix;
 		public SoEngineOutput point;
 		public SoEngineOutput direction;
 		public SoEngineOutput normalDirection;

@@ -129,6 +129,12 @@ using System.Runtime.InteropServices;
 			return this.GetViewVolume(0f);
 		}
 
+		public unsafe SbViewVolume GetViewVolume(float useAspectRatio)
+		{
+			IntPtr handle = base.m_HandleContainer.Handle;
+			return SbViewVolume.marshall(new IntPtr(Module1.SoCamera_getViewVolume((global::SoCamera*)(void*)handle, useAspectRatio)));
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool GetStereoAbsoluteAdjustment()
 		{

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 	{
 		private GCHandle m_setStereoViewer_viewer_StrongReference;
 
-		private void CommonConstructor(SoStereoViewer stereoViewer)
+		protected void CommonConstructor(SoStereoViewer stereoViewer)
 		{
 			SoNetBase.GetUnmanagedHandle(stereoViewer as SoNetBase);
 		}

@@ -34,6 +34,31 @@ using CYNOVIA.MeshViz.Graph;
         {
         }
 
+        private unsafe void CommonConstructor(float xmin, float ymin, float zmin, float xmax, float ymax, float zmax, BoundingBoxTypes type)
+        {
+            this.SetUnmanagedHandle(new IntPtr(Module1.PbDomain_new3(xmin, ymin, zmin, xmax, ymax, zmax, (int)type)), true);
+            base.InitializeManagedFields();
+        }
+
+        private unsafe void CommonConstructor(float xmin, float ymin, float xmax, float ymax, BoundingBoxTypes type)
+        {
+            this.SetUnmanagedHandle(new IntPtr(Module1.PbDomain_new2(xmin, ymin, xmax, ymax, (int)type)), true);
+            base.InitializeManagedFields();
+        }
+
+        // the box is an out parameter here: the domain is made empty and hands its box back
+        private unsafe void CommonConstructor(out CYNOVIA.Inventor.SbBox3f box, BoundingBoxTypes type)
+        {
+            box = default(CYNOVIA.Inventor.SbBox3f);
+            this.CommonConstructor(box.min.x, box.min.y, box.min.z, box.max.x, box.max.y, box.max.z, type);
+        }
+
+        private unsafe void CommonConstructor(out CYNOVIA.Inventor.SbBox2f box, BoundingBoxTypes type)
+        {
+            box = default(CYNOVIA.Inventor.SbBox2f);
+            this.CommonConstructor(box.min.x, box.min.y, box.max.x, box.max.y, type);
+        }
+
         protected internal unsafe PbDomain(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
         {
             bool suppress_finalize = false;

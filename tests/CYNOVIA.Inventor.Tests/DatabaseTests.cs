@@ -1,0 +1,61 @@
+namespace CYNOVIA.Inventor.Tests
+{
+	using System;
+	using System.IO;
+	using System.Runtime.InteropServices;
+	using CYNOVIA.Inventor.Nodekits;
+	using CYNOVIA.Inventor.Nodes;
+	using Xunit;
+
+	// Job 2: read a scene, set the database's render caching and a node's override, build a path, take a kit's catalog.
+	public class DatabaseTests
+	{
+		private static string SceneFile()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n\nSeparator { }\n");
+			return file;
+		}
+
+		[Fact]
+		public void AReadSceneGivesARootThatAPathIsBuiltFrom()
+		{
+			SoSeparator root = SoDB.ReadAll(SceneFile());
+			SoSeparator child = SoDB.ReadAll(SceneFile());
+			Assert.NotNull(root);
+			Assert.NotSame(root, child);
+
+			SoDB.SetRenderCacheMode(SoDB.RenderCacheModes.COMPILE_AND_EXECUTE);
+			SoDB.SetNumRenderCaches(3);
+			Assert.Equal(SoDB.RenderCacheModes.COMPILE_AND_EXECUTE, SoDB.GetRenderCacheMode());
+			Assert.Equal(3, SoDB.GetNumRenderCaches());
+			root.SetOverride(true);
+			Assert.True(root.IsOverride());
+			Assert.False(child.IsOverride());
+
+			SoPath path = (SoPath)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(64), typeof(SoPath));
+			path.SetHead(root);
+			path.Append(child);
+			path.Push(2);
+			Assert.Equal(3, path.GetLength());
+			Assert.Equal(2, path.GetIndexFromTail(0));
+			path.Pop();
+			Assert.Equal(2, path.GetLength());
+			Assert.True(path.ContainsNode(child));
+			SoPath copy = path.Copy();
+			path.Truncate(1);
+			Assert.Equal(1, path.GetLength());
+			Assert.False(path.ContainsNode(child));
+			Assert.True(copy.ContainsNode(child));
+			Assert.True(copy.ContainsPath(path));
+
+			Assert.IsType<SoNodekitCatalog>(SoBaseKit.GetClassNodekitCatalog());
+		}
+
+		[Fact]
+		public void AFileThatDoesNotOpenGivesNoRoot()
+		{
+			Assert.Null(SoDB.ReadAll(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".iv")));
+		}
+	}
+}

@@ -1,0 +1,57 @@
+namespace CYNOVIA.Inventor.Tests
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using CYNOVIA.Inventor.Fields;
+	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.VRMLnodes;
+	using Xunit;
+
+	// Job 3: set and get the values of a node's single- and multi-value fields.
+	public class FieldsTests
+	{
+		private static T Wrap<T>() where T : SoNetBase
+		{
+			return (T)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(T));
+		}
+
+		[Fact]
+		public void ValuesSetOnANodesFieldsAreReadBackAndFieldsCompareByValue()
+		{
+			SoCube cube = Wrap<SoCube>();
+			cube.width.SetValue(2.5f);
+			Assert.Equal(2.5f, cube.width.GetValue());
+
+			SoMFColor diffuse = Wrap<SoMaterial>().diffuseColor;
+			diffuse.SetValue(1, 0, 0);
+			diffuse.Set1Value(2, 0, 0, 1);
+			SbNativeColorArray values = diffuse.StartEditing();
+			values[1] = new SbColor { g = 1 };
+			diffuse.FinishEditing();
+			Assert.Equal(3, diffuse.GetNum());
+			Assert.Equal(1f, diffuse[1].g);
+			Assert.Equal(1f, diffuse[2].b);
+
+			SoMFColor other = Wrap<SoMaterial>().diffuseColor;
+			other.SetValue(1, 0, 0);
+			Assert.True(other != diffuse);
+			other.Set1Value(1, 0, 1, 0);
+			other.Set1Value(2, 0, 0, 1);
+			Assert.True(other == diffuse);
+
+			SoMFNode watchList = Wrap<SoVRMLLoadSensor>().watchList;
+			SoCube second = Wrap<SoCube>();
+			watchList.SetValues(0, 2, new SoNode[] { cube, second });
+			Assert.Equal(2, watchList.GetNumNodes());
+			Assert.Equal(1, watchList.FindNode(second));
+		}
+
+		[Fact]
+		public void AStartOutsideTheValuesIsRefused()
+		{
+			SoMFString strings = Wrap<SoText3>().stringField;
+			Assert.Throws<IndexOutOfRangeException>(() => strings.GetValues(0));
+			Assert.Throws<ArgumentException>(() => Wrap<SoMaterial>().diffuseColor.SetHSVValues(0, 2, new float[2, 2]));
+		}
+	}
+}
