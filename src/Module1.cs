@@ -897,6 +897,28 @@ internal unsafe partial class Module1
         }
     }
 
+    internal static Int32 VolumeReaderGetDataChar(CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader* a, global::SbBox3f* size, Int32* type, global::SbVec3i32* dim)
+    {
+        IntPtr gcHandlePtr = new IntPtr(*(int*)((byte*)a + VolumeReaderHandleOffset));
+        GCHandle volumeReaderGC = new GCHandle();
+        volumeReaderGC = (System.Runtime.InteropServices.GCHandle)gcHandlePtr;
+        if (volumeReaderGC.IsAllocated == true)
+        {
+            CYNOVIA.LDM.Readers.SoVolumeReader volumeReader = (CYNOVIA.LDM.Readers.SoVolumeReader)volumeReaderGC.Target;
+            CYNOVIA.Inventor.SbBox3f managedSize;
+            CYNOVIA.LDM.Nodes.SoDataSet.DataTypes managedType;
+            CYNOVIA.Inventor.SbVec3i32 managedDim;
+
+            Int32 result = (Int32)volumeReader.GetDataChar(out managedSize, out managedType, out managedDim);
+            *(CYNOVIA.Inventor.SbBox3f*)size = managedSize;
+            *type = (Int32)managedType;
+            *(CYNOVIA.Inventor.SbVec3i32*)dim = managedDim;
+            return result;
+        }
+
+        throw new System.ApplicationException();
+    }
+
     internal static Int32 VolumeReaderGetNumSignificantBits(CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader* a)
     {
         IntPtr gcHandlePtr = new IntPtr(*(int*)((byte*)a + VolumeReaderHandleOffset));

@@ -13,6 +13,10 @@ namespace CYNOVIA.Inventor {
     unsafe internal SbDeviceContext(HDC__* deviceContextOrDisplay) {
       m_deviceContextOrDisplay = deviceContextOrDisplay;
     }
+    unsafe internal SbDeviceContext(int deviceContextOrDisplay) : this((HDC__*)deviceContextOrDisplay) {
+    }
+    unsafe internal SbDeviceContext(System.IntPtr deviceContextOrDisplay) : this((HDC__*)deviceContextOrDisplay.ToPointer()) {
+    }
     unsafe internal HDC__* getDeviceContextOrDisplay() {
       return m_deviceContextOrDisplay;
     }

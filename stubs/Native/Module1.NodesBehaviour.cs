@@ -25,7 +25,10 @@ internal unsafe partial class Module1
 	}
 
 	// SoBaseKit's static searchingChildren flag
-	internal static int* SoBaseKit_searchingChildren = (int*)System.Runtime.InteropServices.Marshal.AllocHGlobal(4); // TEMP-FIELDS
+	internal static int* SoBaseKit_searchingChildren
+	{
+		get { return (int*)ClassObject("SoBaseKit.searchingChildren"); }
+	}
 
 	internal static void SoBaseKit_setSearchingChildren(int p0)
 	{

@@ -1,11 +1,9 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): the native custom reader of a caller's
 // own SoVolumeReader keeps the reader's GCHandle at +312, where the trampolines Module1.VolumeReader* read it;
 // a data set keeps its reader and hands out its data access; a data request on a data set whose reader is a
-// caller's reader asks that reader for the requested region, slice by slice, into the caller's buffer. No
-// volume file format is read. The managed reader and the trampolines are found by name, so that this file
-// builds whether or not they do.
+// caller's reader asks that reader (Module1.VolumeReaderGetDataChar, VolumeReaderGetSubSlice) for the requested
+// region, slice by slice, into the caller's buffer. No volume file format is read.
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
@@ -53,32 +51,27 @@ internal unsafe partial class Module1
 		void* reader = KeptPtr(KeptPtr(p0, "DataSet"), "Reader");
 		info[1] = RequestNotCompleted;
 		info[2] = 0;
-		object volumeReader = reader != null && Kept<bool>(reader, "CustomReader")
-			? GCHandle.FromIntPtr(new IntPtr(*(int*)((byte*)reader + CustomReaderHandleOffset))).Target : null;
-		if (volumeReader == null)
+		if (reader == null || !Kept<bool>(reader, "CustomReader"))
 			return info[1];
-		object[] dataChar = new object[3];
-		if (Convert.ToInt32(volumeReader.GetType().GetMethod("GetDataChar").Invoke(volumeReader, dataChar)) != 0)
+		CYNOVIA.Inventor.SbBox3f size;
+		CYNOVIA.Inventor.SbVec3i32 dim;
+		int type;
+		CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader* customReader = (CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader*)reader;
+		if (VolumeReaderGetDataChar(customReader, (global::SbBox3f*)&size, &type, (global::SbVec3i32*)&dim) != 0)
 			return info[1];
 		if (resolution < 0)
 			return info[1] = IncorrectResolution;
-		int[] dim = new int[3];
-		for (int i = 0; i < 3; i++)
-			dim[i] = (int)dataChar[2].GetType().GetField("xyz".Substring(i, 1)).GetValue(dataChar[2]);
 		SbBox3i32 box = *subVolume;
 		if (box.xmin < 0 || box.ymin < 0 || box.zmin < 0 || box.xmin > box.xmax || box.ymin > box.ymax || box.zmin > box.zmax
-			|| box.xmax >= dim[0] || box.ymax >= dim[1] || box.zmax >= dim[2])
+			|| box.xmax >= dim.x || box.ymax >= dim.y || box.zmax >= dim.z)
 			return info[1] = IncorrectSubvolume;
-		int datumSize = SoDataSet_DataSize(Convert.ToInt32(dataChar[1]));
+		int datumSize = SoDataSet_DataSize(type);
 		int sliceSize = (box.xmax - box.xmin + 1) * (box.ymax - box.ymin + 1) * datumSize;
 		if (buffer != null)
 		{
-			MethodInfo getSubSlice = typeof(Module1).GetMethod("VolumeReaderGetSubSlice", BindingFlags.NonPublic | BindingFlags.Static);
 			SbBox2i32 subSlice = new SbBox2i32 { xmin = box.xmin, ymin = box.ymin, xmax = box.xmax, ymax = box.ymax };
-			ParameterInfo[] parameters = getSubSlice.GetParameters();
 			for (int slice = box.zmin; slice <= box.zmax; slice++)
-				getSubSlice.Invoke(null, new object[] { Pointer.Box(reader, parameters[0].ParameterType), Pointer.Box(&subSlice, parameters[1].ParameterType),
-					slice, Pointer.Box((byte*)buffer + (long)(slice - box.zmin) * sliceSize, typeof(void*)) });
+				VolumeReaderGetSubSlice(customReader, &subSlice, slice, (byte*)buffer + (long)(slice - box.zmin) * sliceSize);
 		}
 		info[2] = sliceSize / datumSize * (box.zmax - box.zmin + 1);
 		return info[1] = Correct;
@@ -90,5 +83,20 @@ internal unsafe partial class Module1
 	internal static void ajpn(global::SoLDMTileManager.LDMSliceAccessor* accessor)
 	{
 		Free(accessor);
+	}
+
+	// getRequestedData, and the toolkit's own slice accessor of a tile manager
+	internal static int ajlx(global::SoLDMDataAccess* p0, int p1, global::SoLDMDataAccess.DataInfoPolyLine* p2)
+	{
+		return 0;
+	}
+
+	internal static global::SoLDMTileManager.LDMSliceAccessor* SoLDMTileManager_getLdmSliceAccessor(global::SoLDMTileManager* p0, ushort p1)
+	{
+		return (global::SoLDMTileManager.LDMSliceAccessor*)KeptPtr(p0, "LdmSliceAccessor");
+	}
+
+	internal static void SoLDMTileManager_LDMSliceAccessor_releaseOrthoSliceBuffer(global::SoLDMTileManager.LDMSliceAccessor* p0, void* p1)
+	{
 	}
 }

@@ -16,7 +16,7 @@ namespace CYNOVIA.LDM
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.VolumeViz.Nodes;
     using CYNOVIA.VolumeViz.Exceptions;
-    unsafe public partial class SoLDMTileManager  : CYNOVIA.VolumeViz.LDM.SoLDMLargeDataManagement
+    unsafe public partial class SoLDMTileManager  : CYNOVIA.LDM.SoLDMLargeDataManagement
     {
         private global::SoLDMTileManager.SoCustomLDMTileManager* m_customTileManager;
         private GCHandle m_gch;

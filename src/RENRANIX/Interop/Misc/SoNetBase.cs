@@ -119,6 +119,7 @@ public void DestroySoVRMLNode() { FinalizeFailedConstruction(); }
 public void DestroySoVolumeReader() { FinalizeFailedConstruction(); }
 public void DisposePharmacyPill() { FinalizeFailedConstruction(); }
 public void ExceptionCleanupDestructNative() { FinalizeFailedConstruction(); }
+public void ExceptionCleanupDestructOnly() { FinalizeFailedConstruction(); }
 public void FinalizePoPolarAxis() { FinalizeFailedConstruction(); }
 public void FinalizePoSFMesh() { FinalizeFailedConstruction(); }
 public void FinalizeSoNode() { FinalizeFailedConstruction(); }
