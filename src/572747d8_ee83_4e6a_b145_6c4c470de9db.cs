@@ -38,6 +38,54 @@ namespace CYNOVIA.LDM.Converters
         return Initialize( filename,  inputVolData,  argc,  null );
       }
 
+      public unsafe int Initialize( [In] String filename, [In] SbBox3f size, [In] SbVec3i32 dimension, SoDataSet.DataTypes dataType, int argc, String[] argv )
+      {
+         IntPtr[] strings = NativeStrings(filename, argv);
+         fixed (IntPtr* nativeArgv = strings)
+         {
+            try
+            {
+               return Module1.SoLDMWriter_initialize((global::SoLDMWriter *) m_HandleContainer.Handle.ToPointer(), (sbyte*)strings[0].ToPointer(), (global::SbBox3f*)&size, (global::SbVec3i32*)&dimension, (int)dataType, argc, argv == null ? null : (sbyte**)(nativeArgv + 1));
+            }
+            finally
+            {
+               FreeNativeStrings(strings);
+            }
+         }
+      }
+
+      public unsafe int Initialize( [In] String filename, SoDataSet inputVolData, int argc, String[] argv )
+      {
+         IntPtr[] strings = NativeStrings(filename, argv);
+         fixed (IntPtr* nativeArgv = strings)
+         {
+            try
+            {
+               return Module1.SoLDMWriter_initialize((global::SoLDMWriter *) m_HandleContainer.Handle.ToPointer(), (sbyte*)strings[0].ToPointer(), (global::SoDataSet*)GetUnmanagedHandle(inputVolData).ToPointer(), argc, argv == null ? null : (sbyte**)(nativeArgv + 1));
+            }
+            finally
+            {
+               FreeNativeStrings(strings);
+            }
+         }
+      }
+
+      // the file name then the arguments, as native ANSI strings (pointers of the native side's size)
+      private static IntPtr[] NativeStrings(String filename, String[] argv)
+      {
+         IntPtr[] strings = new IntPtr[1 + (argv == null ? 0 : argv.Length)];
+         strings[0] = Marshal.StringToHGlobalAnsi(filename);
+         for (int i = 1; i < strings.Length; i++)
+            strings[i] = Marshal.StringToHGlobalAnsi(argv[i - 1]);
+         return strings;
+      }
+
+      private static void FreeNativeStrings(IntPtr[] strings)
+      {
+         foreach (IntPtr s in strings)
+            Marshal.FreeHGlobal(s);
+      }
+
       public unsafe int Finish()
       {
 

@@ -7,6 +7,7 @@ internal unsafe partial class Module1
     private const int SliceAccessorHandleOffset = 4;
     private const int SliceAccessorBufferOffset = 8;
     private const int VolumeReaderHandleOffset = 312;
+    private const int DataCompositorHandleOffset = 384;
 
     private const int VectorFirstOffset = 4;
     private const int VectorLastOffset = 8;
@@ -1117,6 +1118,42 @@ internal unsafe partial class Module1
         throw new System.ApplicationException();
     }
 
+
+    #endregion
+
+    #region LDM Data Compositor Functions for Custom Managed Object
+
+    internal static void DataCompositorCompose(SoCustomDataCompositor* a, SbVec3i32* tileDimension, Int32 numDataSet, Int32* vdid,
+                                               void** inputBuffer, Int32* dataTypes, void* outputBuffer)
+    {
+        IntPtr gcHandlePtr = new IntPtr(*(int*)((byte*)a + DataCompositorHandleOffset));
+        GCHandle dataCompositorGC = new GCHandle();
+        dataCompositorGC = (System.Runtime.InteropServices.GCHandle)gcHandlePtr;
+        if (dataCompositorGC.IsAllocated == true)
+        {
+            CYNOVIA.LDM.Nodes.SoDataCompositor dataCompositor = (CYNOVIA.LDM.Nodes.SoDataCompositor)dataCompositorGC.Target;
+            int[] ids = new int[numDataSet];
+            CYNOVIA.Inventor.SbNativeArray[] inputs = new CYNOVIA.Inventor.SbNativeArray[numDataSet];
+            CYNOVIA.LDM.Nodes.SoDataCompositor.DataTypes[] types = new CYNOVIA.LDM.Nodes.SoDataCompositor.DataTypes[numDataSet];
+            for (int i = 0; i < numDataSet; i++)
+            {
+                ids[i] = vdid[i];
+                inputs[i] = new CYNOVIA.Inventor.SbNativeByteArray((byte*)inputBuffer[i]);
+                if (dataTypes != null)
+                    types[i] = (CYNOVIA.LDM.Nodes.SoDataCompositor.DataTypes)dataTypes[i];
+            }
+            CYNOVIA.Inventor.SbVec3i32 dimension = *(CYNOVIA.Inventor.SbVec3i32*)tileDimension;
+            CYNOVIA.Inventor.SbNativeByteArray output = new CYNOVIA.Inventor.SbNativeByteArray((byte*)outputBuffer);
+
+            if (dataTypes == null)
+                dataCompositor.Compose(dimension, ids, inputs, output); //SoDataCompositor::compose(...)
+            else
+                dataCompositor.Compose(dimension, ids, inputs, types, output);
+            return;
+        }
+
+        throw new System.ApplicationException();
+    }
 
     #endregion
 }

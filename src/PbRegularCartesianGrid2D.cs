@@ -6,6 +6,19 @@ using System.Runtime.CompilerServices;
 
     public partial class PbRegularCartesianGrid2D : PbGrid2D
     {
+        private void CommonConstructor(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max, bool is_data_duplicate)
+        {
+            CommonConstructor(num_x, num_y, x_min, y_min, x_max, y_max, null, is_data_duplicate);
+        }
+
+        private unsafe void CommonConstructor(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max, float[] z, bool is_data_duplicate)
+        {
+            fixed (float* z_ptr = z)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.PbRegularCartesianGrid2DNew(num_x, num_y, x_min, y_min, x_max, y_max, z_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
         #region Constructors
 
         protected internal PbRegularCartesianGrid2D(SoNetBase.ConstructorCommand c) : base(c)

@@ -16,6 +16,20 @@ using CYNOVIA.MeshViz.Data;
 	/// </dl></remarks>
 	public class PbTriangleMesh2D : PbIndexedMesh2D
 	{
+		private void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, int num_triangles, int[] triangle_index, bool is_data_duplicate)
+		{
+			CommonConstructor(num_nodes, x_nod, y_nod, null, num_triangles, triangle_index, is_data_duplicate);
+		}
+
+		private unsafe void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, int num_triangles, int[] triangle_index, bool is_data_duplicate)
+		{
+			fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+			fixed (int* index_ptr = triangle_index)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.PbTriangleMesh2DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_triangles, index_ptr, is_data_duplicate ? 1 : 0)), true);
+			}
+		}
+
 
 		#region   // section to be left unchanged by Visual Builder
 

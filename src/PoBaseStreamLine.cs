@@ -67,7 +67,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public static unsafe SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			_ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
-			global::SoNodekitCatalog* num = PoBaseStreamLine_ClassNodekitCatalog();
+			global::SoNodekitCatalog* num = Module1.PoBaseStreamLine_ClassNodekitCatalog();
 			if (num == null)
 			{
 				return null;

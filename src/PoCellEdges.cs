@@ -1,3 +1,5 @@
+namespace CYNOVIA.MeshViz.Data
+{
 using System;
 using CYNOVIA.Inventor;
 using CYNOVIA.Inventor.Fields;
@@ -7,8 +9,6 @@ using CYNOVIA.MeshViz.Data;
 using SbLinear;
 #pragma warning disable 618
 
-namespace CYNOVIA.MeshViz.Data
-{
   public class PoCellEdges : CYNOVIA.MeshViz.Data.PoCellShape
   {
     protected void InitializeManagedFields()

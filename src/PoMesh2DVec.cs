@@ -144,9 +144,9 @@ using DWORD = System.UInt32;
             base.InitializeManagedFields();
         }
         public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog() {
-            DWORD g1 = SoNetBase.ConstructorMutex;
+            _ = SoNetBase.ConstructorMutex;
             unsafe {
-                SoNodekitCatalog* internalCat_ = Module1.aedt();
+                global::SoNodekitCatalog* internalCat_ = Module1.aedt();
                 if (internalCat_ == null) {
                     return null;
                 }

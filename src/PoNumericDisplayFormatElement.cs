@@ -56,7 +56,7 @@ using CYNOVIA.VolumeViz;
 			IntPtr param0 = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 			IntPtr param1 = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
 			IntPtr param2 = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(numericDisplayFormat);
-			Module1.aenf((SoState*) param0, (SoNode*) param1, (PbNumericDisplayFormat*) param2);
+			Module1.aenf((global::SoState*) param0, (global::SoNode*) param1, (global::PbNumericDisplayFormat*) param2);
 			return;
 		}
 
@@ -65,7 +65,7 @@ using CYNOVIA.VolumeViz;
 			CYNOVIA.MeshViz.Graph.PbNumericDisplayFormat ret_val;
 			var constructorMutex = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
 			IntPtr param0 = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
-			PbNumericDisplayFormat* native_ret_val = Module1.aeng((SoState*) param0);
+			global::PbNumericDisplayFormat* native_ret_val = Module1.aeng((global::SoState*) param0);
 			if (native_ret_val == null)
 			{
 				return null;

@@ -44,7 +44,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public static unsafe new SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			_ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
-			global::SoNodekitCatalog* num = PoStreamParticleMotion_ClassNodekitCatalog();
+			global::SoNodekitCatalog* num = Module1.PoStreamParticleMotion_ClassNodekitCatalog();
 			if (num == null)
 			{
 				return null;

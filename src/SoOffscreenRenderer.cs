@@ -1023,6 +1023,50 @@ using CYNOVIA.Inventor.Nodes;
 
     [return: MarshalAs(UnmanagedType.U1)]
 
+    public unsafe bool WriteToTIFF(string fileName, SoOffscreenRenderer.TIFFCompressionModes comp)
+
+    {
+
+      IntPtr name = Marshal.StringToHGlobalAnsi(fileName);
+
+      try { return Module1.SoOffscreenRenderer_writeToTIFF((global::SoOffscreenRenderer*)m_HandleContainer.Handle.ToPointer(), (sbyte*)name.ToPointer(), (int)comp) != 0; }
+
+      finally { Marshal.FreeHGlobal(name); }
+
+    }
+
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+
+    public unsafe bool WriteToJPEG(string fileName, float quality)
+
+    {
+
+      IntPtr name = Marshal.StringToHGlobalAnsi(fileName);
+
+      try { return Module1.SoOffscreenRenderer_writeToJPEG((global::SoOffscreenRenderer*)m_HandleContainer.Handle.ToPointer(), (sbyte*)name.ToPointer(), quality) != 0; }
+
+      finally { Marshal.FreeHGlobal(name); }
+
+    }
+
+
+
+    // The native side calls back Module1.marshal_cb_add_abort_callback with this object's GCHandle
+
+    private unsafe void SetNativeAbordCallback(bool clear)
+
+    {
+
+      Module1.SoOffscreenRenderer_setAbortCallback((global::SoOffscreenRenderer*)m_HandleContainer.Handle.ToPointer(), null, clear ? null : GCHandle.ToIntPtr(m_strongReference).ToPointer());
+
+    }
+
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+
     public bool WriteToTIFF(string fileName)
 
     {

@@ -37,6 +37,14 @@ using System.Runtime.InteropServices;
 		
 		private unsafe CustomOffscreenTileObserver* m_tileObserver;
 		private System.Runtime.InteropServices.GCHandle m_weakReference;
+
+		// a caller's observer: its native observer holds the weak reference and calls TileUpdated back
+		protected unsafe SoOffscreenTileObserver()
+		{
+			m_weakReference = GCHandle.Alloc(this, GCHandleType.Weak);
+			m_tileObserver = (CustomOffscreenTileObserver*)Module1.CustomOffscreenTileObserver_new(GCHandle.ToIntPtr(m_weakReference).ToPointer());
+			SetUnmanagedHandle(new IntPtr(m_tileObserver), true);
+		}
 		
 		public abstract SoOffscreenRenderer.AbortCodes TileUpdated(SoOffscreenRenderer offscreen, SoOffscreenTileProperty tileProperty, int numTiles);
 	}

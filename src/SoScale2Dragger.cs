@@ -34,7 +34,7 @@ using CYNOVIA.Inventor.Nodekits;
 		public static unsafe SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			_ = SoNetBase.ConstructorMutex;
-			global::SoNodekitCatalog* num = SoScale2Dragger_ClassNodekitCatalog();
+			global::SoNodekitCatalog* num = global::Module1.SoScale2Dragger_ClassNodekitCatalog();
 			if (num == null)
 			{
 				return null;

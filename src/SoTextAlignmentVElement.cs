@@ -31,29 +31,29 @@ using DWORD = System.UInt32;
 			base.InitializeManagedFields();
 		}
 		public static void Set(CYNOVIA.Inventor.Misc.SoState state, AlignmentVs style) {
-			DWORD mutex = SoNetBase.ConstructorMutex;
+			object mutex = SoNetBase.ConstructorMutex;
 			unsafe {
 				IntPtr state_ptr = SoNetBase.GetUnmanagedHandle(state);
 				Module1.afkh((SoState*)state_ptr.ToPointer(), (int)style);
 			}
 		}
 		public static void Set(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode p0_Argument, AlignmentVs style) {
-			DWORD mutex = SoNetBase.ConstructorMutex;
+			object mutex = SoNetBase.ConstructorMutex;
 			unsafe {
 				IntPtr state_ptr = SoNetBase.GetUnmanagedHandle(state);
 				IntPtr p0_Argument_ptr;
 				p0_Argument_ptr = SoNetBase.GetUnmanagedHandle(p0_Argument);
-				Module1.afkf((SoState*)state_ptr.ToPointer(), (SoNode*)p0_Argument_ptr.ToPointer(), (int)style);
+				Module1.afkf((SoState*)state_ptr.ToPointer(), (global::SoNode*)p0_Argument_ptr.ToPointer(), (int)style);
 			}
 		}
 		public static SoTextAlignmentVElement.AlignmentVs GetDefault() {
-			DWORD mutex = SoNetBase.ConstructorMutex;
+			object mutex = SoNetBase.ConstructorMutex;
 			{
 				return (SoTextAlignmentVElement.AlignmentVs)Module1.afki();
 			}
 		}
 		public static SoTextAlignmentVElement.AlignmentVs Get(CYNOVIA.Inventor.Misc.SoState state) {
-			DWORD mutex = SoNetBase.ConstructorMutex;
+			object mutex = SoNetBase.ConstructorMutex;
 			unsafe {
 				IntPtr state_ptr = SoNetBase.GetUnmanagedHandle(state);
 				return (SoTextAlignmentVElement.AlignmentVs)Module1.afkg((SoState*)state_ptr.ToPointer());

@@ -101,6 +101,22 @@ namespace CYNOVIA.Inventor.Elements {
       return Get(state, out size, out numComponents, out wrapS, out wrapT, out wrapR, out model, out blendColor, 0);
     }
     
+    public static unsafe SbNativeByteArray Get(CYNOVIA.Inventor.Misc.SoState state, out SbVec3s size, out int numComponents, out int wrapS, out int wrapT, out int wrapR, out int model, out SbColor blendColor, int unit) {
+      IntPtr realInstance = SoNetBase.GetUnmanagedHandle(state);
+      SbVec3s sizeValue = default(SbVec3s);
+      SbColor blendColorValue = default(SbColor);
+      int numComponentsValue = 0, wrapSValue = 0, wrapTValue = 0, wrapRValue = 0, modelValue = 0;
+      byte* buffer = global::Module1.SoTextureImage3Element_get(((global::SoState*)(realInstance.ToPointer())), (global::SbVec3s*)&sizeValue, &numComponentsValue, &wrapSValue, &wrapTValue, &wrapRValue, &modelValue, (global::SbColor*)&blendColorValue, unit);
+      size = sizeValue;
+      numComponents = numComponentsValue;
+      wrapS = wrapSValue;
+      wrapT = wrapTValue;
+      wrapR = wrapRValue;
+      model = modelValue;
+      blendColor = blendColorValue;
+      return new SbNativeByteArray(buffer);
+    }
+
     /// <summary> Creates an element as a part of some other node.</summary>
     protected internal SoTextureImage3Element(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : 
         base(c) {

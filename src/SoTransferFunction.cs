@@ -126,7 +126,7 @@ using CYNOVIA.LDM.Nodes;
 		public unsafe bool HasTransparency()
 		{
 			IntPtr ptr = m_HandleContainer.Handle;
-			return SoTransferFunction_HasTransparency((global::SoTransferFunction*)(void*)ptr) != 0;
+			return Module1.SoTransferFunction_HasTransparency((global::SoTransferFunction*)(void*)ptr) != 0;
 		}
 
 		protected internal unsafe SoTransferFunction(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c)

@@ -244,6 +244,27 @@ using CYNOVIA.Inventor.Nodes;
 
 
 
+    // the native side calls back this clipboard's InvokeClipboardCB through its weak reference
+    public unsafe void Paste(SbTime eventTime, ClipboardPasteCB cb, Object userData)
+
+    {
+
+      Int64 arg1 = 0;
+
+      Int64 arg2 = 0;
+
+      eventTime.GetValue(ref arg1, ref arg2);
+
+      this.cpCB = cb;
+
+      this.cpUserData = userData;
+
+      Module1.SoWinClipboard_paste((global::SoWinClipboard*)m_HandleContainer.Handle.ToPointer(), arg1, ((IntPtr)this.m_weakReference).ToPointer());
+
+    }
+
+
+
     internal void InvokeClipboardCB(SoPathList pathList)
 
     {

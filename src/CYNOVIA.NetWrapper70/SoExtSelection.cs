@@ -169,7 +169,7 @@ using CYNOVIA.Inventor.Elements;
 		{
 		}
 
-		unsafe protected internal SoExtSelection(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal SoExtSelection(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try
@@ -334,6 +334,22 @@ using CYNOVIA.Inventor.Elements;
 			cs_var0 = (cb == null) ? ((byte)0) : ((byte)1);
 			byte tmp0 = cs_var0;
 			RegisterNativePointCB(tmp0 != 0);
+		}
+
+		// hand the native side this selection's weak handle as the user data of its filter callbacks, or clear it
+		private unsafe void RegisterNativeTriangleCB(bool register)
+		{
+			Module1.SoExtSelection_setTriangleFilterCallback((global::SoExtSelection*)m_HandleContainer.Handle.ToPointer(), register ? GCHandle.ToIntPtr(m_weakReference).ToPointer() : null);
+		}
+
+		private unsafe void RegisterNativeLineCB(bool register)
+		{
+			Module1.SoExtSelection_setLineSegmentFilterCallback((global::SoExtSelection*)m_HandleContainer.Handle.ToPointer(), register ? GCHandle.ToIntPtr(m_weakReference).ToPointer() : null);
+		}
+
+		private unsafe void RegisterNativePointCB(bool register)
+		{
+			Module1.SoExtSelection_setPointFilterCallback((global::SoExtSelection*)m_HandleContainer.Handle.ToPointer(), register ? GCHandle.ToIntPtr(m_weakReference).ToPointer() : null);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ using CYNOVIA.Inventor.Elements;
 		public CYNOVIA.Inventor.Fields.SoSFEnum renderStyle;
 
 		/// <summary>
-		/// Disposes the object. See <see cref="CYNOVIA.Inventor.Elements.SoNetBase.DisposeInternal"/> for details.
+		/// Disposes the object. See <see cref="CYNOVIA.Inventor.SoNetBase.DisposeInternal"/> for details.
 		/// </summary>
 		public void Dispose()
 		{
@@ -60,7 +60,7 @@ using CYNOVIA.Inventor.Elements;
 		/// </summary>
 		public static int GetCurrNumFontCaches()
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				return Module1.ahpt();
 			}
@@ -71,7 +71,7 @@ using CYNOVIA.Inventor.Elements;
 		/// </summary>
 		public static void ClearFontNameCache()
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				Module1.ahpy();
 			}
@@ -83,7 +83,7 @@ using CYNOVIA.Inventor.Elements;
 		public static void EnableMCSJapaneseSF([MarshalAs(UnmanagedType.U1)]
 		bool flag)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				int flagValue;
 				flagValue = (flag == false) ? (0) : (1);
@@ -97,7 +97,7 @@ using CYNOVIA.Inventor.Elements;
 		/// <remarks>Same as EnableMCSJapaneseSF(true).</remarks>
 		public static void EnableMCSJapaneseSF()
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				Module1.ahpp(1);
 			}
@@ -108,7 +108,7 @@ using CYNOVIA.Inventor.Elements;
 		{
 		}
 
-		unsafe protected internal SoFont(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal SoFont(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try
@@ -136,7 +136,7 @@ using CYNOVIA.Inventor.Elements;
 		/// </summary>
 		public static int GetNumFontCaches()
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				return Module1.ahps();
 			}
@@ -147,7 +147,7 @@ using CYNOVIA.Inventor.Elements;
 		/// </summary>
 		public static void SetNumFontCaches(int maxNumCaches)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				Module1.ahpr(maxNumCaches);
 			}
@@ -160,7 +160,7 @@ using CYNOVIA.Inventor.Elements;
 		public static bool IsMCSJapaneseSFEnabled()
 		{
 			bool __result0;
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
 				int cs_result;
 				cs_result = (Module1.ahpq() == 0) ? (0) : (1);
@@ -175,6 +175,21 @@ using CYNOVIA.Inventor.Elements;
 		public static void GetAvailableFonts(out string[] strings)
 		{
 			GetAvailableFonts(out strings, false);
+		}
+
+		/// <summary>
+		/// Retrieves the available fonts (the native list of font names); forceNew asks the font server again.
+		/// </summary>
+		public static unsafe void GetAvailableFonts(out string[] strings, bool forceNew)
+		{
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
+			{
+				void* fonts = Module1.SoFont_getAvailableFonts(forceNew ? 1 : 0);
+				int count = (fonts == null) ? 0 : Module1.SbPList_getLength(fonts);
+				strings = new string[count];
+				for (int i = 0; i < count; i++)
+					strings[i] = new string(Module1.SbString_getString(*Module1.SbPList_get(fonts, i)));
+			}
 		}
 
 		/// <summary>

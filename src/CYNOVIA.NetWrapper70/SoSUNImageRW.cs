@@ -18,7 +18,7 @@ using CYNOVIA.Inventor.Elements;
 		{
 		}
 
-		protected internal SoSUNImageRW(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		protected internal SoSUNImageRW(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try

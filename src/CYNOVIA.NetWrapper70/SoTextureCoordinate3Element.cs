@@ -29,9 +29,9 @@ using System.Runtime.InteropServices;
 		/// <returns>Returns texture coordinates type for the current texture unit</returns>
 		public static CoordTypes GetType(CYNOVIA.Inventor.Misc.SoState state)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
-				IntPtr obj_state = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(state);
+				IntPtr obj_state = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 				unsafe
 				{
 					return (CoordTypes)Module1.afkv((global::SoState*)obj_state.ToPointer(), 0);
@@ -47,9 +47,9 @@ using System.Runtime.InteropServices;
 		/// <returns>Returns texture coordinates type for specified texture unit</returns>
 		public static CoordTypes GetType(CYNOVIA.Inventor.Misc.SoState state, int unit)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
-				IntPtr obj_state = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(state);
+				IntPtr obj_state = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 				unsafe
 				{
 					return (CoordTypes)Module1.afkv((global::SoState*)obj_state.ToPointer(), unit);
@@ -261,10 +261,10 @@ using System.Runtime.InteropServices;
 		/// <param name="node">Node in specified state for texture coordinate element set to default</param>
 		public static void SetDefault(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode node)
 		{
-			lock (CYNOVIA.Inventor.Elements.SoNetBase.ConstructorMutex)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
-				IntPtr obj_state = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(state);
-				IntPtr obj_node = CYNOVIA.Inventor.Elements.SoNetBase.GetUnmanagedHandle(node);
+				IntPtr obj_state = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
+				IntPtr obj_node = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
 				unsafe
 				{
 					Module1.afks((global::SoState*)obj_state.ToPointer(), (global::SoNode*)obj_node.ToPointer());
@@ -277,7 +277,7 @@ using System.Runtime.InteropServices;
 		{
 		}
 
-		protected internal SoTextureCoordinate3Element(IntPtr obj, CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.Elements.SoNetBase.ConstructorCommand.DontCreateInstance)
+		protected internal SoTextureCoordinate3Element(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool proceedFinally = false;
 			try

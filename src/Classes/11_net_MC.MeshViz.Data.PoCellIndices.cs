@@ -29,7 +29,7 @@ using CYNOVIA.Inventor.Fields;
         public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
-            global::SoNodekitCatalog* val = PoCellIndices_getClassNodekitCatalog();
+            global::SoNodekitCatalog* val = Module1.PoCellIndices_getClassNodekitCatalog();
             if (((void*)val) == null)
             {
                 return null;

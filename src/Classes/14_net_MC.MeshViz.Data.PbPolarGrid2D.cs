@@ -14,6 +14,19 @@ using CYNOVIA.Inventor.Fields;
 
     public unsafe partial class PbPolarGrid2D : PbGrid2D
     {
+        private void CommonConstructor(int num_r, int num_t, float[] r, float[] t, bool is_data_duplicate)
+        {
+            CommonConstructor(num_r, num_t, r, t, null, is_data_duplicate);
+        }
+
+        private void CommonConstructor(int num_r, int num_t, float[] r, float[] t, float[] z, bool is_data_duplicate)
+        {
+            fixed (float* r_ptr = r, t_ptr = t, z_ptr = z)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.PbPolarGrid2DNew(num_r, num_t, r_ptr, t_ptr, z_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
 
         protected override void InitializeManagedFields()
         {
@@ -107,7 +120,7 @@ using CYNOVIA.Inventor.Fields;
                 {
                     IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle((SoNetBase)mesh);
                     IntPtr handle = dst.m_HandleContainer.Handle;
-                    PbPolarGrid2D_operator_assign__SWIG_4((global::PbPolarGrid2D*)(void*)handle, (global::PbPolarGrid2D*)(void*)unmanagedHandle);
+                    Module1.PbPolarGrid2D_operator_assign__SWIG_4((global::PbPolarGrid2D*)(void*)handle, (global::PbPolarGrid2D*)(void*)unmanagedHandle);
                 }
             }
         }

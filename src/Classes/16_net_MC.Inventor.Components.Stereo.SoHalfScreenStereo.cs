@@ -70,7 +70,7 @@ using CYNOVIA.Inventor.Base;
             {
                 {
                     IntPtr handle = this.m_HandleContainer.Handle;
-                    return (SoHalfScreenStereo.HalfScreenModes)SoHalfScreenStereo_getHalfScreenMode((global::SoHalfScreenStereo*)(void*)handle);
+                    return (SoHalfScreenStereo.HalfScreenModes)Module1.SoHalfScreenStereo_getHalfScreenMode((global::SoHalfScreenStereo*)(void*)handle);
                 }
             }
         }
@@ -81,7 +81,7 @@ using CYNOVIA.Inventor.Base;
                 {
                     IntPtr handle = this.m_HandleContainer.Handle;
                     int num = (int)mode;
-                    SoHalfScreenStereo_setHalfScreenMode((global::SoHalfScreenStereo*)(void*)handle, num);
+                    Module1.SoHalfScreenStereo_setHalfScreenMode((global::SoHalfScreenStereo*)(void*)handle, num);
                 }
             }
         }

@@ -35,7 +35,7 @@ using CYNOVIA.Inventor.Fields;
         public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
-            global::SoNodekitCatalog* val = PoStreamLineMotion_getClassNodekitCatalog();
+            global::SoNodekitCatalog* val = Module1.PoStreamLineMotion_getClassNodekitCatalog();
             if (((void*)val) == null)
             {
                 return null;

@@ -30,18 +30,18 @@ using CYNOVIA.Inventor.Nodes;
             PoMeshCrossSection.CrossSectionMethods method = 0;
             global::PoMeshCrossSection* handle = (global::PoMeshCrossSection*)(void*)this.m_HandleContainer.Handle;
             int num = (int)method;
-            PoMeshCrossSection_setCrossSectionMethod__SWIG_0(handle, num);
+            Module1.PoMeshCrossSection_setCrossSectionMethod__SWIG_0(handle, num);
         }
         public void SetCrossSectionMethod(PoMeshCrossSection.CrossSectionMethods method)
         {
             global::PoMeshCrossSection* handle = (global::PoMeshCrossSection*)(void*)this.m_HandleContainer.Handle;
             int num = (int)method;
-            PoMeshCrossSection_setCrossSectionMethod__SWIG_0(handle, num);
+            Module1.PoMeshCrossSection_setCrossSectionMethod__SWIG_0(handle, num);
         }
         public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
-            global::SoNodekitCatalog* val = PoMeshCrossSection_getClassNodekitCatalog();
+            global::SoNodekitCatalog* val = Module1.PoMeshCrossSection_getClassNodekitCatalog();
             if (((void*)val) == null)
             {
                 return null;

@@ -21,6 +21,15 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
     */
     public unsafe partial class PbHexahedronMesh3D : PbIndexedMesh3D
     {
+        private void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, int num_hexahedrons, int[] hexahedron_index, bool is_data_duplicate)
+        {
+            fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+            fixed (int* index_ptr = hexahedron_index)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.PbHexahedronMesh3DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_hexahedrons, index_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
         protected void InitializeManagedFields()
         {
             base.InitializeManagedFields();

@@ -24,6 +24,15 @@ using SoNetBase = CYNOVIA.Inventor.SoNetBase;
     */
     public partial class PbIndexedMesh3D : PbMesh3D
     {
+        private unsafe void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, int num_cells, int[] cell_index, int[] cell_type, bool is_data_duplicate)
+        {
+            fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+            fixed (int* index_ptr = cell_index, type_ptr = cell_type)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.PbIndexedMesh3DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_cells, index_ptr, type_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
 
         protected void InitializeManagedFields()
         {

@@ -7,6 +7,20 @@ using System.ComponentModel;
 using System;
 	public partial class PbQuadrangleMesh2D : PbIndexedMesh2D
 	{
+		private void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, int num_quadrangles, int[] quadrangle_index, bool is_data_duplicate)
+		{
+			CommonConstructor(num_nodes, x_nod, y_nod, null, num_quadrangles, quadrangle_index, is_data_duplicate);
+		}
+
+		private unsafe void CommonConstructor(int num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, int num_quadrangles, int[] quadrangle_index, bool is_data_duplicate)
+		{
+			fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+			fixed (int* index_ptr = quadrangle_index)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.PbQuadrangleMesh2DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_quadrangles, index_ptr, is_data_duplicate ? 1 : 0)), true);
+			}
+		}
+
 		protected void InitializeManagedFields()
 		{
 			base.InitializeManagedFields();

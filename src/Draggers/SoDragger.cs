@@ -119,6 +119,18 @@ public object userData;
 			base.InitializeManagedFields();
 		}
 
+		// hands the native dragger this wrapper's weak handle with the trampolines of its four callback kinds
+		protected override unsafe void OnUnmanagedHandleSet()
+		{
+			base.OnUnmanagedHandleSet();
+			global::SoDragger* dragger = (global::SoDragger*)m_HandleContainer.Handle.ToPointer();
+			void* userData = System.Runtime.InteropServices.GCHandle.ToIntPtr(m_weakReference).ToPointer();
+			global::Module1.SoDragger_addStartCallback(dragger, (void*)(delegate*<void*, global::SoDragger*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_start_callback, userData);
+			global::Module1.SoDragger_addMotionCallback(dragger, (void*)(delegate*<void*, global::SoDragger*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_motion_callback, userData);
+			global::Module1.SoDragger_addValueChangedCallback(dragger, (void*)(delegate*<void*, global::SoDragger*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_value_changed_callback, userData);
+			global::Module1.SoDragger_addFinishCallback(dragger, (void*)(delegate*<void*, global::SoDragger*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_finish_callback, userData);
+		}
+
 		public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			_ = SoNetBase.ConstructorMutex;

@@ -77,7 +77,7 @@ namespace CYNOVIA.Inventor.Draggers
 				return null;
 
 			System.IntPtr returnValuePtr = new System.IntPtr(returnValue);
-			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)global::PanObjectManager.GetManagedObjectFor(returnValuePtr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));
+			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(returnValuePtr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));
 		}
 
 

@@ -25,6 +25,14 @@ namespace CYNOVIA.Inventor.Elements
             return Get(state, 0);
         }
 
+        public unsafe static SoTexture2Transform Get(SoState state, int unit)
+        {
+            object constructorMutex = SoNetBase.ConstructorMutex;
+            IntPtr unmanagedHandle = SoNetBase.GetUnmanagedHandle(state);
+            global::SoNode* node = Module1.SoTextureTransformElement_get((global::SoState*) unmanagedHandle.ToPointer(), unit);
+            return (node == null) ? null : (SoTexture2Transform) PanObjectManager.GetManagedObjectFor(new IntPtr(node), typeof(SoTexture2Transform));
+        }
+
         protected internal SoTextureTransformElement(SoNetBase.ConstructorCommand c) : base(c)
         {
         }

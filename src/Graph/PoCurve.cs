@@ -22,6 +22,15 @@ using CYNOVIA.Inventor.Sound;
 using CYNOVIA.Inventor.VRMLnodes;
 	public partial class PoCurve : PoGraphMaster
 	{
+		private unsafe void CommonConstructor(CYNOVIA.Inventor.SbVec2f[] _point, CurveReps curveRep)
+		{
+			fixed (CYNOVIA.Inventor.SbVec2f* point_ptr = _point)
+			{
+				SetUnmanagedHandle(new System.IntPtr(global::Module1.PoCurve_New(_point.Length, (float*)point_ptr, (int)curveRep)), true);
+			}
+			InitializeManagedFields();
+		}
+
 		public enum CurveReps
 		{
 			CURVE_STAIRS_2Y = 8,

@@ -6,6 +6,14 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 
 public partial class PoErrorCurve : PoGraphMaster {
+    private unsafe void CommonConstructor(SbVec2f[] _point, float[] _lowY, float[] _highY, VariationTypes type, ErrorCurveReps errorCurveRep) {
+        fixed (SbVec2f* point_ptr = _point)
+        fixed (float* low_ptr = _lowY, high_ptr = _highY) {
+            SetUnmanagedHandle(new System.IntPtr(global::Module1.PoErrorCurve_New(_point.Length, (float*)point_ptr, low_ptr, high_ptr, (int)type, (int)errorCurveRep)), true);
+        }
+        InitializeManagedFields();
+    }
+
 
     #region Nested Type(s)
 

@@ -88,6 +88,18 @@ using CYNOVIA.Inventor;
 
 		// GENMASTER CODE END
 
+		private unsafe void PoXtLegendEditorDispose(bool disposingManaged)
+		{
+			if (m_weakReference.IsAllocated)
+			{
+				global::Module1.PoXtLegendEditor_addLegendChangedCallback((global::PoXtLegendEditor *)m_HandleContainer.Handle, null);
+				System.Threading.Monitor.Enter(PanReferenceManager.Instance);
+				PanReferenceManager.Instance.RemoveWeakReference(GCHandle.ToIntPtr(m_weakReference));
+				m_weakReference.Free();
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		protected override void InitializeManagedFields()
 		{
 			// GENMASTER CODE START

@@ -157,6 +157,13 @@ using CYNOVIA.Inventor.Fields;
 			Module1.ahoz(value, p0_Argument2);
 		}
 
+		private void ExtraConstructor()
+		{
+			m_loadStartCBWithUserData = new Hashtable();
+			m_loadFinishCBWithUserData = new Hashtable();
+			m_unloadCBWithUserData = new Hashtable();
+		}
+
 		protected internal SoExtTexture2(SoNetBase.ConstructorCommand c)
 			: base(c)
 		{

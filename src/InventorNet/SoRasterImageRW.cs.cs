@@ -45,6 +45,11 @@ using CYNOVIA.Inventor;
 		{
 			return Write(rasterImage, xPos, 0);
 		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Write(CYNOVIA.Inventor.Image.SbRasterImage rasterImage, uint xPos, uint yPos)
+		{
+			return Module1.SoRasterImageRW_write((global::SoRasterImageRW*)m_HandleContainer.Handle.ToPointer(), (global::SbRasterImage*)SoNetBase.GetUnmanagedHandle(rasterImage).ToPointer(), xPos, yPos) != 0;
+		}
 		// GENMASTER CODE END
 
 		protected internal SoRasterImageRW(SoNetBase.ConstructorCommand c):base(c)

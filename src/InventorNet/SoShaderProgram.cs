@@ -26,6 +26,22 @@ using CYNOVIA.Inventor.Fields;
         public CYNOVIA.Inventor.Nodes.SoVertexShader SetVertexShader( int pos, [In] System.String filenameOrSource) { return SetVertexShader(pos,filenameOrSource,SoShaderObject.SourceTypes.FILENAME); }
         public CYNOVIA.Inventor.Nodes.SoFragmentShader SetFragmentShader( int pos, [In] System.String filenameOrSource) { return SetFragmentShader(pos,filenameOrSource,SoShaderObject.SourceTypes.FILENAME); }
 
+        // Sets the shader object at pos (a new shader node with this source) and returns it.
+        public CYNOVIA.Inventor.Nodes.SoVertexShader SetVertexShader( int pos, [In] System.String filenameOrSource, SoShaderObject.SourceTypes sourceType) {
+            IntPtr source = Marshal.StringToHGlobalAnsi(filenameOrSource);
+            try {
+                global::SoVertexShader* shader = Module1.SoShaderProgram_setVertexShader((global::SoShaderProgram*)m_HandleContainer.Handle.ToPointer(), pos, (sbyte*)source, (int)sourceType);
+                return (shader == null) ? null : (CYNOVIA.Inventor.Nodes.SoVertexShader)PanObjectManager.GetManagedObjectFor(new IntPtr(shader), typeof(CYNOVIA.Inventor.Nodes.SoVertexShader));
+            } finally { Marshal.FreeHGlobal(source); }
+        }
+        public CYNOVIA.Inventor.Nodes.SoFragmentShader SetFragmentShader( int pos, [In] System.String filenameOrSource, SoShaderObject.SourceTypes sourceType) {
+            IntPtr source = Marshal.StringToHGlobalAnsi(filenameOrSource);
+            try {
+                global::SoFragmentShader* shader = Module1.SoShaderProgram_setFragmentShader((global::SoShaderProgram*)m_HandleContainer.Handle.ToPointer(), pos, (sbyte*)source, (int)sourceType);
+                return (shader == null) ? null : (CYNOVIA.Inventor.Nodes.SoFragmentShader)PanObjectManager.GetManagedObjectFor(new IntPtr(shader), typeof(CYNOVIA.Inventor.Nodes.SoFragmentShader));
+            } finally { Marshal.FreeHGlobal(source); }
+        }
+
         protected internal SoShaderProgram(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base (c) {
         }
         protected internal SoShaderProgram(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {

@@ -319,6 +319,11 @@ using System.Runtime.InteropServices;
 		    this.raUserData   = null;
 		}
 
+		// the native volume render's abort callback: set while a managed callback is set, removed otherwise
+		private unsafe void SetNativeAbordCallback([MarshalAs(UnmanagedType.U1)] bool setNull) {
+		    global::Module1.adgo((global::SoVolumeRender*)m_HandleContainer.Handle.ToPointer(), setNull ? 0 : 1, 0);
+		}
+
 		// This function is here because this allows access to cb, without
 		// having to go thru public properties.
 		internal AbortCodes InvokeAbortCallback(int totalElements, int thisElement) {

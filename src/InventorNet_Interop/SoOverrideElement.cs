@@ -955,7 +955,7 @@ using System.Runtime.InteropServices;
 		{
 		}
 
-		protected internal unsafe SoOverrideElement(nint obj, SoNetBase.ConstructorCommand c)
+		protected internal unsafe SoOverrideElement(IntPtr obj, SoNetBase.ConstructorCommand c)
 			: base(SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool flag = false;

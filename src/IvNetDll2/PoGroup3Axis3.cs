@@ -56,6 +56,24 @@ using CYNOVIA.VolumeViz.Nodes;
         public CYNOVIA.Inventor.Fields.SoSFString zTitle;
         
         
+        private unsafe void CommonConstructor(CYNOVIA.Inventor.SbVec3f _start, CYNOVIA.Inventor.SbVec3f _end, PoGroup3Axis3.AxisTypes _xAxisType, PoGroup3Axis3.AxisTypes _yAxisType, PoGroup3Axis3.AxisTypes _zAxisType, PoGroup3Axis3.AxisNames vertAxis, string xTtle, string yTtle, string zTtle)
+        {
+            IntPtr x = Marshal.StringToHGlobalAnsi(xTtle);
+            IntPtr y = Marshal.StringToHGlobalAnsi(yTtle);
+            IntPtr z = Marshal.StringToHGlobalAnsi(zTtle);
+            try
+            {
+                SetUnmanagedHandle(new IntPtr(global::Module1.PoGroup3Axis3_New(_start.x, _start.y, _start.z, _end.x, _end.y, _end.z, (int)_xAxisType, (int)_yAxisType, (int)_zAxisType, (int)vertAxis, (sbyte*)x, (sbyte*)y, (sbyte*)z)), true);
+                InitializeManagedFields();
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(x);
+                Marshal.FreeHGlobal(y);
+                Marshal.FreeHGlobal(z);
+            }
+        }
+
         #region member wrapping functions		
         // member wrapping function
         public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog() 

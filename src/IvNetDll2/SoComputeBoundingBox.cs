@@ -91,13 +91,13 @@ using CYNOVIA.VolumeViz.Nodes;
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
             this.path = new CYNOVIA.Inventor.Fields.SoSFPath(new IntPtr(p.ToInt32() + 120), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.min = new CYNOVIA.Inventor.SoEngineOutput(new IntPtr(p.ToInt32() + 160), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.min = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 160), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.max = new CYNOVIA.Inventor.SoEngineOutput(new IntPtr(p.ToInt32() + 200), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.max = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 200), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.boxCenter = new CYNOVIA.Inventor.SoEngineOutput(new IntPtr(p.ToInt32() + 240), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.boxCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 240), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.objectCenter = new CYNOVIA.Inventor.SoEngineOutput(new IntPtr(p.ToInt32() + 280), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.objectCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 280), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

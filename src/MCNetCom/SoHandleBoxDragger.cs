@@ -78,7 +78,7 @@ using CYNOVIA.Inventor.Fields;
 
         //
         // Static methods
-        public unsafe static SoNodekitCatalog GetClassNodekitCatalog()
+        public unsafe static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
         {
             lock (SoNetBase.ConstructorMutex)
             {
@@ -89,7 +89,7 @@ using CYNOVIA.Inventor.Fields;
                     return null;
 
                 IntPtr ptr = new IntPtr(cRetVal);
-                return PanObjectManager.GetManagedObjectFor(ptr, typeof(SoNodekitCatalog)) as SoNodekitCatalog;
+                return PanObjectManager.GetManagedObjectFor(ptr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
             }
         }
 

@@ -11,6 +11,28 @@ namespace CYNOVIA.MeshViz.Graph
 
     public partial class PoLabelField : PoGraphMaster
     {
+        private unsafe void CommonConstructor(SbVec2f[] _point, string[] _string, float[] _value, float _fontSize, ConcatTypes type, Justifications _justification, VerticalJustifications _vertJustification)
+        {
+            System.IntPtr[] strings = new System.IntPtr[_string.Length];
+            for (int i = 0; i < _string.Length; i++)
+                strings[i] = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(_string[i]);
+            try
+            {
+                fixed (SbVec2f* point_ptr = _point)
+                fixed (System.IntPtr* string_ptr = strings)
+                fixed (float* value_ptr = _value)
+                {
+                    SetUnmanagedHandle(new System.IntPtr(global::Module1.PoLabelField_New(_point.Length, (float*)point_ptr, (sbyte**)string_ptr, value_ptr, _fontSize, (int)type, (int)_justification, (int)_vertJustification)), true);
+                }
+                InitializeManagedFields();
+            }
+            finally
+            {
+                foreach (System.IntPtr str in strings)
+                    System.Runtime.InteropServices.Marshal.FreeHGlobal(str);
+            }
+        }
+
         private GCHandle m_setFormat_format_StrongReference;
         public SoMFVec2f point;
         public SoMFString stringField;

@@ -76,6 +76,14 @@ using CYNOVIA.Inventor.VRMLnodes;
 
 	public partial class PbCartesianGrid3D : PbGrid3D
 	{
+		private unsafe void CommonConstructor(int num_x, int num_y, int num_z, float[] xnod, float[] ynod, float[] znod, bool is_data_duplicate)
+		{
+			fixed (float* x_ptr = xnod, y_ptr = ynod, z_ptr = znod)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.PbCartesianGrid3DNew(num_x, num_y, num_z, x_ptr, y_ptr, z_ptr, is_data_duplicate ? 1 : 0)), true);
+			}
+		}
+
 		#region "Methods"
 
 		protected void InitializeManagedFields()

@@ -25,6 +25,12 @@ using CYNOVIA.Inventor.VRMLnodes;
 
 	public partial class PoLinearAxis : PoCartesianAxis
 	{
+		private unsafe void CommonConstructor(SbVec3f _start, float _end, PoCartesianAxis.Types _type, float _step)
+		{
+			SetUnmanagedHandle(new System.IntPtr(global::Module1.PoLinearAxis_New(_start.x, _start.y, _start.z, _end, (int)_type, _step)), true);
+			InitializeManagedFields();
+		}
+
 		#region "Types"
 
 		public enum GradFits

@@ -60,6 +60,10 @@ using System;
 		{
 			SetGeometry(num_x, num_y, xn, yn, (float[])null);
 		}
+		public void SetGeometry(int num_x, int num_y, float[] xn, float[] yn, float[] v)
+		{
+			mesh.SetGeometry(num_x, num_y, xn, yn, v);
+		}
 
 
 		protected internal PoParalCartesianGrid2D(SoNetBase.ConstructorCommand c) : base(c)

@@ -30,6 +30,10 @@ using CYNOVIA.MeshViz.FileObjects;
         {
             this.SetGeometry(num_r, num_t, r, t, (Single[]) null);
         }
+        public void SetGeometry(Int32 num_r, Int32 num_t, Single[] r, Single[] t, Single[] v)
+        {
+            this.mesh.SetGeometry(num_r, num_t, r, t, v);
+        }
         protected internal PoPolarGrid2D(SoNetBase.ConstructorCommand c): base(c)
         {
         }

@@ -113,6 +113,24 @@ namespace CYNOVIA.Inventor.Projectors
 			base.InitializeManagedFields();
 		}
 
+		private unsafe void CommonConstructor(bool orientToEye)
+		{
+			lock (ConstructorMutex)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.SbCylinderSheetProjector_new(null, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
+
+		private unsafe void CommonConstructor(SbCylinder cylinder, bool orientToEye)
+		{
+			lock (ConstructorMutex)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.SbCylinderSheetProjector_new((global::SbCylinder*)&cylinder, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
+
 		protected internal SbCylinderSheetProjector( SoNetBase.ConstructorCommand  c )
 			: base(c)
 		{

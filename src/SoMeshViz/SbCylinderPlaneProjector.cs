@@ -11,6 +11,24 @@ namespace CYNOVIA.Inventor.Projectors
             base.InitializeManagedFields();
         }
 
+        private unsafe void CommonConstructor(float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbCylinderPlaneProjector_new(null, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
+        private unsafe void CommonConstructor(SbCylinder cylinder, float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbCylinderPlaneProjector_new((global::SbCylinder*)&cylinder, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
         public SbCylinderPlaneProjector() : base(SoNetBase.ConstructorCommand.DontCreateInstance)
         {
             bool flag = false;

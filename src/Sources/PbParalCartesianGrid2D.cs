@@ -6,6 +6,19 @@ namespace CYNOVIA.MeshViz.Data
 
 	public class PbParalCartesianGrid2D : PbCartesianGrid2D
 	{
+		private void CommonConstructor(int num_x, int num_y, float[] x, float[] y, bool is_data_duplicate)
+		{
+			CommonConstructor(num_x, num_y, x, y, null, is_data_duplicate);
+		}
+
+		private unsafe void CommonConstructor(int num_x, int num_y, float[] x, float[] y, float[] z, bool is_data_duplicate)
+		{
+			fixed (float* x_ptr = x, y_ptr = y, z_ptr = z)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.PbParalCartesianGrid2DNew(num_x, num_y, x_ptr, y_ptr, z_ptr, is_data_duplicate ? 1 : 0)), true);
+			}
+		}
+
 		protected void InitializeManagedFields() 
 		{
 			base.InitializeManagedFields();

@@ -9,7 +9,7 @@ using CYNOVIA.Inventor.Fields;
 		protected unsafe void InitializeManagedFields()
 		{
 			nint num = m_HandleContainer.Handle;
-			rgb = new SoMFColor(new IntPtr(unchecked((void*)((nint)num.ToPointer() + 208))), SoNetBase.ConstructorCommand.CreateFromInstance);
+			rgb = new SoMFColor(new IntPtr(unchecked((void*)((nint)((IntPtr)num).ToPointer() + 208))), SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();
 		}
 		protected internal SoBaseColor(SoNetBase.ConstructorCommand c) : base(c)
@@ -23,7 +23,7 @@ using CYNOVIA.Inventor.Fields;
 				IntPtr unmanagedHandle = new IntPtr(obj.ToPointer());
 				SetUnmanagedHandle(unmanagedHandle, false);
 				nint num = m_HandleContainer.Handle;
-				rgb = new SoMFColor(new IntPtr(unchecked((void*)((nint)num.ToPointer() + 208))), SoNetBase.ConstructorCommand.CreateFromInstance);
+				rgb = new SoMFColor(new IntPtr(unchecked((void*)((nint)((IntPtr)num).ToPointer() + 208))), SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 				flag = true;
 			}

@@ -7,6 +7,15 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 	public partial class PoArrow : PoGraphMaster
 	{
+		private unsafe void CommonConstructor(SbVec2f[] _point, PoArrow.PatternTypes startType, PoArrow.PatternTypes endType, float _patternWidth, float _patternHeight)
+		{
+			fixed (SbVec2f* point_ptr = _point)
+			{
+				SetUnmanagedHandle(new System.IntPtr(global::Module1.PoArrow_New(_point.Length, (float*)point_ptr, (int)startType, (int)endType, _patternWidth, _patternHeight)), true);
+			}
+			InitializeManagedFields();
+		}
+
 		public enum PatternTypes
 		{
 			DIRECT_TRIANGLE = 1,
@@ -145,7 +154,7 @@ using CYNOVIA.Inventor.Nodekits;
 				return null;
 			}
 			IntPtr obj = new IntPtr((void*)ptr);
-			return PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
+			return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
 		}
 
 		public void FinalizeArrow()

@@ -59,7 +59,7 @@ using CYNOVIA.Inventor.Nodekits;
 				return null;
 			}
 			IntPtr obj = new IntPtr((void*)ptr);
-			return PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
+			return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
 		}
 
 		public void FinalizeCircleArc3CtrTwoPts()

@@ -8,6 +8,22 @@ using CYNOVIA.Inventor.Fields;
 using CYNOVIA.Inventor.Nodekits;
 	public partial class PoGroup2Axis : PoBaseAxis
 	{
+		private unsafe void CommonConstructor(SbVec2f _start, SbVec2f _end, PoGroup2Axis.AxisTypes _xAxisType, PoGroup2Axis.AxisTypes _yAxisType, string xTitle, string yTitle)
+		{
+			System.IntPtr x = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(xTitle);
+			System.IntPtr y = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(yTitle);
+			try
+			{
+				SetUnmanagedHandle(new System.IntPtr(global::Module1.PoGroup2Axis_New(_start.x, _start.y, _end.x, _end.y, (int)_xAxisType, (int)_yAxisType, (sbyte*)x, (sbyte*)y)), true);
+				InitializeManagedFields();
+			}
+			finally
+			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(x);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(y);
+			}
+		}
+
 		public enum AxisTypes
 		{
 			LINEAR,
@@ -48,7 +64,7 @@ using CYNOVIA.Inventor.Nodekits;
 				return null;
 			}
 			IntPtr obj = new IntPtr((void*)ptr);
-			return PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
+			return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
 		}
 
 		protected internal PoGroup2Axis(SoNetBase.ConstructorCommand c) : base(c)

@@ -43,6 +43,7 @@ internal class SoWWWAnchorNative : Module1 { }
 internal class SoVRMLVisibilitySensorNative : Module1 { }
 internal class SoPbIndexedMesh2DNative : Module1 { }
 internal class SbLineProjectorNative : Module1 { }
+internal class SoNodekitCatalogHelper : Module1 { }
 namespace MC { internal class Inventor2005Wrapper : global::Module1 { } }
 namespace MCNetMgdGlueNet { internal class Module1 : global::Module1 { } }
 namespace Export { internal class MC90 : global::Module1 { } }

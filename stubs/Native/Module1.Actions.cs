@@ -88,6 +88,9 @@ internal unsafe partial class Module1
 	internal static void SoAnnoText3RenderPrintElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoAnnoText3RenderPrintElement.Value", p1); }
 	internal static void SoBBoxModelMatrixElement_reset(global::SoState* p0, global::SoNode* p1) { }
 	internal static float SoComplexityElement_getDefault_0() { return KeptValue<float>(null, "SoComplexityElement.Default_0"); }
+	internal static float SoComplexityElement_get_0(void* p0) { return 0; }
+	internal static void SoComplexityElement_set_0(void* p0, float p1) { KeepArgs(null, "SoComplexityElement.0", Ptr(p0), p1); }
+	internal static void SoComplexityElement_set_1(void* p0, void* p1, float p2) { KeepArgs(null, "SoComplexityElement.1", Ptr(p0), Ptr(p1), p2); }
 	internal static int SoConeDetailGetPart(global::SoConeDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoCubeDetail_getPart(global::SoCubeDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoCylinderDetail_getPart(global::SoCylinderDetail* p0) { return KeptValue<int>(p0, "Part"); }
@@ -125,15 +128,14 @@ internal unsafe partial class Module1
 	internal static global::SoPickedPoint* SoHandleEventAction_getPickedPoint_(global::SoHandleEventAction* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint_"); }
 	internal static global::SbViewportRegion* SoHandleEventAction_getViewportRegion_(global::SoHandleEventAction* p0) { return (global::SbViewportRegion*)KeptBytes(p0, "ViewportRegion_", 48); }
 	internal static int SoHandleEventAction_isHandled_(global::SoHandleEventAction* p0) { return KeptValue<int>(p0, "Handled_"); }
-	internal static void SoHandleEventAction_releaseGrabber_(global::SoHandleEventAction* p0) { }
-	internal static void SoHandleEventAction_setEvent_SO_EVENT(global::SoHandleEventAction* p0, global::SoEvent* p1) { Keep(p0, "Event_SO_EVENT", (global::System.IntPtr)p1); }
-	internal static void SoHandleEventAction_setGrabber_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "Grabber_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoHandleEventAction_setHandled_(global::SoHandleEventAction* p0) { }
 	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius_F", p1); }
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
 	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLightAttenuationElement.Value"); }
 	internal static void* SoLightElement_GetMatrix(global::SoState* p0, int p1) { return null; }
+	internal static void SoLinePatternElement_set_0(void* p0, ushort p1, int p2) { KeepArgs(null, "SoLinePatternElement.0", Ptr(p0), p1, p2); }
+	internal static void SoLinePatternElement_set_1(void* p0, void* p1, ushort p2, int p3) { KeepArgs(null, "SoLinePatternElement.1", Ptr(p0), Ptr(p1), p2, p3); }
 	internal static float SoLineWidthElement_Get(global::SoState* p0) { return KeptValue<float>(p0, "SoLineWidthElement.Value"); }
 	internal static void SoLineWidthElement_Set(global::SoState* p0, float p1) { Keep(p0, "SoLineWidthElement.Value", p1); }
 	internal static void SoLineWidthElement_Set(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoLineWidthElement.Value", Ptr(p1), p2); }
@@ -213,6 +215,9 @@ internal unsafe partial class Module1
 	internal static void SoStereoElement_setReversedView(System.IntPtr p0, bool p1) { KeepArgs(null, "SoStereoElement.ReversedView", p0, p1); }
 	internal static void SoStereoElement_setStereoAbsoluteAdjustments(System.IntPtr p0, int p1) { KeepArgs(null, "SoStereoElement.StereoAbsoluteAdjustments", p0, p1); }
 	internal static void SoStereoElement_setStereoAdjustment(System.IntPtr p0, float p1) { KeepArgs(null, "SoStereoElement.StereoAdjustment", p0, p1); }
+	internal static int SoTextDetail_getCharacterIndex(void* p0) { return 0; }
+	internal static int SoTextDetail_getPart(void* p0) { return 0; }
+	internal static int SoTextDetail_getStringIndex(void* p0) { return 0; }
 	internal static int SoTextOutlineEnabledElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOutlineEnabledElement.Value"); }
 	internal static void SoTextOutlineEnabledElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoTextOutlineEnabledElement.Value", p1); }
 	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return 0; }
@@ -404,6 +409,7 @@ internal unsafe partial class Module1
 	internal static int afkc(global::SoState* p0) { return KeptValue<int>(p0, "SoTextAlignmentHElement.Value"); }
 	internal static void afkd(global::SoState* p0, int p1) { Keep(p0, "SoTextAlignmentHElement.Value", p1); }
 	internal static int afke() { return KeptValue<int>(null, "SoTextAlignmentHElement.Default"); }
+	internal static void afkf(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextAlignmentVElement.Value", Ptr(p1), p2); }
 	internal static int afkg(global::SoState* p0) { return KeptValue<int>(p0, "SoTextAlignmentVElement.Value"); }
 	internal static void afkh(global::SoState* p0, int p1) { Keep(p0, "SoTextAlignmentVElement.Value", p1); }
 	internal static int afki() { return KeptValue<int>(null, "SoTextAlignmentVElement.Default"); }

@@ -1,8 +1,7 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): actions, picked points and traversal state
 // elements. It keeps what it is given and hands it back; a render with a GLRenderAction calls back the abort and
-// pass callbacks that the action registered (RunGLRenderActionCallbacks, called by the render stand-ins).
+// pass callbacks that the action registered (RunGLRenderActionCallbacks in Module1.RenderBehaviour.cs).
 using System;
-using System.Reflection;
 
 internal unsafe partial class Module1
 {
@@ -15,27 +14,6 @@ internal unsafe partial class Module1
 	internal static void SoGLRenderAction_SetPassCallback(IntPtr action, IntPtr callback, IntPtr userData)
 	{
 		Keep(action.ToPointer(), "passCallbackData", userData);
-	}
-
-	// a render with this action: its abort callback during the traversal, then its pass callback after the pass;
-	// hands back the abort code (0 CONTINUE)
-	internal static int RunGLRenderActionCallbacks(SoGLRenderAction* action)
-	{
-		int abortCode = 0;
-		IntPtr abortData = Kept<IntPtr>(action, "abortCallbackData");
-		if (abortData != IntPtr.Zero)
-			abortCode = (int)Trampoline("marshal_cb_add_abort_callback", Pointer.Box(abortData.ToPointer(), typeof(void*)));
-		IntPtr passData = Kept<IntPtr>(action, "passCallbackData");
-		if (passData != IntPtr.Zero)
-			Trampoline("marshal_cb_add_pass_callback", Pointer.Box(passData.ToPointer(), typeof(void*)));
-		return abortCode;
-	}
-
-	// a managed trampoline of CYNOVIA.Inventor.Module1, found when called (the stand-in builds without it)
-	private static object Trampoline(string name, params object[] args)
-	{
-		Type trampolines = typeof(Module1).Assembly.GetType("CYNOVIA.Inventor.Module1");
-		return trampolines.GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
 	}
 
 	internal static int IsCallbackAll(SoCallbackAction* action)
@@ -154,5 +132,34 @@ internal unsafe partial class Module1
 	internal static float aezc(SoState* state)
 	{
 		return KeptValue<float>(state, "SoCreaseAngleElement");
+	}
+
+	// SoTextureTransformElement: the node that Set kept on the state (one texture unit here)
+	internal static SoNode* SoTextureTransformElement_get(SoState* state, int unit)
+	{
+		return (SoNode*)KeptPtr(state, "SoTextureTransformElement.Value");
+	}
+}
+
+namespace CYNOVIA.Inventor.Actions
+{
+	// SoSimplifyAction: its native functions under the calli_ names; settings kept and handed back, the levels and
+	// ranges that the simplifier computes are none here
+	public unsafe partial class SoSimplifyAction
+	{
+		internal static void calli_SoSimplifyAction_SetVerbosity(void* a, int v) { global::Module1.Keep(a, "Verbosity", v); }
+		internal static int calli_SoSimplifyAction_IsVerbose(void* a) { return global::Module1.KeptValue<int>(a, "Verbosity"); }
+		internal static void calli_SoSimplifyAction_SetInlineLOD(void* a, int i) { global::Module1.Keep(a, "InlineLOD", i); }
+		internal static int calli_SoSimplifyAction_IsInlineLOD(void* a) { return global::Module1.KeptValue<int>(a, "InlineLOD"); }
+		internal static void calli_SoSimplifyAction_SetRenderCulling(void* a, int r) { global::Module1.Keep(a, "RenderCulling", r); }
+		internal static int calli_SoSimplifyAction_IsRenderCulling(void* a) { return global::Module1.KeptValue<int>(a, "RenderCulling"); }
+		internal static void calli_SoSimplifyAction_SetMinTriangles(void* a, int mt) { global::Module1.Keep(a, "MinTriangles", mt); }
+		internal static int calli_SoSimplifyAction_GetMinTriangles(void* a) { return global::Module1.KeptValue<int>(a, "MinTriangles"); }
+		internal static void calli_SoSimplifyAction_SetSizeFactor(void* a, float size) { global::Module1.Keep(a, "SizeFactor", size); }
+		internal static float calli_SoSimplifyAction_GetSizeFactor(void* a) { return global::Module1.KeptValue<float>(a, "SizeFactor"); }
+		internal static float* calli_SoSimplifyAction_GetSimplificationLevels(void* a) { return null; }
+		internal static int calli_SoSimplifyAction_GetNumSimplificationLevels(void* a) { return 0; }
+		internal static float* calli_SoSimplifyAction_GetRanges(void* a) { return null; }
+		internal static int calli_SoSimplifyAction_GetNumRanges(void* a) { return 0; }
 	}
 }

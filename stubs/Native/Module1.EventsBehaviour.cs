@@ -1,4 +1,4 @@
-// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection and errors.
+// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors and errors.
 // It keeps what it is given and calls the managed side back where the toolkit would: a data sensor attached to
 // an object that is touched is scheduled, and idle processing runs the scheduled sensors' callbacks.
 using System;
@@ -60,7 +60,8 @@ internal unsafe partial class Module1
 					s_scheduledSensors.Add(a.Key);
 	}
 
-	// idle processing: runs the callback of each scheduled sensor that still has its managed wrapper
+	// idle processing: runs the callback of each scheduled sensor that still has its managed wrapper (a collision
+	// manager's own sensor runs its check)
 	internal static void SoWin_DoIdleTasks()
 	{
 		IntPtr[] due;
@@ -70,7 +71,10 @@ internal unsafe partial class Module1
 			s_scheduledSensors.Clear();
 		}
 		foreach (IntPtr sensor in due)
-			((CYNOVIA.Inventor.Sensors.SoSensor)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(sensor, typeof(CYNOVIA.Inventor.Sensors.SoSensor))).InvokeSensorCB();
+			if (Kept<IntPtr>((void*)sensor, "collisionManager") != IntPtr.Zero)
+				CheckCollisions(KeptPtr((void*)sensor, "collisionManager"));
+			else
+				((CYNOVIA.Inventor.Sensors.SoSensor)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(sensor, typeof(CYNOVIA.Inventor.Sensors.SoSensor))).InvokeSensorCB();
 	}
 }
 
@@ -158,4 +162,183 @@ internal unsafe partial class Module1
 	internal static int SoEvent_WasCtrlDown(IntPtr e) { return Kept<int>((void*)e, "CtrlDown"); }
 	internal static int SoEvent_WasAltDown(IntPtr e) { return Kept<int>((void*)e, "AltDown"); }
 	internal static int SoEvent_WasButton1Down(IntPtr e) { return Kept<int>((void*)e, "Button1Down"); }
+}
+
+// selection: the selected paths are kept in order; selecting or deselecting one calls the selection node's
+// selection or deselection callbacks with it; the list is handed out as an SbPList (length, then the entries)
+internal unsafe partial class Module1
+{
+	private static List<IntPtr> Selected(void* selection)
+	{
+		List<IntPtr> s = Kept<List<IntPtr>>(selection, "Selected");
+		if (s == null)
+			Keep(selection, "Selected", s = new List<IntPtr>());
+		return s;
+	}
+
+	private static bool SamePath(IntPtr a, IntPtr b)
+	{
+		PathEntries x = Path((void*)a), y = Path((void*)b);
+		return a == b || x.Nodes.Count > 0 && System.Linq.Enumerable.SequenceEqual(x.Nodes, y.Nodes) && System.Linq.Enumerable.SequenceEqual(x.Indices, y.Indices);
+	}
+
+	private static CYNOVIA.Inventor.Nodes.SoSelection SelectionOf(void* selection)
+	{
+		return (CYNOVIA.Inventor.Nodes.SoSelection)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor((IntPtr)selection, typeof(CYNOVIA.Inventor.Nodes.SoSelection));
+	}
+
+	private static CYNOVIA.Inventor.SoPath PathOf(IntPtr path)
+	{
+		return (CYNOVIA.Inventor.SoPath)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(path, typeof(CYNOVIA.Inventor.SoPath));
+	}
+
+	internal static void SoSelection_Select(global::SoSelection* p0, global::SoPath* p1)
+	{
+		if (p1 == null || SoSelection_IsSelected(p0, p1) != 0)
+			return;
+		Selected(p0).Add((IntPtr)p1);
+		SelectionOf(p0).InvokeSelectionCallbacks(PathOf((IntPtr)p1));
+	}
+
+	// selecting a node selects the path from the selection node to it
+	internal static void SoSelection_Select(global::SoSelection* p0, global::SoNode* p1)
+	{
+		if (p1 == null || SoSelection_IsSelected(p0, p1) != 0)
+			return;
+		void* path = NewObject();
+		PathAdd(path, (IntPtr)p0, -1);
+		PathAdd(path, (IntPtr)p1, -1);
+		SoSelection_Select(p0, (global::SoPath*)path);
+	}
+
+	internal static void SoSelection_Deselect(global::SoSelection* p0, int p1)
+	{
+		List<IntPtr> s = Selected(p0);
+		if (p1 < 0 || p1 >= s.Count)
+			return;
+		IntPtr path = s[p1];
+		s.RemoveAt(p1);
+		SelectionOf(p0).InvokeDeselectionCallbacks(PathOf(path));
+	}
+
+	internal static void SoSelection_Deselect(global::SoSelection* p0, global::SoPath* p1)
+	{
+		SoSelection_Deselect(p0, Selected(p0).FindIndex(p => SamePath(p, (IntPtr)p1)));
+	}
+
+	// a node is selected when a selected path ends in it
+	internal static void SoSelection_Deselect(global::SoSelection* p0, global::SoNode* p1)
+	{
+		List<IntPtr> s = Selected(p0);
+		for (int i = s.Count - 1; i >= 0; i--)
+			if (Path((void*)s[i]).Nodes.Count > 0 && Path((void*)s[i]).Nodes[Path((void*)s[i]).Nodes.Count - 1] == (IntPtr)p1)
+				SoSelection_Deselect(p0, i);
+	}
+
+	internal static void SoSelection_DeselectAll(global::SoSelection* p0)
+	{
+		while (Selected(p0).Count > 0)
+			SoSelection_Deselect(p0, Selected(p0).Count - 1);
+	}
+
+	internal static void SoSelection_Toggle(global::SoSelection* p0, global::SoPath* p1)
+	{
+		if (SoSelection_IsSelected(p0, p1) != 0)
+			SoSelection_Deselect(p0, p1);
+		else
+			SoSelection_Select(p0, p1);
+	}
+
+	internal static void SoSelection_Toggle(global::SoSelection* p0, global::SoNode* p1)
+	{
+		if (SoSelection_IsSelected(p0, p1) != 0)
+			SoSelection_Deselect(p0, p1);
+		else
+			SoSelection_Select(p0, p1);
+	}
+
+	internal static int SoSelection_IsSelected(global::SoSelection* p0, global::SoPath* p1)
+	{
+		return Selected(p0).Exists(p => SamePath(p, (IntPtr)p1)) ? 1 : 0;
+	}
+
+	internal static int SoSelection_IsSelected(global::SoSelection* p0, global::SoNode* p1)
+	{
+		return Selected(p0).Exists(p => Path((void*)p).Nodes.Count > 0 && Path((void*)p).Nodes[Path((void*)p).Nodes.Count - 1] == (IntPtr)p1) ? 1 : 0;
+	}
+
+	internal static int SoSelection_GetNumSelected(global::SoSelection* p0)
+	{
+		return Selected(p0).Count;
+	}
+
+	internal static void* SoSelection_GetList(global::SoSelection* p0)
+	{
+		void* list = KeptPtr(p0, "List");
+		if (list == null)
+			Keep(p0, "List", (IntPtr)(list = NewObject()));
+		List<IntPtr> s = Selected(p0);
+		*(int*)list = s.Count;
+		for (int i = 0; i < s.Count; i++)
+			((IntPtr*)((byte*)list + 8))[i] = s[i];
+		return list;
+	}
+
+	internal static int SbPList_getLength(void* p0)
+	{
+		return p0 == null ? 0 : *(int*)p0;
+	}
+
+	internal static void** SbPList_get(void* p0, int p1)
+	{
+		return (void**)((byte*)p0 + 8) + p1;
+	}
+}
+
+// draggers: each keeps its start, motion, value-changed and finish callbacks (trampoline and user data); a handle
+// event action that grabs a dragger starts its drag, each event handed to the action while it grabs moves it
+// (motion, then value changed), and releasing the grabber finishes the drag
+internal unsafe partial class Module1
+{
+	internal static void SoDragger_addStartCallback(SoDragger* dragger, void* callback, void* userData) { Keep(dragger, "startCallback", new[] { (IntPtr)callback, (IntPtr)userData }); }
+	internal static void SoDragger_addMotionCallback(SoDragger* dragger, void* callback, void* userData) { Keep(dragger, "motionCallback", new[] { (IntPtr)callback, (IntPtr)userData }); }
+	internal static void SoDragger_addValueChangedCallback(SoDragger* dragger, void* callback, void* userData) { Keep(dragger, "valueChangedCallback", new[] { (IntPtr)callback, (IntPtr)userData }); }
+	internal static void SoDragger_addFinishCallback(SoDragger* dragger, void* callback, void* userData) { Keep(dragger, "finishCallback", new[] { (IntPtr)callback, (IntPtr)userData }); }
+
+	private static void DraggerCallback(void* dragger, string kind)
+	{
+		IntPtr[] cb = Kept<IntPtr[]>(dragger, kind + "Callback");
+		if (cb != null)
+			((delegate*<void*, SoDragger*, void>)cb[0])((void*)cb[1], (SoDragger*)dragger);
+	}
+
+	internal static void SoHandleEventAction_setGrabber_PSO_NODE_(SoHandleEventAction* action, SoNode* node)
+	{
+		Keep(action, "Grabber_PSO_NODE_", (IntPtr)node);
+		DraggerCallback(node, "start");
+	}
+
+	internal static void SoHandleEventAction_setEvent_SO_EVENT(SoHandleEventAction* action, SoEvent* e)
+	{
+		Keep(action, "Event_SO_EVENT", (IntPtr)e);
+		void* grabber = KeptPtr(action, "Grabber_PSO_NODE_");
+		if (grabber == null)
+			return;
+		DraggerCallback(grabber, "motion");
+		DraggerCallback(grabber, "valueChanged");
+	}
+
+	internal static void SoHandleEventAction_releaseGrabber_(SoHandleEventAction* action)
+	{
+		void* grabber = KeptPtr(action, "Grabber_PSO_NODE_");
+		Keep(action, "Grabber_PSO_NODE_", IntPtr.Zero);
+		DraggerCallback(grabber, "finish");
+	}
+}
+
+// projectors: a cylinder projector hands back the orientation and side it keeps
+internal unsafe partial class Module1
+{
+	internal static int IsOrientToEye(global::SbCylinderProjector* p0) { return Kept<int>(p0, "OrientToEye"); }
+	internal static int IsFront(global::SbCylinderProjector* p0) { return Kept<int>(p0, "Front"); }
 }

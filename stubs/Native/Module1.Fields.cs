@@ -25,6 +25,7 @@ internal unsafe partial class Module1
 	internal static int PoSFIndexedMesh3D_OpNE(global::PoSFIndexedMesh3D* p0, global::PoSFIndexedMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void PoSFIndexedMesh3D_Op_PbIndexedMesh3D(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PoSFIndexedMesh3D_SetValue(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PoSFParalCartesianGrid2D_setGeometry(global::PoSFParalCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
 	internal static void PoSFPolarGrid2D_setGeometry(global::PoSFPolarGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
 	internal static void PoSFTetrahedronMesh3DAssign(global::PoSFTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static global::PbTetrahedronMesh3D* PoSFTetrahedronMesh3DGetValue(global::PoSFTetrahedronMesh3D* p0) { return (global::PbTetrahedronMesh3D*)KeptPtr(p0, "Value"); }
@@ -244,7 +245,6 @@ internal unsafe partial class Module1
 	internal static int agjo(global::SoMFColor* p0, global::SoMFColor* p1) { return KeptEqual(p0, p1); }
 	internal static void agjq(global::SoMFColor* p0, float p1, float p2, float p3) { KeepArgs(p0, "HSVValue", p1, p2, p3); }
 	internal static void agjr(global::SoMFColor* p0, int p1, float p2, float p3, float p4) { KeepArgs(p0, "1HSVValue", p1, p2, p3, p4); }
-	internal static int agky(global::SoMField* p0) { return MFNum(p0); }
 	internal static void aglq(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int aglr(global::SoMFFieldContainer* p0, global::SoMFFieldContainer* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void agls(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { }

@@ -28,6 +28,7 @@ internal unsafe partial class Module1
 
 	internal static int SoMField_getNum(global::SoMField* f) { return MFNum(f); }
 	internal static int SoMField_GetNum(global::SoMField* f) { return MFNum(f); }
+	internal static int agky(global::SoMField* f) { return MFNum(f); }
 
 	internal static void* ahgn(global::SoSFName* f) { return KeptStringObject(f, "Value", 4); }
 	internal static void* ahhr(global::SoSFString* f) { return KeptStringObject(f, "Value", 60); }

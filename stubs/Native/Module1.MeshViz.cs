@@ -47,6 +47,7 @@ internal unsafe partial class Module1
 	internal static int PbMeshIsDataDuplicated(global::PbMesh* p0) { return KeptValue<int>(p0, "DataDuplicated"); }
 	internal static void PbParalCartesianGrid2D_op_Assign(global::PbParalCartesianGrid2D* p0, global::PbParalCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbParalCartesianGrid3D_op_Assign(global::PbParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbPolarGrid2D_operator_assign__SWIG_4(global::PbPolarGrid2D* p0, global::PbPolarGrid2D* p1) { }
 	internal static void PbRegularCartesianGrid2D_Assign(void* p0, void* p1) { KeepArgs(null, "Value", Ptr(p0), Ptr(p1)); }
 	internal static void PbRegularCartesianGrid2D_SetGeometry(void* p0, int p1, int p2, float p3, float p4, float p5, float p6) { KeepArgs(null, "PbRegularCartesianGrid2D.Geometry", Ptr(p0), p1, p2, p3, p4, p5, p6); }
 	internal static void PbRegularCartesianGrid3D_assign(System.IntPtr p0, System.IntPtr p1) { }
@@ -54,8 +55,12 @@ internal unsafe partial class Module1
 	internal static void PbTetrahedronMesh3D_Assign(global::PbTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbVoxelCell_op_Assign_PbVoxelCell_mut(global::SbTypesManagedGlue.PbVoxelCell* p0, global::SbTypesManagedGlue.PbVoxelCell* p1) { }
 	internal static void PbWedgeCell_Assign(global::PbWedgeCell* p0, global::PbWedgeCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void* PoArrow3_New(int p0, float* p1, int p2, int p3, float p4, float p5) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoArrow3_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoArrow3.catalog"); }
+	internal static void* PoArrow_New(int p0, float* p1, int p2, int p3, float p4, float p5) { return (void*)NewObject(); }
+	internal static void* PoAutoCubeAxis_New(float p0, float p1, float p2, float p3, float p4, float p5, int p6, int p7, int p8, sbyte* p9, sbyte* p10, sbyte* p11) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoAutoCubeAxis_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoAutoCubeAxis.catalog"); }
+	internal static global::SoNodekitCatalog* PoBaseStreamLine_ClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoBaseStreamLine.catalog"); }
 	internal static global::PbDomain* PoBase_getDomain(global::PoBase* p0) { return (global::PbDomain*)KeptPtr(p0, "Domain"); }
 	internal static int PoBase_getNodeWriteFormat() { return KeptValue<int>(null, "PoBase.NodeWriteFormat"); }
 	internal static int PoBase_getTextType() { return KeptValue<int>(null, "PoBase.TextType"); }
@@ -70,8 +75,11 @@ internal unsafe partial class Module1
 	internal static void PoBase_setVRML2Mode(int p0) { Keep(null, "PoBase.VRML2Mode", p0); }
 	internal static void PoBase_touchKit(global::PoBase* p0) { }
 	internal static System.IntPtr PoBiErrorPointField_GetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoBiErrorPointField.ClassNodekitCatalog"); }
+	internal static void* PoBiErrorPointField_New(int p0, float* p1, float* p2, float* p3, float* p4, float* p5, int p6, int p7, int p8) { return (void*)NewObject(); }
 	internal static void* PoCartesianAxis_getClassNodekitCatalog() { return (void*)ClassObject("PoCartesianAxis.catalog"); }
 	internal static global::SoNodekitCatalog* PoCellEdgesGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCellEdges.catalog"); }
+	internal static void PoCellFilterElement_set(global::SoState* p0, global::SoNode* p1) { Keep(p0, "PoCellFilterElement.Value", (global::System.IntPtr)p1); }
+	internal static global::SoNodekitCatalog* PoCellIndices_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCellIndices.catalog"); }
 	internal static global::SoNodekitCatalog* PoCellShapeGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCellShape.catalog"); }
 	internal static System.IntPtr PoCircle3CenterRadius_getClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoCircle3CenterRadius.ClassNodekitCatalog"); }
 	internal static global::SoNodekitCatalog* PoCircle3ThreePoints_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCircle3ThreePoints.catalog"); }
@@ -79,20 +87,35 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* PoCircleArc3CtrPtAngle_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArc3CtrPtAngle.catalog"); }
 	internal static void* PoCircleArc3ThreePts_getClassNodekitCatalog() { return (void*)ClassObject("PoCircleArc3ThreePts.catalog"); }
 	internal static void* PoCircleArc3_getClassNodekitCatalog() { return (void*)ClassObject("PoCircleArc3.catalog"); }
+	internal static void* PoConicBar_getClassNodekitCatalog() { return (void*)ClassObject("PoConicBar.catalog"); }
 	internal static global::SoNodekitCatalog* PoCurve3GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCurve3.catalog"); }
+	internal static void* PoCurve3_New(int p0, float* p1, int p2) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoCurve_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCurve.catalog"); }
+	internal static void* PoCurve_New(int p0, float* p1, int p2) { return (void*)NewObject(); }
 	internal static global::PbDataMapping* PoDataMappingElement_Get(global::SoState* p0) { return (global::PbDataMapping*)KeptPtr(p0, "PoDataMappingElement.Value"); }
 	internal static void PoDataMappingElement_Set(global::SoState* p0, global::SoNode* p1, global::PbDataMapping* p2) { KeepArgs(p0, "PoDataMappingElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static void* PoDomainElement_get(System.IntPtr p0) { return null; }
 	internal static void PoDomainElement_set(System.IntPtr p0, System.IntPtr p1, System.IntPtr p2) { KeepArgs(null, "PoDomainElement.Value", p0, p1, p2); }
+	internal static void* PoErrorCurve_New(int p0, float* p1, float* p2, float* p3, int p4, int p5) { return (void*)NewObject(); }
+	internal static void* PoErrorPointField_New(int p0, float* p1, float* p2, float* p3, int p4, int p5) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoGeneralizedScatterGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoGeneralizedScatter.catalog"); }
+	internal static void* PoGroup2Axis_New(float p0, float p1, float p2, float p3, int p4, int p5, sbyte* p6, sbyte* p7) { return (void*)NewObject(); }
 	internal static System.IntPtr PoGroup3Axis3_GetClassNodekitCatalog_() { return KeptValue<System.IntPtr>(null, "PoGroup3Axis3.ClassNodekitCatalog"); }
+	internal static void* PoGroup3Axis3_New(float p0, float p1, float p2, float p3, float p4, float p5, int p6, int p7, int p8, int p9, sbyte* p10, sbyte* p11, sbyte* p12) { return (void*)NewObject(); }
+	internal static void* PoGroup6Axis3_New(float p0, float p1, float p2, float p3, float p4, float p5, int p6, int p7, int p8, sbyte* p9, sbyte* p10, sbyte* p11) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoHighLowClose_getClassNodekitCatalog_() { return (global::SoNodekitCatalog*)ClassObject("PoHighLowClose.catalog"); }
+	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* p0, int p1, float p2, float p3) { KeepArgs(p0, "RegularIsoList__SWIG_0", p1, p2, p3); }
+	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* p0, float p1, float p2, int p3) { KeepArgs(p0, "RegularIsoList__SWIG_0", p1, p2, p3); }
+	internal static void* PoItemLegend_New(float p0, float p1, float p2, float p3, int p4, sbyte** p5, float* p6) { return (void*)NewObject(); }
+	internal static void* PoLabelField_New(int p0, float* p1, sbyte** p2, float* p3, float p4, int p5, int p6, int p7) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoLabel_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoLabel.catalog"); }
 	internal static global::SoNodekitCatalog* PoLinearAxis_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoLinearAxis.catalog"); }
 	internal static global::PbNumericDisplayFormat* PoLinearAxis_GetFormat(global::PoLinearAxis* p0) { return (global::PbNumericDisplayFormat*)KeptPtr(p0, "Format"); }
 	internal static float PoLinearAxis_GetStep(global::PoLinearAxis* p0) { return KeptValue<float>(p0, "Step"); }
+	internal static void* PoLinearAxis_New(float p0, float p1, float p2, float p3, int p4, float p5) { return (void*)NewObject(); }
 	internal static void PoLinearAxis_SetFormat(global::PoLinearAxis* p0, global::PbNumericDisplayFormat* p1) { Keep(p0, "Format", (global::System.IntPtr)p1); }
+	internal static void* PoLinearValueLegend_New(float p0, float p1, float p2, float p3, int p4) { return (void*)NewObject(); }
+	internal static void* PoLogAxis_New(float p0, float p1, float p2, float p3, int p4, int p5, ushort* p6, int p7) { return (void*)NewObject(); }
 	internal static void* PoLogAxis_getClassNodekitCatalog() { return (void*)ClassObject("PoLogAxis.catalog"); }
 	internal static global::module1.SoNodekitCatalog* PoMesh3DVecCrossSection_GetClassNodekitCatalog() { return (global::module1.SoNodekitCatalog*)ClassObject("PoMesh3DVecCrossSection.catalog"); }
 	internal static global::module1.SoNodekitCatalog* PoMesh3DVecGridCrossSection_GetClassNodekitCatalog() { return (global::module1.SoNodekitCatalog*)ClassObject("PoMesh3DVecGridCrossSection.catalog"); }
@@ -101,6 +124,8 @@ internal unsafe partial class Module1
 	internal static global::PbMiscTextAttr* PoMeshContouring_getMiscTextAttr(global::PoMeshContouring* p0) { return (global::PbMiscTextAttr*)KeptPtr(p0, "MiscTextAttr"); }
 	internal static void PoMeshContouring_setFormat(global::PoMeshContouring* p0, global::PbNumericDisplayFormat* p1) { Keep(p0, "Format", (global::System.IntPtr)p1); }
 	internal static void PoMeshContouring_setMiscTextAttr(global::PoMeshContouring* p0, global::PbMiscTextAttr* p1) { Keep(p0, "MiscTextAttr", (global::System.IntPtr)p1); }
+	internal static global::SoNodekitCatalog* PoMeshCrossSection_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoMeshCrossSection.catalog"); }
+	internal static void PoMeshCrossSection_setCrossSectionMethod__SWIG_0(global::PoMeshCrossSection* p0, int p1) { Keep(p0, "CrossSectionMethod__SWIG_0", p1); }
 	internal static global::PbMesh* PoMeshElement_GetMesh(global::SoState* p0) { return (global::PbMesh*)KeptPtr(p0, "PoMeshElement.Mesh"); }
 	internal static global::PbMesh1D* PoMeshElement_GetMesh1D(global::SoState* p0) { return (global::PbMesh1D*)KeptPtr(p0, "PoMeshElement.Mesh1D"); }
 	internal static global::PbMesh2D* PoMeshElement_GetMesh2D(global::SoState* p0) { return (global::PbMesh2D*)KeptPtr(p0, "PoMeshElement.Mesh2D"); }
@@ -127,6 +152,7 @@ internal unsafe partial class Module1
 	internal static global::PbNumericDisplayFormat* PoPolarLinAxis_GetFormat(global::PoPolarLinAxis* p0) { return (global::PbNumericDisplayFormat*)KeptPtr(p0, "Format"); }
 	internal static float PoPolarLinAxis_GetStep(global::PoPolarLinAxis* p0) { return KeptValue<float>(p0, "Step"); }
 	internal static void PoPolarLinAxis_SetFormat_PbNumericDisplayFormat(global::PoPolarLinAxis* p0, global::PbNumericDisplayFormat* p1) { Keep(p0, "Format", (global::System.IntPtr)p1); }
+	internal static void* PoPolarLogAxis_New(float p0, float p1, float p2, float p3, int p4, ushort* p5, int p6) { return (void*)NewObject(); }
 	internal static void PoPrintCGMMonitorSetPrintCGMFilter(global::PoPrintCGMMonitor* p0, uint p1, uint p2) { KeepArgs(p0, "PrintCGMFilter", p1, p2); }
 	internal static int PoPrintMonitorGetPresentation(global::PoPrintMonitor* p0) { return KeptValue<int>(p0, "Presentation"); }
 	internal static void PoPrintMonitorSetAction(global::PoPrintMonitor* p0, global::SoVectorizeAction* p1, int p2) { KeepArgs(p0, "Action", Ptr(p1), p2); }
@@ -134,12 +160,13 @@ internal unsafe partial class Module1
 	internal static void PoPrintMonitorSetApply(global::PoPrintMonitor* p0, global::SoPath* p1) { Keep(p0, "Apply", (global::System.IntPtr)p1); }
 	internal static void PoPrintMonitorSetPrintFilter(global::PoPrintMonitor* p0, uint p1, uint p2) { KeepArgs(p0, "PrintFilter", p1, p2); }
 	internal static System.IntPtr PoScatter_GetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoScatter.ClassNodekitCatalog"); }
+	internal static global::SoNodekitCatalog* PoStreamLineMotion_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoStreamLineMotion.catalog"); }
+	internal static global::SoNodekitCatalog* PoStreamParticleMotion_ClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoStreamParticleMotion.catalog"); }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* PoStreamSurface_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("PoStreamSurface.catalog"); }
 	internal static global::SoNodekitCatalog* PoValuedMarkerField_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoValuedMarkerField.catalog"); }
 	internal static global::PbDataMapping* PoValuedMarkerField_getDataMapping(void* p0) { return null; }
 	internal static void PoValuedMarkerField_setDataMapping(void* p0, void* p1) { KeepArgs(null, "PoValuedMarkerField.DataMapping", Ptr(p0), Ptr(p1)); }
 	internal static global::SoNodekitCatalog* PoView_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoView.catalog"); }
-	internal static void PoXtAxisEditor_addAxisChangedCallback(global::PoXtAxisEditor* p0, void* p1) { }
 	internal static void PoXtItemLegendEditor_SetItemLegendFilter(global::PoXtItemLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "ItemLegendFilter", p1, p2); }
 	internal static void PoXtLegendEditor_Detach(global::PoXtLegendEditor* p0) { }
 	internal static int PoXtLegendEditor_GetPresentation(global::PoXtLegendEditor* p0) { return KeptValue<int>(p0, "Presentation"); }
@@ -147,6 +174,7 @@ internal unsafe partial class Module1
 	internal static int PoXtLegendEditor_IsAttached(global::PoXtLegendEditor* p0) { return KeptValue<int>(p0, "Attached"); }
 	internal static void PoXtLegendEditor_SetLegendFilter(global::PoXtLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "LegendFilter", p1, p2); }
 	internal static void PoXtLegendEditor_SetUpdateFrequency(global::PoXtLegendEditor* p0, int p1) { Keep(p0, "UpdateFrequency", p1); }
+	internal static void PoXtLegendEditor_addLegendChangedCallback(global::PoXtLegendEditor* p0, void* p1) { }
 	internal static void PoXtLinearValueLegendEditor_SetLinearValueLegendFilter_U_32__U_32_(global::PoXtLinearValueLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "LinearValueLegendFilter", p1, p2); }
 	internal static void PoXtTimeAxisEditor_SetTimeAxisFilter(System.IntPtr p0, uint p1, uint p2) { KeepArgs(null, "PoXtTimeAxisEditor.TimeAxisFilter", p0, p1, p2); }
 	internal static global::SoNodekitCatalog* StreamSphereMotionGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoStreamSphereMotion.catalog"); }
@@ -181,6 +209,7 @@ internal unsafe partial class Module1
 	internal static int adpi() { return KeptValue<int>(null, "PoCircle.ClassNodekitCatalog"); }
 	internal static global::SoNodekitCatalog* adpo() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArc.catalog"); }
 	internal static global::SoNodekitCatalog* adpt() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArc3CtrTwoPts.catalog"); }
+	internal static global::SoNodekitCatalog* adpx() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcCtrPtAngle.catalog"); }
 	internal static global::SoNodekitCatalog* adpz() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcCtrRadTwoAngle.catalog"); }
 	internal static global::SoNodekitCatalog* adqd() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcThreePts.catalog"); }
 	internal static int adqf() { return KeptValue<int>(null, "PoCircleCenterRadius.ClassNodekitCatalog"); }
@@ -210,6 +239,7 @@ internal unsafe partial class Module1
 	internal static void adup(global::PoPointsFieldBars* p0, global::PbDataMapping* p1) { Keep(p0, "DataMapping", (global::System.IntPtr)p1); }
 	internal static global::PbDataMapping* aduq(global::PoPointsFieldBars* p0) { return (global::PbDataMapping*)KeptPtr(p0, "DataMapping"); }
 	internal static global::SoNodekitCatalog* adur() { return (global::SoNodekitCatalog*)ClassObject("PoPolarAxis.catalog"); }
+	internal static global::SoNodekitCatalog* aduy() { return (global::SoNodekitCatalog*)ClassObject("PoPolarLogAxis.catalog"); }
 	internal static global::SoNodekitCatalog* advc() { return (global::SoNodekitCatalog*)ClassObject("PoProfileBar.catalog"); }
 	internal static global::SoNodekitCatalog* advf() { return (global::SoNodekitCatalog*)ClassObject("PoRectangle.catalog"); }
 	internal static global::SoNodekitCatalog* advm() { return (global::SoNodekitCatalog*)ClassObject("PoSingleHistogram.catalog"); }
@@ -266,6 +296,7 @@ internal unsafe partial class Module1
 	internal static global::PbIsovaluesList* aedq(global::PoMesh* p0) { return (global::PbIsovaluesList*)KeptPtr(p0, "IsovaluesList"); }
 	internal static global::SoNodekitCatalog* aedr() { return (global::SoNodekitCatalog*)ClassObject("PoMesh2D.catalog"); }
 	internal static void aeds(global::PoMesh2D* p0, global::PbMesh2D* p1) { Keep(p0, "Mesh", (global::System.IntPtr)p1); }
+	internal static global::SoNodekitCatalog* aedt() { return (global::SoNodekitCatalog*)ClassObject("PoMesh2DVec.catalog"); }
 	internal static global::SoNodekitCatalog* aedv() { return (global::SoNodekitCatalog*)ClassObject("PoMesh3D.catalog"); }
 	internal static void aedw(global::PoMesh3D* p0, global::PbMesh3D* p1) { Keep(p0, "Mesh", (global::System.IntPtr)p1); }
 	internal static global::SoNodekitCatalog* aedx() { return (global::SoNodekitCatalog*)ClassObject("PoMesh3DVec.catalog"); }
@@ -302,6 +333,8 @@ internal unsafe partial class Module1
 	internal static int aemx(global::SoState* p0) { return KeptValue<int>(p0, "PoMesh1DHintsElement.Value"); }
 	internal static void aend(global::SoState* p0, global::SoNode* p1, global::PbMiscTextAttr* p2) { KeepArgs(p0, "PoMiscTextAttrElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static global::PbMiscTextAttr* aene(global::SoState* p0) { return (global::PbMiscTextAttr*)KeptPtr(p0, "PoMiscTextAttrElement.Value"); }
+	internal static void aenf(global::SoState* p0, global::SoNode* p1, global::PbNumericDisplayFormat* p2) { KeepArgs(p0, "PoNumericDisplayFormatElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static global::PbNumericDisplayFormat* aeng(global::SoState* p0) { return (global::PbNumericDisplayFormat*)KeptPtr(p0, "PoNumericDisplayFormatElement.Value"); }
 	internal static void aeni(global::SoState* p0, global::SoNode* p1, global::PoProfile* p2) { KeepArgs(p0, "PoProfileElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static void aepd(global::PoPrintPSMonitor* p0, uint p1, uint p2) { KeepArgs(p0, "PrintPSFilter", p1, p2); }
 	internal static void ajva() { }

@@ -74,4 +74,109 @@ internal unsafe partial class Module1
 	{
 		Keep(dst, "Value", (global::System.IntPtr)mesh);
 	}
+	static void* MeshNew(int num_nodes, int num_cells, int is_data_duplicate)
+	{
+		void* mesh = PbMeshNew(is_data_duplicate);
+		Keep(mesh, "NumNodes", num_nodes);
+		Keep(mesh, "NumCells", num_cells);
+		return mesh;
+	}
+
+	static void* NodeArraysNew(int num_nodes, int num_cells, float* x, float* y, float* z, int is_data_duplicate)
+	{
+		void* mesh = MeshNew(num_nodes, num_cells, is_data_duplicate);
+		KeepBytes(mesh, "X", x, num_nodes * sizeof(float));
+		KeepBytes(mesh, "Y", y, num_nodes * sizeof(float));
+		KeepBytes(mesh, "Z", z, num_nodes * sizeof(float));
+		return mesh;
+	}
+
+	internal static void* PbPolarGrid2DNew(int num_r, int num_t, float* r, float* t, float* z, int is_data_duplicate)
+	{
+		return NodeArraysNew(num_r * num_t, (num_r - 1) * (num_t - 1), r, t, z, is_data_duplicate);
+	}
+
+	internal static void* PbQuadrangleMesh2DNew(int num_nodes, float* x_nod, float* y_nod, float* z_nod, int num_quadrangles, int* quadrangle_index, int is_data_duplicate)
+	{
+		void* mesh = NodeArraysNew(num_nodes, num_quadrangles, x_nod, y_nod, z_nod, is_data_duplicate);
+		KeepBytes(mesh, "CellIndex", quadrangle_index, 4 * num_quadrangles * sizeof(int));
+		return mesh;
+	}
+
+	internal static void* PbTriangleMesh2DNew(int num_nodes, float* x_nod, float* y_nod, float* z_nod, int num_triangles, int* triangle_index, int is_data_duplicate)
+	{
+		void* mesh = NodeArraysNew(num_nodes, num_triangles, x_nod, y_nod, z_nod, is_data_duplicate);
+		KeepBytes(mesh, "CellIndex", triangle_index, 3 * num_triangles * sizeof(int));
+		return mesh;
+	}
+
+	internal static void* PbTetrahedronMesh3DNew(int num_nodes, float* x_nod, float* y_nod, float* z_nod, int num_tetrahedrons, int* tetrahedron_index, int is_data_duplicate)
+	{
+		void* mesh = NodeArraysNew(num_nodes, num_tetrahedrons, x_nod, y_nod, z_nod, is_data_duplicate);
+		KeepBytes(mesh, "CellIndex", tetrahedron_index, 4 * num_tetrahedrons * sizeof(int));
+		return mesh;
+	}
+
+	internal static void* PbRegularCartesianGrid2DNew(int num_x, int num_y, float x_min, float y_min, float x_max, float y_max, float* z, int is_data_duplicate)
+	{
+		void* mesh = MeshNew(num_x * num_y, (num_x - 1) * (num_y - 1), is_data_duplicate);
+		KeepArgs(mesh, "Box", x_min, y_min, x_max, y_max);
+		KeepBytes(mesh, "Z", z, num_x * num_y * sizeof(float));
+		return mesh;
+	}
+
+	internal static void* PbRegularCartesianGrid3DNew(int num_x, int num_y, int num_z, float x_min, float y_min, float z_min, float x_max, float y_max, float z_max, int is_data_duplicate)
+	{
+		void* mesh = MeshNew(num_x * num_y * num_z, (num_x - 1) * (num_y - 1) * (num_z - 1), is_data_duplicate);
+		KeepArgs(mesh, "Box", x_min, y_min, z_min, x_max, y_max, z_max);
+		return mesh;
+	}
+
+	internal static void* PbParalCartesianGrid2DNew(int num_x, int num_y, float* x, float* y, float* z, int is_data_duplicate)
+	{
+		void* mesh = MeshNew(num_x * num_y, (num_x - 1) * (num_y - 1), is_data_duplicate);
+		KeepBytes(mesh, "X", x, num_x * sizeof(float));
+		KeepBytes(mesh, "Y", y, num_y * sizeof(float));
+		KeepBytes(mesh, "Z", z, num_x * num_y * sizeof(float));
+		return mesh;
+	}
+
+	internal static void* PbParalCartesianGrid3DNew(int num_x, int num_y, int num_z, float* x, float* y, float* z, int is_data_duplicate)
+	{
+		void* mesh = MeshNew(num_x * num_y * num_z, (num_x - 1) * (num_y - 1) * (num_z - 1), is_data_duplicate);
+		KeepBytes(mesh, "X", x, num_x * sizeof(float));
+		KeepBytes(mesh, "Y", y, num_y * sizeof(float));
+		KeepBytes(mesh, "Z", z, num_z * sizeof(float));
+		return mesh;
+	}
+
+	internal static void* PbCartesianGrid3DNew(int num_x, int num_y, int num_z, float* x, float* y, float* z, int is_data_duplicate)
+	{
+		return NodeArraysNew(num_x * num_y * num_z, (num_x - 1) * (num_y - 1) * (num_z - 1), x, y, z, is_data_duplicate);
+	}
+	internal static void PoXtAxisEditor_addAxisChangedCallback(global::PoXtAxisEditor* editor, void* userData)
+	{
+		Keep(editor, "AxisChangedCallback.userData", (global::System.IntPtr)userData);
+	}
+	internal static void* PbIndexedMesh3DNew(int num_nodes, float* x_nod, float* y_nod, float* z_nod, int num_cells, int* cell_index, int* cell_type, int is_data_duplicate)
+	{
+		void* mesh = NodeArraysNew(num_nodes, num_cells, x_nod, y_nod, z_nod, is_data_duplicate);
+		int num_indices = 0;
+		for (int i = 0; i < num_cells; i++)
+			num_indices += cell_type[i];
+		KeepBytes(mesh, "CellType", cell_type, num_cells * sizeof(int));
+		KeepBytes(mesh, "CellIndex", cell_index, num_indices * sizeof(int));
+		return mesh;
+	}
+	// the class catalog that PoErrorPointField asks for under the SoNodekitCatalogHelper name (its only caller)
+	internal static global::SoNodekitCatalog* GetClassNodekitCatalog()
+	{
+		return (global::SoNodekitCatalog*)ClassObject("PoErrorPointField.catalog");
+	}
+	internal static void* PbHexahedronMesh3DNew(int num_nodes, float* x_nod, float* y_nod, float* z_nod, int num_hexahedrons, int* hexahedron_index, int is_data_duplicate)
+	{
+		void* mesh = NodeArraysNew(num_nodes, num_hexahedrons, x_nod, y_nod, z_nod, is_data_duplicate);
+		KeepBytes(mesh, "CellIndex", hexahedron_index, 8 * num_hexahedrons * sizeof(int));
+		return mesh;
+	}
 }

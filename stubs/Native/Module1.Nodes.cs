@@ -8,35 +8,39 @@ internal unsafe partial class Module1
 	internal static global::SbCylinder* GetCylinder(global::SbCylinderProjector* p0) { return (global::SbCylinder*)KeptBytes(p0, "Cylinder", 28); }
 	internal static sbyte* GetFullURLName(global::SoWWWAnchor* p0) { return KeptString(p0, "FullURLName"); }
 	internal static global::SbLine* GetLine(global::SbLineProjector* p0) { return (global::SbLine*)KeptBytes(p0, "Line", 24); }
+	internal static void InventorNet_SoMarkerSet_AddMarker_int_SbVec2s_byte_uint_bool_bool(int p0, global::SbVec2s* p1, byte* p2, uint* p3, int p4, int p5) { }
 	internal static void InventorNet_SoMarkerSet_AddMarker_int_SoMarker(int p0, global::SoMarker* p1) { }
 	internal static int InventorNet_SoMarkerSet_GetNumDefinedMarkers_int() { return KeptValue<int>(null, "SoMarkerSet.NumDefinedMarkers"); }
 	internal static int InventorNet_SoMarkerSet_RemoveMarker_int(int p0) { return 0; }
-	internal static void NativeActivate(void* p0, int p1) { }
 	internal static uint NativeGetGluingLevel(void* p0) { return 0; }
 	internal static int NativeGetVerbosity(void* p0) { return 0; }
-	internal static int NativeIsActivated(void* p0) { return 0; }
 	internal static int NativeIsGluing(void* p0) { return 0; }
 	internal static int NativeIsObjectBBoxOnly(void* p0) { return 0; }
 	internal static int NativeIsSceneBBoxOnly(void* p0) { return 0; }
-	internal static void NativeSetFilterCallback(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.NativeFilterCallback", Ptr(p0), Ptr(p1)); }
 	internal static void NativeSetGluing(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.Gluing", Ptr(p0), p1); }
 	internal static void NativeSetGluingLevel(void* p0, uint p1) { KeepArgs(null, "SoCollisionManager.GluingLevel", Ptr(p0), p1); }
-	internal static void NativeSetObject(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.Object", Ptr(p0), Ptr(p1)); }
 	internal static void NativeSetObjectBBoxOnly(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.ObjectBBoxOnly", Ptr(p0), p1); }
-	internal static void NativeSetScene(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.Scene", Ptr(p0), Ptr(p1)); }
 	internal static void NativeSetSceneBBoxOnly(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.SceneBBoxOnly", Ptr(p0), p1); }
-	internal static void NativeSetTransform(void* p0, void* p1) { KeepArgs(null, "SoCollisionManager.Transform", Ptr(p0), Ptr(p1)); }
-	internal static void* NativeSoCollisionManagerSoPathSoGroupSoTransform(void* p0, void* p1, void* p2, void* p3) { return (void*)NewObject(); }
 	internal static System.IntPtr NativeSoTranslate2DraggerGetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "SoTranslate2Dragger.ClassNodekitCatalog"); }
+	internal static void* SbCylinderPlaneProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbCylinderPlaneProjector_new(global::SbCylinder* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static int SbCylinderSectionProjector_getTolerance(global::SbCylinderSectionProjector* p0) { return KeptValue<int>(p0, "Tolerance"); }
+	internal static void* SbCylinderSectionProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbCylinderSectionProjector_new(global::SbCylinder* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static void SbCylinderSectionProjector_setTolerance(global::SbCylinderSectionProjector* p0, float p1) { Keep(p0, "Tolerance", p1); }
-	internal static void** SbPList_get(void* p0, int p1) { return null; }
-	internal static int SbPList_getLength(void* p0) { return 0; }
+	internal static void* SbCylinderSheetProjector_new(void* p0, int p1) { return (void*)NewObject(); }
+	internal static void* SbCylinderSheetProjector_new(global::SbCylinder* p0, int p1) { return (void*)NewObject(); }
 	internal static global::SbPlane* SbPlaneProjector_GetPlane(global::SbPlaneProjector* p0) { return (global::SbPlane*)KeptBytes(p0, "Plane", 16); }
 	internal static int SbPlaneProjector_IsOrientToEye(global::SbPlaneProjector* p0) { return KeptValue<int>(p0, "OrientToEye"); }
 	internal static void SbPlaneProjector_SetOrientToEye(global::SbPlaneProjector* p0, int p1) { Keep(p0, "OrientToEye", p1); }
 	internal static void* SbPlaneProjector_new(void* p0, int p1) { return (void*)NewObject(); }
 	internal static void* SbPlaneProjector_new(global::SbPlane* p0, int p1) { return (void*)NewObject(); }
+	internal static void* SbSpherePlaneProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbSpherePlaneProjector_new(global::SbSphere* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbSphereSectionProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbSphereSectionProjector_new(global::SbSphere* p0, float p1, int p2) { return (void*)NewObject(); }
+	internal static void* SbSphereSheetProjector_new(void* p0, int p1) { return (void*)NewObject(); }
+	internal static void* SbSphereSheetProjector_new(global::SbSphere* p0, int p1) { return (void*)NewObject(); }
 	internal static void SetFront(global::SbCylinderProjector* p0, int p1) { Keep(p0, "Front", p1); }
 	internal static void SetOrientToEye(global::SbCylinderProjector* p0, int p1) { Keep(p0, "OrientToEye", p1); }
 	internal static int ShapeHintsIsVBOSupported() { return KeptValue<int>(null, "SoShapeHints.VBOSupported"); }
@@ -45,6 +49,9 @@ internal unsafe partial class Module1
 	internal static void SoAntiSquish_Recalc(global::SoAntiSquish* p0) { }
 	internal static global::SoNodeKitPath* SoBaseKit_createPathToPart(global::SoBaseKit* p0, sbyte* p1, int p2, global::SoPath* p3) { return (global::SoNodeKitPath*)NewObject(); }
 	internal static global::SoNodekitCatalog* SoBaseKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoBaseKit.catalog"); }
+	internal static void SoCache_addElement(void* p0, void* p1) { }
+	internal static void SoCache_addIgnoredElement(void* p0, void* p1) { }
+	internal static void SoCache_invalidate(void* p0) { }
 	internal static global::_SoNodekitCatalog* SoCameraKit_GetClassNodekitCatalog() { return (global::_SoNodekitCatalog*)ClassObject("SoCameraKit.catalog"); }
 	internal static void* SoCamera_getViewVolume(global::SoCamera* p0, float p1) { return null; }
 	internal static global::SoNodekitCatalog* SoCenterballDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoCenterballDragger.catalog"); }
@@ -78,6 +85,12 @@ internal unsafe partial class Module1
 	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
 	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return global::System.IntPtr.Zero; }
+	internal static void SoExtSelection_setLineSegmentFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "LineSegmentFilterCallback", Ptr(p1)); }
+	internal static void SoExtSelection_setPointFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "PointFilterCallback", Ptr(p1)); }
+	internal static void SoExtSelection_setTriangleFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "TriangleFilterCallback", Ptr(p1)); }
+	internal static void* SoFont_getAvailableFonts(int p0) { return null; }
+	internal static int SoHalfScreenStereo_getHalfScreenMode(global::SoHalfScreenStereo* p0) { return KeptValue<int>(p0, "HalfScreenMode"); }
+	internal static void SoHalfScreenStereo_setHalfScreenMode(global::SoHalfScreenStereo* p0, int p1) { Keep(p0, "HalfScreenMode", p1); }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* SoHandleBoxDragger_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("SoHandleBoxDragger.catalog"); }
 	internal static int SoHardwareQuery_isSupported(int p0) { return 0; }
 	internal static void SoIndexedTexture2_ComputeDataRange(global::SoIndexedTexture2* p0) { }
@@ -92,6 +105,8 @@ internal unsafe partial class Module1
 	internal static void SoNodeKit_threadInit() { }
 	internal static int SoNode_isOverride(global::SoNode* p0) { return KeptValue<int>(p0, "Override"); }
 	internal static void SoNode_setOverride(global::SoNode* p0, int p1) { Keep(p0, "Override", p1); }
+	internal static void* SoNormalCache_getNormals(void* p0) { return null; }
+	internal static int SoNormalCache_getNum(void* p0) { return 0; }
 	internal static uint SoOcclusionCullingGetNumFrame(global::SoOcclusionCulling* p0) { return KeptValue<uint>(p0, "NumFrame"); }
 	internal static uint SoOcclusionCullingGetThreshold(global::SoOcclusionCulling* p0) { return KeptValue<uint>(p0, "Threshold"); }
 	internal static int SoOcclusionCullingGetUseHPExtension(global::SoOcclusionCulling* p0) { return KeptValue<int>(p0, "UseHPExtension"); }
@@ -101,6 +116,8 @@ internal unsafe partial class Module1
 	internal static void SoOcclusionCullingSetThreshold(global::SoOcclusionCulling* p0, uint p1) { Keep(p0, "Threshold", p1); }
 	internal static void SoOcclusionCullingSetUseHPExtension(global::SoOcclusionCulling* p0, int p1) { Keep(p0, "UseHPExtension", p1); }
 	internal static int SoOutput_isWritingForScaleViz(System.IntPtr p0) { return 0; }
+	internal static void* SoPattern_getPatternNames(sbyte* p0) { return null; }
+	internal static int SoPattern_loadPatterns(sbyte* p0, int p1, sbyte** p2, int p3) { return 0; }
 	internal static global::SoNodekitCatalog* SoPointLightDragger_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoPointLightDragger.catalog"); }
 	internal static int SoPointLightManip_ReplaceManip(global::SoPointLightManip* p0, global::SoPath* p1, global::SoPointLight* p2) { return 0; }
 	internal static int SoPointLightManip_ReplaceNode(global::SoPointLightManip* p0, global::SoPath* p1) { return 0; }
@@ -116,29 +133,22 @@ internal unsafe partial class Module1
 	internal static void* SoRotateCylindricalDragger_getClassNodekitCatalog() { return (void*)ClassObject("SoRotateCylindricalDragger.catalog"); }
 	internal static void* SoRotateCylindricalDragger_getProjector(System.IntPtr p0) { return null; }
 	internal static void SoRotateCylindricalDragger_setProjector(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoRotateCylindricalDragger.Projector", p0, p1); }
+	internal static global::SoNodekitCatalog* SoScale2Dragger_ClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoScale2Dragger.catalog"); }
 	internal static global::SoNodekitCatalog* SoScaleUniformDragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoScaleUniformDragger.catalog"); }
 	internal static int SoSceneKit_getCameraNumber(global::SoSceneKit* p0) { return KeptValue<int>(p0, "CameraNumber"); }
 	internal static global::SoNodekitCatalog* SoSceneKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoSceneKit.catalog"); }
 	internal static void SoSceneKit_setCameraNumber(global::SoSceneKit* p0, int p1) { Keep(p0, "CameraNumber", p1); }
-	internal static void SoSelection_Deselect(global::SoSelection* p0, int p1) { }
-	internal static void SoSelection_Deselect(global::SoSelection* p0, global::SoNode* p1) { }
-	internal static void SoSelection_Deselect(global::SoSelection* p0, global::SoPath* p1) { }
-	internal static void SoSelection_DeselectAll(global::SoSelection* p0) { }
-	internal static int SoSelection_GetNumSelected(global::SoSelection* p0) { return KeptValue<int>(p0, "NumSelected"); }
 	internal static float SoSelection_GetPickRadius(global::SoSelection* p0) { return KeptValue<float>(p0, "PickRadius"); }
 	internal static int SoSelection_IsPickMatching(global::SoSelection* p0) { return KeptValue<int>(p0, "PickMatching"); }
-	internal static int SoSelection_IsSelected(global::SoSelection* p0, global::SoPath* p1) { return 0; }
-	internal static int SoSelection_IsSelected(global::SoSelection* p0, global::SoNode* p1) { return 0; }
-	internal static void SoSelection_Select(global::SoSelection* p0, global::SoPath* p1) { }
-	internal static void SoSelection_Select(global::SoSelection* p0, global::SoNode* p1) { }
 	internal static void SoSelection_SetPickMatching(global::SoSelection* p0, int p1) { Keep(p0, "PickMatching", p1); }
 	internal static void SoSelection_SetPickRadius(global::SoSelection* p0, float p1) { Keep(p0, "PickRadius", p1); }
-	internal static void SoSelection_Toggle(global::SoSelection* p0, global::SoPath* p1) { }
-	internal static void SoSelection_Toggle(global::SoSelection* p0, global::SoNode* p1) { }
 	internal static void* SoShapeKit_getClassNodekitCatalog() { return (void*)ClassObject("SoShapeKit.catalog"); }
 	internal static void* SoSpotLightDragger_getClassNodekitCatalog() { return (void*)ClassObject("SoSpotLightDragger.catalog"); }
 	internal static void SoTabPlaneDragger_adjustScaleTabSize(global::SoTabPlaneDragger* p0) { }
 	internal static global::SoNodekitCatalog* SoTabPlaneDragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoTabPlaneDragger.catalog"); }
+	internal static void SoTexture2_loadTexture(global::SoTexture2* p0) { }
+	internal static void SoTexture2_setNativeFinishLoadingCB(global::SoTexture2* p0, int p1, int p2) { KeepArgs(p0, "NativeFinishLoadingCB", p1, p2); }
+	internal static void SoTexture2_setNativeStartLoadingCB(global::SoTexture2* p0, int p1, int p2) { KeepArgs(p0, "NativeStartLoadingCB", p1, p2); }
 	internal static int SoTexture_GetBitmapFileType(global::SoTexture* p0) { return KeptValue<int>(p0, "BitmapFileType"); }
 	internal static int SoTexture_IsSupported(int p0) { return 0; }
 	internal static void SoTexture_SetBitmapFileType(global::SoTexture* p0, int p1) { Keep(p0, "BitmapFileType", p1); }
@@ -146,6 +156,14 @@ internal unsafe partial class Module1
 	internal static global::SbRotation* SoTrackerEvent_GetOrientation(global::SoTrackerEvent* p0) { return (global::SbRotation*)KeptBytes(p0, "Orientation", 16); }
 	internal static global::SbVec3f* SoTrackerEvent_GetPosition3(global::SoTrackerEvent* p0) { return (global::SbVec3f*)KeptBytes(p0, "Position3", 12); }
 	internal static void SoTrackerEvent_SetOrientation(global::SoTrackerEvent* p0, float p1, float p2, float p3) { KeepArgs(p0, "Orientation", p1, p2, p3); }
+	internal static global::SoTranSender* SoTranSender(global::SoTranSender* p0, void* p1) { return (global::SoTranSender*)NewObject(); }
+	internal static global::SoOutput* SoTranSender_getOutput(void* p0) { return null; }
+	internal static void SoTranSender_insert(void* p0, void* p1) { }
+	internal static void SoTranSender_insert(void* p0, void* p1, void* p2, int p3) { }
+	internal static void SoTranSender_modify(void* p0, void* p1) { }
+	internal static void SoTranSender_prepareToSend(void* p0) { }
+	internal static void SoTranSender_remove(void* p0, void* p1, int p2) { }
+	internal static void SoTranSender_replace(void* p0, void* p1, int p2, void* p3) { }
 	internal static int SoTransformerManip_IsLocateHighlighting(global::SoTransformerManip* p0) { return KeptValue<int>(p0, "LocateHighlighting"); }
 	internal static void SoTransformerManip_SetLocateHighlighting(global::SoTransformerManip* p0, int p1) { Keep(p0, "LocateHighlighting", p1); }
 	internal static void SoTransformerManip_UnsquishKnobs(global::SoTransformerManip* p0) { }
@@ -234,10 +252,6 @@ internal unsafe partial class Module1
 	internal static void aggv(global::SoNodeKitListPart* p0, global::SoNode* p1, int p2) { }
 	internal static int aggx(global::SoNodeKitListPart* p0, global::SoNode* p1) { return 0; }
 	internal static int aggy(global::SoNodeKitListPart* p0) { return KeptValue<int>(p0, "NumChildren"); }
-	internal static void aggz(global::SoNodeKitPath* p0, global::SoNodeKitPath* p1) { }
-	internal static void aggz(global::SoNodeKitPath* p0, global::SoBaseKit* p1) { }
-	internal static int agha(global::SoNodeKitPath* p0, global::SoBaseKit* p1) { return 0; }
-	internal static int aghb(global::SoNodeKitPath* p0, global::SoNodeKitPath* p1) { return 0; }
 	internal static global::SoNodekitCatalog* aghg() { return (global::SoNodekitCatalog*)ClassObject("SoSeparatorKit.catalog"); }
 	internal static int ahks(global::SoClipPlaneManip* p0, global::SoPath* p1) { return 0; }
 	internal static int ahkt(global::SoClipPlaneManip* p0, global::SoPath* p1, global::SoClipPlane* p2) { return 0; }

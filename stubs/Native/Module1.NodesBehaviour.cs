@@ -170,6 +170,54 @@ internal unsafe partial class Module1
 		return copy;
 	}
 
+	// SoNodeKitPath is an SoPath whose entries are kits: append(fromPath), append(childKit), containsNode, findFork
+	internal static void aggz(global::SoNodeKitPath* p0, global::SoNodeKitPath* p1)
+	{
+		afzb((global::SoPath*)p0, (global::SoPath*)p1);
+	}
+
+	internal static void aggz(global::SoNodeKitPath* p0, global::SoBaseKit* p1)
+	{
+		afzb((global::SoPath*)p0, (global::SoNode*)p1);
+	}
+
+	internal static int agha(global::SoNodeKitPath* p0, global::SoBaseKit* p1)
+	{
+		return afze((global::SoPath*)p0, (global::SoNode*)p1);
+	}
+
+	internal static int aghb(global::SoNodeKitPath* p0, global::SoNodeKitPath* p1)
+	{
+		return afzg((global::SoPath*)p0, (global::SoPath*)p1);
+	}
+
+	// SoWin::threadInit runs SoDB::threadInit: the database is then multi-threaded
+	internal static void SoWin_ThreadInit(global::HWND__* p0)
+	{
+		Keep(null, "SoDB.MultiThread", 1);
+	}
+
+	internal static void SoWin_ThreadInit()
+	{
+		Keep(null, "SoDB.MultiThread", 1);
+	}
+
+	// SoWWWInline's static readAsSoFile flag
+	internal static int* SoWWWInlineReadAsSoFile
+	{
+		get { return (int*)ClassObject("SoWWWInline.readAsSoFile"); }
+	}
+
+	// SoWWWInline::getFullURLName: the URL of its name field (at 296), as an SbString of the node
+	internal static void* SoWWWInlineGetFullURLName(global::SoWWWInline* p0)
+	{
+		void* url = KeptPtr(p0, "FullURLName");
+		if (url == null)
+			Keep(p0, "FullURLName", (IntPtr)(url = NewObject()));
+		Keep(url, "string", Kept<string>((byte*)p0 + 296, "Value"));
+		return url;
+	}
+
 	// SoByteStream::unconvert: reads no format, so it gives no path list
 	internal static void* afxy(global::SoByteStream* p0)
 	{
@@ -207,5 +255,16 @@ internal unsafe partial class Module1
 	internal static void ajjk(void* p0)
 	{
 		Keep(p0, "SoPrimitiveCountCache.Contains3DText", 1);
+	}
+
+	// SoShaderProgram::setVertexShader/setFragmentShader: makes the shader node that it puts at pos
+	internal static global::SoVertexShader* SoShaderProgram_setVertexShader(global::SoShaderProgram* p0, int p1, sbyte* p2, int p3)
+	{
+		return (global::SoVertexShader*)NewObject();
+	}
+
+	internal static global::SoFragmentShader* SoShaderProgram_setFragmentShader(global::SoShaderProgram* p0, int p1, sbyte* p2, int p3)
+	{
+		return (global::SoFragmentShader*)NewObject();
 	}
 }

@@ -19,3 +19,36 @@ internal unsafe partial class Module1
 			KeptTo(action, "PenWidths", widths, 0, numPens * 4);
 	}
 }
+
+// Raster image: a buffer of width x height x components bytes; COPY keeps a copy, NO_COPY the caller's memory.
+internal unsafe partial class Module1
+{
+	internal static SbRasterImage* SbRasterImage_ctor(int width, int height, int components, byte* bytes, int policy)
+	{
+		void* image = NewObject();
+		Keep(image, "Components", components);
+		Keep(image, "BufferSize", width * height * components);
+		SbRasterImage_setBuffer((SbRasterImage*)image, bytes, policy);
+		return (SbRasterImage*)image;
+	}
+
+	internal static void SbRasterImage_setBuffer(SbRasterImage* image, byte* buffer, int policy)
+	{
+		Keep(image, "CopyPolicy", policy);
+		if (policy == 0)
+			KeepBytes(image, "Buffer", buffer, Kept<int>(image, "BufferSize"));
+		else
+			Keep(image, "Buffer", (System.IntPtr)buffer);
+	}
+}
+
+internal unsafe partial class Module1
+{
+	// SoGLCacheList constructor
+	internal static SoGLCacheList* ajim(SoGLCacheList* cacheList, int numCaches)
+	{
+		void* obj = NewObject();
+		Keep(obj, "NumCaches", numCaches);
+		return (SoGLCacheList*)obj;
+	}
+}

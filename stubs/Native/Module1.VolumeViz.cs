@@ -6,9 +6,7 @@ internal unsafe partial class Module1
 	internal static void EnableEvents(int p0) { Keep(null, "SoVRMLVisibilitySensor.Events", p0); }
 	internal static int IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLVisibilitySensor.Events"); }
 	internal static int NativeGetHeaderSize(void* p0) { return 0; }
-	internal static global::SoCustomDataCompositor* SoCustomDataCompositor_construct(global::SoCustomDataCompositor* p0, void* p1) { return (global::SoCustomDataCompositor*)NewObject(); }
 	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void SoDataCompositor_compose(System.IntPtr p0, int p1, global::SbVec3i32* p2, int p3, int* p4, void** p5, int* p6, void* p7) { }
 	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
 	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
 	internal static void SoDataCompositor_initClass() { }
@@ -85,6 +83,9 @@ internal unsafe partial class Module1
 	internal static void SoLDMTileManager_startTransaction(global::SoLDMTileManager* p0) { }
 	internal static void SoLDMTileManager_updateRegions(global::SoLDMTileManager* p0, global::SbBox3i32* p1, int p2) { }
 	internal static void SoLDMTileVisitor_ValuationChangeNotify(global::SoLDMTileVisitor* p0) { }
+	internal static int SoLDMWriter_initialize(global::SoLDMWriter* p0, sbyte* p1, global::SbBox3f* p2, global::SbVec3i32* p3, int p4, int p5, sbyte** p6) { return 0; }
+	internal static int SoLDMWriter_initialize(global::SoLDMWriter* p0, sbyte* p1, global::SoDataSet* p2, int p3, sbyte** p4) { return 0; }
+	internal static int SoTransferFunction_HasTransparency(global::SoTransferFunction* p0) { return KeptValue<int>(p0, "Transparency"); }
 	internal static void SoVRMLImageTexture_AllowPrequalifyFile(global::SoVRMLImageTexture* p0, int p1) { }
 	internal static int SoVRMLImageTexture_GetBitmapFileType(global::SoVRMLImageTexture* p0) { return KeptValue<int>(p0, "BitmapFileType"); }
 	internal static void SoVRMLImageTexture_SetBitmapFileType(global::SoVRMLImageTexture* p0, int p1) { Keep(p0, "BitmapFileType", p1); }
@@ -97,14 +98,15 @@ internal unsafe partial class Module1
 	internal static int SoVRMLProximitySensor_IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLProximitySensor.Events"); }
 	internal static void SoVRMLTransform_CombineLeft(global::SoVRMLTransform* p0, global::SoVRMLTransform* p1) { }
 	internal static void SoVRMLTransform_CombineRight(global::SoVRMLTransform* p0, global::SoVRMLTransform* p1) { }
+	internal static void SoVRMemoryReader_setProperties(global::SoVRMemoryReader* p0, global::SbBox3f* p1, int p2, global::SbVec3s* p3, void* p4, int p5) { KeepArgs(p0, "Properties", Bytes(p1, 24), p2, Bytes(p3, 6), Ptr(p4), p5); }
 	internal static void SoVRRasterStackReader_setChannelSelection(System.IntPtr p0, int p1) { KeepArgs(null, "SoVRRasterStackReader.ChannelSelection", p0, p1); }
+	internal static int SoVRSegyFileReader_getSegyTraceData(global::SoVRSegyFileReader* p0, int p1, void** p2, int p3, int p4) { return 0; }
 	internal static void SoVRSegyFileReader_setScanningCallback(global::SoVRSegyFileReader* p0, int p1, int p2) { KeepArgs(p0, "ScanningCallback", p1, p2); }
 	internal static void SoVRSegyFileReader_setVolumeSizeVoxels(int p0) { Keep(null, "SoVRSegyFileReader.VolumeSizeVoxels", p0); }
 	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p1), Ptr(p2)); }
 	internal static global::SoVolumeData* SoVolumeData_reSampling(global::SoVolumeData* p0, global::SbVec3i32* p1, int p2, int p3) { return null; }
 	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static int SoVolumeReader_getBorderFlag(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "BorderFlag"); }
-	internal static int SoVolumeReader_getDataChar(global::SoVolumeReader* p0, global::SbBox3f* p1, int* p2, global::SbVec3i32* p3) { return 0; }
 	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, int* p1, int* p2) { return 0; }
 	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, long* p1, long* p2) { return 0; }
 	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, double* p1, double* p2) { return 0; }
@@ -142,7 +144,7 @@ internal unsafe partial class Module1
 	internal static void adfx(global::SoVolumeData* p0, int p1) { Keep(p0, "AutoUnSampling", p1); }
 	internal static void adfy(global::SoVolumeData* p0) { }
 	internal static void adfz(global::SoVolumeData* p0, int p1) { Keep(p0, "SubSamplingMethod", p1); }
-	internal static void adgo(global::SoVolumeRender* p0, int p1, int p2) { }
+	internal static void adgo(global::SoVolumeRender* p0, int p1, int p2) { KeepArgs(p0, "NativeAbordCallback", p1, p2); }
 	internal static int adgz() { return KeptValue<int>(null, "SoVolumeShader.Supported"); }
 	internal static int adhi(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "NumFrames"); }
 	internal static int adhj(global::SoVRDicomData* p0) { return KeptValue<int>(p0, "ImageWidth"); }

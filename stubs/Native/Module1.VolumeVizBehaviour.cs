@@ -2,7 +2,12 @@
 // own SoVolumeReader keeps the reader's GCHandle at +312, where the trampolines Module1.VolumeReader* read it;
 // a data set keeps its reader and hands out its data access; a data request on a data set whose reader is a
 // caller's reader asks that reader (Module1.VolumeReaderGetDataChar, VolumeReaderGetSubSlice) for the requested
-// region, slice by slice, into the caller's buffer. No volume file format is read.
+// region, slice by slice, into the caller's buffer. The native custom compositor of a caller's own SoDataCompositor
+// keeps its GCHandle at +384 and, asked to compose through the managed side, calls Module1.DataCompositorCompose.
+// A data request is a load: the LDM load callback runs at its start and end; a SEG-Y reader with a scanning
+// callback scans its file when asked getDataChar and reports the scan done (LdmLoad, SegyScan: written in
+// Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1 once that builds).
+// No volume file format is read and nothing is composed by the stand-in itself.
 using System;
 using System.Runtime.InteropServices;
 
@@ -46,11 +51,39 @@ internal unsafe partial class Module1
 	// subvolume slice by slice into the caller's buffer; the info gets the error flag (+4) and the number of values (+8)
 	internal static int SoLDMDataAccess_getData(global::SoLDMDataAccess* p0, global::SoLDMDataAccess.DataInfoPolyLine* p1, int resolution, global::SbBox3i32* subVolume, global::SbVec3i32* polyline, void* buffer)
 	{
-		const int Correct = 0, IncorrectResolution = 1, IncorrectSubvolume = 2, RequestNotCompleted = 9;
+		const int RequestNotCompleted = 9;
 		int* info = (int*)p1;
 		void* reader = KeptPtr(KeptPtr(p0, "DataSet"), "Reader");
 		info[1] = RequestNotCompleted;
 		info[2] = 0;
+		LdmLoad(1);
+		try
+		{
+			return GetDataOfReader(reader, info, resolution, subVolume, buffer);
+		}
+		finally
+		{
+			LdmLoad(0);
+		}
+	}
+
+	static partial void LdmLoad(int startLoading);
+
+	static partial void SegyScan(void* reader, ref int abort);
+
+	// getDataChar of the toolkit's reader: a SEG-Y reader scans its file first; an aborted scan is an unknown error
+	internal static int SoVolumeReader_getDataChar(global::SoVolumeReader* p0, global::SbBox3f* p1, int* p2, global::SbVec3i32* p3)
+	{
+		const int UnknownError = 4;
+		int abort = 0;
+		if (KeptValue<int>(p0, "ScanningCallback") != 0)
+			SegyScan(p0, ref abort);
+		return abort != 0 ? UnknownError : 0;
+	}
+
+	private static int GetDataOfReader(void* reader, int* info, int resolution, global::SbBox3i32* subVolume, void* buffer)
+	{
+		const int Correct = 0, IncorrectResolution = 1, IncorrectSubvolume = 2;
 		if (reader == null || !Kept<bool>(reader, "CustomReader"))
 			return info[1];
 		CYNOVIA.Inventor.SbBox3f size;
@@ -98,5 +131,61 @@ internal unsafe partial class Module1
 
 	internal static void SoLDMTileManager_LDMSliceAccessor_releaseOrthoSliceBuffer(global::SoLDMTileManager.LDMSliceAccessor* p0, void* p1)
 	{
+	}
+
+	private const int CustomCompositorHandleOffset = 384;
+
+	internal static global::SoCustomDataCompositor* SoCustomDataCompositor_construct(global::SoCustomDataCompositor* compositor, void* gcHandle)
+	{
+		*(int*)((byte*)compositor + CustomCompositorHandleOffset) = (int)gcHandle;
+		Keep(compositor, "CustomCompositor", true);
+		return compositor;
+	}
+
+	// compose: the toolkit's own (predefined) compose computes nothing here; asked to call the managed side, the
+	// custom compositor calls its Compose with the caller's inputs
+	internal static void SoDataCompositor_compose(IntPtr compositor, int callManaged, global::SbVec3i32* tileDimension, int numDataSet, int* vdid, void** inputBuffer, int* dataTypes, void* outputBuffer)
+	{
+		if (callManaged != 0 && Kept<bool>(compositor.ToPointer(), "CustomCompositor"))
+			DataCompositorCompose((global::SoCustomDataCompositor*)compositor.ToPointer(), tileDimension, numDataSet, vdid, inputBuffer, dataTypes, outputBuffer);
+	}
+
+	// the constructor of SoVRDicomData on the block of operator new
+	internal static global::SoVRDicomData* adhf(global::SoVRDicomData* p0)
+	{
+		return (global::SoVRDicomData*)NewObject();
+	}
+
+	// SoVRSegyTraceHeaderBytePosition, as the gateway CoinNetAddIn names it: its byte format and position per trace attribute
+	internal struct SoVRSegyTraceHeaderBytePosition { }
+
+	internal static SoVRSegyTraceHeaderBytePosition* SoVRSegyTraceHeaderBytePosition_constructor(SoVRSegyTraceHeaderBytePosition* p0)
+	{
+		return p0;
+	}
+
+	internal static void SoVRSegyTraceHeaderBytePosition_setByteFormat(SoVRSegyTraceHeaderBytePosition* p0, int attr, int format)
+	{
+		Keep(p0, "ByteFormat" + attr, format);
+	}
+
+	internal static int SoVRSegyTraceHeaderBytePosition_getByteFormat(SoVRSegyTraceHeaderBytePosition* p0, int attr)
+	{
+		return KeptValue<int>(p0, "ByteFormat" + attr);
+	}
+
+	internal static byte SoVRSegyTraceHeaderBytePosition_getByteLength(SoVRSegyTraceHeaderBytePosition* p0, int attr)
+	{
+		return KeptValue<byte>(p0, "ByteLength" + attr);
+	}
+
+	internal static void SoVRSegyTraceHeaderBytePosition_setBytePosition(SoVRSegyTraceHeaderBytePosition* p0, int attr, byte position)
+	{
+		Keep(p0, "BytePosition" + attr, position);
+	}
+
+	internal static byte SoVRSegyTraceHeaderBytePosition_getBytePosition(SoVRSegyTraceHeaderBytePosition* p0, int attr)
+	{
+		return KeptValue<byte>(p0, "BytePosition" + attr);
 	}
 }

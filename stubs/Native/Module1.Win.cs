@@ -38,6 +38,7 @@ internal unsafe partial class Module1
 	internal static void SoGLRenderAction_SetSortedTrianglesNumCaches(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesNumCaches", p0, p1); }
 	internal static void SoGLRenderAction_SetSortedTrianglesSortFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesSortFrequency", p0, p1); }
 	internal static void SoGLRenderAction_SetTransparencyType(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.TransparencyType", p0, p1); }
+	internal static void SoWinClipboard_paste(global::SoWinClipboard* p0, long p1, void* p2) { }
 	internal static sbyte* SoWinComponent_GetClassName(global::SoWinComponent* p0) { return KeptString(p0, "ClassName"); }
 	internal static sbyte* SoWinComponent_GetIconTitle(global::SoWinComponent* p0) { return KeptString(p0, "IconTitle"); }
 	internal static sbyte* SoWinComponent_GetTitle(global::SoWinComponent* p0) { return KeptString(p0, "Title"); }
@@ -49,6 +50,10 @@ internal unsafe partial class Module1
 	internal static int SoWinComponent_IsVisible(global::SoWinComponent* p0) { return KeptValue<int>(p0, "Visible"); }
 	internal static int SoWinComponent_SetFullScreen(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreen", p1); return 0; }
 	internal static void SoWinComponent_SetFullScreenEnable(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreenEnable", p1); }
+	internal static float SoWinFlyViewer_getMinSpeed(void* p0) { return 0; }
+	internal static float SoWinFlyViewer_getSpeedMultiplier(void* p0) { return 0; }
+	internal static void SoWinFlyViewer_setMinSpeed(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.MinSpeed", Ptr(p0), p1); }
+	internal static void SoWinFlyViewer_setSpeedMultiplier(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.SpeedMultiplier", Ptr(p0), p1); }
 	internal static int SoWinGLWidget_GetBorderSize(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "BorderSize"); }
 	internal static global::SoGLGraphicConfigTemplate* SoWinGLWidget_GetGraphicConfigTemplate(global::SoWinGLWidget* p0) { return (global::SoGLGraphicConfigTemplate*)KeptPtr(p0, "GraphicConfigTemplate"); }
 	internal static int SoWinGLWidget_GetPixelFormat(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "PixelFormat"); }
@@ -140,8 +145,6 @@ internal unsafe partial class Module1
 	internal static void SoWin_Init(global::HWND__* p0) { }
 	internal static void SoWin_Init() { }
 	internal static void SoWin_MainLoop() { }
-	internal static void SoWin_ThreadInit(global::HWND__* p0) { }
-	internal static void SoWin_ThreadInit() { }
 	internal static void aert(global::SoGLRenderToBuffer* p0) { }
 	internal static int aeru(void* p0) { return 0; }
 	internal static global::SoGLRenderToBuffer* aerv(bool p0) { return (global::SoGLRenderToBuffer*)NewObject(); }
@@ -166,8 +169,6 @@ internal unsafe partial class Module1
 	internal static int aibe(global::SoWinCollisionViewer* p0) { return KeptValue<int>(p0, "NumSteps"); }
 	internal static void aibf(global::SoWinCollisionViewer* p0, int p1) { Keep(p0, "CollisionDetection", p1); }
 	internal static int aibg(global::SoWinCollisionViewer* p0) { return KeptValue<int>(p0, "CollisionDetection"); }
-	internal static void aibh(global::SoWinCollisionViewer* p0, int p1, int p2) { KeepArgs(p0, "ZBufferOptimization", p1, p2); }
-	internal static int aibi(global::SoWinCollisionViewer* p0) { return KeptValue<int>(p0, "ZBufferOptimistation"); }
 	internal static int aice(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "FeedbackVisible"); }
 	internal static int aicf(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "FeedbackSize"); }
 	internal static int aicg(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "Animation"); }

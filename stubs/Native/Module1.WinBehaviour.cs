@@ -2,10 +2,9 @@
 // A component is a plain block that keeps what it is given; it draws nothing (the WinForms control that the code
 // shows is the window a user sees). A render area's render runs its registered callbacks: the post-render callback,
 // and for a viewer the frames-per-second, decimation-percentage and finish callbacks; each calls the managed side
-// back through the user data (a GCHandle) and, where the wrapper handed one over, the project's trampoline.
+// back through the project's trampoline with the user data (a GCHandle) that the wrapper handed over.
 using System;
 using System.Diagnostics;
-using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
@@ -36,6 +35,17 @@ internal unsafe partial class Module1
 		void* viewer = NewComponent(parent, name);
 		Keep(viewer, "Viewer", 1);
 		return (SoWinFullViewer*)viewer;
+	}
+
+	// a device context that the stand-in does not have
+	internal static HDC__* SoWinGLWidget_GetOverlayDC(SoWinGLWidget* widget)
+	{
+		return null;
+	}
+
+	internal static HDC__* SoWinGLWidget_GetNormalDC(SoWinGLWidget* widget)
+	{
+		return null;
 	}
 
 	internal static void SoWinComponent_Hide(SoWinComponent* component)
@@ -77,13 +87,6 @@ internal unsafe partial class Module1
 		Keep(viewer, "DecimationPercentageCallback.userData", (IntPtr)userData);
 	}
 
-	// the managed object behind the user data (a GCHandle) that a wrapper handed over with its callback
-	private static object CallbackTarget(void* obj, string member)
-	{
-		IntPtr userData = Kept<IntPtr>(obj, member + ".userData");
-		return userData == IntPtr.Zero ? null : GCHandle.FromIntPtr(userData).Target;
-	}
-
 	// renders nothing; runs the callbacks that a render runs
 	internal static void SoWinRenderArea_render(SoWinRenderArea* ra)
 	{
@@ -93,8 +96,9 @@ internal unsafe partial class Module1
 		SoGLRenderAction* action = (SoGLRenderAction*)Kept<IntPtr>(ra, "GLRenderAction");
 		if (action != null)
 			RunGLRenderActionCallbacks(action);
-		if (CallbackTarget(ra, "PostRenderCallback") is CYNOVIA.Inventor.Win.SoWinRenderArea renderArea)
-			renderArea.InvokePostRenderCallback();
+		IntPtr postRenderData = Kept<IntPtr>(ra, "PostRenderCallback.userData");
+		if (postRenderData != IntPtr.Zero)
+			CYNOVIA.Inventor.Module1.marshal_cb_post_render_callback((void*)postRenderData, ra);
 		if (Kept<int>(ra, "Viewer") == 0)
 			return;
 		void* f = (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback");
@@ -137,8 +141,9 @@ internal unsafe partial class Module1
 	{
 		Keep((void*)editor, "Material", material);
 		IntPtr attached = Kept<IntPtr>((void*)editor, "Attached");
-		if (CallbackTarget((void*)editor, "MaterialChangedCallback") is CYNOVIA.Inventor.Win.SoWinMaterialEditor materialEditor)
-			materialEditor.InvokeMaterialChangedCallback((CYNOVIA.Inventor.Nodes.SoMaterial)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(attached != IntPtr.Zero ? attached : material, typeof(CYNOVIA.Inventor.Nodes.SoMaterial)));
+		IntPtr userData = Kept<IntPtr>((void*)editor, "MaterialChangedCallback.userData");
+		if (userData != IntPtr.Zero)
+			CYNOVIA.Inventor.Module1.marshal_cb_material_changed_callback((void*)userData, (void*)(attached != IntPtr.Zero ? attached : material));
 	}
 }
 

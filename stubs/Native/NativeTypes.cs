@@ -39,7 +39,10 @@ public struct PbQuadrangleMesh2D { }
 public struct PbRegularCartesianGrid2D { }
 public struct PbRegularCartesianGrid3D { }
 public struct PbRegularMesh1D { }
-public struct PbTetrahedronCell { }
+public unsafe struct PbTetrahedronCell
+{
+	internal static void op_Assign(PbTetrahedronCell* dst, PbTetrahedronCell* cell) { Module1.Keep(dst, "Value", (System.IntPtr)cell); }
+}
 public struct PbTetrahedronMesh3D { }
 public struct PbTriangleCell { }
 public struct PbTriangleMesh2D { }
@@ -73,8 +76,14 @@ public struct PoCircleCenterRadius { }
 public struct PoCircularProfile { }
 public struct PoCoordinateSystemAxis { }
 public struct PoCurve { }
-public struct PoCurveFilling { }
-public struct PoCurveLine { }
+public unsafe struct PoCurveFilling
+{
+	internal static SoNodekitCatalog* GetClassNodekitCatalog() { return (SoNodekitCatalog*)Module1.ClassObject("PoCurveFilling.catalog"); }
+}
+public unsafe struct PoCurveLine
+{
+	internal static SoNodekitCatalog* GetClassNodekitCatalog() { return (SoNodekitCatalog*)Module1.ClassObject("PoCurveLine.catalog"); }
+}
 public struct PoCylindricalBar { }
 public struct PoDataMappingElement { }
 public struct PoDateFormatMapping { }
@@ -152,6 +161,7 @@ public struct PoRegularMesh1D { }
 public struct PoRibbon { }
 public struct PoSFCartesianGrid2D { }
 public struct PoSFCartesianGrid3D { }
+public struct PoSFParalCartesianGrid2D { }
 public struct PoSFHexahedronMesh3D { }
 public struct PoSFIndexedMesh2D { }
 public struct PoSFIndexedMesh3D { }
@@ -212,7 +222,19 @@ public struct SbPlane { }
 public struct SbPlaneProjector { }
 public struct SbProj4Projection { }
 public struct SbProjection { }
-public struct SbProjectionCoordinates { }
+public unsafe struct SbProjectionCoordinates
+{
+	// the projected coordinates of one node, kept until the cache is reset
+	internal static void* op_New(int size) { return Module1.@new((uint)size); }
+	internal static void op_Delete(void* p) { Module1.delete(p); }
+	internal static SbProjectionCoordinates* init(SbProjectionCoordinates* p) { return p; }
+	internal static SbProjectionCoordinates* init(SbProjectionCoordinates* p, SoProjection* projection) { SetProjection(p, projection); return p; }
+	internal static void SetProjection(SbProjectionCoordinates* p, SoProjection* projection) { Module1.Keep(p, "Projection", (System.IntPtr)projection); }
+	internal static void InitCoordinates(SbProjectionCoordinates* p, SoNode* node, int size) { Module1.Keep(p, "Node", (System.IntPtr)node); Module1.Keep(p, "Coordinates", (System.IntPtr)Module1.Alloc(size * 12)); }
+	internal static SbVec3f* GetCoordinates(SbProjectionCoordinates* p) { return (SbVec3f*)Module1.KeptPtr(p, "Coordinates"); }
+	internal static int CacheIsValid(SbProjectionCoordinates* p, SoNode* node) { return node != null && Module1.KeptPtr(p, "Node") == (void*)node ? 1 : 0; }
+	internal static void ResetCache(SbProjectionCoordinates* p, SoNode* node) { Module1.Keep(p, "Node", System.IntPtr.Zero); }
+}
 public struct SbProjector { }
 public struct SbRasterImage { }
 public struct SbRotation { }
@@ -302,7 +324,7 @@ public struct SoCustomDataCompositor { }
 public struct SoDataCompositorElement { }
 public struct SoDataCompressor { }
 public struct SoDataRange { }
-public struct SoDataRangeElement { }
+public unsafe struct SoDataRangeElement { internal static void Set(SoState* state, SoNode* node, SoDataRange* range) { Module1.KeepArgs(state, "SoDataRangeElement.Value", Module1.Ptr(node), Module1.Ptr(range)); } }
 public struct SoDataSensor { }
 public struct SoDataSet { }
 public struct SoDataSetElement { }
@@ -465,9 +487,26 @@ public struct SoMFVec4ub { }
 public struct SoMFVec4ui32 { }
 public struct SoMFVec4us { }
 public struct SoMField { }
-public struct SoMPEGFrameRenderer { }
+public unsafe struct SoMPEGFrameRenderer
+{
+	// records nothing (the stand-in renders no frame)
+	public static void RecordFrame(SoMPEGFrameRenderer* renderer, float duration) { }
+}
 public struct SoMPEGNavRenderer { }
-public struct SoMPEGRenderer { }
+// the movie renderer's settings, kept and handed back; it writes no movie
+public unsafe struct SoMPEGRenderer
+{
+	public static void SetCompressionRate(SoMPEGRenderer* renderer, float value) { Module1.Keep(renderer, "CompressionRate", value); }
+	public static float GetCompressionRate(SoMPEGRenderer* renderer) { return Module1.Kept<float>(renderer, "CompressionRate"); }
+	public static void SetBitPerSec(SoMPEGRenderer* renderer, float mbps) { Module1.Keep(renderer, "BitPerSec", mbps); }
+	public static void SetGLRenderAction(SoMPEGRenderer* renderer, SoGLRenderAction* action) { Module1.Keep(renderer, "GLRenderAction", (System.IntPtr)action); }
+	public static void SetNumFramesPerSecond(SoMPEGRenderer* renderer, float num) { Module1.Keep(renderer, "NumFramesPerSecond", (int)num); }
+	public static int GetNumFramesPerSecond(SoMPEGRenderer* renderer) { return Module1.Kept<int>(renderer, "NumFramesPerSecond"); }
+	public static int OpenFile(SoMPEGRenderer* renderer, sbyte* filename, uint numFrames) { Module1.Keep(renderer, "FileName", Module1.Str(filename)); return 0; }
+	public static void CloseFile(SoMPEGRenderer* renderer) { Module1.Keep(renderer, "FileName", ""); }
+	public static void SetComponents(SoMPEGRenderer* renderer, int components) { Module1.Keep(renderer, "Components", components); }
+	public static int GetComponents(SoMPEGRenderer* renderer) { return Module1.Kept<int>(renderer, "Components"); }
+}
 public struct SoMarker { }
 public struct SoMarkerSet { }
 public struct SoMaterialBinding { }
@@ -655,6 +694,7 @@ public struct SoTextOrientationElement { }
 public struct SoTextOutlineEnabledElement { }
 public struct SoTextProperty { }
 public struct SoTexture { }
+public struct SoTexture2 { }
 public struct SoTexture2Transform { }
 public struct SoTextureCombinerElement { }
 public struct SoTextureCoordinate3 { }
@@ -678,7 +718,12 @@ public struct SoTimeCounter { }
 public struct SoTimeHints { }
 public struct SoTimerQueueSensor { }
 public struct SoTimerSensor { }
-public struct SoToHTMLAction { }
+public struct SoToHTMLAction
+{
+	public enum ImageFormats { BMP_FORMAT = 0, JPEG_FORMAT = 1 }
+	public enum Components { LUMINANCE = 1, LUMINANCE_TRANSPARENCY = 2, RGB = 3, RGB_TRANSPARENCY = 4 }
+	public enum ShapeTypes { NONE = 0, RECTANGLE = 1, CIRCLE = 2, POLYGON = 3 }
+}
 public struct SoToU3DAction { }
 public struct SoToVRML2Action { }
 public struct SoToVRMLAction { }
@@ -688,9 +733,12 @@ public struct SoTrackerEvent { }
 public struct SoTranReceiver { }
 public struct SoTranSender { }
 public struct SoTransferFunction { }
-public struct SoTransferFunctionElement { }
+public unsafe struct SoTransferFunctionElement { internal static void Set(SoState* state, SoNode* node, SoTransferFunction* transferFunction) { Module1.KeepArgs(state, "SoTransferFunctionElement.Value", Module1.Ptr(node), Module1.Ptr(transferFunction)); } }
 public struct SoTransform { }
-public struct SoTransformBoxDragger { }
+public unsafe struct SoTransformBoxDragger
+{
+	internal static SoNodekitCatalog* GetClassNodekitCatalog() { return (SoNodekitCatalog*)Module1.ClassObject("SoTransformBoxDragger.catalog"); }
+}
 public struct SoTransformBoxManip { }
 public struct SoTransformManip { }
 public struct SoTransformSeparator { }

@@ -139,7 +139,7 @@ internal unsafe partial class Module1
 			return 0;
 		Dictionary<string, object> va = KeptValues(a), vb = KeptValues(b);
 		foreach (string k in new HashSet<string>(va.Keys.Concat(vb.Keys)))
-			if (!k.Contains("#") && k != "values" && !Same(va.TryGetValue(k, out object x) ? Serialize(x) : null, vb.TryGetValue(k, out object y) ? Serialize(y) : null))
+			if (!k.Contains("#") && k != "values" && k != "capacity" && !Same(va.TryGetValue(k, out object x) ? Serialize(x) : null, vb.TryGetValue(k, out object y) ? Serialize(y) : null))
 				return 0;
 		return 1;
 	}

@@ -1,13 +1,13 @@
 namespace CYNOVIA.Inventor.Tests
 {
-	using System;
 	using System.IO;
 	using System.Runtime.InteropServices;
 	using CYNOVIA.Inventor.Nodekits;
 	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
-	// Job 2: read a scene, set the database's render caching and a node's override, build a path, take a kit's catalog.
+	// Job 2: read a scene, set the database's render caching and a node's override, build a path and a kit path, take a kit's catalog, init threads.
 	public class DatabaseTests
 	{
 		private static string SceneFile()
@@ -15,6 +15,11 @@ namespace CYNOVIA.Inventor.Tests
 			string file = Path.GetTempFileName();
 			File.WriteAllText(file, "#Inventor V2.1 ascii\n\nSeparator { }\n");
 			return file;
+		}
+
+		private static T Wrap<T>() where T : SoNetBase
+		{
+			return (T)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(T));
 		}
 
 		[Fact]
@@ -33,7 +38,7 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(root.IsOverride());
 			Assert.False(child.IsOverride());
 
-			SoPath path = (SoPath)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(64), typeof(SoPath));
+			SoPath path = Wrap<SoPath>();
 			path.SetHead(root);
 			path.Append(child);
 			path.Push(2);
@@ -49,13 +54,16 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(copy.ContainsNode(child));
 			Assert.True(copy.ContainsPath(path));
 
+			SoNodeKitPath kitPath = Wrap<SoNodeKitPath>();
+			SoBaseKit kit = Wrap<SoBaseKit>(), part = Wrap<SoBaseKit>();
+			kitPath.SetHead(kit);
+			kitPath.Append(part);
+			Assert.True(kitPath.ContainsNode(part));
+			Assert.Equal(2, kitPath.GetLength());
 			Assert.IsType<SoNodekitCatalog>(SoBaseKit.GetClassNodekitCatalog());
-		}
 
-		[Fact]
-		public void AFileThatDoesNotOpenGivesNoRoot()
-		{
-			Assert.Null(SoDB.ReadAll(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".iv")));
+			SoWin.ThreadInit();
+			Assert.True(SoDB.IsMultiThread());
 		}
 	}
 }

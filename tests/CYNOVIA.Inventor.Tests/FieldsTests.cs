@@ -5,6 +5,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Fields;
 	using CYNOVIA.Inventor.Nodes;
 	using CYNOVIA.Inventor.VRMLnodes;
+	using CYNOVIA.MeshViz.Graph;
 	using Xunit;
 
 	// Job 3: set and get the values of a node's single- and multi-value fields.
@@ -44,6 +45,20 @@ namespace CYNOVIA.Inventor.Tests
 			watchList.SetValues(0, 2, new SoNode[] { cube, second });
 			Assert.Equal(2, watchList.GetNumNodes());
 			Assert.Equal(1, watchList.FindNode(second));
+		}
+
+		[Fact]
+		public void AUserBufferIsHeldUntilSetValueReleasesIt()
+		{
+			PoCurve curve = new PoCurve(new SbVec2f[] { new SbVec2f(0, 0) });
+			SbVec2f[] buffer = { new SbVec2f(1, 2), new SbVec2f(3, 4) };
+			curve.point.SetValuesPointer(buffer);
+			Assert.True(curve.point.IsUserDefinedBuffer);
+			Assert.Equal(4f, curve.point[1].y);
+
+			curve.point.SetValue(5, 6);
+			Assert.False(curve.point.IsUserDefinedBuffer);
+			Assert.Equal(5f, curve.point[0].x);
 		}
 
 		[Fact]

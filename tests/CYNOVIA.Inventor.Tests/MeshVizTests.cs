@@ -30,6 +30,13 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(4, mesh.GetNumNodes());
 			Assert.Equal(2, mesh.GetNumCells());
 
+			// a parallel grid takes one coordinate per column and per row; a triangle mesh three indices per cell
+			var paral = new PbParalCartesianGrid2D(3, 2, new float[] { 0, 1, 2 }, new float[] { 0, 1 });
+			Assert.Equal(6, paral.GetNumNodes());
+			Assert.Equal(2, paral.GetNumCells());
+			var triangles = new PbTriangleMesh2D(4, new float[] { 0, 1, 1, 0 }, new float[] { 0, 0, 1, 1 }, 2, new[] { 0, 1, 2, 0, 2, 3 });
+			Assert.Equal(2, triangles.GetNumCells());
+
 			var filled = FromNative<PoMeshFilled>();
 			var mapping = FromNative<PbLinearDataMapping>();
 			filled.SetMesh(grid);

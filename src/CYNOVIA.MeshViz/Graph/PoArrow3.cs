@@ -7,6 +7,15 @@ using CYNOVIA.Inventor.Nodekits;
 
 	public partial class PoArrow3 : PoGraphMaster
 	{
+		private unsafe void CommonConstructor(CYNOVIA.Inventor.SbVec3f[] _point, PatternTypes startType, PatternTypes endType, float _patternWidth, float _patternHeight)
+		{
+			fixed (CYNOVIA.Inventor.SbVec3f* point_ptr = _point)
+			{
+				SetUnmanagedHandle(new System.IntPtr(global::Module1.PoArrow3_New(_point.Length, (float*)point_ptr, (int)startType, (int)endType, _patternWidth, _patternHeight)), true);
+			}
+			InitializeManagedFields();
+		}
+
 		public enum PatternTypes
 		{
 			DIRECT_TRIANGLE = 1,

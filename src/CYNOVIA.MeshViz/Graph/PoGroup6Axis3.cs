@@ -41,6 +41,24 @@ using CYNOVIA.Inventor.Nodekits;
 		/// <summary>
 		/// <i>Not wrapped</i>
 		/// </summary>
+		private unsafe void CommonConstructor(SbVec3f _start, SbVec3f _end, AxisTypes _xAxisType, AxisTypes _yAxisType, AxisTypes _zAxisType, string xTtle, string yTtle, string zTtle)
+		{
+			IntPtr x = Marshal.StringToHGlobalAnsi(xTtle);
+			IntPtr y = Marshal.StringToHGlobalAnsi(yTtle);
+			IntPtr z = Marshal.StringToHGlobalAnsi(zTtle);
+			try
+			{
+				SetUnmanagedHandle(new IntPtr(global::Module1.PoGroup6Axis3_New(_start.x, _start.y, _start.z, _end.x, _end.y, _end.z, (int)_xAxisType, (int)_yAxisType, (int)_zAxisType, (sbyte*)x, (sbyte*)y, (sbyte*)z)), true);
+				InitializeManagedFields();
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(x);
+				Marshal.FreeHGlobal(y);
+				Marshal.FreeHGlobal(z);
+			}
+		}
+
 		public static unsafe SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			_ = SoNetBase.ConstructorMutex;

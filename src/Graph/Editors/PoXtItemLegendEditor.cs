@@ -75,7 +75,7 @@ using Microsoft.Win32;
 			bool flag = false;
 			try
 			{
-				CommonConstructor(parent, name, isWidget: true);
+				CommonConstructor(parent, name, buildInsideParent: true);
 				flag = true;
 			}
 			finally
@@ -93,7 +93,7 @@ using Microsoft.Win32;
 			bool flag = false;
 			try
 			{
-				CommonConstructor(parent, null, isWidget: true);
+				CommonConstructor(parent, null, buildInsideParent: true);
 				flag = true;
 			}
 			finally

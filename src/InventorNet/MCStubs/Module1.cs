@@ -114,6 +114,35 @@ namespace CYNOVIA.Inventor
 			}
 		}
 
+		internal static unsafe int marshal_cb_post_render_callback(void* userData, global::SoWinRenderArea* renderArea)
+		{
+			SoWinRenderArea winRenderArea = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoWinRenderArea;
+			return winRenderArea != null && winRenderArea.InvokePostRenderCallback() ? 1 : 0;
+		}
+
+		internal static unsafe void marshal_cb_material_changed_callback(void* userData, void* material)
+		{
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							((SoWinMaterialEditor)gCHandle.Target).InvokeMaterialChangedCallback((CYNOVIA.Inventor.Nodes.SoMaterial)PanObjectManager.GetManagedObjectFor(new IntPtr(material), typeof(CYNOVIA.Inventor.Nodes.SoMaterial)));
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		internal static unsafe void marshal_cb_add_triangle_callbacks(void* userData, global::SoCallbackAction* action, global::SoPrimitiveVertex* v1, global::SoPrimitiveVertex* v2, global::SoPrimitiveVertex* v3)
 		{
 			IntPtr handlePtr = new IntPtr(userData);
@@ -355,6 +384,12 @@ namespace CYNOVIA.Inventor
 			return 0;
 		}
 
+		internal static unsafe int marshal_cb_filter_callback(void* userData, global::SoPath* p1, global::SoPath* p2)
+		{
+			SoCollisionManager collisionManager = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoCollisionManager;
+			return collisionManager != null && collisionManager.InvokeFilterCallback((SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p1), typeof(SoPath)), (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p2), typeof(SoPath))) ? 1 : 0;
+		}
+
 		internal static unsafe int marshal_cb_do_collider_callback(SoDualSceneCollider.SoCustomDualSceneCollider* a)
 		{
 			return ajax((global::SoDualSceneCollider*)a);
@@ -450,6 +485,25 @@ namespace CYNOVIA.Inventor
 			ajck((global::SoOffscreenTileObserver*)a);
 		}
 
+		internal static unsafe void marshal_cb_scene_manager_render_callback(void* userData, global::SoSceneManager* mgr)
+		{
+			SoSceneManager sceneManager = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoSceneManager;
+			if (sceneManager != null)
+			{
+				sceneManager.InvokeRenderCallback();
+			}
+		}
+
+		internal static unsafe int marshal_cb_offscreen_tile_updated(void* userData, global::SoOffscreenRenderer* offscreen, SoOffscreenTileProperty* tileProperty, int numTiles)
+		{
+			SoOffscreenTileObserver tileObserver = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoOffscreenTileObserver;
+			if (tileObserver == null)
+			{
+				return 0;
+			}
+			return (int)tileObserver.TileUpdated((SoOffscreenRenderer)PanObjectManager.GetManagedObjectFor(new IntPtr(offscreen), typeof(SoOffscreenRenderer)), *tileProperty, numTiles);
+		}
+
 		internal static unsafe int marshal_cb_add_abort_callback(void* userData, int numSubimage, int subimageCount)
 		{
 			IntPtr handlePtr = new IntPtr(userData);
@@ -478,6 +532,12 @@ namespace CYNOVIA.Inventor
 				isLoadBegin = true;
 			}
 			SoLDMGlobalResourceParameters.InvokeLDMLoadCB(isLoadBegin);
+		}
+
+		internal static unsafe int marshal_cb_segy_scanning(void* userData, float percent, global::SoVRSegyFileReader* reader)
+		{
+			CYNOVIA.VolumeViz.Readers.SoVRSegyFileReader segyReader = (CYNOVIA.VolumeViz.Readers.SoVRSegyFileReader)PanObjectManager.GetManagedObjectFor(new System.IntPtr(reader), typeof(CYNOVIA.VolumeViz.Readers.SoVRSegyFileReader));
+			return (int)segyReader.InvokeSegyProgressCB(percent);
 		}
 
 		internal static unsafe void marshal_cb_ldm_monitoring(global::SoLDMTileManager* tm, double elapsedTime, double memLoaded, void* userData)

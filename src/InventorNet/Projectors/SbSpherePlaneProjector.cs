@@ -13,6 +13,24 @@ using System.Runtime.InteropServices;
             base.InitializeManagedFields();
         }
 
+        private unsafe void CommonConstructor(float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbSpherePlaneProjector_new(null, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
+        private unsafe void CommonConstructor(SbSphere sphere, float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbSpherePlaneProjector_new((global::SbSphere*)&sphere, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
         protected internal SbSpherePlaneProjector(SoNetBase.ConstructorCommand c) : base(c) { }
 
         protected internal SbSpherePlaneProjector(System.IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)

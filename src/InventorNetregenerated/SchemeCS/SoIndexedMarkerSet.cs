@@ -39,6 +39,12 @@ namespace CYNOVIA.Inventor.Nodes
             SoIndexedMarkerSet.AddMarker(markerIndex, size, bytes, orderedRGBA, isLSBFirst, true);
         }
 
+        // The marker list is the one of SoMarkerSet.
+        public static void AddMarker(int markerIndex, [System.Runtime.InteropServices.In()] SbVec2s size, byte[] bytes, uint[] orderedRGBA, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isLSBFirst, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isUpToDown)
+        {
+            SoMarkerSet.AddMarker(markerIndex, size, bytes, orderedRGBA, isLSBFirst, isUpToDown);
+        }
+
         protected internal SoIndexedMarkerSet(SoNetBase.ConstructorCommand c) : 
                 base(c)
         {

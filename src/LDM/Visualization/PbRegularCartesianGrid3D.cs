@@ -6,6 +6,11 @@ using CYNOVIA.MeshViz.Data;
 
 	public partial class PbRegularCartesianGrid3D : PbGrid3D
 	{
+		private unsafe void CommonConstructor(int num_x, int num_y, int num_z, float x_min, float y_min, float z_min, float x_max, float y_max, float z_max, bool is_data_duplicate)
+		{
+			SetUnmanagedHandle(new IntPtr(Module1.PbRegularCartesianGrid3DNew(num_x, num_y, num_z, x_min, y_min, z_min, x_max, y_max, z_max, is_data_duplicate ? 1 : 0)), true);
+		}
+
 
 		protected new void InitializeManagedFields()
 		{
@@ -76,7 +81,7 @@ using CYNOVIA.MeshViz.Data;
 		{
 			Module1.PbRegularCartesianGrid3D_setGeometry(((IntPtr)(void*)m_HandleContainer.Handle), num_x, num_y, num_z, x_min, y_min, z_min, x_max, y_max, z_max);
 		}
-		public override void Dispose()
+		public new void Dispose()
 		{
 			System.GC.SuppressFinalize(this);
 			base.Dispose();

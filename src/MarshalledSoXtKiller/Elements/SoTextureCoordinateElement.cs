@@ -43,6 +43,36 @@ namespace CYNOVIA.Inventor.Elements {
         }
 
         // Summary:
+        //     Get texture coordinate for the given point and normal and unit.
+        public unsafe SbVec4f Get([In] SbVec3f point, [In] SbVec3f normal, int unit) {
+            global::SoTextureCoordinateElement* cpp_this = ((global::SoTextureCoordinateElement*) this.m_HandleContainer.Handle.ToPointer());
+            global::SbVec4f* tempResult = Module1.SoTextureCoordinateElement_get(cpp_this, (global::SbVec3f*) &point, (global::SbVec3f*) &normal, unit);
+            return SbVec4f.marshall((IntPtr) tempResult);
+        }
+
+        // Summary:
+        //     2D explicit texture coordinates, sent even if unchanged when forceSending is set.
+        public static unsafe void Set2(SoState state, SoNode node, SbVec2f[] coords, [MarshalAs(UnmanagedType.U1)] bool forceSending) {
+            SoMutex __ctorlock = SoNetBase.ConstructorMutex;
+            IntPtr pstate = SoNetBase.GetUnmanagedHandle(state);
+            IntPtr pnode = SoNetBase.GetUnmanagedHandle(node);
+            fixed (SbVec2f* pcoords = coords) {
+                Module1.SoTextureCoordinateElement_set2(((global::SoState*) pstate.ToPointer()), ((global::SoNode*) pnode.ToPointer()), coords.Length, (global::SbVec2f*) pcoords, forceSending ? 1 : 0);
+            }
+        }
+
+        // Summary:
+        //     4D explicit texture coordinates, sent even if unchanged when forceSending is set.
+        public static unsafe void Set4(SoState state, SoNode node, SbVec4f[] coords, [MarshalAs(UnmanagedType.U1)] bool forceSending) {
+            SoMutex __ctorlock = SoNetBase.ConstructorMutex;
+            IntPtr pstate = SoNetBase.GetUnmanagedHandle(state);
+            IntPtr pnode = SoNetBase.GetUnmanagedHandle(node);
+            fixed (SbVec4f* pcoords = coords) {
+                Module1.SoTextureCoordinateElement_set4(((global::SoState*) pstate.ToPointer()), ((global::SoNode*) pnode.ToPointer()), coords.Length, (global::SbVec4f*) pcoords, forceSending ? 1 : 0);
+            }
+        }
+
+        // Summary:
         //     Returns the number of texture indices per unit.
         public unsafe int GetNum(int unit) {
             IntPtr p_handle_private = this.m_HandleContainer.Handle;

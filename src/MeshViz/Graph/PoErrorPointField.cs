@@ -20,6 +20,16 @@ using CYNOVIA.Inventor.Sensors;
     /// </summary>
     public unsafe partial class PoErrorPointField : PoGraphMaster
     {
+        private void CommonConstructor(CYNOVIA.Inventor.SbVec2f[] _point, float[] _errorX, float[] _errorY, CYNOVIA.MeshViz.Graph.PoErrorPointField.ShapeTypes _shapeType, CYNOVIA.MeshViz.Graph.PoErrorPointField.SkeletonTypes _skeletonType)
+        {
+            fixed (CYNOVIA.Inventor.SbVec2f* point_ptr = _point)
+            fixed (float* x_ptr = _errorX, y_ptr = _errorY)
+            {
+                SetUnmanagedHandle(new System.IntPtr(global::Module1.PoErrorPointField_New(_point.Length, (float*)point_ptr, x_ptr, y_ptr, (int)_shapeType, (int)_skeletonType)), true);
+            }
+            InitializeManagedFields();
+        }
+
         protected override unsafe void InitializeManagedFields()
         {
             System.IntPtr ptr = this.m_HandleContainer.Handle;

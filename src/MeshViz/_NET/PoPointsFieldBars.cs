@@ -42,7 +42,7 @@ namespace CYNOVIA.MeshViz.Graph
         {
             IntPtr handle = this.m_HandleContainer.Handle;
             global::PbDataMapping* mappingPtr = Module1.aduq((global::PoPointsFieldBars*) handle.ToPointer());
-            return ((mappingPtr != null) ? PanObjectManager.GetManagedObjectFor(new IntPtr((void*) mappingPtr), typeof(PbDataMapping)) : null);
+            return ((mappingPtr != null) ? (PbDataMapping)PanObjectManager.GetManagedObjectFor(new IntPtr((void*) mappingPtr), typeof(PbDataMapping)) : null);
         }
 
         public unsafe void SetDataMapping(PbDataMapping dataMapping)
@@ -65,7 +65,7 @@ namespace CYNOVIA.MeshViz.Graph
         {
             object constructorMutex = SoNetBase.ConstructorMutex;
             global::SoNodekitCatalog* catalogPtr = Module1.aduo();
-            return ((catalogPtr != null) ? PanObjectManager.GetManagedObjectFor(new IntPtr((void*) catalogPtr), typeof(SoNodekitCatalog)) : null);
+            return ((catalogPtr != null) ? (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(new IntPtr((void*) catalogPtr), typeof(SoNodekitCatalog)) : null);
         }
 
         protected internal PoPointsFieldBars(SoNetBase.ConstructorCommand c) : base(c)

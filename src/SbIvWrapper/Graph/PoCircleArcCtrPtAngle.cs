@@ -62,7 +62,7 @@ using CYNOVIA.MeshViz.Graph;
 		public static unsafe CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			lock(SoNetBase.ConstructorMutex) { }
-			SoNodekitCatalog* obj = Module1.adpx();
+			global::SoNodekitCatalog* obj = Module1.adpx();
 			if (obj == null)
 				return null; 
 			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)PanObjectManager.GetManagedObjectFor((IntPtr)obj, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));

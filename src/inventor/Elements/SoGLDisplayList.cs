@@ -11,8 +11,8 @@ public class SoGLDisplayList : CYNOVIA.Inventor.SoNetBase
 	private System.Runtime.InteropServices.GCHandle m_setParentRenderCache_parent_StrongReference;
 
 	private unsafe void CommonConstructor(CYNOVIA.Inventor.Misc.SoState state, SoGLDisplayList.Types type, int numToAllocate) {
-		var __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
-		System.Threading.Monitor.Enter(Inventor.SoNetBase.ConstructorMutex);
+		var __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
+		System.Threading.Monitor.Enter(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		var __this_raw_h = (global::SoGLDisplayList*)global::Module1.@new(32u);
 		global::SoGLDisplayList* __this_raw_res = null;
 		bool success = false;
@@ -30,7 +30,7 @@ public class SoGLDisplayList : CYNOVIA.Inventor.SoNetBase
 				__this_raw_h = null;
 			}
 		}
-		System.Threading.Monitor.Exit(Inventor.SoNetBase.ConstructorMutex);
+		System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		System.IntPtr __this_res = (System.IntPtr)__this_raw_res;
 		SetUnmanagedHandle(__this_res, true);
 	}
@@ -56,7 +56,7 @@ void DisposeInternal(bool disposingManaged) {
 			num_handle_0 = System.Runtime.InteropServices.GCHandle.Alloc(parent, System.Runtime.InteropServices.GCHandleType.Normal);
 			m_setParentRenderCache_parent_StrongReference = num_handle_0;
 		}
-		IntPtr __parent_raw_handle = Inventor.SoNetBase.GetUnmanagedHandle(parent);
+		IntPtr __parent_raw_handle = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(parent);
 		IntPtr __this_raw_handle = m_HandleContainer.Handle;
 		global::Module1.afau((global::SoGLDisplayList*)__this_raw_handle.ToPointer(), (global::SoGLRenderCache*)__parent_raw_handle.ToPointer());
 	}
@@ -86,25 +86,25 @@ void DisposeInternal(bool disposingManaged) {
 	}
 
 	public unsafe void Open(CYNOVIA.Inventor.Misc.SoState state, int index) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afay((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer(), index);
 	}
 
 	public unsafe void Open(CYNOVIA.Inventor.Misc.SoState state) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afay((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer(), 0);
 	}
 
 	public unsafe void Call(CYNOVIA.Inventor.Misc.SoState state, int index) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afba((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer(), index);
 	}
 
 	public unsafe void Call(CYNOVIA.Inventor.Misc.SoState state) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afba((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer(), 0);
 	}
@@ -122,11 +122,11 @@ void DisposeInternal(bool disposingManaged) {
 		ret = (num != 0);
 		return ret;
 	}
-	protected internal SoGLDisplayList(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoGLDisplayList(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoGLDisplayList(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoGLDisplayList(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {
@@ -146,11 +146,11 @@ void DisposeInternal(bool disposingManaged) {
 		}
 	} // end of protected CONSTRUCTOR SoGLDisplayList(IntPtr)
 
-	public unsafe SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState state, SoGLDisplayList.Types type, int numToAllocate) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+	public unsafe SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState state, SoGLDisplayList.Types type, int numToAllocate) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
 		bool ctor_success = false;
 		try { {
-		var __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
-		System.Threading.Monitor.Enter(Inventor.SoNetBase.ConstructorMutex);
+		var __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
+		System.Threading.Monitor.Enter(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		var __this_raw_h = (global::SoGLDisplayList*)global::Module1.@new(32u);
 		global::SoGLDisplayList* __this_raw_res = null;
 		bool success = false;
@@ -168,7 +168,7 @@ void DisposeInternal(bool disposingManaged) {
 				__this_raw_h = null;
 			}
 		}
-		System.Threading.Monitor.Exit(Inventor.SoNetBase.ConstructorMutex);
+		System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 		System.IntPtr __this_res = (System.IntPtr)__this_raw_res;
 		SetUnmanagedHandle(__this_res, true);
 	} 
@@ -182,7 +182,7 @@ void DisposeInternal(bool disposingManaged) {
 		}
 	} // end of public CONSTRUCTOR SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState, CYNOVIA.Inventor.Elements.SoGLDisplayList.Types, int)
 
-	public SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState state, SoGLDisplayList.Types type) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+	public SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState state, SoGLDisplayList.Types type) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
 		bool ctor_success = false;
 		try {
 			CommonConstructor(state, type, 1);
@@ -197,7 +197,7 @@ void DisposeInternal(bool disposingManaged) {
 	} // end of public CONSTRUCTOR SoGLDisplayList(CYNOVIA.Inventor.Misc.SoState, CYNOVIA.Inventor.Elements.SoGLDisplayList.Types)
 
 	public unsafe void Close(CYNOVIA.Inventor.Misc.SoState state) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afaz((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer());
 	}
@@ -215,7 +215,7 @@ void DisposeInternal(bool disposingManaged) {
 	}
 
 	public unsafe void AddDependency(CYNOVIA.Inventor.Misc.SoState state) {
-		IntPtr __state_raw_h = Inventor.SoNetBase.GetUnmanagedHandle(state);
+		IntPtr __state_raw_h = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 		IntPtr this_handle_container = m_HandleContainer.Handle;
 		global::Module1.afbb((global::SoGLDisplayList*)this_handle_container.ToPointer(), (global::SoState*)__state_raw_h.ToPointer());
 	}

@@ -22,11 +22,11 @@ void InitializeManagedFields() {
 		return ret;
 	}
 
-	protected internal SoMouseWheelEvent(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoMouseWheelEvent(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoMouseWheelEvent(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoMouseWheelEvent(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {

@@ -11,11 +11,11 @@ void InitializeManagedFields() {
 		base.InitializeManagedFields();
 	}
 
-	protected internal SoPNGImageRW(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	protected internal SoPNGImageRW(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SoPNGImageRW(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SoPNGImageRW(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {

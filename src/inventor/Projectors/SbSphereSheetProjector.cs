@@ -12,11 +12,29 @@ void InitializeManagedFields() {
 		base.InitializeManagedFields();
 	}
 
-	protected internal SbSphereSheetProjector(Inventor.SoNetBase.ConstructorCommand c) : base(c)
+	private unsafe void CommonConstructor(bool orientToEye)
+	{
+		lock (ConstructorMutex)
+		{
+			SetUnmanagedHandle(new IntPtr(Module1.SbSphereSheetProjector_new(null, orientToEye ? 1 : 0)), true);
+		}
+		base.InitializeManagedFields();
+	}
+
+	private unsafe void CommonConstructor(SbSphere sphere, bool orientToEye)
+	{
+		lock (ConstructorMutex)
+		{
+			SetUnmanagedHandle(new IntPtr(Module1.SbSphereSheetProjector_new((global::SbSphere*)&sphere, orientToEye ? 1 : 0)), true);
+		}
+		base.InitializeManagedFields();
+	}
+
+	protected internal SbSphereSheetProjector(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 	{
 	}
 
-	protected internal unsafe SbSphereSheetProjector(System.IntPtr obj, Inventor.SoNetBase.ConstructorCommand c) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+	protected internal unsafe SbSphereSheetProjector(System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 	{
 		bool ctor_success = false;
 		try {
@@ -37,7 +55,7 @@ void InitializeManagedFields() {
 		}
 	} // end of protected CONSTRUCTOR SbSphereSheetProjector(IntPtr)
 
-	public SbSphereSheetProjector() : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+	public SbSphereSheetProjector() : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
 		bool ctor_success = false;
 		try {
 			CommonConstructor(true);
@@ -51,7 +69,7 @@ void InitializeManagedFields() {
 		}
 	} // end of public CONSTRUCTOR SbSphereSheetProjector()
 
-	public SbSphereSheetProjector([System.Runtime.InteropServices.In] SbSphere sph) : base(Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+	public SbSphereSheetProjector([System.Runtime.InteropServices.In] SbSphere sph) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
 		bool ctor_success = false;
 		try {
 			CommonConstructor(sph, true);

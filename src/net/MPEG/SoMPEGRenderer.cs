@@ -38,6 +38,8 @@ namespace CYNOVIA.Inventor.MPEG
             base.DisposeInternal(disposingManaged);
         }
 
+        protected static unsafe void SoMPEGRendererDelete(System.IntPtr handle) { Module1.delete(handle.ToPointer()); }
+
         protected void InitializeManagedFields()
         {
         }
@@ -89,6 +91,23 @@ namespace CYNOVIA.Inventor.MPEG
         public bool OpenFile(string filename)
         {
             return this.OpenFile(filename, 10000);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool OpenFile(string filename, uint numFrames)
+        {
+            IntPtr name = Marshal.StringToHGlobalAnsi(filename);
+            try
+            {
+                unsafe
+                {
+                    return global::SoMPEGRenderer.OpenFile(((global::SoMPEGRenderer*)((IntPtr)(m_HandleContainer.Handle))), (sbyte*)name.ToPointer(), numFrames) != 0;
+                }
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(name);
+            }
         }
 
         public void SetNumFramesPerSecond(float num)

@@ -54,7 +54,7 @@ using CYNOVIA.Inventor.Qt.Widgets;
 		/// Do not call directly! Constructor for implicit call from derived classes.
 		/// </summary>
 		/// <param name="c">Hint for constructor call, only "invalid" is allowed.</param>
-		protected internal PoXtAutoValueLegendEditor(SoNetBase.ConstructorCommand c) : base(c)
+		protected internal PoXtAutoValueLegendEditor(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 		{
 			//not constructing an underlying object -- just calling base class constructor
 		}
@@ -64,7 +64,7 @@ using CYNOVIA.Inventor.Qt.Widgets;
 		/// </summary>
 		/// <param name="obj">Unmanaged handle to a native memory for creating a new instance.</param>
 		/// <param name="c">Hint for constructor call, only "dontCreateInstance" allowed here.</param>
-		unsafe protected internal PoXtAutoValueLegendEditor(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal PoXtAutoValueLegendEditor(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool constructionSucceeded = false;
 			try

@@ -138,6 +138,17 @@ using System;
       CYNOVIA.Inventor.Nodes.SoMarkerSet.AddMarker(markerIndex, size, bytes, orderedRGBA, (bool)isLSBFirst, (bool)true);
     }
 
+    public static unsafe void AddMarker(int markerIndex, [System.Runtime.InteropServices.In] CYNOVIA.Inventor.SbVec2s size, byte[] bytes, uint[] orderedRGBA, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isLSBFirst, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isUpToDown)
+    {
+      System.Threading.Mutex mutex = SoNetBase.ConstructorMutex;
+      
+      fixed (byte* __b = bytes)
+      fixed (uint* __c = orderedRGBA)
+      {
+        global::Module1.InventorNet_SoMarkerSet_AddMarker_int_SbVec2s_byte_uint_bool_bool(markerIndex, (global::SbVec2s *)&size, __b, __c, isLSBFirst ? 1 : 0, isUpToDown ? 1 : 0);
+      }
+    }
+
     protected internal SoMarkerSet(SoNetBase.ConstructorCommand c) : base(c) { }
 
     protected internal unsafe SoMarkerSet(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)

@@ -47,6 +47,21 @@ using CYNOVIA.Inventor;
 			SetProperties(size, type, dim, internalData, 0);
 		}
 
+		// the reader's data is the caller's buffer: kept alive as long as the reader has it
+		public unsafe void SetProperties(
+			[In] SbBox3f size,
+			CYNOVIA.LDM.Nodes.SoDataSet.DataTypes type,
+			[In] SbVec3s dim,
+			SbNativeArray internalData,
+			int numSignificantBits)
+		{
+			if (m_setProperties_internalData_StrongReference.IsAllocated)
+				m_setProperties_internalData_StrongReference.Free();
+			if (internalData != null)
+				m_setProperties_internalData_StrongReference = GCHandle.Alloc(internalData);
+			Module1.SoVRMemoryReader_setProperties((global::SoVRMemoryReader*)m_HandleContainer.Handle.ToPointer(), (global::SbBox3f*)&size, (int)type, (global::SbVec3s*)&dim, internalData == null ? null : internalData.At(0, 1), numSignificantBits);
+		}
+
 		/// <summary>
 		/// See base class.
 		/// </summary>
@@ -115,7 +130,7 @@ using CYNOVIA.Inventor;
 		public void aldf()
 		{
 			GC.SuppressFinalize(this);
-			base.Finalize();
+			base.FinalizeFailedConstruction();
 		}
 	}
 }

@@ -7,6 +7,25 @@ using System.Security.Permissions;
     public class SbCylinderSectionProjector : SbCylinderProjector
     {
         protected void InitializeManagedFields() { base.InitializeManagedFields(); }
+
+        private unsafe void CommonConstructor(float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbCylinderSectionProjector_new(null, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
+        private unsafe void CommonConstructor(SbCylinder cylinder, float edgeTol, bool orientToEye)
+        {
+            lock (ConstructorMutex)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.SbCylinderSectionProjector_new((global::SbCylinder*)&cylinder, edgeTol, orientToEye ? 1 : 0)), true);
+            }
+            base.InitializeManagedFields();
+        }
+
         protected internal SbCylinderSectionProjector(SoNetBase.ConstructorCommand c)
             : base(c)
         {

@@ -10,6 +10,27 @@ using CYNOVIA.Inventor.Nodekits;
 
     public partial class PoItemLegend : PoLegend
     {
+        private unsafe void CommonConstructor(SbVec2f _start, SbVec2f _end, string[] _item, SbColor[] _itemColor)
+        {
+            System.IntPtr[] items = new System.IntPtr[_item.Length];
+            for (int i = 0; i < _item.Length; i++)
+                items[i] = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(_item[i]);
+            try
+            {
+                fixed (System.IntPtr* item_ptr = items)
+                fixed (SbColor* color_ptr = _itemColor)
+                {
+                    SetUnmanagedHandle(new System.IntPtr(global::Module1.PoItemLegend_New(_start.x, _start.y, _end.x, _end.y, _item.Length, (sbyte**)item_ptr, (float*)color_ptr)), true);
+                }
+                InitializeManagedFields();
+            }
+            finally
+            {
+                foreach (System.IntPtr item in items)
+                    System.Runtime.InteropServices.Marshal.FreeHGlobal(item);
+            }
+        }
+
         public SoSFVec2f start;
         public SoSFVec2f end;
         public SoMFString item;

@@ -35,7 +35,7 @@ using CYNOVIA.Inventor.PathCode;
 using CYNOVIA.Inventor.Unigeom;
 using CYNOVIA.Inventor.Nodekits;
 using SbTypes;
-using Inventor.Interop;
+using global::Inventor.Interop;
 using CYNOVIA.AdMesh.Export;
 using CYNOVIA.AdMesh.Nodes;
 

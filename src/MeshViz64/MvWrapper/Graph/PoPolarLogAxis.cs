@@ -35,6 +35,15 @@ using CYNOVIA.Inventor.VRMLnodes;
 using CYNOVIA.MeshViz.Graph;
 	public partial class PoPolarLogAxis : PoPolarAxis
 	{
+		private unsafe void CommonConstructor(float offset, float startRadius, float endRadius, float theta, PoPolarLogAxis.DecadeListDefs decadeListDef, ushort[] decadeList, int numDecade)
+		{
+			fixed (ushort* decade_ptr = decadeList)
+			{
+				SetUnmanagedHandle(new System.IntPtr(global::Module1.PoPolarLogAxis_New(offset, startRadius, endRadius, theta, (int)decadeListDef, decade_ptr, numDecade)), true);
+			}
+			InitializeManagedFields();
+		}
+
 		public CYNOVIA.Inventor.Fields.SoMFUShort decadeList;
 		public CYNOVIA.Inventor.Fields.SoSFEnum decadeListDef;
 		public CYNOVIA.Inventor.Fields.SoSFEnum tenPowerRep;
@@ -56,7 +65,7 @@ using CYNOVIA.MeshViz.Graph;
 		public static unsafe CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog()
 		{
 			lock(SoNetBase.ConstructorMutex) { }
-			SoNodekitCatalog* obj = Module1.aduy();
+			global::SoNodekitCatalog* obj = Module1.aduy();
 			if (obj == null)
 				return null; 
 			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)PanObjectManager.GetManagedObjectFor((IntPtr)obj, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));

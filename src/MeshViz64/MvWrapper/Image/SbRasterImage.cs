@@ -65,6 +65,31 @@ using CYNOVIA.MeshViz.Graph;
 		{
 			SetBuffer(buffer, CYNOVIA.Inventor.Image.SbRasterImage.CopyPolicies.COPY);
 		}
+		public unsafe void SetBuffer(SbNativeByteArray buffer, CYNOVIA.Inventor.Image.SbRasterImage.CopyPolicies policy)
+		{
+			global::Module1.SbRasterImage_setBuffer((global::SbRasterImage*)this.m_HandleContainer.Handle, (byte*)buffer.At(0, sizeof(byte)), (int)policy);
+		}
+		// the array stays pinned while the image may use it (NO_COPY)
+		public unsafe void SetBuffer(byte[] buffer, CYNOVIA.Inventor.Image.SbRasterImage.CopyPolicies policy)
+		{
+			if ((this.m_setBuffer_buffer_StrongReference.IsAllocated))
+				this.m_setBuffer_buffer_StrongReference.Free();
+			this.m_setBuffer_buffer_StrongReference = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+			global::Module1.SbRasterImage_setBuffer((global::SbRasterImage*)this.m_HandleContainer.Handle, (byte*)this.m_setBuffer_buffer_StrongReference.AddrOfPinnedObject(), (int)policy);
+		}
+		private unsafe void CommonConstructor(SbVec2i32 size, CYNOVIA.Inventor.Image.SbRasterImage.Components components, byte[] bytes, CYNOVIA.Inventor.Image.SbRasterImage.CopyPolicies policy)
+		{
+			_ = SoNetBase.ConstructorMutex;
+			this.m_SbRasterImage_bytes_StrongReference = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+			this.SetUnmanagedHandle(new IntPtr(global::Module1.SbRasterImage_ctor(size.x, size.y, (int)components, (byte*)this.m_SbRasterImage_bytes_StrongReference.AddrOfPinnedObject(), (int)policy)), true);
+		}
+		private void CommonConstructor(SbVec2s size, CYNOVIA.Inventor.Image.SbRasterImage.Components components, byte[] bytes, CYNOVIA.Inventor.Image.SbRasterImage.CopyPolicies policy)
+		{
+			SbVec2i32 size32;
+			size32.x = size.x;
+			size32.y = size.y;
+			CommonConstructor(size32, components, bytes, policy);
+		}
 		public unsafe SbNativeByteArray GetBuffer()
 		{
 			return new SbNativeByteArray(global::Module1.ajbt((global::SbRasterImage*)this.m_HandleContainer.Handle));

@@ -41,6 +41,24 @@ using CYNOVIA.MeshViz.Graph;
 		{
 			base.InitializeManagedFields();
 		}
+
+		private unsafe void CommonConstructor(float edgeTol, bool orientToEye)
+		{
+			lock (ConstructorMutex)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.SbSphereSectionProjector_new(null, edgeTol, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
+
+		private unsafe void CommonConstructor(SbSphere sphere, float edgeTol, bool orientToEye)
+		{
+			lock (ConstructorMutex)
+			{
+				SetUnmanagedHandle(new IntPtr(Module1.SbSphereSectionProjector_new((global::SbSphere*)&sphere, edgeTol, orientToEye ? 1 : 0)), true);
+			}
+			base.InitializeManagedFields();
+		}
 		#endregion Class methods code
 		protected internal SbSphereSectionProjector(SoNetBase.ConstructorCommand c) : base(c) { }
 		protected internal unsafe SbSphereSectionProjector(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance) {

@@ -82,6 +82,9 @@ public void SelfFinalize() { FinalizeFailedConstruction(); }
 public void ReleaseInstance() { FinalizeFailedConstruction(); }
 public void Destruct() { FinalizeFailedConstruction(); }
 public void CleanupAfterFailedConstruction() { FinalizeFailedConstruction(); }
+public void MarkStateAsPrecached() { FinalizeFailedConstruction(); }
+public void FreeUnmanagedMemory() { FinalizeFailedConstruction(); }
+public void NativeFinalize() { FinalizeFailedConstruction(); }
 public void CleanUpPreConstruction() { FinalizeFailedConstruction(); }
 public void DisableDispose() { FinalizeFailedConstruction(); }
 public void Delete() { FinalizeFailedConstruction(); }

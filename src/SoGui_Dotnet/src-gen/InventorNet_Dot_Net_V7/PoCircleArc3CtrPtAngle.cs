@@ -54,7 +54,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<PoCircleArc3CtrPtAngle, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<PoCircleArc3CtrPtAngle, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}
@@ -79,7 +79,7 @@ using CYNOVIA.Runtime.InteropServices;
 		
 			returnValue = PbR9Module.PoCircleArc3CtrPtAngle_getClassNodekitCatalog();
 			if (returnValue== null) {return null;}
-			IntPtr returnValue_ptr = new IntPtr(unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
+			IntPtr returnValue_ptr = new IntPtr(Module1.unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
 			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));
 		}
 

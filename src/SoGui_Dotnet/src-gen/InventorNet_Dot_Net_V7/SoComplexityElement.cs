@@ -24,7 +24,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr statePtr = SoNetBase.GetUnmanagedHandle(state);
 
-			PbR9Module.SoComplexityElement_set_0(unsafe_cast<SoState>(statePtr), comp);
+			PbR9Module.SoComplexityElement_set_0(Module1.unsafe_cast<SoState>(statePtr), comp);
 		}
 		unsafe
 		public static 
@@ -37,7 +37,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			IntPtr p0_ArgumentPtr = SoNetBase.GetUnmanagedHandle(p0_Argument);
 
-			PbR9Module.SoComplexityElement_set_1(unsafe_cast<SoState>(statePtr), unsafe_cast<SoNode>(p0_ArgumentPtr), comp);
+			PbR9Module.SoComplexityElement_set_1(Module1.unsafe_cast<SoState>(statePtr), Module1.unsafe_cast<SoNode>(p0_ArgumentPtr), comp);
 		}
 		unsafe
 		public static 
@@ -47,7 +47,7 @@ using CYNOVIA.Inventor.Nodes;
 			float returnValue;
 			IntPtr statePtr = SoNetBase.GetUnmanagedHandle(state);
 
-			returnValue = PbR9Module.SoComplexityElement_get_0(unsafe_cast<SoState>(statePtr));
+			returnValue = PbR9Module.SoComplexityElement_get_0(Module1.unsafe_cast<SoState>(statePtr));
 			return returnValue;
 		}
 		unsafe
@@ -83,7 +83,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoComplexityElement, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoComplexityElement, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

@@ -25,7 +25,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr statePtr = SoNetBase.GetUnmanagedHandle(state);
 
-			PbR9Module.SoLinePatternElement_set_0(unsafe_cast<SoState>(statePtr), pattern, factor);
+			PbR9Module.SoLinePatternElement_set_0(Module1.unsafe_cast<SoState>(statePtr), pattern, factor);
 		}
 		unsafe
 		public static 
@@ -34,7 +34,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr statePtr = SoNetBase.GetUnmanagedHandle(state);
 
-			PbR9Module.SoLinePatternElement_set_0(unsafe_cast<SoState>(statePtr), pattern, 1);
+			PbR9Module.SoLinePatternElement_set_0(Module1.unsafe_cast<SoState>(statePtr), pattern, 1);
 		}
 		unsafe
 		public static 
@@ -47,7 +47,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			IntPtr p0_ArgumentPtr = SoNetBase.GetUnmanagedHandle(p0_Argument);
 
-			PbR9Module.SoLinePatternElement_set_1(unsafe_cast<SoState>(statePtr), unsafe_cast<SoNode>(p0_ArgumentPtr), pattern, 1);
+			PbR9Module.SoLinePatternElement_set_1(Module1.unsafe_cast<SoState>(statePtr), Module1.unsafe_cast<SoNode>(p0_ArgumentPtr), pattern, 1);
 		}
 		unsafe
 		public static 
@@ -61,7 +61,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			IntPtr p0_ArgumentPtr = SoNetBase.GetUnmanagedHandle(p0_Argument);
 
-			PbR9Module.SoLinePatternElement_set_1(unsafe_cast<SoState>(statePtr), unsafe_cast<SoNode>(p0_ArgumentPtr), pattern, factor);
+			PbR9Module.SoLinePatternElement_set_1(Module1.unsafe_cast<SoState>(statePtr), Module1.unsafe_cast<SoNode>(p0_ArgumentPtr), pattern, factor);
 		}
 		public static 
 		 ushort GetDefaultPattern()
@@ -96,7 +96,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoLinePatternElement, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoLinePatternElement, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

@@ -41,7 +41,7 @@ using CYNOVIA.Inventor.Manips;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoNurbsBoundary, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoNurbsBoundary, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

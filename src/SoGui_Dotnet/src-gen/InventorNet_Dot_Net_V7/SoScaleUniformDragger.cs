@@ -16,7 +16,7 @@ using CYNOVIA.Runtime.InteropServices;
 	public class SoScaleUniformDragger : 
 		SoDragger
 	{
-		public  Inventor.Fields.SoSFVec3f scaleFactor;
+		public  CYNOVIA.Inventor.Fields.SoSFVec3f scaleFactor;
 		unsafe
 		protected new void InitializeManagedFields()
 		{
@@ -48,7 +48,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoScaleUniformDragger, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoScaleUniformDragger, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}
@@ -73,7 +73,7 @@ using CYNOVIA.Runtime.InteropServices;
 		
 			returnValue = PbR9Module.SoScaleUniformDragger_getClassNodekitCatalog();
 			if (returnValue== null) {return null;}
-			IntPtr returnValue_ptr = new IntPtr(unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
+			IntPtr returnValue_ptr = new IntPtr(Module1.unsafe_cast<CYNOVIA.Inventor.Nodekits.SoNodekitCatalog, IntPtr>(returnValue));
 			return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog));
 		}
 

@@ -17,11 +17,11 @@ using CYNOVIA.Runtime.InteropServices;
 		}
 		unsafe
 		public
-		 Inventor.Nodes.SoText3.PartType GetPart()
+		 CYNOVIA.Inventor.Nodes.SoText3.PartType GetPart()
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			return (CYNOVIA.Inventor.Nodes.SoText3.PartType)PbR9Module.SoTextDetail_getPart(unsafe_cast<SoTextDetail>(unmanagedObject));
+			return (CYNOVIA.Inventor.Nodes.SoText3.PartType)PbR9Module.SoTextDetail_getPart(Module1.unsafe_cast<SoTextDetail>(unmanagedObject));
 		}
 		unsafe
 		public
@@ -29,7 +29,7 @@ using CYNOVIA.Runtime.InteropServices;
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			return PbR9Module.SoTextDetail_getCharacterIndex(unsafe_cast<SoTextDetail>(unmanagedObject));
+			return PbR9Module.SoTextDetail_getCharacterIndex(Module1.unsafe_cast<SoTextDetail>(unmanagedObject));
 		}
 		unsafe
 		public
@@ -37,7 +37,7 @@ using CYNOVIA.Runtime.InteropServices;
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			return PbR9Module.SoTextDetail_getStringIndex(unsafe_cast<SoTextDetail>(unmanagedObject));
+			return PbR9Module.SoTextDetail_getStringIndex(Module1.unsafe_cast<SoTextDetail>(unmanagedObject));
 		}
 		/// <summary>
 		/// Don't use this contructor in the .NET Wrapper. This constructor is used in the .NET Wrapper to create an object from an instance.
@@ -62,7 +62,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoTextDetail, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoTextDetail, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

@@ -38,7 +38,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoTrackballManip, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoTrackballManip, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

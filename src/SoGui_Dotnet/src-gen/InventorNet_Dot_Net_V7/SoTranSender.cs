@@ -23,7 +23,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr parentPtr = SoNetBase.GetUnmanagedHandle(parent);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_remove(unsafe_cast<SoTranSender>(unmanagedObject), unsafe_cast<SoNode>(parentPtr), n);
+			PbR9Module.SoTranSender_remove(Module1.unsafe_cast<SoTranSender>(unmanagedObject), Module1.unsafe_cast<SoNode>(parentPtr), n);
 		}
 		unsafe
 		public
@@ -31,7 +31,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr nodePtr = SoNetBase.GetUnmanagedHandle(node);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_insert(unsafe_cast<SoTranSender>(unmanagedObject), unsafe_cast<SoNode>(nodePtr));
+			PbR9Module.SoTranSender_insert(Module1.unsafe_cast<SoTranSender>(unmanagedObject), Module1.unsafe_cast<SoNode>(nodePtr));
 		}
 		unsafe
 		public
@@ -40,7 +40,7 @@ using CYNOVIA.Inventor.Nodes;
 			IntPtr nodePtr = SoNetBase.GetUnmanagedHandle(node);
 			IntPtr parentPtr = SoNetBase.GetUnmanagedHandle(parent);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_insert(unsafe_cast<SoTranSender>(unmanagedObject), unsafe_cast<SoNode>(nodePtr), unsafe_cast<SoNode>(parentPtr), n);
+			PbR9Module.SoTranSender_insert(Module1.unsafe_cast<SoTranSender>(unmanagedObject), Module1.unsafe_cast<SoNode>(nodePtr), Module1.unsafe_cast<SoNode>(parentPtr), n);
 		}
 		unsafe
 		public
@@ -49,14 +49,14 @@ using CYNOVIA.Inventor.Nodes;
 			IntPtr parentPtr = SoNetBase.GetUnmanagedHandle(parent);
 			IntPtr newNodePtr = SoNetBase.GetUnmanagedHandle(newNode);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_replace(unsafe_cast<SoTranSender>(unmanagedObject), unsafe_cast<SoNode>(parentPtr), n, unsafe_cast<SoNode>(newNodePtr));
+			PbR9Module.SoTranSender_replace(Module1.unsafe_cast<SoTranSender>(unmanagedObject), Module1.unsafe_cast<SoNode>(parentPtr), n, Module1.unsafe_cast<SoNode>(newNodePtr));
 		}
 		unsafe
 		public
 		 void PrepareToSend()
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_prepareToSend(unsafe_cast<SoTranSender>(unmanagedObject));
+			PbR9Module.SoTranSender_prepareToSend(Module1.unsafe_cast<SoTranSender>(unmanagedObject));
 		}
 		unsafe
 		public
@@ -64,7 +64,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			IntPtr nodePtr = SoNetBase.GetUnmanagedHandle(node);
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoTranSender_modify(unsafe_cast<SoTranSender>(unmanagedObject), unsafe_cast<SoNode>(nodePtr));
+			PbR9Module.SoTranSender_modify(Module1.unsafe_cast<SoTranSender>(unmanagedObject), Module1.unsafe_cast<SoNode>(nodePtr));
 		}
 		/// <summary>
 		/// Don't use this contructor in the .NET Wrapper. This constructor is used in the .NET Wrapper to create an object from an instance.
@@ -89,7 +89,7 @@ using CYNOVIA.Inventor.Nodes;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoTranSender, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoTranSender, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}
@@ -129,7 +129,7 @@ using CYNOVIA.Inventor.Nodes;
 				{
 					if (tmpResult_ptr != null)
 					{
-						tmpResult__ptr = PbR9Module.SoTranSender(tmpResult_ptr, unsafe_cast<SoOutput>(outputPtr));
+						tmpResult__ptr = PbR9Module.SoTranSender(tmpResult_ptr, Module1.unsafe_cast<SoOutput>(outputPtr));
 						order22209258__Release = true;
 					}
 				else
@@ -166,10 +166,10 @@ using CYNOVIA.Inventor.Nodes;
 			global::SoOutput* returnValue;
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			returnValue = PbR9Module.SoTranSender_getOutput(unsafe_cast<SoTranSender>(unmanagedObject));
+			returnValue = PbR9Module.SoTranSender_getOutput(Module1.unsafe_cast<SoTranSender>(unmanagedObject));
 			if (returnValue== null) {return null;}
-			IntPtr returnValue_ptr = new IntPtr(unsafe_cast<CYNOVIA.Inventor.Misc.SoOutput, IntPtr>(returnValue));
-			return (CYNOVIA.Inventor.Misc.SoOutput)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.Inventor.Misc.SoOutput), false);
+			IntPtr returnValue_ptr = new IntPtr(Module1.unsafe_cast<CYNOVIA.Inventor.SoOutput, IntPtr>(returnValue));
+			return (CYNOVIA.Inventor.SoOutput)PanObjectManager.GetManagedObjectFor(returnValue_ptr, typeof(CYNOVIA.Inventor.SoOutput), false);
 		}
 
 		public void Dispose()

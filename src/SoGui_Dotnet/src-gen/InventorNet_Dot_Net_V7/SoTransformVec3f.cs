@@ -52,7 +52,7 @@ using CYNOVIA.Runtime.InteropServices;
 
 			unsafe
 			{
-			IntPtr unmanagedObject = new IntPtr(unsafe_cast<SoTransformVec3f, IntPtr>(obj));
+			IntPtr unmanagedObject = new IntPtr(Module1.unsafe_cast<SoTransformVec3f, IntPtr>(obj));
                 SetUnmanagedHandle(unmanagedObject, false);
                 
 			}

@@ -27,7 +27,7 @@ using CYNOVIA.Runtime.InteropServices;
 			float returnValue;
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			returnValue = PbR9Module.SoWinFlyViewer_getSpeedMultiplier(unsafe_cast<SoWinFlyViewer>(unmanagedObject));
+			returnValue = PbR9Module.SoWinFlyViewer_getSpeedMultiplier(Module1.unsafe_cast<SoWinFlyViewer>(unmanagedObject));
 			return returnValue;
 		}
 		/// <summary>
@@ -190,7 +190,7 @@ using CYNOVIA.Runtime.InteropServices;
 			float returnValue;
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
 
-			returnValue = PbR9Module.SoWinFlyViewer_getMinSpeed(unsafe_cast<SoWinFlyViewer>(unmanagedObject));
+			returnValue = PbR9Module.SoWinFlyViewer_getMinSpeed(Module1.unsafe_cast<SoWinFlyViewer>(unmanagedObject));
 			return returnValue;
 		}
 		unsafe
@@ -198,14 +198,14 @@ using CYNOVIA.Runtime.InteropServices;
 		 void SetSpeedMultiplier(float speedInc)
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoWinFlyViewer_setSpeedMultiplier(unsafe_cast<SoWinFlyViewer>(unmanagedObject), speedInc);
+			PbR9Module.SoWinFlyViewer_setSpeedMultiplier(Module1.unsafe_cast<SoWinFlyViewer>(unmanagedObject), speedInc);
 		}
 		unsafe
 		public
 		 void SetMinSpeed(float speed)
 		{
 			IntPtr unmanagedObject = m_HandleContainer.Handle;
-			PbR9Module.SoWinFlyViewer_setMinSpeed(unsafe_cast<SoWinFlyViewer>(unmanagedObject), speed);
+			PbR9Module.SoWinFlyViewer_setMinSpeed(Module1.unsafe_cast<SoWinFlyViewer>(unmanagedObject), speed);
 		}
 
 		public void Dispose()

@@ -27,7 +27,7 @@ using System.Runtime.InteropServices;
 		// C++ signature : static CYNOVIA::MeshViz::Nodes::PoProfile * getDefault()
 		public static PoProfile GetDefault()
 		{
-			_ = SoNetBase.ConstructorMutex;
+			_ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
 
 			return null;
 		}
@@ -36,7 +36,7 @@ using System.Runtime.InteropServices;
 		// C++ signature : static void set(SoState * const state,SoNode * const node,PoProfile * filter)
 		unsafe public static void Set(SoState state, SoNode node, PoProfile filter)
 		{
-			_ = SoNetBase.ConstructorMutex;
+			_ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
 
 			IntPtr unmanagedHandleState = GetUnmanagedHandle(state);
 			IntPtr unmanagedHandleNode = GetUnmanagedHandle(node);
@@ -49,7 +49,7 @@ using System.Runtime.InteropServices;
 		/// Do not call directly! Constructor for implicit call from derived classes.
 		/// </summary>
 		/// <param name="c">Hint for constructor call, only "invalid" is allowed.</param>
-		protected internal PoProfileElement(SoNetBase.ConstructorCommand c) : base(c)
+		protected internal PoProfileElement(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 		{
 			//not constructing an underlying object -- just calling base class constructor
 		}
@@ -59,7 +59,7 @@ using System.Runtime.InteropServices;
 		/// </summary>
 		/// <param name="obj">Unmanaged handle to a native memory for creating a new instance.</param>
 		/// <param name="c">Hint for constructor call, only "dontCreateInstance" allowed here.</param>
-		unsafe protected internal PoProfileElement(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal PoProfileElement(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool constructionSucceeded = false;
 			try

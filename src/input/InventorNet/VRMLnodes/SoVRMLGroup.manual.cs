@@ -9,7 +9,7 @@ using CYNOVIA.Inventor.Fields;
 
 namespace CYNOVIA.Inventor.VRMLnodes
 {
-	public class SoVRMLParent : SoGroup
+	public class SoVRMLParent : CYNOVIA.Inventor.Nodes.SoGroup
 	{
 		// Fields
 		public CYNOVIA.Inventor.Fields.SoMFNode children ; 

@@ -21,6 +21,12 @@ namespace CYNOVIA.Inventor.Caches {
             AddIgnoredElement(ptr.ToPointer(), unmanagedHandle.ToPointer());
         }
 
+        private static unsafe void Invalidate(void* cache) { Module1.SoCache_invalidate(cache); }
+
+        private static unsafe void AddIgnoredElement(void* cache, void* elt) { Module1.SoCache_addIgnoredElement(cache, elt); }
+
+        private static unsafe void AddElement(void* cache, void* elt) { Module1.SoCache_addElement(cache, elt); }
+
         protected internal SoCache(ConstructorCommand c) : base(c) {
         }
 

@@ -216,6 +216,36 @@ namespace CYNOVIA.Inventor {
             EnableRealTimeUpdate(num);
         }
 
+        // the native scene manager, under the names that this class calls it by
+        private unsafe void CommonConstructor(int nb) {
+            _ = SoNetBase.ConstructorMutex;
+            base.SetUnmanagedHandle(new IntPtr(Module1.SoSceneManager_ctor(nb)), true);
+            this.ExtraConstructor();
+        }
+
+        // the native side calls back Module1.marshal_cb_scene_manager_render_callback with this object's strong reference
+        private unsafe void SetNativeRenderCallback([MarshalAs(UnmanagedType.U1)] bool setNull) {
+            Module1.SoSceneManager_setRenderCallback((global::SoSceneManager*)m_HandleContainer.Handle.ToPointer(), null, setNull ? null : GCHandle.ToIntPtr(m_strongReference).ToPointer());
+        }
+
+        private static unsafe uint GetRedrawPriority(void* mgr) { return Module1.SoSceneManager_getRedrawPriority((global::SoSceneManager*)mgr); }
+        private static unsafe void SetAntialiasing(void* mgr, int smoothing, int numPasses) { Module1.SoSceneManager_setAntialiasing((global::SoSceneManager*)mgr, smoothing, numPasses); }
+        private static unsafe void SetRedrawPriority(void* mgr, uint priority) { Module1.SoSceneManager_setRedrawPriority((global::SoSceneManager*)mgr, priority); }
+        private static unsafe global::SbVec2s* GetWindowSize(void* mgr) { return Module1.SoSceneManager_getWindowSize((global::SoSceneManager*)mgr); }
+        private static unsafe void ScheduleRedraw(void* mgr) { Module1.SoSceneManager_scheduleRedraw((global::SoSceneManager*)mgr); }
+        private static unsafe void Reinitialize(void* mgr) { Module1.SoSceneManager_reinitialize((global::SoSceneManager*)mgr); }
+        private static unsafe void SetBackgroundIndex(void* mgr, int index) { Module1.SoSceneManager_setBackgroundIndex((global::SoSceneManager*)mgr, index); }
+        private static unsafe global::SbColor* GetBackgroundColor(void* mgr) { return Module1.SoSceneManager_getBackgroundColor((global::SoSceneManager*)mgr); }
+        private static unsafe int GetBackgroundIndex(void* mgr) { return Module1.SoSceneManager_getBackgroundIndex((global::SoSceneManager*)mgr); }
+        private static unsafe int IsRGBMode(void* mgr) { return Module1.SoSceneManager_isRGBMode((global::SoSceneManager*)mgr); }
+        private static unsafe void SetRGBMode(void* mgr, int onOrOff) { Module1.SoSceneManager_setRGBMode((global::SoSceneManager*)mgr, onOrOff); }
+        private static unsafe int IsAutoRedraw(void* mgr) { return Module1.SoSceneManager_isAutoRedraw((global::SoSceneManager*)mgr); }
+        private static unsafe global::SbVec2s* GetSize(void* mgr) { return Module1.SoSceneManager_getSize((global::SoSceneManager*)mgr); }
+        private static unsafe global::SbVec2s* GetOrigin(void* mgr) { return Module1.SoSceneManager_getOrigin((global::SoSceneManager*)mgr); }
+        private static unsafe global::SbViewportRegion* GetViewportRegion(void* mgr) { return Module1.SoSceneManager_getViewportRegion((global::SoSceneManager*)mgr); }
+        private static int IsRealTimeUpdateEnabledNative() { return Module1.SoSceneManager_isRealTimeUpdateEnabled(); }
+        private static void EnableRealTimeUpdate(int flag) { Module1.SoSceneManager_enableRealTimeUpdate(flag); }
+
         public delegate void RenderCB(SoSceneManager mgr);
 
         public delegate void RenderUserDataCB(SoSceneManager mgr, object userData);

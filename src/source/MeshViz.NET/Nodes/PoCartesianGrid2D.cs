@@ -30,6 +30,11 @@ using InvOS;
 			this.SetGeometry(num_x, num_y, xn, yn, (float[]) null);
 		}
 
+		public void SetGeometry(int num_x, int num_y, float[] xn, float[] yn, float[] v)
+		{
+			this.mesh.SetGeometry(num_x, num_y, xn, yn, v);
+		}
+
 		// (Constructor)
 		unsafe protected internal PoCartesianGrid2D(SoNetBase.ConstructorCommand c) : base(c)
 		{

@@ -47,7 +47,7 @@ using CYNOVIA.Inventor.Qt.Widgets;
 		/// Do not call directly! Constructor for implicit call from derived classes.
 		/// </summary>
 		/// <param name="c">Hint for constructor call, only "invalid" is allowed.</param>
-		protected internal PoXtNonLinearValueLegend1Editor(SoNetBase.ConstructorCommand c) : base(c)
+		protected internal PoXtNonLinearValueLegend1Editor(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(c)
 		{
 			//not constructing an underlying object -- just calling base class constructor
 		}
@@ -57,7 +57,7 @@ using CYNOVIA.Inventor.Qt.Widgets;
 		/// </summary>
 		/// <param name="obj">Unmanaged handle to a native memory for creating a new instance.</param>
 		/// <param name="c">Hint for constructor call, only "dontCreateInstance" allowed here.</param>
-		unsafe protected internal PoXtNonLinearValueLegend1Editor(IntPtr obj, SoNetBase.ConstructorCommand c) : base(SoNetBase.ConstructorCommand.DontCreateInstance)
+		unsafe protected internal PoXtNonLinearValueLegend1Editor(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool constructionSucceeded = false;
 			try

@@ -21,6 +21,10 @@ namespace CYNOVIA.MeshViz.Elements {
             Set(unmanagedHandle.ToPointer(), ptr.ToPointer());
         }
 
+        private static unsafe void Set(void* state, void* cellFilter) {
+            Module1.PoCellFilterElement_set((global::SoState*)state, (global::SoNode*)cellFilter);
+        }
+
         protected internal PoCellFilterElement(SoNetBase.ConstructorCommand c) : base(c) {
         }
 

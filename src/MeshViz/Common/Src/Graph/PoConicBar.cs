@@ -38,6 +38,10 @@ namespace CYNOVIA.MeshViz.Graph {
             }
         }
 
+        private static unsafe void* getClassNodekitCatalog() {
+            return Module1.PoConicBar_getClassNodekitCatalog();
+        }
+
         public static unsafe SoNodekitCatalog GetClassNodekitCatalog() {
             _ = SoNetBase.ConstructorMutex;
             void* catalogPtr = PoConicBar.getClassNodekitCatalog();

@@ -9,6 +9,16 @@ namespace CYNOVIA.MeshViz.Graph
 
     public partial class PoBiErrorPointField : PoGraphMaster
     {
+        private unsafe void CommonConstructor(CYNOVIA.Inventor.SbVec2f[] _point, float[] _lowX, float[] _lowY, float[] _highX, float[] _highY, PoBiErrorPointField.VariationTypes type, bool _isShapeVisible, bool _isSkeletonVisible)
+        {
+            fixed (CYNOVIA.Inventor.SbVec2f* point_ptr = _point)
+            fixed (float* lowX_ptr = _lowX, lowY_ptr = _lowY, highX_ptr = _highX, highY_ptr = _highY)
+            {
+                SetUnmanagedHandle(new System.IntPtr(global::Module1.PoBiErrorPointField_New(_point.Length, (float*)point_ptr, lowX_ptr, lowY_ptr, highX_ptr, highY_ptr, (int)type, _isShapeVisible ? 1 : 0, _isSkeletonVisible ? 1 : 0)), true);
+            }
+            InitializeManagedFields();
+        }
+
         public SoMFVec2f point;
         public SoMFFloat lowX;
         public SoMFFloat lowY;

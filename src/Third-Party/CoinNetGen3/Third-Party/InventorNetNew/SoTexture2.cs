@@ -72,7 +72,7 @@ namespace CYNOVIA.Inventor.Nodes
 		public unsafe void LoadTexture()
 		{
 			IntPtr unmanagedHandle = m_HandleContainer.Handle;
-			CoinNetAddIn.SoTexture2_loadTexture((CoinNetAddIn.SoTexture2*)unmanagedHandle.ToPointer());
+			CoinNetAddIn.SoTexture2_loadTexture((global::SoTexture2*)unmanagedHandle.ToPointer());
 		}
 		
 		protected internal SoTexture2(SoNetBase.ConstructorCommand c)
@@ -117,6 +117,17 @@ namespace CYNOVIA.Inventor.Nodes
 				if (!success) // StrongerDispose only has meaning when the constructor doesnnt finish.
 					StrongerDispose();
 			}
+		}
+
+		// Tells the native node whether to call the managed side back when it starts/finishes loading.
+		private unsafe void SetNativeStartLoadingCB(bool doNativeSet)
+		{
+			CoinNetAddIn.SoTexture2_setNativeStartLoadingCB((global::SoTexture2*)m_HandleContainer.Handle.ToPointer(), doNativeSet ? 1 : 0, 0);
+		}
+
+		private unsafe void SetNativeFinishLoadingCB(bool doNativeSet)
+		{
+			CoinNetAddIn.SoTexture2_setNativeFinishLoadingCB((global::SoTexture2*)m_HandleContainer.Handle.ToPointer(), doNativeSet ? 1 : 0, 0);
 		}
 
 		public void SetStartLoadingCB( StartLoadingDataCallback cb, object userData)
@@ -188,9 +199,9 @@ namespace CYNOVIA.Inventor.Nodes
 		{
 			if (!m_hasDispose)
 			{
-				CoinNetAddIn.SoTexture2* unmanagedObject;
+				global::SoTexture2* unmanagedObject;
 				IntPtr unmanagedHandle = m_HandleContainer.Handle;
-				unmanagedObject = (CoinNetAddIn.SoTexture2*)unmanagedHandle.ToPointer();
+				unmanagedObject = (global::SoTexture2*)unmanagedHandle.ToPointer();
 				CoinNetAddIn.SoTexture2_setNativeStartLoadingCB(unmanagedObject, 0, 0);
 				CoinNetAddIn.SoTexture2_setNativeFinishLoadingCB(unmanagedObject, 0, 0);
 				base.DisposeInternal(disposingManaged);

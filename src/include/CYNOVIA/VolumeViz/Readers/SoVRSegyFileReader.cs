@@ -63,11 +63,13 @@ public delegate CYNOVIA.VolumeViz.Readers.SoVRSegyFileReader.SegyScanningResps S
     protected SoVRSegyFileReader.SoSegyScanningCB segyScanningCB;
     protected SoVRSegyFileReader.SoSegyScanningUserDataCB segyScanningUserDataCB;
     protected object segyScanningUserDataCBData;
-private void ExtraConstructor()
+private unsafe void ExtraConstructor()
 {
     segyScanningCB = null;
     segyScanningUserDataCB = null;
     segyScanningUserDataCBData = null;
+    // the native reader's scanning callback: the trampoline that calls InvokeSegyProgressCB (removed at dispose)
+    NativeMethods.SoVRSegyFileReader_setScanningCallback((global::SoVRSegyFileReader*)m_HandleContainer.Handle.ToPointer(), 1, 0);
 }
 
 protected void InitializeManagedFields()
@@ -190,6 +192,14 @@ _boolRetValThrowHelper=true;
     public int GetSegyTraceData (int traceNumber, out SbNativeArray traceData)
     {
         return GetSegyTraceData(traceNumber, out traceData, 0, -1);
+    }
+// The samples start..end (-1: the last) of the trace traceNumber, in the reader's own buffer.
+    public unsafe int GetSegyTraceData (int traceNumber, out SbNativeArray traceData, int start, int end)
+    {
+        void* data = null;
+        int count = NativeMethods.SoVRSegyFileReader_getSegyTraceData((global::SoVRSegyFileReader*)m_HandleContainer.Handle.ToPointer(), traceNumber, &data, start, end);
+        traceData = data == null ? null : new SbNativeByteArray(data);
+        return count;
     }
 internal SegyScanningResps InvokeSegyProgressCB(float percent)
 {

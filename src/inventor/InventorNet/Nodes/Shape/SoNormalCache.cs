@@ -16,6 +16,10 @@ namespace CYNOVIA.Inventor.Caches {
             base.InitializeManagedFields();
         }
 
+        private static unsafe int GetNum(void* cache) { return Module1.SoNormalCache_getNum(cache); }
+
+        private static unsafe void* GetNormals(void* cache) { return Module1.SoNormalCache_getNormals(cache); }
+
         protected internal SoNormalCache(ConstructorCommand c) : base(c) {
         }
 

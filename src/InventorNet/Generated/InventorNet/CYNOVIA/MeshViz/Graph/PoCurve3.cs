@@ -2,6 +2,15 @@ namespace CYNOVIA.MeshViz.Graph
 {
     public partial class PoCurve3 : CYNOVIA.MeshViz.Graph.PoGraphMaster
     {
+        private unsafe void CommonConstructor(CYNOVIA.Inventor.SbVec3f[] _point, PoCurve3.CurveReps curveRep)
+        {
+            fixed (CYNOVIA.Inventor.SbVec3f* point_ptr = _point)
+            {
+                SetUnmanagedHandle(new System.IntPtr(global::Module1.PoCurve3_New(_point.Length, (float*)point_ptr, (int)curveRep)), true);
+            }
+            InitializeManagedFields();
+        }
+
         public CYNOVIA.Inventor.Fields.SoMFVec3f point;
         public CYNOVIA.Inventor.Fields.SoSFEnum curveRep;
         public CYNOVIA.Inventor.Fields.SoSFBool isMarkerVisible;

@@ -6,6 +6,15 @@ using CYNOVIA.Inventor;
 
     public class PbTetrahedronMesh3D : PbIndexedMesh3D
     {
+        private unsafe void CommonConstructor(Int32 num_nodes, float[] x_nod, float[] y_nod, float[] z_nod, Int32 num_tetrahedrons, Int32[] tetrahedron_index, bool is_data_duplicate)
+        {
+            fixed (float* x_ptr = x_nod, y_ptr = y_nod, z_ptr = z_nod)
+            fixed (int* index_ptr = tetrahedron_index)
+            {
+                SetUnmanagedHandle(new IntPtr(Module1.PbTetrahedronMesh3DNew(num_nodes, x_ptr, y_ptr, z_ptr, num_tetrahedrons, index_ptr, is_data_duplicate ? 1 : 0)), true);
+            }
+        }
+
         protected void InitializeManagedFields()
         {
             base.InitializeManagedFields();

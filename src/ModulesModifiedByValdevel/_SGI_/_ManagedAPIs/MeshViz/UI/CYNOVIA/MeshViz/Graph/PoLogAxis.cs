@@ -8,6 +8,15 @@ namespace CYNOVIA.MeshViz.Graph
 
     public partial class PoLogAxis : PoCartesianAxis
     {
+        private unsafe void CommonConstructor(SbVec3f _start, float _end, PoCartesianAxis.Types _type, DecadeListDefs _decadeListDef, ushort[] _decadeList)
+        {
+            fixed (ushort* decade_ptr = _decadeList)
+            {
+                SetUnmanagedHandle(new System.IntPtr(global::Module1.PoLogAxis_New(_start.x, _start.y, _start.z, _end, (int)_type, (int)_decadeListDef, decade_ptr, _decadeList == null ? 0 : _decadeList.Length)), true);
+            }
+            InitializeManagedFields();
+        }
+
         public SoMFUShort decadeList;
         public SoSFEnum decadeListDef;
         public SoSFEnum tenPowerRep;

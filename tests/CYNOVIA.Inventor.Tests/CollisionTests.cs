@@ -1,0 +1,89 @@
+namespace CYNOVIA.Inventor.Tests
+{
+	using System.Collections.Generic;
+	using System.IO;
+	using System.Runtime.InteropServices;
+	using CYNOVIA.Inventor.Collision;
+	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.Win;
+	using CYNOVIA.Inventor.Win.Viewers;
+	using Xunit;
+
+	// Job 11: collision detection.
+	public class CollisionTests
+	{
+		// a caller's own collider, checked by the native custom collider
+		private class Collider : SoDualSceneCollider
+		{
+			internal readonly List<string> Calls = new List<string>();
+			private readonly bool m_collides;
+
+			internal Collider(bool collides) : base(ConstructorCommand.CreateInstance)
+			{
+				m_collides = collides;
+			}
+
+			public override bool CheckCollision()
+			{
+				Calls.Add("check");
+				return m_collides;
+			}
+
+			public override bool SearchNextIntersection()
+			{
+				Calls.Add("next");
+				return false;
+			}
+		}
+
+		private static T Native<T>()
+		{
+			return (T)(object)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(T));
+		}
+
+		[Fact]
+		public void ActivatingACustomColliderChecksItAndSearchesTheNextIntersectionOnlyOnACollision()
+		{
+			Collider colliding = new Collider(true), apart = new Collider(false);
+			colliding.Activate(Native<SoTransform>());
+			apart.Activate(Native<SoTransform>());
+			Assert.Equal(new[] { "check", "next" }, colliding.Calls);
+			Assert.Equal(new[] { "check" }, apart.Calls);
+		}
+
+		[Fact]
+		public void AnActivatedManagerHandsTheFilterTheObjectWhenItsTransformChanges()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
+			SoPath objectPath = Native<SoPath>();
+			SoTransform transform = Native<SoTransform>();
+			SoCollisionManager manager = new SoCollisionManager(objectPath, SoDB.ReadAll(file), transform);
+			List<SoPath> filtered = new List<SoPath>();
+			manager.SetFilterCallback((p1, p2, userData) => { ((List<SoPath>)userData).Add(p1); return true; }, filtered);
+
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			Assert.Empty(filtered);
+
+			manager.Activate();
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			Assert.Equal(new[] { objectPath }, filtered);
+		}
+
+		[Fact]
+		public void CollisionViewerKeepsItsViewerAndSettings()
+		{
+			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
+			SoWinCollisionViewer collisionViewer = new SoWinCollisionViewer(viewer);
+			collisionViewer.SetDistance(0.5f);
+			collisionViewer.SetNumSteps(4);
+			collisionViewer.SetZBufferOptimization(true);
+			Assert.Same(viewer, collisionViewer.GetViewer());
+			Assert.Equal(0.5f, collisionViewer.GetDistance());
+			Assert.Equal(4, collisionViewer.GetNumSteps());
+			Assert.True(collisionViewer.GetZBufferOptimistation());
+		}
+	}
+}

@@ -1,0 +1,83 @@
+namespace CYNOVIA.Inventor.Tests
+{
+	using System.IO;
+	using System.Runtime.InteropServices;
+	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.Win;
+	using CYNOVIA.Inventor.Win.Viewers;
+	using Xunit;
+
+	// Job 7: WinForms render areas, viewers and editors.
+	public class ViewerTests
+	{
+		private static SoSeparator ReadRoot()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
+			return SoDB.ReadAll(file);
+		}
+
+		[Fact]
+		public void RenderAreaRunsItsPostRenderCallbackOnRenderAndKeepsItsScene()
+		{
+			SoWinRenderArea area = new SoWinRenderArea(null, "area");
+			SoSeparator root = ReadRoot();
+			area.SetSceneGraph(root);
+			SoWinRenderArea rendered = null;
+			object seen = null;
+			area.SetEventCallback(e => false);
+			area.SetPostRenderCallback((ra, userData) => { rendered = ra; seen = userData; return true; }, "user data");
+			Assert.Null(rendered);
+
+			area.Render();
+
+			Assert.Same(area, rendered);
+			Assert.Equal("user data", seen);
+			Assert.Same(root, area.GetSceneGraph());
+
+			rendered = null;
+			area.SetPostRenderCallback((SoWinRenderArea.RenderCallback)null);
+			area.Render();
+			Assert.Null(rendered);
+		}
+
+		[Fact]
+		public void ViewerRunsItsFinishCallbackWhenItRedraws()
+		{
+			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
+			int finished = 0;
+			object seen = null;
+			viewer.AddFinishCallback(v => finished++);
+			viewer.AddFinishCallback((v, userData) => seen = userData, 42);
+
+			viewer.Render();
+
+			Assert.Equal(1, finished);
+			Assert.Equal(42, seen);
+			viewer.Dispose();
+		}
+
+		[Fact]
+		public void MaterialEditorsChangedCallbackGetsTheAttachedMaterial()
+		{
+			SoWinMaterialEditor editor = new SoWinMaterialEditor();
+			SoMaterial attached = new Material(), other = new Material();
+			SoMaterial seen = null;
+			editor.AddMaterialChangedCallback(m => seen = m);
+			editor.Attach(attached);
+
+			editor.SetMaterial(other);
+
+			Assert.True(editor.IsAttached());
+			Assert.Same(attached, seen);
+		}
+
+		// a material node of the native side, as the database hands one out
+		private class Material : SoMaterial
+		{
+			internal Material() : base(Marshal.AllocHGlobal(256), ConstructorCommand.CreateFromInstance)
+			{
+			}
+		}
+	}
+}
