@@ -15,6 +15,10 @@ case "$1" in
         echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
       done
     exit $rc ;;
+  example)
+    dotnet build examples/Viewer -nologo -v q
+    run=""; [ -z "$DISPLAY" ] && run="xvfb-run -a"
+    $run mono examples/Viewer/bin/Debug/net48/Viewer.exe "${2:-examples/Viewer/scene.iv}" ;;
   *)
-    echo "usage: build.sh test" >&2; exit 2 ;;
+    echo "usage: build.sh test | build.sh example [SCENE.iv]" >&2; exit 2 ;;
 esac

@@ -11,11 +11,11 @@ using CYNOVIA.Inventor.Fields;
 
 public partial class PoLinearValueLegend : PoAutoValueLegend
 {
-    private unsafe void CommonConstructor(SbVec2f _start, SbVec2f _end, ValueDistributions valDistribution)
-    {
-        SetUnmanagedHandle(new System.IntPtr(global::Module1.PoLinearValueLegend_New(_start.x, _start.y, _end.x, _end.y, (int)valDistribution)), true);
-        InitializeManagedFields();
-    }
+private unsafe void CommonConstructor(SbVec2f _start, SbVec2f _end, ValueDistributions valDistribution)
+{
+    SetUnmanagedHandle(new System.IntPtr(global::Module1.PoLinearValueLegend_New(_start.x, _start.y, _end.x, _end.y, (int)valDistribution)), true);
+    InitializeManagedFields();
+}
 
 public SoSFEnum valueDistribution;
 public SoSFFloat maxValueSize;

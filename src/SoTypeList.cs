@@ -30,6 +30,20 @@ namespace CYNOVIA.Inventor {
         {
             return this.List.Contains(value);
         }
+        // Copies the types of a native SoTypeList (a list of SoType), each the wrapper class of the type's name.
+        internal unsafe void CopyFrom(global::SoTypeList* list)
+        {
+            this.Clear();
+            int count = (list == null) ? 0 : Module1.SbPList_getLength(list);
+            for (int i = 0; i < count; i++) {
+                string name = new string(Module1.SbName_GetString(Module1.SoType_getName(*Module1.SbPList_get(list, i))));
+                foreach (System.Type type in typeof(SoNetBase).Assembly.GetTypes())
+                    if (type.Name == name && typeof(SoNetBase).IsAssignableFrom(type)) {
+                        this.Add(type);
+                        break;
+                    }
+            }
+        }
         protected override void OnInsert(int index, object value)
         {
             if ((typeof(System.Type).IsAssignableFrom(value.GetType()) == false)) {

@@ -13,6 +13,20 @@ using CYNOVIA.Inventor;
 		
 		private System.Runtime.InteropServices.GCHandle m_strongReference;
 		private unsafe CustomLDMConverter* m_customLDMConverter;
+
+		// The native converter of a caller's converter: the toolkit's converter whose virtuals (getReader,
+		// sampleTile, progress) call the managed one back through its strong reference.
+		internal struct CustomLDMConverter { }
+
+		// this converter's native object is its custom converter
+		private unsafe void CommonConstructor(bool isClient)
+		{
+			m_strongReference = System.Runtime.InteropServices.GCHandle.Alloc(this);
+			lock (ConstructorMutex) {
+				m_customLDMConverter = (CustomLDMConverter*)Module1.SoVolumeConverter_CustomLDMConverter_new(isClient ? 1 : 0, System.Runtime.InteropServices.GCHandle.ToIntPtr(m_strongReference).ToPointer());
+			}
+			SetUnmanagedHandle(new System.IntPtr(m_customLDMConverter), true);
+		}
 		
 		public SoVolumeConverter():base()
 		{
@@ -126,6 +140,36 @@ using CYNOVIA.Inventor;
 			return (SoVolumeConverter.Aborts) num;
 		}
 		
+		// the toolkit's own getReader and sampleTile of this converter, or, asked so, the managed ones
+		unsafe private CYNOVIA.LDM.Readers.SoVolumeReader GetReader(bool callManaged, string filename, string fileExt)
+		{
+			if (callManaged)
+				return GetReader(filename, fileExt);
+			System.IntPtr nativeFilename = Marshal.StringToHGlobalAnsi(filename);
+			System.IntPtr nativeFileExt = Marshal.StringToHGlobalAnsi(fileExt);
+			try {
+				global::SoVolumeReader* reader = Module1.SoVolumeConverter_getReader((global::SoConverter*)this.m_HandleContainer.Handle.ToPointer(), (sbyte*)nativeFilename, (sbyte*)nativeFileExt);
+				return reader == null ? null : (CYNOVIA.LDM.Readers.SoVolumeReader)PanObjectManager.GetManagedObjectFor(new System.IntPtr(reader), typeof(CYNOVIA.LDM.Readers.SoVolumeReader));
+			}
+			finally {
+				Marshal.FreeHGlobal(nativeFilename);
+				Marshal.FreeHGlobal(nativeFileExt);
+			}
+		}
+
+		unsafe private void SampleTile(bool callManaged, SbVec3i32 tileDim, int dataType, int border, SbNativeArray[] octantTile, int[] octantExists, SbNativeArray parentTile)
+		{
+			if (callManaged) {
+				SampleTile(tileDim, dataType, border, octantTile, octantExists, parentTile);
+				return;
+			}
+			void** octants = stackalloc void*[octantTile.Length];
+			for (int i = 0; i < octantTile.Length; i++)
+				octants[i] = octantTile[i] == null ? null : octantTile[i].At(0, 1);
+			fixed (int* exists = octantExists)
+				Module1.SoVolumeConverter_sampleTile((global::SoConverter*)this.m_HandleContainer.Handle.ToPointer(), (global::SbVec3i32*)&tileDim, dataType, border, octants, exists, parentTile.At(0, 1));
+		}
+
 		unsafe private CYNOVIA.LDM.Converters.SoVolumeConverter.Aborts Progress(bool callManaged, int numTilesGenerated, int numTilesToGenerate)
 		{
 			CYNOVIA.LDM.Converters.SoVolumeConverter.Aborts result;
@@ -155,5 +199,7 @@ using CYNOVIA.Inventor;
 		}
 		
 		protected static CYNOVIA.Inventor.SoNetBase.DeleteDelegate deleteDelegate = new CYNOVIA.Inventor.SoNetBase.DeleteDelegate(SoLDMConverterDelete);
+
+		protected static unsafe void SoLDMConverterDelete(System.IntPtr handle) { Module1.delete(handle.ToPointer()); }
 	}
 }

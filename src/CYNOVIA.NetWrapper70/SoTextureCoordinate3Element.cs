@@ -119,6 +119,57 @@ using System.Runtime.InteropServices;
 		/// </summary>
 		/// <param name="index">Texture coordinate index to return coordinates. </param>
 		/// <param name="unit">Texture unit in state</param>
+		/// <summary>
+		/// Returns the projection for the specified texture unit.
+		/// </summary>
+		public SbVec4f Get([In] SbVec3f point, [In] SbVec3f normal, int unit)
+		{
+			IntPtr obj_this = m_HandleContainer.Handle;
+			unsafe
+			{
+				global::SbVec4f* __ptrResult0 = Module1.SoTextureCoordinate3Element_get((global::SoTextureCoordinate3Element*)obj_this.ToPointer(), (global::SbVec3f*)&point, (global::SbVec3f*)&normal, unit);
+				return SbVec4f.marshall(new IntPtr(__ptrResult0));
+			}
+		}
+
+		/// <summary>
+		/// Sets texture array of 3D space coordinates, using default texture unit; forceSending: send them even when they did not change.
+		/// </summary>
+		public static void Set3(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode node, SbVec3f[] coords, [MarshalAs(UnmanagedType.U1)] bool forceSending)
+		{
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
+			{
+				IntPtr obj_state = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
+				IntPtr obj_node = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+				unsafe
+				{
+					fixed (SbVec3f* pCoords = coords)
+					{
+						Module1.SoTextureCoordinate3Element_set3((global::SoState*)obj_state.ToPointer(), (global::SoNode*)obj_node.ToPointer(), coords.Length, (global::SbVec3f*)pCoords, forceSending ? 1 : 0);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sets texture array of 4D (homogeneous) space coordinates, using default texture unit; forceSending: send them even when they did not change.
+		/// </summary>
+		public static void Set4(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode node, SbVec4f[] coords, [MarshalAs(UnmanagedType.U1)] bool forceSending)
+		{
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
+			{
+				IntPtr obj_state = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
+				IntPtr obj_node = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
+				unsafe
+				{
+					fixed (SbVec4f* pCoords = coords)
+					{
+						Module1.SoTextureCoordinate3Element_set4((global::SoState*)obj_state.ToPointer(), (global::SoNode*)obj_node.ToPointer(), coords.Length, (global::SbVec4f*)pCoords, forceSending ? 1 : 0);
+					}
+				}
+			}
+		}
+
 		public SbVec4f Get4(int index, int unit)
 		{
 			IntPtr obj_this = m_HandleContainer.Handle;

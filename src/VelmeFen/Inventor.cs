@@ -349,6 +349,33 @@ namespace CYNOVIA.Inventor.Nodes {
         }
         
         /// <summary>
+        /// Counts the callbacks of an event type; the first one hands the native node the type's name with this node's weak handle
+        /// </summary>
+        private unsafe void RegisterEvent(System.Type eventType) {
+            int count = m_registeredEvent.Contains(eventType) ? (int)m_registeredEvent[eventType] : 0;
+            m_registeredEvent[eventType] = count + 1;
+            if (count == 0) {
+                System.IntPtr typeName = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(eventType.Name);
+                global::NativeMethods.SoEventCallback_AddEventCallback(((global::SoEventCallback*)(m_HandleContainer.Handle.ToPointer())), ((sbyte*)(typeName.ToPointer())), System.Runtime.InteropServices.GCHandle.ToIntPtr(m_weakReference).ToPointer());
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(typeName);
+            }
+        }
+        
+        /// <summary>
+        /// Uncounts a callback of an event type; the last one takes the type back from the native node
+        /// </summary>
+        private unsafe void UnregisterEvent(System.Type eventType) {
+            int count = m_registeredEvent.Contains(eventType) ? (int)m_registeredEvent[eventType] - 1 : 0;
+            m_registeredEvent[eventType] = count;
+            if (count == 0) {
+                m_registeredEvent.Remove(eventType);
+                System.IntPtr typeName = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(eventType.Name);
+                global::NativeMethods.SoEventCallback_RemoveEventCallback(((global::SoEventCallback*)(m_HandleContainer.Handle.ToPointer())), ((sbyte*)(typeName.ToPointer())), System.Runtime.InteropServices.GCHandle.ToIntPtr(m_weakReference).ToPointer());
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(typeName);
+            }
+        }
+        
+        /// <summary>
         /// Invokes callbacks when event occurs
         /// </summary>
         internal void InvokeEventCallbacks(System.Type eventType) {

@@ -68,6 +68,34 @@ namespace CYNOVIA.Inventor.Elements
             return Get(state, out size, out numComponents, out dataType, GLInternalFormat, out wrapS, out wrapT, out model, out blendColor, 0);
         }
 
+        public static unsafe void Set(SoState state, SoNode node, [In] SbVec2s size, int numComponents, SbNativeArray buffer, SoSFImage.DataTypes dataType, int GLInternalFormat, SoRenderToTextureProperty renderToTexProp, int wrapS, int wrapT, int wrapR, int model, [In] SbColor blendColor, float maxAnisotropy, [MarshalAs(UnmanagedType.U1)] bool enableBorder, [In] SbVec4f borderColor, [MarshalAs(UnmanagedType.U1)] bool isCompressed, int numCompressedMipmaps, int hasTransparency, int unit)
+        {
+            object obj2 = SoNetBase.ConstructorMutex;
+            IntPtr ptr = SoNetBase.GetUnmanagedHandle(state);
+            IntPtr nodePtr = SoNetBase.GetUnmanagedHandle(node);
+            IntPtr propertyPtr = SoNetBase.GetUnmanagedHandle(renderToTexProp);
+            void* bufferPtr = (buffer == null) ? null : buffer.At(0, 1);
+            global::Module1.SoTextureImageElement_set((global::SoState*) ptr.ToPointer(), (global::SoNode*) nodePtr.ToPointer(), (global::SbVec2s*) &size, numComponents, bufferPtr, (int) dataType, GLInternalFormat, (global::SoRenderToTextureProperty*) propertyPtr.ToPointer(), wrapS, wrapT, wrapR, model, (global::SbColor*) &blendColor, maxAnisotropy, enableBorder ? 1 : 0, (global::SbVec4f*) &borderColor, isCompressed ? 1 : 0, numCompressedMipmaps, hasTransparency, unit);
+        }
+
+        public static unsafe SbNativeArray Get(SoState state, out SbVec2s size, out int numComponents, out SoSFImage.DataTypes dataType, int GLInternalFormat, out int wrapS, out int wrapT, out int model, out SbColor blendColor, int unit)
+        {
+            object obj2 = SoNetBase.ConstructorMutex;
+            IntPtr ptr = SoNetBase.GetUnmanagedHandle(state);
+            SbVec2s sizeValue = default(SbVec2s);
+            SbColor blendColorValue = default(SbColor);
+            int numComponentsValue = 0, dataTypeValue = 0, wrapSValue = 0, wrapTValue = 0, modelValue = 0;
+            void* buffer = global::Module1.SoTextureImageElement_get((global::SoState*) ptr.ToPointer(), (global::SbVec2s*) &sizeValue, &numComponentsValue, &dataTypeValue, GLInternalFormat, &wrapSValue, &wrapTValue, &modelValue, (global::SbColor*) &blendColorValue, unit);
+            size = sizeValue;
+            numComponents = numComponentsValue;
+            dataType = (SoSFImage.DataTypes) dataTypeValue;
+            wrapS = wrapSValue;
+            wrapT = wrapTValue;
+            model = modelValue;
+            blendColor = blendColorValue;
+            return new SbNativeArray(buffer);
+        }
+
         protected internal SoTextureImageElement(SoNetBase.ConstructorCommand c) : base(c)
         {
         }

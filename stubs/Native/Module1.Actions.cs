@@ -220,9 +220,18 @@ internal unsafe partial class Module1
 	internal static int SoTextDetail_getStringIndex(void* p0) { return 0; }
 	internal static int SoTextOutlineEnabledElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOutlineEnabledElement.Value"); }
 	internal static void SoTextOutlineEnabledElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoTextOutlineEnabledElement.Value", p1); }
+	internal static global::SbVec4f* SoTextureCoordinate3Element_get(global::SoTextureCoordinate3Element* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return null; }
+	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", Ptr(p1), p2, Bytes(p3, 12), p4); }
+	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
 	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return 0; }
 	internal static void SoTextureCoordinateBindingElement_Set(global::_SoState* p0, int p1) { Keep(p0, "SoTextureCoordinateBindingElement.Value", p1); }
 	internal static void SoTextureCoordinateBindingElement_SetForNode(global::_SoState* p0, global::_SoNode* p1, int p2) { KeepArgs(p0, "SoTextureCoordinateBindingElement.Value", Ptr(p1), p2); }
+	internal static global::SbVec4f* SoTextureCoordinateElement_get(global::SoTextureCoordinateElement* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return null; }
+	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", Ptr(p1), p2, Bytes(p3, 8), p4); }
+	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
+	internal static byte* SoTextureImage3Element_get(global::SoState* p0, global::SbVec3s* p1, int* p2, int* p3, int* p4, int* p5, int* p6, global::SbColor* p7, int p8) { return null; }
+	internal static void* SoTextureImageElement_get(global::SoState* p0, global::SbVec2s* p1, int* p2, int* p3, int p4, int* p5, int* p6, int* p7, global::SbColor* p8, int p9) { return null; }
+	internal static void SoTextureImageElement_set(global::SoState* p0, global::SoNode* p1, global::SbVec2s* p2, int p3, void* p4, int p5, int p6, global::SoRenderToTextureProperty* p7, int p8, int p9, int p10, int p11, global::SbColor* p12, float p13, int p14, global::SbVec4f* p15, int p16, int p17, int p18, int p19) { KeepArgs(p0, "SoTextureImageElement.Value", Ptr(p1), Bytes(p2, 4), p3, Ptr(p4), p5, p6, Ptr(p7), p8, p9, p10, p11, Bytes(p12, 12), p13, p14, Bytes(p15, 16), p16, p17, p18, p19); }
 	internal static int SoTextureOverrideElement_GetImageOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.ImageOverride"); }
 	internal static int SoTextureOverrideElement_GetQualityOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.QualityOverride"); }
 	internal static void SoTextureOverrideElement_SetImageOverride(global::SoState* p0, int p1) { Keep(p0, "SoTextureOverrideElement.ImageOverride", p1); }

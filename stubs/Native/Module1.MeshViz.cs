@@ -14,7 +14,6 @@ internal unsafe partial class Module1
 	internal static void PbDataMapping_EnableThresholds(global::PbDataMapping* p0, int p1, int p2) { KeepArgs(p0, "Thresholds", p1, p2); }
 	internal static void PbDataMapping_EnableTransparency(global::PbDataMapping* p0, int p1) { Keep(p0, "Transparency", p1); }
 	internal static void* PbDataMapping_GetHLSColor(global::PbDataMapping* p0, float p1) { return null; }
-	internal static System.IntPtr PbDataMapping_GetRGBColor(global::PbDataMapping* p0, float p1) { return global::System.IntPtr.Zero; }
 	internal static float PbDataMapping_GetTransparencyValueDeletedParts(global::PbDataMapping* p0) { return KeptValue<float>(p0, "TransparencyValueDeletedParts"); }
 	internal static int PbDataMapping_IsTransparencyEnabled(global::PbDataMapping* p0) { return KeptValue<int>(p0, "Transparency"); }
 	internal static void PbDataMapping_SetMaxThreshold(global::PbDataMapping* p0, float p1) { Keep(p0, "MaxThreshold", p1); }
@@ -73,7 +72,6 @@ internal unsafe partial class Module1
 	internal static void PoBase_setTextType(int p0) { Keep(null, "PoBase.TextType", p0); }
 	internal static void PoBase_setUpdateMethod(global::PoBase* p0, int p1) { Keep(p0, "UpdateMethod", p1); }
 	internal static void PoBase_setVRML2Mode(int p0) { Keep(null, "PoBase.VRML2Mode", p0); }
-	internal static void PoBase_touchKit(global::PoBase* p0) { }
 	internal static System.IntPtr PoBiErrorPointField_GetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoBiErrorPointField.ClassNodekitCatalog"); }
 	internal static void* PoBiErrorPointField_New(int p0, float* p1, float* p2, float* p3, float* p4, float* p5, int p6, int p7, int p8) { return (void*)NewObject(); }
 	internal static void* PoCartesianAxis_getClassNodekitCatalog() { return (void*)ClassObject("PoCartesianAxis.catalog"); }
@@ -104,8 +102,6 @@ internal unsafe partial class Module1
 	internal static void* PoGroup3Axis3_New(float p0, float p1, float p2, float p3, float p4, float p5, int p6, int p7, int p8, int p9, sbyte* p10, sbyte* p11, sbyte* p12) { return (void*)NewObject(); }
 	internal static void* PoGroup6Axis3_New(float p0, float p1, float p2, float p3, float p4, float p5, int p6, int p7, int p8, sbyte* p9, sbyte* p10, sbyte* p11) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoHighLowClose_getClassNodekitCatalog_() { return (global::SoNodekitCatalog*)ClassObject("PoHighLowClose.catalog"); }
-	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* p0, int p1, float p2, float p3) { KeepArgs(p0, "RegularIsoList__SWIG_0", p1, p2, p3); }
-	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* p0, float p1, float p2, int p3) { KeepArgs(p0, "RegularIsoList__SWIG_0", p1, p2, p3); }
 	internal static void* PoItemLegend_New(float p0, float p1, float p2, float p3, int p4, sbyte** p5, float* p6) { return (void*)NewObject(); }
 	internal static void* PoLabelField_New(int p0, float* p1, sbyte** p2, float* p3, float p4, int p5, int p6, int p7) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoLabel_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoLabel.catalog"); }

@@ -1,5 +1,8 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): MeshViz meshes made from a caller's
-// arrays keep those arrays and hand back the sizes that their arguments give; no geometry is computed.
+// arrays keep those arrays and hand back the sizes that their arguments give; no geometry is computed. Touching a
+// MeshViz node kit rebuilds it: its pre- and post-rebuild callbacks are called back. A regular isovalue list is
+// written into the node's isovaluesList field. Mapping a value to a colour calls a non-linear data mapping's managed
+// RGB mapping back when it has one.
 internal unsafe partial class Module1
 {
 	internal static global::PbMesh* PbMeshNew(int is_data_duplicated)
@@ -178,5 +181,45 @@ internal unsafe partial class Module1
 		void* mesh = NodeArraysNew(num_nodes, num_hexahedrons, x_nod, y_nod, z_nod, is_data_duplicate);
 		KeepBytes(mesh, "CellIndex", hexahedron_index, 8 * num_hexahedrons * sizeof(int));
 		return mesh;
+	}
+	internal static void PoBase_touchKit(global::PoBase* node)
+	{
+		CYNOVIA.Inventor.Module1.marshal_cb_rebuild_callback(node, 0);
+		CYNOVIA.Inventor.Module1.marshal_cb_rebuild_callback(node, 1);
+	}
+	// the isovaluesList field sits at offset 208 of the node (PoIsovaluesList.InitializeManagedFields)
+	static void SetIsovaluesList(global::PoIsovaluesList* node, float* values, int num)
+	{
+		void* field = (byte*)node + 208;
+		MFSetNum(field, 0);
+		MFSetValues(field, 0, num, values, sizeof(float));
+	}
+
+	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* node, int numValues, float firstValue, float step)
+	{
+		float* values = stackalloc float[numValues];
+		for (int i = 0; i < numValues; i++)
+			values[i] = firstValue + i * step;
+		SetIsovaluesList(node, values, numValues);
+	}
+
+	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* node, float min, float max, int numValues)
+	{
+		float* values = stackalloc float[numValues];
+		for (int i = 0; i < numValues; i++)
+			values[i] = numValues == 1 ? min : min + i * (max - min) / (numValues - 1);
+		SetIsovaluesList(node, values, numValues);
+	}
+	internal static global::System.IntPtr PbDataMapping_GetRGBColor(global::PbDataMapping* mapping, float value)
+	{
+		void* color = KeptPtr(mapping, "RGBColor");
+		if (color == null)
+		{
+			color = NewObject();
+			Keep(mapping, "RGBColor", (global::System.IntPtr)color);
+		}
+		if (CYNOVIA.Inventor.Module1.marshal_cb_rgb_mapping(mapping, value, (global::SbColor*)color) == 0)
+			*(global::CYNOVIA.Inventor.SbColor*)color = default(global::CYNOVIA.Inventor.SbColor);
+		return (global::System.IntPtr)color;
 	}
 }

@@ -78,10 +78,12 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* SoDirectionalLightDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoDirectionalLightDragger.catalog"); }
 	internal static int SoDualSceneCollider_searchNextIntersection(global::SoDualSceneCollider* p0) { return 0; }
 	internal static void SoEngineOutput_enable(global::SoEngineOutput* p0, int p1) { Keep(p0, "Enabled", p1); }
+	internal static void SoEventCallback_AddEventCallback(global::SoEventCallback* p0, sbyte* p1, void* p2) { }
 	internal static global::SoPickedPoint* SoEventCallback_GetPickedPoint(global::SoEventCallback* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint"); }
 	internal static void SoEventCallback_GrabEvents(global::SoEventCallback* p0) { }
 	internal static int SoEventCallback_IsHandled(global::SoEventCallback* p0) { return KeptValue<int>(p0, "Handled"); }
 	internal static void SoEventCallback_ReleaseEvents(global::SoEventCallback* p0) { }
+	internal static void SoEventCallback_RemoveEventCallback(global::SoEventCallback* p0, sbyte* p1, void* p2) { }
 	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
 	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return global::System.IntPtr.Zero; }
@@ -241,17 +243,8 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* agfl() { return (global::SoNodekitCatalog*)ClassObject("SoInteractionKit.catalog"); }
 	internal static global::SoNodekitCatalog* agfm() { return (global::SoNodekitCatalog*)ClassObject("SoLightKit.catalog"); }
 	internal static int aggi(global::SoNodeKitListPart* p0) { return KeptValue<int>(p0, "TypeLocked"); }
-	internal static void aggj(global::SoNodeKitListPart* p0, global::SoNode* p1) { }
-	internal static void aggj(global::SoNodeKitListPart* p0, int p1) { }
-	internal static void aggk(global::SoNodeKitListPart* p0, int p1, global::SoNode* p2) { }
-	internal static void aggk(global::SoNodeKitListPart* p0, global::SoNode* p1, global::SoNode* p2) { }
 	internal static global::SoTypeList* aggo(global::SoNodeKitListPart* p0) { return (global::SoTypeList*)KeptPtr(p0, "ChildTypes"); }
 	internal static int aggr(global::SoNodeKitListPart* p0, global::SoNode* p1) { return 0; }
-	internal static void aggt(global::SoNodeKitListPart* p0) { }
-	internal static void aggu(global::SoNodeKitListPart* p0, global::SoNode* p1) { }
-	internal static void aggv(global::SoNodeKitListPart* p0, global::SoNode* p1, int p2) { }
-	internal static int aggx(global::SoNodeKitListPart* p0, global::SoNode* p1) { return 0; }
-	internal static int aggy(global::SoNodeKitListPart* p0) { return KeptValue<int>(p0, "NumChildren"); }
 	internal static global::SoNodekitCatalog* aghg() { return (global::SoNodekitCatalog*)ClassObject("SoSeparatorKit.catalog"); }
 	internal static int ahks(global::SoClipPlaneManip* p0, global::SoPath* p1) { return 0; }
 	internal static int ahkt(global::SoClipPlaneManip* p0, global::SoPath* p1, global::SoClipPlane* p2) { return 0; }

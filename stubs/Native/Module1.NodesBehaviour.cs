@@ -191,6 +191,63 @@ internal unsafe partial class Module1
 		return afzg((global::SoPath*)p0, (global::SoPath*)p1);
 	}
 
+	// SoNodeKitListPart: its children, a list of nodes; lockTypes locks its child types
+	private static List<IntPtr> ListPartChildren(void* part)
+	{
+		List<IntPtr> c = Kept<List<IntPtr>>(part, "Children");
+		if (c == null)
+			Keep(part, "Children", c = new List<IntPtr>());
+		return c;
+	}
+
+	internal static void aggu(global::SoNodeKitListPart* p0, global::SoNode* p1)
+	{
+		ListPartChildren(p0).Add((IntPtr)p1);
+	}
+
+	internal static void aggv(global::SoNodeKitListPart* p0, global::SoNode* p1, int p2)
+	{
+		ListPartChildren(p0).Insert(p2, (IntPtr)p1);
+	}
+
+	internal static void aggj(global::SoNodeKitListPart* p0, global::SoNode* p1)
+	{
+		ListPartChildren(p0).Remove((IntPtr)p1);
+	}
+
+	internal static void aggj(global::SoNodeKitListPart* p0, int p1)
+	{
+		ListPartChildren(p0).RemoveAt(p1);
+	}
+
+	internal static void aggk(global::SoNodeKitListPart* p0, int p1, global::SoNode* p2)
+	{
+		ListPartChildren(p0)[p1] = (IntPtr)p2;
+	}
+
+	internal static void aggk(global::SoNodeKitListPart* p0, global::SoNode* p1, global::SoNode* p2)
+	{
+		List<IntPtr> c = ListPartChildren(p0);
+		int i = c.IndexOf((IntPtr)p1);
+		if (i >= 0)
+			c[i] = (IntPtr)p2;
+	}
+
+	internal static int aggx(global::SoNodeKitListPart* p0, global::SoNode* p1)
+	{
+		return ListPartChildren(p0).IndexOf((IntPtr)p1);
+	}
+
+	internal static int aggy(global::SoNodeKitListPart* p0)
+	{
+		return ListPartChildren(p0).Count;
+	}
+
+	internal static void aggt(global::SoNodeKitListPart* p0)
+	{
+		Keep(p0, "TypeLocked", 1);
+	}
+
 	// SoWin::threadInit runs SoDB::threadInit: the database is then multi-threaded
 	internal static void SoWin_ThreadInit(global::HWND__* p0)
 	{
@@ -216,6 +273,24 @@ internal unsafe partial class Module1
 			Keep(p0, "FullURLName", (IntPtr)(url = NewObject()));
 		Keep(url, "string", Kept<string>((byte*)p0 + 296, "Value"));
 		return url;
+	}
+
+	// SoRenderList::getRenderObjectName: the list holds no render object names (getNumRenderObjectNames gives 0)
+	internal static void* SoRenderList_GetRenderObjectName(global::SoRenderList* p0, int p1)
+	{
+		return null;
+	}
+
+	// SbName::getString
+	internal static sbyte* SbName_GetString(void* name)
+	{
+		return abwt(name);
+	}
+
+	// SoType::getName: an SbName kept for the type (none: the stand-in lists no types)
+	internal static void* SoType_getName(void* type)
+	{
+		return KeptPtr(type, "Name");
 	}
 
 	// SoByteStream::unconvert: reads no format, so it gives no path list
@@ -266,5 +341,22 @@ internal unsafe partial class Module1
 	internal static global::SoFragmentShader* SoShaderProgram_setFragmentShader(global::SoShaderProgram* p0, int p1, sbyte* p2, int p3)
 	{
 		return (global::SoFragmentShader*)NewObject();
+	}
+}
+
+namespace CYNOVIA.Inventor.Nodes
+{
+	// SoFile's static searchOK flag, under the names that the wrapper reads and sets it by
+	public unsafe partial class SoFile
+	{
+		internal static int* native_SoFile_searchOK
+		{
+			get { return (int*)global::Module1.ClassObject("SoFile.searchOK"); }
+		}
+
+		internal static void calli_SoFile_SetSearchOK(int flag)
+		{
+			*native_SoFile_searchOK = flag;
+		}
 	}
 }

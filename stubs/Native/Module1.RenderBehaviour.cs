@@ -1,6 +1,6 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): renders, which render nothing and run the
 // callbacks that a render runs, through the project's trampolines (CYNOVIA.Inventor.Module1.marshal_cb_*). Kept apart
-// from the keep/hand-back stand-ins of the areas, so that these stay in the build while the trampolines do not compile.
+// from the areas' keep/hand-back stand-ins, so that those stay in the build whenever the trampolines do not compile.
 using System;
 
 internal unsafe partial class Module1

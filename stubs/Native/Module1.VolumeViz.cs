@@ -6,6 +6,7 @@ internal unsafe partial class Module1
 	internal static void EnableEvents(int p0) { Keep(null, "SoVRMLVisibilitySensor.Events", p0); }
 	internal static int IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLVisibilitySensor.Events"); }
 	internal static int NativeGetHeaderSize(void* p0) { return 0; }
+	internal static void* SoConverter_new(int p0) { return (void*)NewObject(); }
 	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
 	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
@@ -36,6 +37,8 @@ internal unsafe partial class Module1
 	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0) { return 0; }
 	internal static void SoDataSet_SetLDMDataTransformCallback(global::SoDataSet* p0, int p1) { Keep(p0, "NativeLDMDataTransformCB", p1); }
 	internal static void SoDataSet_SetLDMReader(global::SoDataSet* p0, global::SoLDMReader* p1) { Keep(p0, "LDMReader", (global::System.IntPtr)p1); }
+	internal static global::SoVolumeReader* SoLDMConverter_getReader(global::SoLDMConverter* p0, sbyte* p1, sbyte* p2) { return null; }
+	internal static void SoLDMConverter_sampleTile(global::SoLDMConverter* p0, global::SbVec3i32* p1, int p2, int p3, void** p4, int* p5, void* p6) { }
 	internal static int SoLDMGlobalResourceParameters_GetIgnoreFullyTransparentTiles() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.IgnoreFullyTransparentTiles"); }
 	internal static int SoLDMGlobalResourceParameters_GetLoadNotificationRate() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.LoadNotificationRate"); }
 	internal static int SoLDMGlobalResourceParameters_GetMaxMainMemory() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.MaxMainMemory"); }
@@ -103,6 +106,8 @@ internal unsafe partial class Module1
 	internal static int SoVRSegyFileReader_getSegyTraceData(global::SoVRSegyFileReader* p0, int p1, void** p2, int p3, int p4) { return 0; }
 	internal static void SoVRSegyFileReader_setScanningCallback(global::SoVRSegyFileReader* p0, int p1, int p2) { KeepArgs(p0, "ScanningCallback", p1, p2); }
 	internal static void SoVRSegyFileReader_setVolumeSizeVoxels(int p0) { Keep(null, "SoVRSegyFileReader.VolumeSizeVoxels", p0); }
+	internal static global::SoVolumeReader* SoVolumeConverter_getReader(global::SoConverter* p0, sbyte* p1, sbyte* p2) { return null; }
+	internal static void SoVolumeConverter_sampleTile(global::SoConverter* p0, global::SbVec3i32* p1, int p2, int p3, void** p4, int* p5, void* p6) { }
 	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p1), Ptr(p2)); }
 	internal static global::SoVolumeData* SoVolumeData_reSampling(global::SoVolumeData* p0, global::SbVec3i32* p1, int p2, int p3) { return null; }
 	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p1), Ptr(p2)); }

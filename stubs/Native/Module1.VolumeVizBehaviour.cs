@@ -188,4 +188,45 @@ internal unsafe partial class Module1
 	{
 		return KeptValue<byte>(p0, "BytePosition" + attr);
 	}
+
+	// the static readAsSoFile flag and bounding box visibility of SoVRMLInline (native statics, one int each),
+	// and the full URL names of an inline and an anchor (the stand-in resolves no URL)
+	internal static int* abeg { get { return (int*)NativeStatic("SoVRMLInline.readAsSoFile"); } }
+
+	internal static int* abeh { get { return (int*)NativeStatic("SoVRMLInline.boundingBoxVisibility"); } }
+
+	private static void* NativeStatic(string name)
+	{
+		void* p = KeptPtr(null, name);
+		if (p == null)
+		{
+			p = Alloc(4);
+			Keep(null, name, Ptr(p));
+		}
+		return p;
+	}
+
+	internal static void* afqt(global::SoVRMLInline* p0)
+	{
+		return null;
+	}
+
+	internal static void* afof(global::SoVRMLAnchor* p0)
+	{
+		return null;
+	}
+
+	// the native custom converter of a caller's SoLDMConverter / SoVolumeConverter: a new object keeping its
+	// client flag and the converter's GCHandle
+	internal static void* SoLDMConverter_CustomLDMConverter_new(int isClient, void* gcHandle)
+	{
+		void* converter = NewObject();
+		KeepArgs(converter, "CustomConverter", isClient, Ptr(gcHandle));
+		return converter;
+	}
+
+	internal static void* SoVolumeConverter_CustomLDMConverter_new(int isClient, void* gcHandle)
+	{
+		return SoLDMConverter_CustomLDMConverter_new(isClient, gcHandle);
+	}
 }

@@ -61,6 +61,14 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(kitPath.ContainsNode(part));
 			Assert.Equal(2, kitPath.GetLength());
 			Assert.IsType<SoNodekitCatalog>(SoBaseKit.GetClassNodekitCatalog());
+			SoNodeKitListPart list = Wrap<SoNodeKitListPart>();
+			list.AddChild(child);
+			list.InsertChild(root, 0);
+			Assert.Equal(1, list.FindChild(child));
+			list.RemoveChild(0);
+			Assert.Equal(0, list.FindChild(child));
+			list.LockTypes();
+			Assert.True(list.IsTypeLocked());
 
 			SoWin.ThreadInit();
 			Assert.True(SoDB.IsMultiThread());

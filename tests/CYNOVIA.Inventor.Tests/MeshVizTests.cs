@@ -56,6 +56,49 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Same(dropped.Target, filled.GetMesh());
 		}
 
+		[Fact]
+		public void TouchingANodeKitRebuildsItAndCallsItsRebuildCallbacksButNotRemovedOnes()
+		{
+			var filled = FromNative<PoMeshFilled>();
+			var calls = new System.Collections.Generic.List<string>();
+			PoBase.RebuildCB removed = node => calls.Add("removed");
+			filled.AddPreRebuildCallback(node => calls.Add("pre"));
+			filled.AddPreRebuildCallback(removed);
+			filled.RemovePreRebuildCallback(removed);
+			filled.AddPostRebuildCallback((node, userData) => calls.Add("post " + userData), "data");
+			filled.TouchKit();
+			Assert.Equal(new[] { "pre", "post data" }, calls);
+		}
+
+		[Fact]
+		public void ARegularIsovalueListFillsTheIsovaluesFieldFromAStepOrFromARange()
+		{
+			var list = FromNative<CYNOVIA.MeshViz.Nodes.PoIsovaluesList>();
+			list.SetRegularIsoList(3, 1f, 0.5f);
+			Assert.Equal(new[] { 1f, 1.5f, 2f }, new[] { list.isovaluesList[0], list.isovaluesList[1], list.isovaluesList[2] });
+			list.SetRegularIsoList(0f, 10f, 5);
+			Assert.Equal(5, list.isovaluesList.GetNum());
+			Assert.Equal(new[] { 0f, 2.5f, 10f }, new[] { list.isovaluesList[0], list.isovaluesList[1], list.isovaluesList[4] });
+		}
+
+		// a caller's non-linear data mapping: red above one half, blue below
+		private class RedAboveHalf : PbNonLinearDataMapping
+		{
+			protected RedAboveHalf(IntPtr obj, ConstructorCommand c) : base(obj, c)
+			{
+				m_RGBMapping = value => value > 0.5f ? new SbColor { r = 1 } : new SbColor { b = 1 };
+			}
+		}
+
+		[Fact]
+		public void ANonLinearDataMappingMapsValuesThroughItsManagedMappingAndALinearOneDoesNot()
+		{
+			var mapping = FromNative<RedAboveHalf>();
+			Assert.Equal(1f, mapping.GetRGBColor(0.75f).r);
+			Assert.Equal(1f, mapping.GetRGBColor(0.25f).b);
+			Assert.Equal(0f, FromNative<PbLinearDataMapping>().GetRGBColor(0.75f).r);
+		}
+
 		private static WeakReference SetMeshAndForget(PoMeshFilled filled)
 		{
 			var grid = new PbCartesianGrid2D(2, 2, new float[4], new float[4]);

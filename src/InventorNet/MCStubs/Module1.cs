@@ -143,6 +143,33 @@ namespace CYNOVIA.Inventor
 			}
 		}
 
+		internal static unsafe void marshal_cb_rebuild_callback(global::PoBase* node, int postRebuild)
+		{
+			CYNOVIA.MeshViz.Graph.PoBase managedNode = PanObjectManager.GetManagedObjectFor(new IntPtr(node), typeof(CYNOVIA.MeshViz.Graph.PoBase)) as CYNOVIA.MeshViz.Graph.PoBase;
+			if (managedNode == null)
+				return;
+			if (postRebuild != 0)
+				managedNode.InvokePostRebuildCB();
+			else
+				managedNode.InvokePreRebuildCB();
+		}
+
+		internal static unsafe int marshal_cb_rgb_mapping(global::PbDataMapping* mapping, float value, global::SbColor* color)
+		{
+			CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping dataMapping = PanObjectManager.GetManagedObjectFor(new IntPtr(mapping), typeof(CYNOVIA.MeshViz.Graph.PbDataMapping)) as CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping;
+			if (dataMapping == null)
+				return 0;
+			try
+			{
+				*(SbColor*)color = dataMapping.InvokeRGBMapping(value);
+				return 1;
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+		}
+
 		internal static unsafe void marshal_cb_add_triangle_callbacks(void* userData, global::SoCallbackAction* action, global::SoPrimitiveVertex* v1, global::SoPrimitiveVertex* v2, global::SoPrimitiveVertex* v3)
 		{
 			IntPtr handlePtr = new IntPtr(userData);

@@ -56,7 +56,7 @@ namespace CYNOVIA.Inventor.Components.Stereo
 
             try
             {
-                this.CommonConstructor((SoNetBase.SoConstructorHelper) null);
+                this.CommonConstructor(null);
                 constructed = true;
             }
             finally

@@ -446,6 +446,16 @@ namespace CYNOVIA.LDM.Converters
         {
             return;
         }
+        // the native converter of this object (the client of a conversion server when isClient)
+        protected unsafe void CommonConstructor(bool isClient)
+        {
+            lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
+            {
+                base.SetUnmanagedHandle(new IntPtr(Module1.SoConverter_new(isClient ? 1 : 0)), true);
+            }
+            this.InitializeManagedFields();
+            return;
+        }
 
         protected internal unsafe SoConverter(IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
         {
@@ -681,6 +691,24 @@ namespace CYNOVIA.LDM.Converters
             try
             {
                 base.CommonConstructor(false);
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    this.akrx();
+                }
+            }
+            return;
+        }
+
+        public SoBaseLDMConverter(bool isClient) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+        {
+            bool flag = false;
+            try
+            {
+                base.CommonConstructor(isClient);
                 flag = true;
             }
             finally

@@ -13,23 +13,23 @@ using CYNOVIA.Inventor.Nodekits;
 /// </summary>
 public partial class PoAutoCubeAxis : PoBaseAxis
 {
-    private unsafe void CommonConstructor(SbVec3f _start, SbVec3f _end, AxisTypes xAxisType, AxisTypes yAxisType, AxisTypes zAxisType, string xTitle, string yTitle, string zTitle)
+private unsafe void CommonConstructor(SbVec3f _start, SbVec3f _end, AxisTypes xAxisType, AxisTypes yAxisType, AxisTypes zAxisType, string xTitle, string yTitle, string zTitle)
+{
+    System.IntPtr x = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(xTitle);
+    System.IntPtr y = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(yTitle);
+    System.IntPtr z = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(zTitle);
+    try
     {
-        System.IntPtr x = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(xTitle);
-        System.IntPtr y = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(yTitle);
-        System.IntPtr z = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(zTitle);
-        try
-        {
-            SetUnmanagedHandle(new System.IntPtr(global::Module1.PoAutoCubeAxis_New(_start.x, _start.y, _start.z, _end.x, _end.y, _end.z, (int)xAxisType, (int)yAxisType, (int)zAxisType, (sbyte*)x, (sbyte*)y, (sbyte*)z)), true);
-            InitializeManagedFields();
-        }
-        finally
-        {
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(x);
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(y);
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(z);
-        }
+        SetUnmanagedHandle(new System.IntPtr(global::Module1.PoAutoCubeAxis_New(_start.x, _start.y, _start.z, _end.x, _end.y, _end.z, (int)xAxisType, (int)yAxisType, (int)zAxisType, (sbyte*)x, (sbyte*)y, (sbyte*)z)), true);
+        InitializeManagedFields();
     }
+    finally
+    {
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(x);
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(y);
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(z);
+    }
+}
 
 
 /// <summary>

@@ -60,6 +60,18 @@ namespace CYNOVIA.VolumeViz.Converters {
 		private System.Runtime.InteropServices.GCHandle m_strongReference;
 		
 		private unsafe SoLDMConverter.CustomLDMConverter* m_customLDMConverter;
+
+		// The native converter of a caller's converter: the toolkit's converter whose virtuals (getReader,
+		// sampleTile, progress) call the managed one back through its strong reference.
+		internal struct CustomLDMConverter { }
+
+		private unsafe void CommonConstructor([MarshalAs(UnmanagedType.U1)] bool isClient) {
+			m_strongReference = System.Runtime.InteropServices.GCHandle.Alloc(this);
+			lock (ConstructorMutex) {
+				m_customLDMConverter = (SoLDMConverter.CustomLDMConverter*)Module1.SoLDMConverter_CustomLDMConverter_new(isClient ? 1 : 0, System.Runtime.InteropServices.GCHandle.ToIntPtr(m_strongReference).ToPointer());
+			}
+			SetUnmanagedHandle(new System.IntPtr(m_customLDMConverter), true);
+		}
 		
 		public SoLDMConverter() : 
 				base((ConstructorCommand.DontCreateInstance)) {
@@ -146,7 +158,7 @@ namespace CYNOVIA.VolumeViz.Converters {
 							nint p = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(args[i]);
 							ref nint entry = ref ptr[i];
 							entry = p;
-							unptr[i] = ((sbyte*)(ptr[i].ToPointer()));
+							unptr[i] = ((sbyte*)(ptr[i]));
 							i = (i + 1);
 						}
 						while ((i < args.Length));
@@ -166,7 +178,7 @@ namespace CYNOVIA.VolumeViz.Converters {
 		
 		#region support virtual methods (for overriding in subclasses) region
 
-		protected internal virtual CYNOVIA.VolumeViz.Readers.SoVolumeReader GetReader(string filename, string fileExt) {
+		protected internal virtual CYNOVIA.LDM.Readers.SoVolumeReader GetReader(string filename, string fileExt) {
 			return GetReader(false, filename, fileExt);
 		}
 		
@@ -179,6 +191,35 @@ namespace CYNOVIA.VolumeViz.Converters {
 			return ((SoLDMConverter.Aborts)(Module1.zlr(((global::SoLDMConverter*)(p_m_HandleContainer.ToPointer())), numTilesGenerated, numTilesToGenerate)));
 		}
 		
+		// the toolkit's own getReader and sampleTile of this converter, or, asked so, the managed ones
+		private unsafe CYNOVIA.LDM.Readers.SoVolumeReader GetReader([MarshalAs(UnmanagedType.U1)] bool callManaged, string filename, string fileExt) {
+			if (callManaged) {
+				return GetReader(filename, fileExt);
+			}
+			System.IntPtr nativeFilename = Marshal.StringToHGlobalAnsi(filename);
+			System.IntPtr nativeFileExt = Marshal.StringToHGlobalAnsi(fileExt);
+			try {
+				global::SoVolumeReader* reader = Module1.SoLDMConverter_getReader((global::SoLDMConverter*)m_HandleContainer.Handle.ToPointer(), (sbyte*)nativeFilename, (sbyte*)nativeFileExt);
+				return reader == null ? null : (CYNOVIA.LDM.Readers.SoVolumeReader)PanObjectManager.GetManagedObjectFor(new System.IntPtr(reader), typeof(CYNOVIA.LDM.Readers.SoVolumeReader));
+			}
+			finally {
+				Marshal.FreeHGlobal(nativeFilename);
+				Marshal.FreeHGlobal(nativeFileExt);
+			}
+		}
+
+		private unsafe void SampleTile([MarshalAs(UnmanagedType.U1)] bool callManaged, CYNOVIA.Inventor.SbVec3i32 tileDim, int dataType, int border, CYNOVIA.Inventor.SbNativeArray[] octantTile, int[] octantExists, CYNOVIA.Inventor.SbNativeArray parentTile) {
+			if (callManaged) {
+				SampleTile(tileDim, dataType, border, octantTile, octantExists, parentTile);
+				return;
+			}
+			void** octants = stackalloc void*[octantTile.Length];
+			for (int i = 0; i < octantTile.Length; i++)
+				octants[i] = octantTile[i] == null ? null : octantTile[i].At(0, 1);
+			fixed (int* exists = octantExists)
+				Module1.SoLDMConverter_sampleTile((global::SoLDMConverter*)m_HandleContainer.Handle.ToPointer(), (global::SbVec3i32*)&tileDim, dataType, border, octants, exists, parentTile.At(0, 1));
+		}
+
 		private unsafe SoLDMConverter.Aborts Progress([MarshalAs(UnmanagedType.U1)] bool callManaged, int numTilesGenerated, int numTilesToGenerate) {
 			if (callManaged) {
 				return Progress(numTilesGenerated, numTilesToGenerate);
@@ -191,13 +232,13 @@ namespace CYNOVIA.VolumeViz.Converters {
 		#region Dispose and finalize regions
 		#region Dispose region
 
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposingManaged) {
+		protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged) {
 			if ((m_hasDispose == false)) {
 				if ((m_deleteUnmanagedWhenDisposing && (m_HandleContainer.Handle != System.IntPtr.Zero))) {
 					PanObjectManager.ScheduleDelete(deleteDelegate, m_HandleContainer, GetType());
 				}
 			}
-			base.Dispose(disposingManaged);
+			base.DisposeInternal(disposingManaged);
 		}
 		#endregion
 		#region Unmanaged delete region
