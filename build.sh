@@ -8,7 +8,7 @@ case "$1" in
   test)
     dotnet build tests/CYNOVIA.Inventor.Tests -nologo -v q
     set +e
-    xvfb-run -a mono "$runner" tests/CYNOVIA.Inventor.Tests/bin/Debug/net48/CYNOVIA.Inventor.Tests.dll -noshadow | tee /tmp/cynovia-tests.log
+    xvfb-run -a mono "$runner" tests/CYNOVIA.Inventor.Tests/bin/Debug/net48/CYNOVIA.Inventor.Tests.dll -noshadow -parallel none | tee /tmp/cynovia-tests.log
     rc=${PIPESTATUS[0]}
     sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/cynovia-tests.log |
       while read total errors failed skipped; do

@@ -58,12 +58,6 @@ internal unsafe partial class Module1
 		Keep(obj, "synchronizable", b);
 	}
 
-	internal static void touch(SoBase* obj)
-	{
-		Keep(obj, "touched", Kept<int>(obj, "touched") + 1);
-		ScheduleSensorsOf(obj);
-	}
-
 	// SoLockManager's unlock string: kept and handed back as it was given
 	internal static void ajhy(sbyte* unlockString)
 	{

@@ -52,6 +52,13 @@ internal unsafe partial class Module1
 	}
 
 	// a change of an object schedules the data sensors attached to it (once until idle processing runs them)
+	// a touched object schedules the sensors attached to it
+	internal static void touch(SoBase* obj)
+	{
+		Keep(obj, "touched", Kept<int>(obj, "touched") + 1);
+		ScheduleSensorsOf(obj);
+	}
+
 	internal static void ScheduleSensorsOf(void* obj)
 	{
 		lock (s_scheduledSensors)

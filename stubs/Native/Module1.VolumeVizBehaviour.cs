@@ -7,7 +7,9 @@
 // A data request is a load: the LDM load callback runs at its start and end; a SEG-Y reader with a scanning
 // callback scans its file when asked getDataChar and reports the scan done (LdmLoad, SegyScan: written in
 // Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1 once that builds).
-// No volume file format is read and nothing is composed by the stand-in itself.
+// Also: SEG-Y trace header byte formats/positions kept per attribute, the DICOM data and custom converter
+// constructors, SoVRMLInline's native statics. No volume file format is read and nothing is composed or
+// converted by the stand-in itself.
 using System;
 using System.Runtime.InteropServices;
 

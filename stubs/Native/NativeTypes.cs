@@ -324,7 +324,7 @@ public struct SoCustomDataCompositor { }
 public struct SoDataCompositorElement { }
 public struct SoDataCompressor { }
 public struct SoDataRange { }
-public unsafe struct SoDataRangeElement { internal static void Set(SoState* state, SoNode* node, SoDataRange* range) { Module1.KeepArgs(state, "SoDataRangeElement.Value", Module1.Ptr(node), Module1.Ptr(range)); } }
+public struct SoDataRangeElement { }
 public struct SoDataSensor { }
 public struct SoDataSet { }
 public struct SoDataSetElement { }
@@ -437,10 +437,10 @@ public struct SoLDMNodeFrontManager { }
 public struct SoLDMProximityVisitor { }
 public struct SoLDMReader { }
 public struct SoLDMResourceParameters { }
-public struct SoLDMTileID { }
+public unsafe struct SoLDMTileID { internal static long GetID(SoLDMTileID* tileID) { return *(long*)tileID; } }
 public struct SoLDMTileManager { public struct SoCustomLDMTileManager { } public struct LDMSliceAccessor { public struct CustomLDMSliceAccessor { } } }
 public struct SoLDMTileVisitor { }
-public struct SoLDMVVizGeometry { }
+public unsafe struct SoLDMVVizGeometry { internal static SoLDMVVizGeometry* @new(SoLDMVVizGeometry* p) { return p; } internal static void BeginCollectingGeometry(SoLDMVVizGeometry* p) { } internal static void EndCollectingGeometry(SoLDMVVizGeometry* p) { } internal static void AddGeometry(SoLDMVVizGeometry* p, SoAction* action, SoNode* node) { } internal static void AssignTilePriority(SoLDMVVizGeometry* p) { } }
 public struct SoLDMWriter { }
 public struct SoLabel { }
 public struct SoLazyElement { }
@@ -733,7 +733,7 @@ public struct SoTrackerEvent { }
 public struct SoTranReceiver { }
 public struct SoTranSender { }
 public struct SoTransferFunction { }
-public unsafe struct SoTransferFunctionElement { internal static void Set(SoState* state, SoNode* node, SoTransferFunction* transferFunction) { Module1.KeepArgs(state, "SoTransferFunctionElement.Value", Module1.Ptr(node), Module1.Ptr(transferFunction)); } }
+public struct SoTransferFunctionElement { }
 public struct SoTransform { }
 public unsafe struct SoTransformBoxDragger
 {

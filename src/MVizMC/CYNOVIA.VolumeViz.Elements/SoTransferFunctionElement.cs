@@ -21,7 +21,7 @@ namespace CYNOVIA.VolumeViz.Elements
         {
             base.InitializeManagedFields();
         }
-        public static new void Set(SoState state, SoNode node, CYNOVIA.LDM.Nodes.SoTransferFunction m_transferFunctionNode)
+        public static new void Set(SoState state, SoNode node, SoTransferFunction m_transferFunctionNode)
         {
             IntPtr m__3__ptr;
             IntPtr m__3__ptr2;

@@ -15,7 +15,7 @@ namespace CYNOVIA.VolumeViz.LDM
     using CYNOVIA.Inventor.Misc;
     using CYNOVIA.Inventor.Nodes;
     using CYNOVIA.VolumeViz.Exceptions;
-    unsafe public class SoLDMVVizGeometry  : SoLDMLargeDataManagement
+    unsafe public class SoLDMVVizGeometry  : CYNOVIA.LDM.SoLDMLargeDataManagement
     {
         unsafe protected void InitializeManagedFields()
         {

@@ -14,11 +14,11 @@ namespace CYNOVIA.VolumeViz.Elements {
 			base.InitializeManagedFields();
 		}
 		
-		public unsafe static void Set(SoState state, SoNode node, CYNOVIA.LDM.Nodes.SoDataCompositor p0_Argument) {
+		public unsafe static void Set(SoState state, SoNode node, SoDataCompositor p0_Argument) {
 			nint unState = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 			nint unNode = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
 			nint unp0_Argument = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(p0_Argument);
-			Module1.zpg(((global::SoState*)unState), ((global::SoNode*)unNode), ((global::SoDataCompositor*)unp0_Argument));
+			Module1.zpg(((global::SoState*)unState.ToPointer()), ((global::SoNode*)unNode.ToPointer()), ((global::SoDataCompositor*)unp0_Argument.ToPointer()));
 		}
 		
 		protected internal SoDataCompositorElement(ConstructorCommand c) : 

@@ -18,7 +18,7 @@ namespace CYNOVIA.VolumeViz.Elements {
 			nint unState = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state);
 			nint unNode = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node);
 			nint unROINode = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(ROINode);
-			Module1.zpp(((global::SoState*)unState), ((global::SoNode*)unNode), ((global::SoROI*)unROINode));
+			Module1.zpp(((global::SoState*)unState.ToPointer()), ((global::SoNode*)unNode.ToPointer()), ((global::SoROI*)unROINode.ToPointer()));
 		}
 		
 		protected internal SoROIElement(ConstructorCommand c) : 
