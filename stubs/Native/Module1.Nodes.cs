@@ -182,6 +182,7 @@ internal unsafe partial class Module1
 	internal static void SoWWWInlineSetChildData(global::SoWWWInline* p0, global::SoNode* p1) { Keep(p0, "ChildData", (global::System.IntPtr)p1); }
 	internal static global::SoNodekitCatalog* SoWrapperKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoWrapperKit.catalog"); }
 	internal static void ablc() { }
+	internal static global::SoLDMTileID* able(global::std.er* p0, uint p1) { return null; }
 	internal static void ablh() { }
 	internal static global::SbBox3i32* ablj(global::std.qww* p0, uint p1) { return null; }
 	internal static long* aboc(global::std.yh* p0, uint p1) { return null; }

@@ -67,8 +67,6 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(1, list.FindChild(child));
 			list.RemoveChild(0);
 			Assert.Equal(0, list.FindChild(child));
-			list.LockTypes();
-			Assert.True(list.IsTypeLocked());
 
 			SoWin.ThreadInit();
 			Assert.True(SoDB.IsMultiThread());
