@@ -39,8 +39,16 @@ internal unsafe partial class Module1
 	}
 
 	internal static void NativeSetObject(void* p0, void* p1) { Keep(p0, "Object", (IntPtr)p1); }
-	internal static void NativeSetScene(void* p0, void* p1) { Keep(p0, "Scene", (IntPtr)p1); }
-	internal static void NativeSetTransform(void* p0, void* p1) { AttachSensor(KeptPtr(p0, "sensor"), p1); }
+	internal static void NativeSetScene(void* p0, void* p1)
+	{
+		Keep(p0, "Scene", (IntPtr)p1);
+		Keep(p0, "ScenePath", IntPtr.Zero);
+	}
+	internal static void NativeSetTransform(void* p0, void* p1)
+	{
+		if (KeptPtr(p0, "sensor") != null)
+			AttachSensor(KeptPtr(p0, "sensor"), p1);
+	}
 	internal static void NativeActivate(void* p0, int p1) { Keep(p0, "Activated", p1); }
 	internal static int NativeIsActivated(void* p0) { return Kept<int>(p0, "Activated"); }
 	internal static void NativeSetFilterCallback(void* p0, void* p1) { Keep(p0, "FilterCallback.userData", (IntPtr)p1); }
@@ -50,8 +58,12 @@ internal unsafe partial class Module1
 		void* userData = KeptPtr(manager, "FilterCallback.userData");
 		if (NativeIsActivated(manager) == 0 || userData == null)
 			return;
-		void* scene = NewObject();
-		PathAdd(scene, (IntPtr)KeptPtr(manager, "Scene"), -1);
+		void* scene = KeptPtr(manager, "ScenePath");
+		if (scene == null)
+		{
+			Keep(manager, "ScenePath", (IntPtr)(scene = NewObject()));
+			PathAdd(scene, (IntPtr)KeptPtr(manager, "Scene"), -1);
+		}
 		CYNOVIA.Inventor.Module1.marshal_cb_filter_callback(userData, (SoPath*)KeptPtr(manager, "Object"), (SoPath*)scene);
 	}
 }

@@ -1,4 +1,5 @@
-// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors and errors.
+// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors
+// and errors.
 // It keeps what it is given and calls the managed side back where the toolkit would: a data sensor attached to
 // an object that is touched is scheduled, and idle processing runs the scheduled sensors' callbacks.
 using System;
@@ -304,7 +305,8 @@ internal unsafe partial class Module1
 
 // draggers: each keeps its start, motion, value-changed and finish callbacks (trampoline and user data); a handle
 // event action that grabs a dragger starts its drag, each event handed to the action while it grabs moves it
-// (motion, then value changed), and releasing the grabber finishes the drag
+// (motion, then value changed), and releasing the grabber finishes the drag; an event callback node that grabs
+// the events is handed each event (its callbacks for the event's type run)
 internal unsafe partial class Module1
 {
 	internal static void SoDragger_addStartCallback(SoDragger* dragger, void* callback, void* userData) { Keep(dragger, "startCallback", new[] { (IntPtr)callback, (IntPtr)userData }); }
@@ -331,6 +333,7 @@ internal unsafe partial class Module1
 		void* grabber = KeptPtr(action, "Grabber_PSO_NODE_");
 		if (grabber == null)
 			return;
+		EventCallbackHandle(grabber, e);
 		DraggerCallback(grabber, "motion");
 		DraggerCallback(grabber, "valueChanged");
 	}
@@ -348,4 +351,40 @@ internal unsafe partial class Module1
 {
 	internal static int IsOrientToEye(global::SbCylinderProjector* p0) { return Kept<int>(p0, "OrientToEye"); }
 	internal static int IsFront(global::SbCylinderProjector* p0) { return Kept<int>(p0, "Front"); }
+}
+
+// event callback nodes: each keeps the event types it has callbacks for and the user data of its trampoline
+internal unsafe partial class Module1
+{
+	private static List<string> EventTypes(void* node)
+	{
+		List<string> types = Kept<List<string>>(node, "EventTypes");
+		if (types == null)
+			Keep(node, "EventTypes", types = new List<string>());
+		return types;
+	}
+
+	internal static void SoEventCallback_AddEventCallback(SoEventCallback* node, sbyte* typeName, void* userData)
+	{
+		EventTypes(node).Add(new string(typeName));
+		Keep(node, "EventCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoEventCallback_RemoveEventCallback(SoEventCallback* node, sbyte* typeName, void* userData)
+	{
+		EventTypes(node).Remove(new string(typeName));
+	}
+
+	internal static SoEvent* SoEventCallback_getEvent(SoEventCallback* node)
+	{
+		return (SoEvent*)KeptPtr(node, "Event");
+	}
+
+	private static void EventCallbackHandle(void* node, SoEvent* e)
+	{
+		if (EventTypes(node).Count == 0)
+			return;
+		Keep(node, "Event", (IntPtr)e);
+		CYNOVIA.Inventor.Module1.marshal_cb_event_callback(KeptPtr(node, "EventCallback.userData"), (SoEventCallback*)node);
+	}
 }

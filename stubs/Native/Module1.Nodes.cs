@@ -78,12 +78,10 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* SoDirectionalLightDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoDirectionalLightDragger.catalog"); }
 	internal static int SoDualSceneCollider_searchNextIntersection(global::SoDualSceneCollider* p0) { return 0; }
 	internal static void SoEngineOutput_enable(global::SoEngineOutput* p0, int p1) { Keep(p0, "Enabled", p1); }
-	internal static void SoEventCallback_AddEventCallback(global::SoEventCallback* p0, sbyte* p1, void* p2) { }
 	internal static global::SoPickedPoint* SoEventCallback_GetPickedPoint(global::SoEventCallback* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint"); }
 	internal static void SoEventCallback_GrabEvents(global::SoEventCallback* p0) { }
 	internal static int SoEventCallback_IsHandled(global::SoEventCallback* p0) { return KeptValue<int>(p0, "Handled"); }
 	internal static void SoEventCallback_ReleaseEvents(global::SoEventCallback* p0) { }
-	internal static void SoEventCallback_RemoveEventCallback(global::SoEventCallback* p0, sbyte* p1, void* p2) { }
 	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
 	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return global::System.IntPtr.Zero; }

@@ -1,8 +1,10 @@
 namespace CYNOVIA.Inventor.Tests
 {
 	using System;
+	using System.Collections.Generic;
 	using System.IO;
 	using System.Runtime.InteropServices;
+	using CYNOVIA.Inventor.Actions;
 	using CYNOVIA.Inventor.Engines;
 	using CYNOVIA.Inventor.Events;
 	using CYNOVIA.Inventor.Nodes;
@@ -84,6 +86,21 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(1, other.y.GetNumConnections());
 			other.y.Disconnect(engine.vector);
 			Assert.False(other.y.IsConnected());
+		}
+
+		[Fact]
+		public void AnEventCallbackNodeThatGrabsTheEventsRunsTheCallbacksOfTheEventsTypeOnly()
+		{
+			SoEventCallback node = (SoEventCallback)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(SoEventCallback));
+			SoHandleEventAction action = (SoHandleEventAction)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(SoHandleEventAction));
+			SoLocation2Event location = (SoLocation2Event)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(SoLocation2Event));
+			List<string> calls = new List<string>();
+			node.AddEventCallback(typeof(SoKeyboardEvent), n => calls.Add("keyboard"));
+			node.AddEventCallback(typeof(SoLocation2Event), (n, userData) => calls.Add((string)userData), "location");
+
+			action.SetGrabber(node);
+			action.SetEvent(location);
+			Assert.Equal(new[] { "location" }, calls);
 		}
 
 		[Fact]

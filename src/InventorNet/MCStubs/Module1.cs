@@ -397,6 +397,16 @@ namespace CYNOVIA.Inventor
 			}
 		}
 
+		internal static unsafe void marshal_cb_event_callback(void* userData, global::SoEventCallback* node)
+		{
+			CYNOVIA.Inventor.Nodes.SoEventCallback eventCallback = GCHandle.FromIntPtr(new IntPtr(userData)).Target as CYNOVIA.Inventor.Nodes.SoEventCallback;
+			object managedEvent = PanObjectManager.GetManagedObjectFor(new IntPtr(SoEventCallback_getEvent(node)), typeof(CYNOVIA.Inventor.Events.SoEvent));
+			if (eventCallback != null && managedEvent != null)
+			{
+				eventCallback.InvokeEventCallbacks(managedEvent.GetType());
+			}
+		}
+
 		internal static unsafe int marshal_cb_collision_callback(void* userData, global::SoCollidingPrimitive* @object, global::SoCollidingPrimitive* scene)
 		{
 			IntPtr handlePtr = new IntPtr(userData);
