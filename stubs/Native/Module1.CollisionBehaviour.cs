@@ -24,7 +24,8 @@ internal unsafe partial class Module1
 // the collision manager: it keeps its object, scene and transform, and watches the transform with a node sensor;
 // when the transform is touched while the manager is activated, idle processing runs its check, which hands the
 // filter callback (the managed trampoline, with the manager's GCHandle) the object and the scene as the pair to
-// test; it computes no collision, so no collision is reported
+// test; it computes no geometry: where the toolkit would find a collision of a pair that passes the filter, it
+// reports the object and the scene (a triangle each, vertices zero) to the collision callback's trampoline
 internal unsafe partial class Module1
 {
 	internal static void* NativeSoCollisionManagerSoPathSoGroupSoTransform(void* p0, void* p1, void* p2, void* p3)
@@ -52,11 +53,12 @@ internal unsafe partial class Module1
 	internal static void NativeActivate(void* p0, int p1) { Keep(p0, "Activated", p1); }
 	internal static int NativeIsActivated(void* p0) { return Kept<int>(p0, "Activated"); }
 	internal static void NativeSetFilterCallback(void* p0, void* p1) { Keep(p0, "FilterCallback.userData", (IntPtr)p1); }
+	internal static void NativeAddCollisionCallback(void* p0, void* p1) { Keep(p0, "CollisionCallback.userData", (IntPtr)p1); }
 
 	internal static void CheckCollisions(void* manager)
 	{
-		void* userData = KeptPtr(manager, "FilterCallback.userData");
-		if (NativeIsActivated(manager) == 0 || userData == null)
+		void* userData = KeptPtr(manager, "FilterCallback.userData"), collisionUserData = KeptPtr(manager, "CollisionCallback.userData");
+		if (NativeIsActivated(manager) == 0 || (userData == null && collisionUserData == null))
 			return;
 		void* scene = KeptPtr(manager, "ScenePath");
 		if (scene == null)
@@ -64,7 +66,18 @@ internal unsafe partial class Module1
 			Keep(manager, "ScenePath", (IntPtr)(scene = NewObject()));
 			PathAdd(scene, (IntPtr)KeptPtr(manager, "Scene"), -1);
 		}
-		CYNOVIA.Inventor.Module1.marshal_cb_filter_callback(userData, (SoPath*)KeptPtr(manager, "Object"), (SoPath*)scene);
+		if (userData != null && CYNOVIA.Inventor.Module1.marshal_cb_filter_callback(userData, (SoPath*)KeptPtr(manager, "Object"), (SoPath*)scene) == 0)
+			return;
+		if (collisionUserData != null)
+			CYNOVIA.Inventor.Module1.marshal_cb_collision_callback(collisionUserData, CollidingTriangle(KeptPtr(manager, "Object")), CollidingTriangle(scene));
+	}
+
+	private static global::SoCollidingPrimitive* CollidingTriangle(void* path)
+	{
+		byte* primitive = (byte*)NewObject();
+		*(void**)primitive = path;
+		*(int*)(primitive + sizeof(void*)) = 3;
+		return (global::SoCollidingPrimitive*)primitive;
 	}
 }
 

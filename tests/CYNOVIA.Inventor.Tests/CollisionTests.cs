@@ -73,6 +73,56 @@ namespace CYNOVIA.Inventor.Tests
 		}
 
 		[Fact]
+		public void AnActivatedManagerReportsTheObjectAndSceneItWasSetToItsCollisionCallbacksWithTheirUserData()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
+			SoTransform transform = Native<SoTransform>();
+			SoCollisionManager manager = new SoCollisionManager(Native<SoPath>(), SoDB.ReadAll(file), transform);
+			SoPath objectPath = Native<SoPath>();
+			SoGroup scene = SoDB.ReadAll(file);
+			manager.SetObject(objectPath);
+			manager.SetScene(scene);
+			List<SoCollidingPrimitive> reported = new List<SoCollidingPrimitive>();
+			manager.AddCollisionCallback((object userData, ref SoCollidingPrimitive o, ref SoCollidingPrimitive s) =>
+			{
+				((List<SoCollidingPrimitive>)userData).AddRange(new[] { o, s });
+				return SoCollisionManager.Resps.NEXT_PRIMITIVE;
+			}, reported);
+
+			manager.Activate();
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			Assert.Equal(2, reported.Count);
+			Assert.Same(objectPath, reported[0].Path);
+			Assert.True(reported[1].Path.ContainsNode(scene));
+		}
+
+		// the manager's callbacks are called in turn until the first one that answers ABORT
+		[Theory]
+		[InlineData(SoCollisionManager.Resps.NEXT_SHAPE, 1)]
+		[InlineData(SoCollisionManager.Resps.ABORT, 0)]
+		public void TheFirstCollisionCallbackThatAbortsStopsTheOthers(SoCollisionManager.Resps first, int othersCalled)
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
+			SoTransform transform = Native<SoTransform>();
+			SoCollisionManager manager = new SoCollisionManager(Native<SoPath>(), SoDB.ReadAll(file), transform);
+			int called = 0;
+			manager.collisionCB = (ref SoCollidingPrimitive o, ref SoCollidingPrimitive s) => first;
+			manager.AddCollisionCallback((object userData, ref SoCollidingPrimitive o, ref SoCollidingPrimitive s) =>
+			{
+				called++;
+				return SoCollisionManager.Resps.NEXT_PRIMITIVE;
+			}, null);
+
+			manager.Activate();
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			Assert.Equal(othersCalled, called);
+		}
+
+		[Fact]
 		public void CollisionViewerKeepsItsViewerAndSettings()
 		{
 			SoWinExaminerViewer viewer = new SoWinExaminerViewer();

@@ -120,6 +120,8 @@ using CYNOVIA.Inventor.Nodes;
 
 			System.Runtime.InteropServices.GCHandle? thisHandle = GCHandle.Alloc(this);
 			m_strongReference = thisHandle.Value;
+			// the native side reports a collision to the managed trampoline with this manager's GCHandle
+			unsafe { MC_Module.NativeAddCollisionCallback(m_HandleContainer.Handle.ToPointer(), GCHandle.ToIntPtr(m_strongReference).ToPointer()); }
 
 			filterCollisionCB = null;
 			filterCollisionUserDataCB = null;
