@@ -17,11 +17,6 @@ namespace CYNOVIA.Inventor.Tests
 			return file;
 		}
 
-		private static T Wrap<T>() where T : SoNetBase
-		{
-			return (T)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(T));
-		}
-
 		[Fact]
 		public void AReadSceneGivesARootThatAPathIsBuiltFrom()
 		{
@@ -38,7 +33,7 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(root.IsOverride());
 			Assert.False(child.IsOverride());
 
-			SoPath path = Wrap<SoPath>();
+			SoPath path = Scenes.Wrap<SoPath>();
 			path.SetHead(root);
 			path.Append(child);
 			path.Push(2);
@@ -54,14 +49,14 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(copy.ContainsNode(child));
 			Assert.True(copy.ContainsPath(path));
 
-			SoNodeKitPath kitPath = Wrap<SoNodeKitPath>();
-			SoBaseKit kit = Wrap<SoBaseKit>(), part = Wrap<SoBaseKit>();
+			SoNodeKitPath kitPath = Scenes.Wrap<SoNodeKitPath>();
+			SoBaseKit kit = Scenes.Wrap<SoBaseKit>(), part = Scenes.Wrap<SoBaseKit>();
 			kitPath.SetHead(kit);
 			kitPath.Append(part);
 			Assert.True(kitPath.ContainsNode(part));
 			Assert.Equal(2, kitPath.GetLength());
 			Assert.IsType<SoNodekitCatalog>(SoBaseKit.GetClassNodekitCatalog());
-			SoNodeKitListPart list = Wrap<SoNodeKitListPart>();
+			SoNodeKitListPart list = Scenes.Wrap<SoNodeKitListPart>();
 			list.AddChild(child);
 			list.InsertChild(root, 0);
 			Assert.Equal(1, list.FindChild(child));

@@ -29,17 +29,10 @@ namespace CYNOVIA.Inventor.Tests
 			}
 		}
 
-		private static SoSeparator ReadRoot()
-		{
-			string file = Path.GetTempFileName();
-			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
-			return SoDB.ReadAll(file);
-		}
-
 		[Fact]
 		public void SensorAttachedToATouchedNodeRunsOnceOnIdleProcessingAndADeletedOneDoesNot()
 		{
-			SoSeparator root = ReadRoot();
+			SoSeparator root = Scenes.ReadRoot();
 			NodeSensor sensor = new NodeSensor(false), deleted = new NodeSensor(false);
 			sensor.Attach(root);
 			deleted.Attach(root);
@@ -61,7 +54,7 @@ namespace CYNOVIA.Inventor.Tests
 		[Fact]
 		public void UserDataCallbackThatThrowsObjectDisposedIsDropped()
 		{
-			SoSeparator root = ReadRoot();
+			SoSeparator root = Scenes.ReadRoot();
 			NodeSensor sensor = new NodeSensor(true);
 			sensor.Attach(root);
 			for (int i = 0; i < 2; i++)

@@ -11,19 +11,14 @@ namespace CYNOVIA.Inventor.Tests
 	// Job 3: set and get the values of a node's single- and multi-value fields.
 	public class FieldsTests
 	{
-		private static T Wrap<T>() where T : SoNetBase
-		{
-			return (T)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(8192), typeof(T));
-		}
-
 		[Fact]
 		public void ValuesSetOnANodesFieldsAreReadBackAndFieldsCompareByValue()
 		{
-			SoCube cube = Wrap<SoCube>();
+			SoCube cube = Scenes.Wrap<SoCube>();
 			cube.width.SetValue(2.5f);
 			Assert.Equal(2.5f, cube.width.GetValue());
 
-			SoMFColor diffuse = Wrap<SoMaterial>().diffuseColor;
+			SoMFColor diffuse = Scenes.Wrap<SoMaterial>().diffuseColor;
 			diffuse.SetValue(1, 0, 0);
 			diffuse.Set1Value(2, 0, 0, 1);
 			SbNativeColorArray values = diffuse.StartEditing();
@@ -33,15 +28,15 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(1f, diffuse[1].g);
 			Assert.Equal(1f, diffuse[2].b);
 
-			SoMFColor other = Wrap<SoMaterial>().diffuseColor;
+			SoMFColor other = Scenes.Wrap<SoMaterial>().diffuseColor;
 			other.SetValue(1, 0, 0);
 			Assert.True(other != diffuse);
 			other.Set1Value(1, 0, 1, 0);
 			other.Set1Value(2, 0, 0, 1);
 			Assert.True(other == diffuse);
 
-			SoMFNode watchList = Wrap<SoVRMLLoadSensor>().watchList;
-			SoCube second = Wrap<SoCube>();
+			SoMFNode watchList = Scenes.Wrap<SoVRMLLoadSensor>().watchList;
+			SoCube second = Scenes.Wrap<SoCube>();
 			watchList.SetValues(0, 2, new SoNode[] { cube, second });
 			Assert.Equal(2, watchList.GetNumNodes());
 			Assert.Equal(1, watchList.FindNode(second));
@@ -64,9 +59,9 @@ namespace CYNOVIA.Inventor.Tests
 		[Fact]
 		public void AStartOutsideTheValuesIsRefused()
 		{
-			SoMFString strings = Wrap<SoText3>().stringField;
+			SoMFString strings = Scenes.Wrap<SoText3>().stringField;
 			Assert.Throws<IndexOutOfRangeException>(() => strings.GetValues(0));
-			Assert.Throws<ArgumentException>(() => Wrap<SoMaterial>().diffuseColor.SetHSVValues(0, 2, new float[2, 2]));
+			Assert.Throws<ArgumentException>(() => Scenes.Wrap<SoMaterial>().diffuseColor.SetHSVValues(0, 2, new float[2, 2]));
 		}
 	}
 }

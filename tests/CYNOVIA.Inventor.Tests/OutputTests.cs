@@ -12,19 +12,6 @@ namespace CYNOVIA.Inventor.Tests
 	// Jobs 8, 9, 10: offscreen rendering, vector output and images.
 	public class OutputTests
 	{
-		// the wrapper of a native object, as the toolkit hands one out
-		private static T Wrap<T>() where T : SoNetBase
-		{
-			return (T)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(256), typeof(T));
-		}
-
-		private static SoSeparator ReadRoot()
-		{
-			string file = Path.GetTempFileName();
-			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
-			return SoDB.ReadAll(file);
-		}
-
 		private class Observer : SoOffscreenTileObserver
 		{
 			internal SoOffscreenRenderer offscreen;
@@ -41,8 +28,8 @@ namespace CYNOVIA.Inventor.Tests
 		[Fact]
 		public void OffscreenRenderCallsTheTileObserverAndTheAbortCallbackWithTheCallersValues()
 		{
-			SoSeparator root = ReadRoot();
-			SoOffscreenRenderer renderer = new SoOffscreenRenderer(Wrap<SoGLRenderAction>());
+			SoSeparator root = Scenes.ReadRoot();
+			SoOffscreenRenderer renderer = new SoOffscreenRenderer(Scenes.Wrap<SoGLRenderAction>());
 			Observer observer = new Observer();
 			renderer.SetTileObserver(observer);
 			string calls = "";
@@ -58,11 +45,11 @@ namespace CYNOVIA.Inventor.Tests
 		[Fact]
 		public void OffscreenRenderWithoutAbortCallbackContinues()
 		{
-			SoOffscreenRenderer renderer = new SoOffscreenRenderer(Wrap<SoGLRenderAction>());
+			SoOffscreenRenderer renderer = new SoOffscreenRenderer(Scenes.Wrap<SoGLRenderAction>());
 			renderer.SetAbortCallback((numSubimage, subimageCount) => SoOffscreenRenderer.AbortCodes.ABORT);
 			renderer.SetAbortCallback((SoOffscreenRenderer.AbortCB)null);
 
-			Assert.True(renderer.Render(ReadRoot()));
+			Assert.True(renderer.Render(Scenes.ReadRoot()));
 		}
 
 		[Fact]
@@ -82,7 +69,7 @@ namespace CYNOVIA.Inventor.Tests
 		[Fact]
 		public void VectorizeActionKeepsItsPens()
 		{
-			SoVectorizePSAction action = Wrap<SoVectorizePSAction>();
+			SoVectorizePSAction action = Scenes.Wrap<SoVectorizePSAction>();
 			SbColor red = new SbColor { r = 1 }, blue = new SbColor { b = 1 };
 			action.SetPenDescription(new[] { red, blue }, new[] { 0.5f, 2f });
 

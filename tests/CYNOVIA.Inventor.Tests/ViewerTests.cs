@@ -10,18 +10,11 @@ namespace CYNOVIA.Inventor.Tests
 	// Job 7: WinForms render areas, viewers and editors.
 	public class ViewerTests
 	{
-		private static SoSeparator ReadRoot()
-		{
-			string file = Path.GetTempFileName();
-			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
-			return SoDB.ReadAll(file);
-		}
-
 		[Fact]
 		public void RenderAreaRunsItsPostRenderCallbackOnRenderAndKeepsItsScene()
 		{
 			SoWinRenderArea area = new SoWinRenderArea(null, "area");
-			SoSeparator root = ReadRoot();
+			SoSeparator root = Scenes.ReadRoot();
 			area.SetSceneGraph(root);
 			SoWinRenderArea rendered = null;
 			object seen = null;
