@@ -1,8 +1,7 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): the parts of the VolumeViz stand-in that
 // call the trampolines of CYNOVIA.Inventor.Module1 (src/InventorNet/MCStubs/Module1.cs): the LDM load of a
 // data request runs the load callback of SoLDMGlobalResourceParameters (start, then end of the load); the scan
-// of a SEG-Y file runs the reader's scanning callback, the scan reported done. While that class does not build,
-// this file is left out and these run nothing.
+// of a SEG-Y file runs the reader's scanning callback, the scan reported done.
 
 internal unsafe partial class Module1
 {

@@ -429,7 +429,7 @@ public struct SoJpegDataCompressor { }
 public struct SoKeyboardEvent { }
 public struct SoLDMConverter { }
 public struct SoLDMDataAccess { public struct DataInfo { } public struct DataInfoPolyLine { } }
-public struct SoLDMGeomElement { }
+public unsafe struct SoLDMGeomElement { internal static SoLDMGeomElement* @new(SoLDMGeomElement* p, SoLDMVVizGeometry* geometry) { Module1.Keep(p, "Geometry", (System.IntPtr)geometry); return p; } internal static void* GetMatrix(SoLDMGeomElement* p) { return Module1.ajmd(p); } internal static float GetWeight(SoLDMGeomElement* p) { return Module1.ajmb(p); } internal static bool IsFullyTransparent(SoLDMGeomElement* p, double min, double max) { return false; } internal static bool IsVolume(SoLDMGeomElement* p) { return false; } }
 public struct SoLDMGeometry { }
 public struct SoLDMGlobalResourceParameters { }
 public struct SoLDMLargeDataManagement { }

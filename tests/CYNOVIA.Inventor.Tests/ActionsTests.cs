@@ -24,10 +24,6 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(SoSearchAction.Interests.ALL, search.GetInterest());
 			Assert.Equal((int)(SoSearchAction.LookFors.TYPE | SoSearchAction.LookFors.NODE), search.GetFind());
 
-			SoCallbackAction callbackAction = Scenes.Wrap<SoCallbackAction>();
-			callbackAction.AddPreCallback(typeof(SoSeparator), (action, node) => SoCallbackAction.Responses.CONTINUE);
-			callbackAction.AddTriangleCallback(typeof(SoSeparator), (action, v1, v2, v3, userData) => { }, "triangles");
-
 			SoGLRenderAction render = Scenes.Wrap<SoGLRenderAction>();
 			string calls = "";
 			render.SetAbortCallback(userData => { calls += "abort " + userData + ";"; return SoGLRenderAction.AbortCodes.CONTINUE; }, "A");

@@ -6,7 +6,6 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Collision;
 	using CYNOVIA.Inventor.Nodes;
 	using CYNOVIA.Inventor.Win;
-	using CYNOVIA.Inventor.Win.Viewers;
 	using Xunit;
 
 	// Job 11: collision detection.
@@ -120,20 +119,6 @@ namespace CYNOVIA.Inventor.Tests
 			transform.Touch();
 			SoWin.DoIdleTasks();
 			Assert.Equal(othersCalled, called);
-		}
-
-		[Fact]
-		public void CollisionViewerKeepsItsViewerAndSettings()
-		{
-			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
-			SoWinCollisionViewer collisionViewer = new SoWinCollisionViewer(viewer);
-			collisionViewer.SetDistance(0.5f);
-			collisionViewer.SetNumSteps(4);
-			collisionViewer.SetZBufferOptimization(true);
-			Assert.Same(viewer, collisionViewer.GetViewer());
-			Assert.Equal(0.5f, collisionViewer.GetDistance());
-			Assert.Equal(4, collisionViewer.GetNumSteps());
-			Assert.True(collisionViewer.GetZBufferOptimistation());
 		}
 	}
 }

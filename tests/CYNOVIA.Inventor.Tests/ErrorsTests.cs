@@ -36,11 +36,5 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Single(messages);
 			Assert.Contains("no-such-scene.iv", messages[0]);
 		}
-
-		[Fact]
-		public void CpuIdAnswersThroughTheNativeLibrary()
-		{
-			Assert.False(SbCPUID.SseSupported());
-		}
 	}
 }

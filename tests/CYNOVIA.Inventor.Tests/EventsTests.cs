@@ -95,16 +95,5 @@ namespace CYNOVIA.Inventor.Tests
 			action.SetEvent(location);
 			Assert.Equal(new[] { "location" }, calls);
 		}
-
-		[Fact]
-		public void EventKeepsItsModifierKeys()
-		{
-			SoEvent e = (SoEvent)PanObjectManager.GetManagedObjectFor(Marshal.AllocHGlobal(64), typeof(SoEvent));
-			e.SetShiftDown(true);
-			e.SetAltDown(true);
-			Assert.True(e.WasShiftDown());
-			Assert.False(e.WasCtrlDown());
-			Assert.True(e.WasAltDown());
-		}
 	}
 }

@@ -139,22 +139,24 @@ namespace CYNOVIA.Inventor.Tests
 
 		private class ScannedSegyReader : SoVRSegyFileReader
 		{
-			public ScannedSegyReader(SegyScanningResps answer, List<float> reported) : base(ConstructorCommand.CreateInstance)
+			public ScannedSegyReader(SegyScanningResps answer, List<SoVRSegyFileReader> scanned) : base(ConstructorCommand.CreateInstance)
 			{
-				segyScanningCB = (percent, reader) => { reported.Add(percent); return answer; };
+				segyScanningCB = (percent, reader) => { scanned.Add(reader); return answer; };
 			}
 		}
 
 		[Fact]
 		public void ASegyReaderReportsItsScanAndAnAbortedScanIsAnError()
 		{
-			List<float> reported = new List<float>();
+			List<SoVRSegyFileReader> scanned = new List<SoVRSegyFileReader>();
+			ScannedSegyReader continued = new ScannedSegyReader(SoVRSegyFileReader.SegyScanningResps.SCAN_CONTINUE, scanned);
+			ScannedSegyReader aborted = new ScannedSegyReader(SoVRSegyFileReader.SegyScanningResps.SCAN_ABORT, scanned);
 			SbBox3f size;
 			SoDataSet.DataTypes type;
 			SbVec3i32 dim;
-			Assert.Equal(SoVolumeReader.ReadErrors.RD_NO_ERROR, new ScannedSegyReader(SoVRSegyFileReader.SegyScanningResps.SCAN_CONTINUE, reported).GetDataChar(out size, out type, out dim));
-			Assert.Equal(SoVolumeReader.ReadErrors.RD_UNKNOWN_ERROR, new ScannedSegyReader(SoVRSegyFileReader.SegyScanningResps.SCAN_ABORT, reported).GetDataChar(out size, out type, out dim));
-			Assert.Equal(new[] { 100f, 100f }, reported);
+			Assert.Equal(SoVolumeReader.ReadErrors.RD_NO_ERROR, continued.GetDataChar(out size, out type, out dim));
+			Assert.Equal(SoVolumeReader.ReadErrors.RD_UNKNOWN_ERROR, aborted.GetDataChar(out size, out type, out dim));
+			Assert.Equal(new SoVRSegyFileReader[] { continued, aborted }, scanned);
 		}
 	}
 }

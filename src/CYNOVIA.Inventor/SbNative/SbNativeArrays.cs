@@ -32,11 +32,6 @@ namespace CYNOVIA.Inventor
 		{
 		}
 
-		public SbNativeShortArray(void* data)
-			: base(data)
-		{
-		}
-
 		public short this[int index]
 		{
 			get
@@ -54,11 +49,6 @@ namespace CYNOVIA.Inventor
 	{
 		public SbNativeUShortArray(void* data, uint length)
 			: base(data, length)
-		{
-		}
-
-		public SbNativeUShortArray(void* data)
-			: base(data)
 		{
 		}
 
@@ -138,11 +128,6 @@ namespace CYNOVIA.Inventor
 		{
 		}
 
-		public SbNativeInt64Array(void* data)
-			: base(data)
-		{
-		}
-
 		public long this[int index]
 		{
 			get
@@ -185,11 +170,6 @@ namespace CYNOVIA.Inventor
 	{
 		public SbNativeDoubleArray(void* data, uint length)
 			: base(data, length)
-		{
-		}
-
-		public SbNativeDoubleArray(void* data)
-			: base(data)
 		{
 		}
 

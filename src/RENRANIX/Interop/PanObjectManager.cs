@@ -148,10 +148,7 @@ public static SoNetBase CreateManagedObjectFor(IntPtr handle, Type managedType,
 	if (ctor != null)
 	{
 		object[] paramValues = {handle, SoNetBase.ConstructorCommand.DontCreateInstance};
-		SoNetBase obj = (SoNetBase) ctor.Invoke(paramValues);
-		if (deleteUnmanagedWhenDisposing)
-			obj.DeleteUnmanagedWhenDisposing = true;
-		return obj;
+		return (SoNetBase) ctor.Invoke(paramValues);
 	}
 	return null;
 }

@@ -74,7 +74,7 @@ protected internal enum CreationPhase
 // The one clean-up step of a failed construction, under the names that the wrappers call it by.
 protected internal static void CreateCleanup_(CreationPhase phase, SoNetBase obj) { obj.FinalizeFailedConstruction(); }
 protected static void DeleteUnmanagedHandle(IntPtr obj) { PanObjectManager.RemoveObjectMapping(new HandleContainer(obj)); }
-protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposingManaged) { DisposeInternal(disposingManaged); }
+protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposingManaged) { DisposeInternal(disposingManaged); }
 public void Destroy() { FinalizeFailedConstruction(); }
 public void DestroyInstance() { FinalizeFailedConstruction(); }
 public void FinalizeNow() { FinalizeFailedConstruction(); }
