@@ -50,7 +50,7 @@ internal unsafe partial class Module1
 	internal static int SoLDMGlobalResourceParameters_GetTex3LoadRate() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.Tex3LoadRate"); }
 	internal static int SoLDMGlobalResourceParameters_GetViewCulling() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.ViewCulling"); }
 	internal static int SoLDMGlobalResourceParameters_GetViewpointRefinement() { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.ViewpointRefinement"); }
-	internal static int SoLDMGlobalResourceParameters_GetVisualFeedbackParam(int p0) { return 0; }
+	internal static int SoLDMGlobalResourceParameters_GetVisualFeedbackParam(int p0) { return KeptValue<int>(null, "SoLDMGlobalResourceParameters.VisualFeedbackParam" + p0); }
 	internal static void SoLDMGlobalResourceParameters_SetIgnoreFullyTransparentTiles(int p0) { Keep(null, "SoLDMGlobalResourceParameters.IgnoreFullyTransparentTiles", p0); }
 	internal static void SoLDMGlobalResourceParameters_SetLoadNotificationRate(int p0) { Keep(null, "SoLDMGlobalResourceParameters.LoadNotificationRate", p0); }
 	internal static void SoLDMGlobalResourceParameters_SetMaxMainMemory(int p0) { Keep(null, "SoLDMGlobalResourceParameters.MaxMainMemory", p0); }
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
 	internal static void SoLDMGlobalResourceParameters_SetTex3LoadRate(int p0) { Keep(null, "SoLDMGlobalResourceParameters.Tex3LoadRate", p0); }
 	internal static void SoLDMGlobalResourceParameters_SetViewCulling(int p0, int p1) { KeepArgs(null, "SoLDMGlobalResourceParameters.ViewCulling", p0, p1); }
 	internal static void SoLDMGlobalResourceParameters_SetViewpointRefinement(int p0) { Keep(null, "SoLDMGlobalResourceParameters.ViewpointRefinement", p0); }
-	internal static void SoLDMGlobalResourceParameters_SetVisualFeedbackParam(int p0, int p1) { KeepArgs(null, "SoLDMGlobalResourceParameters.VisualFeedbackParam", p0, p1); }
+	internal static void SoLDMGlobalResourceParameters_SetVisualFeedbackParam(int p0, int p1) { Keep(null, "SoLDMGlobalResourceParameters.VisualFeedbackParam" + p0, p1); }
 	internal static void SoLDMLargeDataManagement_Finish() { }
 	internal static void SoLDMLargeDataManagement_Init() { }
 	internal static void SoLDMNodeFrontManager_GeomChangeNotify(global::SoLDMNodeFrontManager* p0, int p1) { }
@@ -225,7 +225,7 @@ internal unsafe partial class Module1
 	internal static int ajur(global::SoConverter* p0, int p1, int p2) { return 0; }
 	internal static int ajuy(global::SoLDMWriter* p0, int p1) { return 0; }
 	internal static int getFieldKind(global::SoVRMLEXTERNPROTOField* p0) { return KeptValue<int>(p0, "FieldKind"); }
-	internal static sbyte** zce(uint p0) { return null; }
+	internal static sbyte** zce(uint p0) { return (sbyte**)Alloc(2L * p0); }
 	internal static void zlm(global::SoLDMConverter* p0) { }
 	internal static void zlo(global::SoLDMConverter* p0, int p1, sbyte** p2) { }
 	internal static int zlr(global::SoLDMConverter* p0, int p1, int p2) { return 0; }
