@@ -19,8 +19,9 @@ internal unsafe partial class Module1
 		return abortCode;
 	}
 
-	// Offscreen renderer: a render runs, as one tile, the render action's abort and pass callbacks, the tile observer's
-	// TileUpdated and the renderer's abort callback; it hands back FALSE when one of them aborts.
+	// Offscreen renderer: a render runs, as one tile, the render action's abort and pass callbacks, the abort callback of
+	// a volume render at the scene's root, the tile observer's TileUpdated and the renderer's abort callback; it hands
+	// back FALSE when one of them aborts.
 	internal static SoOffscreenRenderer* ajcm(SoOffscreenRenderer* renderer, SoGLRenderAction* action)
 	{
 		void* obj = NewObject();
@@ -43,18 +44,21 @@ internal unsafe partial class Module1
 
 	internal static int ajcy(SoOffscreenRenderer* renderer, SoNode* scene)
 	{
-		return OffscreenRender(renderer);
+		return OffscreenRender(renderer, scene);
 	}
 
 	internal static int ajcy(SoOffscreenRenderer* renderer, SoPath* scene)
 	{
-		return OffscreenRender(renderer);
+		return OffscreenRender(renderer, null);
 	}
 
-	private static int OffscreenRender(SoOffscreenRenderer* renderer)
+	private static int OffscreenRender(SoOffscreenRenderer* renderer, SoNode* scene)
 	{
 		SoGLRenderAction* action = (SoGLRenderAction*)Kept<IntPtr>(renderer, "GLRenderAction");
 		if (action != null && RunGLRenderActionCallbacks(action) == 1)
+			return 0;
+		// the volume render, as one element
+		if (KeptValue<int>(scene, "NativeAbordCallback") != 0 && CYNOVIA.Inventor.Module1.marshal_cb_volume_render_abort(1, 0, (SoVolumeRender*)scene) == 1)
 			return 0;
 		int abortCode = 0;
 		IntPtr observer = Kept<IntPtr>(renderer, "TileObserver");

@@ -156,5 +156,15 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(SoVolumeReader.ReadErrors.RD_UNKNOWN_ERROR, new ScannedSegyReader(SoVRSegyFileReader.SegyScanningResps.SCAN_ABORT, reported).GetDataChar(out size, out type, out dim));
 			Assert.Equal(new[] { 100f, 100f }, reported);
 		}
+
+		[Fact]
+		public void AnOffscreenRenderAsksTheVolumeRendersAbortCallbackAndAbortStopsIt()
+		{
+			SoVolumeRender volumeRender = Scenes.Wrap<SoVolumeRender>();
+			string calls = "";
+			volumeRender.SetAbortCallback((total, current) => { calls += current + "/" + total; return SoVolumeRender.AbortCodes.ABORT; });
+			Assert.False(new SoOffscreenRenderer(Scenes.Wrap<CYNOVIA.Inventor.Actions.SoGLRenderAction>()).Render(volumeRender));
+			Assert.Equal("0/1", calls);
+		}
 	}
 }

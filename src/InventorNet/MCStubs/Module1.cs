@@ -552,6 +552,12 @@ namespace CYNOVIA.Inventor
 			return 0;
 		}
 
+		internal static unsafe int marshal_cb_volume_render_abort(int totalElements, int thisElement, global::SoVolumeRender* volumeRender)
+		{
+			CYNOVIA.VolumeViz.Nodes.SoVolumeRender renderNode = (CYNOVIA.VolumeViz.Nodes.SoVolumeRender)PanObjectManager.GetManagedObjectFor(new System.IntPtr(volumeRender), typeof(CYNOVIA.VolumeViz.Nodes.SoVolumeRender));
+			return (int)renderNode.InvokeAbortCallback(totalElements, thisElement);
+		}
+
 		internal static unsafe void data_info_destructor(global::SoLDMDataAccess.DataInfo* a)
 		{
 			ajlq((global::SbBox3i32*)((byte*)a + 36));
