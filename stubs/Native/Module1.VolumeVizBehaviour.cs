@@ -7,6 +7,8 @@
 // A data request is a load: the LDM load callback runs at its start and end; a SEG-Y reader with a scanning
 // callback scans its file when asked getDataChar and reports the scan done (LdmLoad, SegyScan: written in
 // Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1 once that builds).
+// The data set's data-transform callback runs on the data that a request reads, the LDM monitoring callback after
+// the load; a memory reader answers getDataChar with the properties set on it.
 // Also: SEG-Y trace header byte formats/positions kept per attribute, the DICOM data and custom converter
 // constructors, SoVRMLInline's native statics. No volume file format is read and nothing is composed or
 // converted by the stand-in itself.
@@ -55,17 +57,18 @@ internal unsafe partial class Module1
 	{
 		const int RequestNotCompleted = 9;
 		int* info = (int*)p1;
-		void* reader = KeptPtr(KeptPtr(p0, "DataSet"), "Reader");
+		void* dataSet = KeptPtr(p0, "DataSet");
 		info[1] = RequestNotCompleted;
 		info[2] = 0;
 		LdmLoad(1);
 		try
 		{
-			return GetDataOfReader(reader, info, resolution, subVolume, buffer);
+			return GetDataOfReader(dataSet, info, resolution, subVolume, buffer);
 		}
 		finally
 		{
 			LdmLoad(0);
+			CYNOVIA.Inventor.Module1.marshal_cb_ldm_monitoring(SoDataSet_GetTileManager((global::SoDataSet*)dataSet), 0, info[2] / (double)(1 << 20), null);
 		}
 	}
 
@@ -73,19 +76,27 @@ internal unsafe partial class Module1
 
 	static partial void SegyScan(void* reader, ref int abort);
 
-	// getDataChar of the toolkit's reader: a SEG-Y reader scans its file first; an aborted scan is an unknown error
+	// getDataChar of the toolkit's reader: the properties set on a memory reader (size, type, dimension); a SEG-Y
+	// reader scans its file first; an aborted scan is an unknown error
 	internal static int SoVolumeReader_getDataChar(global::SoVolumeReader* p0, global::SbBox3f* p1, int* p2, global::SbVec3i32* p3)
 	{
 		const int UnknownError = 4;
+		short* dim = stackalloc short[3];
+		KeptTo(p0, "Properties", p1, 0, 24);
+		KeptTo(p0, "Properties", p2, 24, 4);
+		KeptTo(p0, "Properties", dim, 28, 6);
+		for (int i = 0; i < 3; i++)
+			((int*)p3)[i] = dim[i];
 		int abort = 0;
 		if (KeptValue<int>(p0, "ScanningCallback") != 0)
 			SegyScan(p0, ref abort);
 		return abort != 0 ? UnknownError : 0;
 	}
 
-	private static int GetDataOfReader(void* reader, int* info, int resolution, global::SbBox3i32* subVolume, void* buffer)
+	private static int GetDataOfReader(void* dataSet, int* info, int resolution, global::SbBox3i32* subVolume, void* buffer)
 	{
 		const int Correct = 0, IncorrectResolution = 1, IncorrectSubvolume = 2;
+		void* reader = KeptPtr(dataSet, "Reader");
 		if (reader == null || !Kept<bool>(reader, "CustomReader"))
 			return info[1];
 		CYNOVIA.Inventor.SbBox3f size;
@@ -107,6 +118,10 @@ internal unsafe partial class Module1
 			SbBox2i32 subSlice = new SbBox2i32 { xmin = box.xmin, ymin = box.ymin, xmax = box.xmax, ymax = box.ymax };
 			for (int slice = box.zmin; slice <= box.zmax; slice++)
 				VolumeReaderGetSubSlice(customReader, &subSlice, slice, (byte*)buffer + (long)(slice - box.zmin) * sliceSize);
+			// the data set's transform on the data read
+			CYNOVIA.Inventor.SbVec3i32 bufferDimension = new CYNOVIA.Inventor.SbVec3i32 { x = box.xmax - box.xmin + 1, y = box.ymax - box.ymin + 1, z = box.zmax - box.zmin + 1 };
+			if (KeptValue<int>(dataSet, "NativeLDMDataTransformCB") != 0)
+				CYNOVIA.Inventor.Module1.marshal_cb_ldm_data_transform((global::SoDataSet*)dataSet, (global::SbVec3i32*)&bufferDimension, buffer, subVolume, resolution, null);
 		}
 		info[2] = sliceSize / datumSize * (box.zmax - box.zmin + 1);
 		return info[1] = Correct;

@@ -589,6 +589,13 @@ namespace CYNOVIA.Inventor
 			SoLDMGlobalResourceParameters.InvokeLDMMonitoringCB(tileManager, elapsedTime, memLoaded);
 		}
 
+		internal static unsafe void marshal_cb_ldm_data_transform(global::SoDataSet* ds, global::SbVec3i32* bufferDimension, void* bufferToTransform, global::SbBox3i32* dataBox, int resolutionLevel, void* userData)
+		{
+			CYNOVIA.LDM.Nodes.SoDataSet dataSet = (CYNOVIA.LDM.Nodes.SoDataSet)PanObjectManager.GetManagedObjectFor(new System.IntPtr(ds), typeof(CYNOVIA.LDM.Nodes.SoDataSet));
+			SbNativeArray buffer = new SbNativeByteArray((byte*)bufferToTransform);
+			dataSet.InvokeLDMTransformCB(*(SbVec3i32*)bufferDimension, ref buffer, *(SbBox3i32*)dataBox, resolutionLevel);
+		}
+
 		internal static unsafe global::std.dl* tile_id_vector_init(global::std.dl* a)
 		{
 			*(int*)((byte*)a + 4) = 0;
