@@ -158,5 +158,15 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(SoVolumeReader.ReadErrors.RD_UNKNOWN_ERROR, aborted.GetDataChar(out size, out type, out dim));
 			Assert.Equal(new SoVRSegyFileReader[] { continued, aborted }, scanned);
 		}
+
+		[Fact]
+		public void AnOffscreenRenderAsksTheVolumeRendersAbortCallbackAndAbortStopsIt()
+		{
+			SoVolumeRender volumeRender = Scenes.Wrap<SoVolumeRender>();
+			string calls = "";
+			volumeRender.SetAbortCallback((total, current) => { calls += current + "/" + total; return SoVolumeRender.AbortCodes.ABORT; });
+			Assert.False(new SoOffscreenRenderer(Scenes.Wrap<CYNOVIA.Inventor.Actions.SoGLRenderAction>()).Render(volumeRender));
+			Assert.Equal("0/1", calls);
+		}
 	}
 }

@@ -552,6 +552,12 @@ namespace CYNOVIA.Inventor
 			return 0;
 		}
 
+		internal static unsafe int marshal_cb_volume_render_abort(int totalElements, int thisElement, global::SoVolumeRender* volumeRender)
+		{
+			CYNOVIA.VolumeViz.Nodes.SoVolumeRender renderNode = (CYNOVIA.VolumeViz.Nodes.SoVolumeRender)PanObjectManager.GetManagedObjectFor(new System.IntPtr(volumeRender), typeof(CYNOVIA.VolumeViz.Nodes.SoVolumeRender));
+			return (int)renderNode.InvokeAbortCallback(totalElements, thisElement);
+		}
+
 		internal static unsafe void data_info_destructor(global::SoLDMDataAccess.DataInfo* a)
 		{
 			ajlq((global::SbBox3i32*)((byte*)a + 36));
@@ -581,6 +587,13 @@ namespace CYNOVIA.Inventor
 		{
 			SoLDMTileManager tileManager = (SoLDMTileManager)PanObjectManager.GetManagedObjectFor(new System.IntPtr(tm), typeof(SoLDMTileManager));
 			SoLDMGlobalResourceParameters.InvokeLDMMonitoringCB(tileManager, elapsedTime, memLoaded);
+		}
+
+		internal static unsafe void marshal_cb_ldm_data_transform(global::SoDataSet* ds, global::SbVec3i32* bufferDimension, void* bufferToTransform, global::SbBox3i32* dataBox, int resolutionLevel, void* userData)
+		{
+			CYNOVIA.LDM.Nodes.SoDataSet dataSet = (CYNOVIA.LDM.Nodes.SoDataSet)PanObjectManager.GetManagedObjectFor(new System.IntPtr(ds), typeof(CYNOVIA.LDM.Nodes.SoDataSet));
+			SbNativeArray buffer = new SbNativeByteArray((byte*)bufferToTransform);
+			dataSet.InvokeLDMTransformCB(*(SbVec3i32*)bufferDimension, ref buffer, *(SbBox3i32*)dataBox, resolutionLevel);
 		}
 
 		internal static unsafe global::std.dl* tile_id_vector_init(global::std.dl* a)
