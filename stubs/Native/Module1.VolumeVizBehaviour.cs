@@ -6,7 +6,7 @@
 // keeps its GCHandle at +384 and, asked to compose through the managed side, calls Module1.DataCompositorCompose.
 // A data request is a load: the LDM load callback runs at its start and end; a SEG-Y reader with a scanning
 // callback scans its file when asked getDataChar and reports the scan done (LdmLoad, SegyScan: written in
-// Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1 once that builds).
+// Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1).
 // The data set's data-transform callback runs on the data that a request reads, the LDM monitoring callback after
 // the load; a memory reader answers getDataChar with the properties set on it.
 // Also: SEG-Y trace header byte formats/positions kept per attribute, the DICOM data and custom converter
