@@ -34,7 +34,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
 
         #region  [ CommonConstructor ]
 
-        // creates the native viewer and registers its finish callback, which calls back this viewer through its weak reference
+        // creates the native viewer and registers its start and finish callbacks, which call back this viewer through its weak reference
         protected unsafe void CommonConstructor(System.Windows.Forms.Control parent, string name,
             [MarshalAs(UnmanagedType.U1)] bool buildInsideParent, BuildFlags flag, Types type)
         {
@@ -56,6 +56,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
                 m_weakReference = GCHandle.Alloc(this, GCHandleType.WeakTrackResurrection);
                 PanReferenceManager.Instance.AddWeakReference(GCHandle.ToIntPtr(m_weakReference));
             }
+            Module1.SoWinViewer_addStartCallback((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_start_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
             Module1.SoWinViewer_addFinishCallback((global::SoWinViewer*)m_HandleContainer.Handle.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_finish_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
         }
 

@@ -933,13 +933,14 @@ namespace CYNOVIA.Inventor.Win.Viewers
 
         #region [ Native Callbacks ]
 
-        // the native finish/fps/decimation/camera callbacks call back this viewer through its weak reference
+        // the native start/finish/fps/decimation/camera callbacks call back this viewer through its weak reference
         private unsafe void SoWinViewerDispose(
             [MarshalAs(UnmanagedType.U1)] bool disposingManaged)
         {
             if (m_weakReference.IsAllocated)
             {
                 IntPtr obj = m_HandleContainer.Handle;
+                Module1.SoWinViewer_removeStartCallback((global::SoWinViewer*)obj.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_start_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
                 Module1.SoWinViewer_removeFinishCallback((global::SoWinViewer*)obj.ToPointer(), (void*)(delegate*<void*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_add_finish_callback, GCHandle.ToIntPtr(m_weakReference).ToPointer());
                 lock (PanReferenceManager.Instance)
                 {

@@ -1,8 +1,9 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): WinForms components, render areas and viewers.
 // A component is a plain block that keeps what it is given; it draws nothing (the WinForms control that the code
 // shows is the window a user sees). A render area's render runs its registered callbacks: the post-render callback,
-// and for a viewer the frames-per-second, decimation-percentage and finish callbacks; each calls the managed side
-// back through the project's trampoline with the user data (a GCHandle) that the wrapper handed over.
+// and for a viewer the start, frames-per-second, decimation-percentage (the fixed percentage kept for a FIXED_PERCENTAGE
+// strategy, full detail otherwise) and finish callbacks; each calls the managed side back through the project's
+// trampoline with the user data (a GCHandle) that the wrapper handed over.
 using System;
 using System.Diagnostics;
 
@@ -63,6 +64,18 @@ internal unsafe partial class Module1
 		Keep(ra, "EventCallback.userData", (IntPtr)userData);
 	}
 
+	internal static void SoWinViewer_addStartCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "StartCallback", (IntPtr)f);
+		Keep(viewer, "StartCallback.userData", (IntPtr)userData);
+	}
+
+	internal static void SoWinViewer_removeStartCallback(SoWinViewer* viewer, void* f, void* userData)
+	{
+		Keep(viewer, "StartCallback", IntPtr.Zero);
+		Keep(viewer, "StartCallback.userData", IntPtr.Zero);
+	}
+
 	internal static void SoWinViewer_addFinishCallback(SoWinViewer* viewer, void* f, void* userData)
 	{
 		Keep(viewer, "FinishCallback", (IntPtr)f);
@@ -101,12 +114,15 @@ internal unsafe partial class Module1
 			CYNOVIA.Inventor.Module1.marshal_cb_post_render_callback((void*)postRenderData, ra);
 		if (Kept<int>(ra, "Viewer") == 0)
 			return;
-		void* f = (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback");
+		void* f = (void*)Kept<IntPtr>(ra, "StartCallback");
+		if (f != null)
+			((delegate*<void*, SoWinViewer*, void>)f)((void*)Kept<IntPtr>(ra, "StartCallback.userData"), (SoWinViewer*)ra);
+		f = (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback");
 		if (f != null)
 			((delegate*<float, void*, SoWinViewer*, void>)f)(last == 0 ? 0f : (float)Stopwatch.Frequency / (now - last), (void*)Kept<IntPtr>(ra, "FramesPerSecondCallback.userData"), (SoWinViewer*)ra);
 		f = (void*)Kept<IntPtr>(ra, "DecimationPercentageCallback");
 		if (f != null)
-			((delegate*<float, void*, SoWinViewer*, void>)f)(1f, (void*)Kept<IntPtr>(ra, "DecimationPercentageCallback.userData"), (SoWinViewer*)ra);
+			((delegate*<float, void*, SoWinViewer*, void>)f)(Kept<int>(ra, "DecimationStrategy") == 3 ? Kept<float>(ra, "FixedPercentage") : 1f, (void*)Kept<IntPtr>(ra, "DecimationPercentageCallback.userData"), (SoWinViewer*)ra);
 		f = (void*)Kept<IntPtr>(ra, "FinishCallback");
 		if (f != null)
 			((delegate*<void*, SoWinViewer*, void>)f)((void*)Kept<IntPtr>(ra, "FinishCallback.userData"), (SoWinViewer*)ra);

@@ -35,17 +35,18 @@ namespace CYNOVIA.Inventor.Tests
 		}
 
 		[Fact]
-		public void ViewerRunsItsFinishCallbackWhenItRedraws()
+		public void ViewerRunsItsStartThenFinishCallbacksWhenItRedraws()
 		{
 			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
-			int finished = 0;
+			string calls = "";
 			object seen = null;
-			viewer.AddFinishCallback(v => finished++);
+			viewer.AddStartCallback((v, userData) => calls += userData + " ", "start");
+			viewer.AddFinishCallback(v => calls += "finish");
 			viewer.AddFinishCallback((v, userData) => seen = userData, 42);
 
 			viewer.Render();
 
-			Assert.Equal(1, finished);
+			Assert.Equal("start finish", calls);
 			Assert.Equal(42, seen);
 			viewer.Dispose();
 		}

@@ -14,6 +14,31 @@ namespace CYNOVIA.Inventor
 
 	internal partial class Module1
 	{
+		internal static unsafe void marshal_cb_add_start_callback(void* userData, global::SoWinViewer* viewer)
+		{
+			SoWinViewer winViewer = null;
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							winViewer = (SoWinViewer)gCHandle.Target;
+							winViewer.InvokeStartCallbacks();
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		internal static unsafe void marshal_cb_add_finish_callback(void* userData, global::SoWinViewer* viewer)
 		{
 			SoWinViewer winViewer = null;
