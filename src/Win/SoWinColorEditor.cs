@@ -95,6 +95,7 @@ namespace CYNOVIA.Inventor.Win
             try
             {
                 base.CommonConstructor(parent, null, true);
+                this.ExtraConstructor();
                 flag = true;
             }
             finally
@@ -112,6 +113,7 @@ namespace CYNOVIA.Inventor.Win
             try
             {
                 base.CommonConstructor(null, null, true);
+                this.ExtraConstructor();
                 flag = true;
             }
             finally
@@ -129,6 +131,7 @@ namespace CYNOVIA.Inventor.Win
             try
             {
                 base.CommonConstructor(parent, name, true);
+                this.ExtraConstructor();
                 flag = true;
             }
             finally

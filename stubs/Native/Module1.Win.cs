@@ -50,10 +50,10 @@ internal unsafe partial class Module1
 	internal static int SoWinComponent_IsVisible(global::SoWinComponent* p0) { return KeptValue<int>(p0, "Visible"); }
 	internal static int SoWinComponent_SetFullScreen(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreen", p1); return 0; }
 	internal static void SoWinComponent_SetFullScreenEnable(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreenEnable", p1); }
-	internal static float SoWinFlyViewer_getMinSpeed(void* p0) { return 0; }
-	internal static float SoWinFlyViewer_getSpeedMultiplier(void* p0) { return 0; }
-	internal static void SoWinFlyViewer_setMinSpeed(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.MinSpeed", Ptr(p0), p1); }
-	internal static void SoWinFlyViewer_setSpeedMultiplier(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.SpeedMultiplier", Ptr(p0), p1); }
+	internal static float SoWinFlyViewer_getMinSpeed(void* p0) { return KeptValue<float>(p0, "MinSpeed"); }
+	internal static float SoWinFlyViewer_getSpeedMultiplier(void* p0) { return KeptValue<float>(p0, "SpeedMultiplier"); }
+	internal static void SoWinFlyViewer_setMinSpeed(void* p0, float p1) { Keep(p0, "MinSpeed", p1); }
+	internal static void SoWinFlyViewer_setSpeedMultiplier(void* p0, float p1) { Keep(p0, "SpeedMultiplier", p1); }
 	internal static int SoWinGLWidget_GetBorderSize(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "BorderSize"); }
 	internal static global::SoGLGraphicConfigTemplate* SoWinGLWidget_GetGraphicConfigTemplate(global::SoWinGLWidget* p0) { return (global::SoGLGraphicConfigTemplate*)KeptPtr(p0, "GraphicConfigTemplate"); }
 	internal static int SoWinGLWidget_GetPixelFormat(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "PixelFormat"); }
@@ -132,7 +132,7 @@ internal unsafe partial class Module1
 	internal static int SoWinViewer_isStereoActive(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoActive"); }
 	internal static int SoWinViewer_isStereoViewReversed(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoViewReversed"); }
 	internal static int SoWinViewer_isViewerDoubleBuffer(global::SoWinViewer* p0) { return KeptValue<int>(p0, "ViewerDoubleBuffer"); }
-	internal static void SoWinViewer_reverseStereoView(global::SoWinViewer* p0, int p1) { }
+	internal static void SoWinViewer_reverseStereoView(global::SoWinViewer* p0, int p1) { Keep(p0, "StereoViewReversed", p1); }
 	internal static void SoWinViewer_setCameraTypeChangeCallback(global::SoWinViewer* p0, void* p1, void* p2) { KeepArgs(p0, "CameraTypeChangeCallback", Ptr(p1), Ptr(p2)); }
 	internal static void SoWinViewer_setStereoActive(global::SoWinViewer* p0, int p1) { Keep(p0, "StereoActive", p1); }
 	internal static void SoWinViewer_setStereoBalance(global::SoWinViewer* p0, float p1) { Keep(p0, "StereoBalance", p1); }
@@ -223,10 +223,10 @@ internal unsafe partial class Module1
 	internal static int aiia(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "WYSIWYG"); }
 	internal static int aiib(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "CurrentSliders"); }
 	internal static int aiic(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "UpdateFrequency"); }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoSFColor* p1, global::SoBase* p2) { }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFUInt32* p1, int p2, global::SoBase* p3) { }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFColor* p1, int p2, global::SoBase* p3) { }
-	internal static void aiif(global::SoWinColorEditor* p0) { }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoSFColor* p1, global::SoBase* p2) { Keep(p0, "Attached", 1); }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFUInt32* p1, int p2, global::SoBase* p3) { Keep(p0, "Attached", 1); }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFColor* p1, int p2, global::SoBase* p3) { Keep(p0, "Attached", 1); }
+	internal static void aiif(global::SoWinColorEditor* p0) { Keep(p0, "Attached", 0); }
 	internal static void aiih(global::SoWinColorEditor* p0, int p1) { Keep(p0, "WYSIWYG", p1); }
 	internal static void aiii(global::SoWinColorEditor* p0, int p1) { Keep(p0, "CurrentSliders", p1); }
 	internal static void aiij(global::SoWinColorEditor* p0, int p1) { Keep(p0, "UpdateFrequency", p1); }
