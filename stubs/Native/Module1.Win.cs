@@ -38,7 +38,6 @@ internal unsafe partial class Module1
 	internal static void SoGLRenderAction_SetSortedTrianglesNumCaches(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesNumCaches", p0, p1); }
 	internal static void SoGLRenderAction_SetSortedTrianglesSortFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesSortFrequency", p0, p1); }
 	internal static void SoGLRenderAction_SetTransparencyType(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.TransparencyType", p0, p1); }
-	internal static void SoWinClipboard_paste(global::SoWinClipboard* p0, long p1, void* p2) { }
 	internal static sbyte* SoWinComponent_GetClassName(global::SoWinComponent* p0) { return KeptString(p0, "ClassName"); }
 	internal static sbyte* SoWinComponent_GetIconTitle(global::SoWinComponent* p0) { return KeptString(p0, "IconTitle"); }
 	internal static sbyte* SoWinComponent_GetTitle(global::SoWinComponent* p0) { return KeptString(p0, "Title"); }
@@ -160,8 +159,6 @@ internal unsafe partial class Module1
 	internal static void afaz(global::SoGLDisplayList* p0, global::SoState* p1) { }
 	internal static void afba(global::SoGLDisplayList* p0, global::SoState* p1, int p2) { }
 	internal static void afbb(global::SoGLDisplayList* p0, global::SoState* p1) { }
-	internal static void aiax(global::SoWinClipboard* p0, global::SoNode* p1, long p2) { }
-	internal static void aiax(global::SoWinClipboard* p0, global::SoPath* p1, long p2) { }
 	internal static global::SoWinViewer* aiba(global::SoWinCollisionViewer* p0) { return (global::SoWinViewer*)KeptPtr(p0, "Viewer"); }
 	internal static void aibb(global::SoWinCollisionViewer* p0, float p1) { Keep(p0, "Distance", p1); }
 	internal static float aibc(global::SoWinCollisionViewer* p0) { return KeptValue<float>(p0, "Distance"); }

@@ -163,6 +163,34 @@ internal unsafe partial class Module1
 	}
 }
 
+// Clipboard: copy keeps a path to what it was given (a node: a path that it heads); paste calls the clipboard back
+// with a path list (an SbPList) holding it.
+internal unsafe partial class Module1
+{
+	internal static void aiax(global::SoWinClipboard* p0, global::SoNode* p1, long p2)
+	{
+		void* path = NewObject();
+		PathAdd(path, (IntPtr)p1, -1);
+		Keep(p0, "Copied", (IntPtr)path);
+	}
+
+	internal static void aiax(global::SoWinClipboard* p0, global::SoPath* p1, long p2)
+	{
+		Keep(p0, "Copied", (IntPtr)p1);
+	}
+
+	internal static void SoWinClipboard_paste(global::SoWinClipboard* p0, long p1, void* p2)
+	{
+		IntPtr copied = Kept<IntPtr>(p0, "Copied");
+		if (copied == IntPtr.Zero)
+			return;
+		void* list = NewObject();
+		*(int*)list = 1;
+		*SbPList_get(list, 0) = (void*)copied;
+		CYNOVIA.Inventor.Module1.marshal_cb_clipboard_paste_callback(p2, list);
+	}
+}
+
 internal unsafe partial class Module1
 {
 	internal static void aicd(SoWinExaminerViewer.SoViewingFunction* function, SoWinViewer* viewer)

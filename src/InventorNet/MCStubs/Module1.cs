@@ -168,6 +168,31 @@ namespace CYNOVIA.Inventor
 			}
 		}
 
+		internal static unsafe void marshal_cb_clipboard_paste_callback(void* userData, void* pathList)
+		{
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							SoPathList list = new SoPathList();
+							list.CopyFrom(pathList);
+							((SoWinClipboard)gCHandle.Target).InvokeClipboardCB(list);
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		internal static unsafe void marshal_cb_rebuild_callback(global::PoBase* node, int postRebuild)
 		{
 			CYNOVIA.MeshViz.Graph.PoBase managedNode = PanObjectManager.GetManagedObjectFor(new IntPtr(node), typeof(CYNOVIA.MeshViz.Graph.PoBase)) as CYNOVIA.MeshViz.Graph.PoBase;
