@@ -6,6 +6,7 @@ internal unsafe partial class Module1
 	internal static System.IntPtr InventorNet_SoGLGraphicDevice_GetHDC(global::SoGLGraphicDevice* p0) { return KeptValue<System.IntPtr>(p0, "HDC"); }
 	internal static float InventorNet_SoWinWalkViewer_GetViewerSpeed_float(global::SoWinWalkViewer* p0) { return KeptValue<float>(p0, "ViewerSpeed"); }
 	internal static void InventorNet_SoWinWalkViewer_SetViewerSpeed_float(global::SoWinWalkViewer* p0, float p1) { Keep(p0, "ViewerSpeed", p1); }
+	internal static global::SoBaseStereo* SoBaseStereo_ctor(global::SoStereoViewer* p0) { void* stereo = NewObject(); Keep(stereo, "StereoViewer", (System.IntPtr)p0); return (global::SoBaseStereo*)stereo; }
 	internal static uint SoGLRenderAction_GetCacheContext(System.IntPtr p0) { return 0; }
 	internal static float SoGLRenderAction_GetDecimationPercentage(System.IntPtr p0) { return 0; }
 	internal static int SoGLRenderAction_GetDecimationType(System.IntPtr p0) { return 0; }

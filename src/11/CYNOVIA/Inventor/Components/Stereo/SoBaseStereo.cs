@@ -12,9 +12,10 @@ using System.Runtime.InteropServices;
 	{
 		private GCHandle m_setStereoViewer_viewer_StrongReference;
 
-		protected void CommonConstructor(SoStereoViewer stereoViewer)
+		// creates the native stereo object of a stereo made with new
+		protected unsafe void CommonConstructor(SoStereoViewer stereoViewer)
 		{
-			SoNetBase.GetUnmanagedHandle(stereoViewer as SoNetBase);
+			base.SetUnmanagedHandle(new IntPtr(Module1.SoBaseStereo_ctor((global::SoStereoViewer*)(void*)SoNetBase.GetUnmanagedHandle(stereoViewer as SoNetBase))), true);
 		}
 
 		protected override void InitializeManagedFields()
