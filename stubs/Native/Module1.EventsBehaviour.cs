@@ -1,7 +1,7 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors
 // and errors.
 // It keeps what it is given and calls the managed side back where the toolkit would: a data sensor attached to
-// an object that is touched is scheduled, and idle processing runs the scheduled sensors' callbacks.
+// an object that is touched is scheduled, and idle processing runs the scheduled sensors' callbacks and redraws.
 using System;
 using System.Collections.Generic;
 
@@ -68,6 +68,15 @@ internal unsafe partial class Module1
 					s_scheduledSensors.Add(a.Key);
 	}
 
+	// a scheduled redraw (a render area's or a scene manager's) waits with the sensors until idle processing runs it once
+	internal static void ScheduleRedraw(void* obj, Action redraw)
+	{
+		Keep(obj, "redraw", redraw);
+		lock (s_scheduledSensors)
+			if (!s_scheduledSensors.Contains((IntPtr)obj))
+				s_scheduledSensors.Add((IntPtr)obj);
+	}
+
 	// idle processing: runs the callback of each scheduled sensor that still has its managed wrapper (a collision
 	// manager's own sensor runs its check)
 	internal static void SoWin_DoIdleTasks()
@@ -81,6 +90,8 @@ internal unsafe partial class Module1
 		foreach (IntPtr sensor in due)
 			if (Kept<IntPtr>((void*)sensor, "collisionManager") != IntPtr.Zero)
 				CheckCollisions(KeptPtr((void*)sensor, "collisionManager"));
+			else if (Kept<Action>((void*)sensor, "redraw") != null)
+				Kept<Action>((void*)sensor, "redraw")();
 			else
 				((CYNOVIA.Inventor.Sensors.SoSensor)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(sensor, typeof(CYNOVIA.Inventor.Sensors.SoSensor))).InvokeSensorCB();
 	}

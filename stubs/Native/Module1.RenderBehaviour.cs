@@ -72,8 +72,8 @@ internal unsafe partial class Module1
 	}
 }
 
-// Scene manager: a redraw that is scheduled runs now (the stand-in has no idle queue); it renders nothing and calls
-// the render callback back.
+// Scene manager: a redraw that is scheduled runs when idle processing runs; it renders nothing and calls the render
+// callback back.
 internal unsafe partial class Module1
 {
 	internal static void SoSceneManager_setRenderCallback(SoSceneManager* mgr, void* f, void* userData)
@@ -83,8 +83,11 @@ internal unsafe partial class Module1
 
 	internal static void SoSceneManager_scheduleRedraw(SoSceneManager* mgr)
 	{
-		IntPtr userData = Kept<IntPtr>(mgr, "RenderCallback.userData");
-		if (userData != IntPtr.Zero)
-			CYNOVIA.Inventor.Module1.marshal_cb_scene_manager_render_callback((void*)userData, mgr);
+		ScheduleRedraw(mgr, () =>
+		{
+			IntPtr userData = Kept<IntPtr>(mgr, "RenderCallback.userData");
+			if (userData != IntPtr.Zero)
+				CYNOVIA.Inventor.Module1.marshal_cb_scene_manager_render_callback((void*)userData, mgr);
+		});
 	}
 }

@@ -99,7 +99,6 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_registerDevice(global::SoWinRenderArea* p0, global::SoWinDevice* p1) { }
 	internal static void SoWinRenderArea_renderOverlay(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_scheduleOverlayRedraw(global::SoWinRenderArea* p0) { }
-	internal static void SoWinRenderArea_scheduleRedraw(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_setAntialiasing(global::SoWinRenderArea* p0, int p1, int p2) { KeepArgs(p0, "Antialiasing", p1, p2); }
 	internal static void SoWinRenderArea_setAutoRedraw(global::SoWinRenderArea* p0, int p1) { Keep(p0, "AutoRedraw", p1); }
 	internal static void SoWinRenderArea_setBackgroundIndex(global::SoWinRenderArea* p0, int p1) { Keep(p0, "BackgroundIndex", p1); }

@@ -3,7 +3,7 @@
 // shows is the window a user sees). A render area's render runs its registered callbacks: the post-render callback,
 // and for a viewer the start, frames-per-second, decimation-percentage (the fixed percentage kept for a FIXED_PERCENTAGE
 // strategy, full detail otherwise) and finish callbacks; each calls the managed side back through the project's
-// trampoline with the user data (a GCHandle) that the wrapper handed over.
+// trampoline with the user data (a GCHandle) that the wrapper handed over. A scheduled redraw renders on idle processing.
 using System;
 using System.Diagnostics;
 
@@ -98,6 +98,12 @@ internal unsafe partial class Module1
 	{
 		Keep(viewer, "DecimationPercentageCallback", (IntPtr)f);
 		Keep(viewer, "DecimationPercentageCallback.userData", (IntPtr)userData);
+	}
+
+	// a scheduled redraw renders when idle processing runs
+	internal static void SoWinRenderArea_scheduleRedraw(SoWinRenderArea* ra)
+	{
+		ScheduleRedraw(ra, () => SoWinRenderArea_render(ra));
 	}
 
 	// renders nothing; runs the callbacks that a render runs

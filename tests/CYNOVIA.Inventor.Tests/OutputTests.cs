@@ -7,6 +7,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Actions;
 	using CYNOVIA.Inventor.Image;
 	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
 	// Jobs 8, 9, 10: offscreen rendering, vector output and images.
@@ -61,6 +62,7 @@ namespace CYNOVIA.Inventor.Tests
 			manager.SetRenderCallback((mgr, userData) => { seen = mgr; data = userData; }, 7);
 
 			manager.ScheduleRedraw();
+			SoWin.DoIdleTasks();
 
 			Assert.Same(manager, seen);
 			Assert.Equal(7, data);

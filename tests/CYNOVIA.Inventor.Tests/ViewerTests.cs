@@ -35,6 +35,23 @@ namespace CYNOVIA.Inventor.Tests
 		}
 
 		[Fact]
+		public void ScheduledRedrawRendersOnceWhenIdleProcessingRuns()
+		{
+			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
+			int rendered = 0;
+			viewer.SetPostRenderCallback((ra, userData) => ++rendered > 0, null);
+			viewer.ScheduleRedraw();
+			viewer.ScheduleRedraw();
+			Assert.Equal(0, rendered);
+
+			SoWin.DoIdleTasks();
+			SoWin.DoIdleTasks();
+
+			Assert.Equal(1, rendered);
+			viewer.Dispose();
+		}
+
+		[Fact]
 		public void ViewerRunsItsStartThenFinishCallbacksWhenItRedraws()
 		{
 			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
