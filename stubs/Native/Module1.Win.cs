@@ -6,6 +6,7 @@ internal unsafe partial class Module1
 	internal static System.IntPtr InventorNet_SoGLGraphicDevice_GetHDC(global::SoGLGraphicDevice* p0) { return KeptValue<System.IntPtr>(p0, "HDC"); }
 	internal static float InventorNet_SoWinWalkViewer_GetViewerSpeed_float(global::SoWinWalkViewer* p0) { return KeptValue<float>(p0, "ViewerSpeed"); }
 	internal static void InventorNet_SoWinWalkViewer_SetViewerSpeed_float(global::SoWinWalkViewer* p0, float p1) { Keep(p0, "ViewerSpeed", p1); }
+	internal static global::SoBaseStereo* SoBaseStereo_ctor(global::SoStereoViewer* p0) { void* stereo = NewObject(); Keep(stereo, "StereoViewer", (System.IntPtr)p0); return (global::SoBaseStereo*)stereo; }
 	internal static uint SoGLRenderAction_GetCacheContext(System.IntPtr p0) { return 0; }
 	internal static float SoGLRenderAction_GetDecimationPercentage(System.IntPtr p0) { return 0; }
 	internal static int SoGLRenderAction_GetDecimationType(System.IntPtr p0) { return 0; }
@@ -38,7 +39,6 @@ internal unsafe partial class Module1
 	internal static void SoGLRenderAction_SetSortedTrianglesNumCaches(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesNumCaches", p0, p1); }
 	internal static void SoGLRenderAction_SetSortedTrianglesSortFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesSortFrequency", p0, p1); }
 	internal static void SoGLRenderAction_SetTransparencyType(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.TransparencyType", p0, p1); }
-	internal static void SoWinClipboard_paste(global::SoWinClipboard* p0, long p1, void* p2) { }
 	internal static sbyte* SoWinComponent_GetClassName(global::SoWinComponent* p0) { return KeptString(p0, "ClassName"); }
 	internal static sbyte* SoWinComponent_GetIconTitle(global::SoWinComponent* p0) { return KeptString(p0, "IconTitle"); }
 	internal static sbyte* SoWinComponent_GetTitle(global::SoWinComponent* p0) { return KeptString(p0, "Title"); }
@@ -50,10 +50,10 @@ internal unsafe partial class Module1
 	internal static int SoWinComponent_IsVisible(global::SoWinComponent* p0) { return KeptValue<int>(p0, "Visible"); }
 	internal static int SoWinComponent_SetFullScreen(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreen", p1); return 0; }
 	internal static void SoWinComponent_SetFullScreenEnable(global::SoWinComponent* p0, int p1) { Keep(p0, "FullScreenEnable", p1); }
-	internal static float SoWinFlyViewer_getMinSpeed(void* p0) { return 0; }
-	internal static float SoWinFlyViewer_getSpeedMultiplier(void* p0) { return 0; }
-	internal static void SoWinFlyViewer_setMinSpeed(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.MinSpeed", Ptr(p0), p1); }
-	internal static void SoWinFlyViewer_setSpeedMultiplier(void* p0, float p1) { KeepArgs(null, "SoWinFlyViewer.SpeedMultiplier", Ptr(p0), p1); }
+	internal static float SoWinFlyViewer_getMinSpeed(void* p0) { return KeptValue<float>(p0, "MinSpeed"); }
+	internal static float SoWinFlyViewer_getSpeedMultiplier(void* p0) { return KeptValue<float>(p0, "SpeedMultiplier"); }
+	internal static void SoWinFlyViewer_setMinSpeed(void* p0, float p1) { Keep(p0, "MinSpeed", p1); }
+	internal static void SoWinFlyViewer_setSpeedMultiplier(void* p0, float p1) { Keep(p0, "SpeedMultiplier", p1); }
 	internal static int SoWinGLWidget_GetBorderSize(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "BorderSize"); }
 	internal static global::SoGLGraphicConfigTemplate* SoWinGLWidget_GetGraphicConfigTemplate(global::SoWinGLWidget* p0) { return (global::SoGLGraphicConfigTemplate*)KeptPtr(p0, "GraphicConfigTemplate"); }
 	internal static int SoWinGLWidget_GetPixelFormat(global::SoWinGLWidget* p0) { return KeptValue<int>(p0, "PixelFormat"); }
@@ -99,7 +99,6 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_registerDevice(global::SoWinRenderArea* p0, global::SoWinDevice* p1) { }
 	internal static void SoWinRenderArea_renderOverlay(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_scheduleOverlayRedraw(global::SoWinRenderArea* p0) { }
-	internal static void SoWinRenderArea_scheduleRedraw(global::SoWinRenderArea* p0) { }
 	internal static void SoWinRenderArea_setAntialiasing(global::SoWinRenderArea* p0, int p1, int p2) { KeepArgs(p0, "Antialiasing", p1, p2); }
 	internal static void SoWinRenderArea_setAutoRedraw(global::SoWinRenderArea* p0, int p1) { Keep(p0, "AutoRedraw", p1); }
 	internal static void SoWinRenderArea_setBackgroundIndex(global::SoWinRenderArea* p0, int p1) { Keep(p0, "BackgroundIndex", p1); }
@@ -132,7 +131,7 @@ internal unsafe partial class Module1
 	internal static int SoWinViewer_isStereoActive(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoActive"); }
 	internal static int SoWinViewer_isStereoViewReversed(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoViewReversed"); }
 	internal static int SoWinViewer_isViewerDoubleBuffer(global::SoWinViewer* p0) { return KeptValue<int>(p0, "ViewerDoubleBuffer"); }
-	internal static void SoWinViewer_reverseStereoView(global::SoWinViewer* p0, int p1) { }
+	internal static void SoWinViewer_reverseStereoView(global::SoWinViewer* p0, int p1) { Keep(p0, "StereoViewReversed", p1); }
 	internal static void SoWinViewer_setCameraTypeChangeCallback(global::SoWinViewer* p0, void* p1, void* p2) { KeepArgs(p0, "CameraTypeChangeCallback", Ptr(p1), Ptr(p2)); }
 	internal static void SoWinViewer_setStereoActive(global::SoWinViewer* p0, int p1) { Keep(p0, "StereoActive", p1); }
 	internal static void SoWinViewer_setStereoBalance(global::SoWinViewer* p0, float p1) { Keep(p0, "StereoBalance", p1); }
@@ -160,8 +159,6 @@ internal unsafe partial class Module1
 	internal static void afaz(global::SoGLDisplayList* p0, global::SoState* p1) { }
 	internal static void afba(global::SoGLDisplayList* p0, global::SoState* p1, int p2) { }
 	internal static void afbb(global::SoGLDisplayList* p0, global::SoState* p1) { }
-	internal static void aiax(global::SoWinClipboard* p0, global::SoNode* p1, long p2) { }
-	internal static void aiax(global::SoWinClipboard* p0, global::SoPath* p1, long p2) { }
 	internal static global::SoWinViewer* aiba(global::SoWinCollisionViewer* p0) { return (global::SoWinViewer*)KeptPtr(p0, "Viewer"); }
 	internal static void aibb(global::SoWinCollisionViewer* p0, float p1) { Keep(p0, "Distance", p1); }
 	internal static float aibc(global::SoWinCollisionViewer* p0) { return KeptValue<float>(p0, "Distance"); }
@@ -223,10 +220,10 @@ internal unsafe partial class Module1
 	internal static int aiia(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "WYSIWYG"); }
 	internal static int aiib(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "CurrentSliders"); }
 	internal static int aiic(global::SoWinColorEditor* p0) { return KeptValue<int>(p0, "UpdateFrequency"); }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoSFColor* p1, global::SoBase* p2) { }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFUInt32* p1, int p2, global::SoBase* p3) { }
-	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFColor* p1, int p2, global::SoBase* p3) { }
-	internal static void aiif(global::SoWinColorEditor* p0) { }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoSFColor* p1, global::SoBase* p2) { Keep(p0, "Attached", 1); }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFUInt32* p1, int p2, global::SoBase* p3) { Keep(p0, "Attached", 1); }
+	internal static void aiie(global::SoWinColorEditor* p0, global::SoMFColor* p1, int p2, global::SoBase* p3) { Keep(p0, "Attached", 1); }
+	internal static void aiif(global::SoWinColorEditor* p0) { Keep(p0, "Attached", 0); }
 	internal static void aiih(global::SoWinColorEditor* p0, int p1) { Keep(p0, "WYSIWYG", p1); }
 	internal static void aiii(global::SoWinColorEditor* p0, int p1) { Keep(p0, "CurrentSliders", p1); }
 	internal static void aiij(global::SoWinColorEditor* p0, int p1) { Keep(p0, "UpdateFrequency", p1); }

@@ -35,17 +35,35 @@ namespace CYNOVIA.Inventor.Tests
 		}
 
 		[Fact]
-		public void ViewerRunsItsFinishCallbackWhenItRedraws()
+		public void ScheduledRedrawRendersOnceWhenIdleProcessingRuns()
 		{
 			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
-			int finished = 0;
+			int rendered = 0;
+			viewer.SetPostRenderCallback((ra, userData) => ++rendered > 0, null);
+			viewer.ScheduleRedraw();
+			viewer.ScheduleRedraw();
+			Assert.Equal(0, rendered);
+
+			SoWin.DoIdleTasks();
+			SoWin.DoIdleTasks();
+
+			Assert.Equal(1, rendered);
+			viewer.Dispose();
+		}
+
+		[Fact]
+		public void ViewerRunsItsStartThenFinishCallbacksWhenItRedraws()
+		{
+			SoWinExaminerViewer viewer = new SoWinExaminerViewer();
+			string calls = "";
 			object seen = null;
-			viewer.AddFinishCallback(v => finished++);
+			viewer.AddStartCallback((v, userData) => calls += userData + " ", "start");
+			viewer.AddFinishCallback(v => calls += "finish");
 			viewer.AddFinishCallback((v, userData) => seen = userData, 42);
 
 			viewer.Render();
 
-			Assert.Equal(1, finished);
+			Assert.Equal("start finish", calls);
 			Assert.Equal(42, seen);
 			viewer.Dispose();
 		}

@@ -14,6 +14,31 @@ namespace CYNOVIA.Inventor
 
 	internal partial class Module1
 	{
+		internal static unsafe void marshal_cb_add_start_callback(void* userData, global::SoWinViewer* viewer)
+		{
+			SoWinViewer winViewer = null;
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							winViewer = (SoWinViewer)gCHandle.Target;
+							winViewer.InvokeStartCallbacks();
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		internal static unsafe void marshal_cb_add_finish_callback(void* userData, global::SoWinViewer* viewer)
 		{
 			SoWinViewer winViewer = null;
@@ -133,6 +158,31 @@ namespace CYNOVIA.Inventor
 						if (gCHandle.IsAllocated && gCHandle.Target != null)
 						{
 							((SoWinMaterialEditor)gCHandle.Target).InvokeMaterialChangedCallback((CYNOVIA.Inventor.Nodes.SoMaterial)PanObjectManager.GetManagedObjectFor(new IntPtr(material), typeof(CYNOVIA.Inventor.Nodes.SoMaterial)));
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
+		internal static unsafe void marshal_cb_clipboard_paste_callback(void* userData, void* pathList)
+		{
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							SoPathList list = new SoPathList();
+							list.CopyFrom(pathList);
+							((SoWinClipboard)gCHandle.Target).InvokeClipboardCB(list);
 						}
 					}
 				}
