@@ -25,7 +25,8 @@ internal unsafe partial class Module1
 // when the transform is touched while the manager is activated, idle processing runs its check, which hands the
 // filter callback (the managed trampoline, with the manager's GCHandle) the object and the scene as the pair to
 // test; it computes no geometry: where the toolkit would find a collision of a pair that passes the filter, it
-// reports the object and the scene (a triangle each, vertices zero) to the collision callback's trampoline
+// reports the object and the scene paths to the bounding-box collision callback's trampoline, and the object and
+// the scene (a triangle each, vertices zero) to the collision callback's trampoline
 internal unsafe partial class Module1
 {
 	internal static void* NativeSoCollisionManagerSoPathSoGroupSoTransform(void* p0, void* p1, void* p2, void* p3)
@@ -54,6 +55,7 @@ internal unsafe partial class Module1
 	internal static int NativeIsActivated(void* p0) { return Kept<int>(p0, "Activated"); }
 	internal static void NativeSetFilterCallback(void* p0, void* p1) { Keep(p0, "FilterCallback.userData", (IntPtr)p1); }
 	internal static void NativeAddCollisionCallback(void* p0, void* p1) { Keep(p0, "CollisionCallback.userData", (IntPtr)p1); }
+	internal static void NativeAddBBoxCollisionCallback(void* p0, void* p1) { Keep(p0, "BBoxCollisionCallback.userData", (IntPtr)p1); }
 
 	internal static void CheckCollisions(void* manager)
 	{
@@ -68,6 +70,8 @@ internal unsafe partial class Module1
 		}
 		if (userData != null && CYNOVIA.Inventor.Module1.marshal_cb_filter_callback(userData, (SoPath*)KeptPtr(manager, "Object"), (SoPath*)scene) == 0)
 			return;
+		if (KeptPtr(manager, "BBoxCollisionCallback.userData") != null)
+			CYNOVIA.Inventor.Module1.marshal_cb_bbox_collision_callback(KeptPtr(manager, "BBoxCollisionCallback.userData"), (SoPath*)KeptPtr(manager, "Object"), (SoPath*)scene);
 		if (collisionUserData != null)
 			CYNOVIA.Inventor.Module1.marshal_cb_collision_callback(collisionUserData, CollidingTriangle(KeptPtr(manager, "Object")), CollidingTriangle(scene));
 	}

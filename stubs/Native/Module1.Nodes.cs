@@ -12,15 +12,15 @@ internal unsafe partial class Module1
 	internal static void InventorNet_SoMarkerSet_AddMarker_int_SoMarker(int p0, global::SoMarker* p1) { }
 	internal static int InventorNet_SoMarkerSet_GetNumDefinedMarkers_int() { return KeptValue<int>(null, "SoMarkerSet.NumDefinedMarkers"); }
 	internal static int InventorNet_SoMarkerSet_RemoveMarker_int(int p0) { return 0; }
-	internal static uint NativeGetGluingLevel(void* p0) { return 0; }
+	internal static uint NativeGetGluingLevel(void* p0) { return KeptValue<uint>(p0, "GluingLevel"); }
 	internal static int NativeGetVerbosity(void* p0) { return 0; }
-	internal static int NativeIsGluing(void* p0) { return 0; }
-	internal static int NativeIsObjectBBoxOnly(void* p0) { return 0; }
-	internal static int NativeIsSceneBBoxOnly(void* p0) { return 0; }
-	internal static void NativeSetGluing(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.Gluing", Ptr(p0), p1); }
-	internal static void NativeSetGluingLevel(void* p0, uint p1) { KeepArgs(null, "SoCollisionManager.GluingLevel", Ptr(p0), p1); }
-	internal static void NativeSetObjectBBoxOnly(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.ObjectBBoxOnly", Ptr(p0), p1); }
-	internal static void NativeSetSceneBBoxOnly(void* p0, int p1) { KeepArgs(null, "SoCollisionManager.SceneBBoxOnly", Ptr(p0), p1); }
+	internal static int NativeIsGluing(void* p0) { return KeptValue<int>(p0, "Gluing"); }
+	internal static int NativeIsObjectBBoxOnly(void* p0) { return KeptValue<int>(p0, "ObjectBBoxOnly"); }
+	internal static int NativeIsSceneBBoxOnly(void* p0) { return KeptValue<int>(p0, "SceneBBoxOnly"); }
+	internal static void NativeSetGluing(void* p0, int p1) { Keep(p0, "Gluing", p1); }
+	internal static void NativeSetGluingLevel(void* p0, uint p1) { Keep(p0, "GluingLevel", p1); }
+	internal static void NativeSetObjectBBoxOnly(void* p0, int p1) { Keep(p0, "ObjectBBoxOnly", p1); }
+	internal static void NativeSetSceneBBoxOnly(void* p0, int p1) { Keep(p0, "SceneBBoxOnly", p1); }
 	internal static System.IntPtr NativeSoTranslate2DraggerGetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "SoTranslate2Dragger.ClassNodekitCatalog"); }
 	internal static void* SbCylinderPlaneProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static void* SbCylinderPlaneProjector_new(global::SbCylinder* p0, float p1, int p2) { return (void*)NewObject(); }

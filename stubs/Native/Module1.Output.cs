@@ -66,7 +66,7 @@ internal unsafe partial class Module1
 	internal static void ajdi(global::SoOffscreenRenderer* p0, global::SoGLGraphicConfigTemplate* p1) { Keep(p0, "GraphicConfigTemplate", (global::System.IntPtr)p1); }
 	internal static void ajdj(global::SoOffscreenRenderer* p0, int p1, int p2, int p3) { KeepArgs(p0, "FullSceneAntialiasing", p1, p2, p3); }
 	internal static global::SoRasterImageRW* ajed(global::SoRasterImageIO* p0) { return (global::SoRasterImageRW*)KeptPtr(p0, "SoRasterReaderSet.Reader"); }
-	internal static void ajee(global::SoRasterImageRW* p0) { }
-	internal static void ajef(int p0, int p1) { }
+	internal static void ajee(global::SoRasterImageRW* p0) { Keep(null, "SoRasterReaderSet.NumReaders", ajeh() + 1); }
+	internal static void ajef(int p0, int p1) { Keep(null, "SoRasterReaderSet.NumReaders", p1 < 0 || p0 + p1 > ajeh() ? global::System.Math.Min(p0, ajeh()) : ajeh() - p1); }
 	internal static int ajeh() { return KeptValue<int>(null, "SoRasterReaderSet.NumReaders"); }
 }

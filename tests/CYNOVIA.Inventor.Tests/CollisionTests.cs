@@ -89,6 +89,8 @@ namespace CYNOVIA.Inventor.Tests
 				((List<SoCollidingPrimitive>)userData).AddRange(new[] { o, s });
 				return SoCollisionManager.Resps.NEXT_PRIMITIVE;
 			}, reported);
+			List<SoPath> boxes = new List<SoPath>();
+			manager.AddBBoxCollisionCallback((userData, p1, p2) => ((List<SoPath>)userData).AddRange(new[] { p1, p2 }), boxes);
 
 			manager.Activate();
 			transform.Touch();
@@ -96,6 +98,8 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(2, reported.Count);
 			Assert.Same(objectPath, reported[0].Path);
 			Assert.True(reported[1].Path.ContainsNode(scene));
+			Assert.Same(objectPath, boxes[0]);
+			Assert.True(boxes[1].ContainsNode(scene));
 		}
 
 		// the manager's callbacks are called in turn until the first one that answers ABORT

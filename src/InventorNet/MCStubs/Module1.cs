@@ -427,6 +427,13 @@ namespace CYNOVIA.Inventor
 			return collisionManager != null && collisionManager.InvokeFilterCallback((SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p1), typeof(SoPath)), (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p2), typeof(SoPath))) ? 1 : 0;
 		}
 
+		internal static unsafe void marshal_cb_bbox_collision_callback(void* userData, global::SoPath* p1, global::SoPath* p2)
+		{
+			SoCollisionManager collisionManager = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoCollisionManager;
+			if (collisionManager != null)
+				collisionManager.InvokeBBoxCollisionCallbacks((SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p1), typeof(SoPath)), (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p2), typeof(SoPath)));
+		}
+
 		internal static unsafe int marshal_cb_do_collider_callback(SoDualSceneCollider.SoCustomDualSceneCollider* a)
 		{
 			return ajax((global::SoDualSceneCollider*)a);

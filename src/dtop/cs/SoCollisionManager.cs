@@ -122,6 +122,7 @@ using CYNOVIA.Inventor.Nodes;
 			m_strongReference = thisHandle.Value;
 			// the native side reports a collision to the managed trampoline with this manager's GCHandle
 			unsafe { MC_Module.NativeAddCollisionCallback(m_HandleContainer.Handle.ToPointer(), GCHandle.ToIntPtr(m_strongReference).ToPointer()); }
+			unsafe { MC_Module.NativeAddBBoxCollisionCallback(m_HandleContainer.Handle.ToPointer(), GCHandle.ToIntPtr(m_strongReference).ToPointer()); }
 
 			filterCollisionCB = null;
 			filterCollisionUserDataCB = null;
