@@ -111,11 +111,13 @@ using CYNOVIA.Inventor.Nodekits;
 		{
 			motionUserDataCB = cb;
 			motionUserDataCBData = userData;
+			unsafe { Module1.aefb((global::PoMeshProbePoint*)m_HandleContainer.Handle.ToPointer(), 1, 0); }
 		}
 
 		public void SetMotionCallback(PoMeshProbePoint.ProbeCB cb)
 		{
 			motionCB = cb;
+			unsafe { Module1.aefb((global::PoMeshProbePoint*)m_HandleContainer.Handle.ToPointer(), 1, 0); }
 		}
 
 		internal void InvokeLeaveMeshCB(PbCell cell)

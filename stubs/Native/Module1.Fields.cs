@@ -486,7 +486,6 @@ internal unsafe partial class Module1
 	internal static int ahje(global::SoSFVec2f* p0, global::SoSFVec2f* p1) { return KeptEqual(p0, p1); }
 	internal static void* ahju(global::SoSFVec3f* p0) { return (void*)KeptPtr(p0, "Value"); }
 	internal static int ahjw(global::SoSFVec3f* p0, global::SoSFVec3f* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void ahjx(global::SoSFVec3f* p0, float p1, float p2, float p3) { KeepArgs(p0, "Value", p1, p2, p3); }
 	internal static int ahjy(global::SoSFVec3f* p0, global::SoSFVec3f* p1) { return KeptEqual(p0, p1); }
 	internal static global::SbVec3i32* ahjz(global::SoSFVec3i32* p0) { return (global::SbVec3i32*)KeptBytes(p0, "Value", 12); }
 	internal static int ahkb(global::SoSFVec3i32* p0, global::SoSFVec3i32* p1) { return 1 - KeptEqual(p0, p1); }

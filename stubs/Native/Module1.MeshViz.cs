@@ -48,9 +48,9 @@ internal unsafe partial class Module1
 	internal static void PbParalCartesianGrid3D_op_Assign(global::PbParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbPolarGrid2D_operator_assign__SWIG_4(global::PbPolarGrid2D* p0, global::PbPolarGrid2D* p1) { }
 	internal static void PbRegularCartesianGrid2D_Assign(void* p0, void* p1) { KeepArgs(null, "Value", Ptr(p0), Ptr(p1)); }
-	internal static void PbRegularCartesianGrid2D_SetGeometry(void* p0, int p1, int p2, float p3, float p4, float p5, float p6) { KeepArgs(null, "PbRegularCartesianGrid2D.Geometry", Ptr(p0), p1, p2, p3, p4, p5, p6); }
+	internal static void PbRegularCartesianGrid2D_SetGeometry(void* p0, int p1, int p2, float p3, float p4, float p5, float p6) { Keep(p0, "NumNodes", p1 * p2); Keep(p0, "NumCells", (p1 - 1) * (p2 - 1)); KeepArgs(p0, "Box", p3, p4, p5, p6); }
 	internal static void PbRegularCartesianGrid3D_assign(System.IntPtr p0, System.IntPtr p1) { }
-	internal static void PbRegularCartesianGrid3D_setGeometry(System.IntPtr p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { KeepArgs(null, "PbRegularCartesianGrid3D.Geometry", p0, p1, p2, p3, p4, p5, p6, p7, p8, p9); }
+	internal static void PbRegularCartesianGrid3D_setGeometry(System.IntPtr p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { Keep((void*)p0, "NumNodes", p1 * p2 * p3); Keep((void*)p0, "NumCells", (p1 - 1) * (p2 - 1) * (p3 - 1)); KeepArgs((void*)p0, "Box", p4, p5, p6, p7, p8, p9); }
 	internal static void PbTetrahedronMesh3D_Assign(global::PbTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbVoxelCell_op_Assign_PbVoxelCell_mut(global::SbTypesManagedGlue.PbVoxelCell* p0, global::SbTypesManagedGlue.PbVoxelCell* p1) { }
 	internal static void PbWedgeCell_Assign(global::PbWedgeCell* p0, global::PbWedgeCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
@@ -302,7 +302,6 @@ internal unsafe partial class Module1
 	internal static void aeey(global::PoMeshProbePoint* p0, int p1, int p2) { }
 	internal static void aeez(global::PoMeshProbePoint* p0, int p1, int p2) { }
 	internal static void aefa(global::PoMeshProbePoint* p0, int p1, int p2) { }
-	internal static void aefb(global::PoMeshProbePoint* p0, int p1, int p2) { }
 	internal static global::SoNodekitCatalog* aefe() { return (global::SoNodekitCatalog*)ClassObject("PoMeshSkeleton.catalog"); }
 	internal static void* aefg() { return (void*)ClassObject("PoMeshSkin.catalog"); }
 	internal static global::SoNodekitCatalog* aefi() { return (global::SoNodekitCatalog*)ClassObject("PoStreamLine.catalog"); }

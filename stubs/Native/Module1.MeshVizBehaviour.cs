@@ -2,7 +2,8 @@
 // arrays keep those arrays and hand back the sizes that their arguments give; no geometry is computed. Touching a
 // MeshViz node kit rebuilds it: its pre- and post-rebuild callbacks are called back. A regular isovalue list is
 // written into the node's isovaluesList field. Mapping a value to a colour calls a non-linear data mapping's managed
-// RGB mapping back when it has one.
+// RGB mapping back when it has one. A probe moved (its position field set) calls its motion callback back when one is
+// set.
 internal unsafe partial class Module1
 {
 	internal static global::PbMesh* PbMeshNew(int is_data_duplicated)
@@ -209,6 +210,15 @@ internal unsafe partial class Module1
 		for (int i = 0; i < numValues; i++)
 			values[i] = numValues == 1 ? min : min + i * (max - min) / (numValues - 1);
 		SetIsovaluesList(node, values, numValues);
+	}
+	// a probe's motion callback (0 clears it) is kept on its position field, at offset 1324 of the node
+	// (PoMeshProbePoint.InitializeManagedFields); setting that field moves the probe
+	internal static void aefb(global::PoMeshProbePoint* p0, int p1, int p2) { Keep((byte*)p0 + 1324, "MotionCallback.probe", (global::System.IntPtr)(p1 != 0 ? p0 : null)); }
+	internal static void ahjx(global::SoSFVec3f* p0, float p1, float p2, float p3)
+	{
+		KeepArgs(p0, "Value", p1, p2, p3);
+		if (KeptPtr(p0, "MotionCallback.probe") != null)
+			CYNOVIA.Inventor.Module1.marshal_cb_probe_motion_callback((global::PoMeshProbePoint*)KeptPtr(p0, "MotionCallback.probe"), null);
 	}
 	internal static global::System.IntPtr PbDataMapping_GetRGBColor(global::PbDataMapping* mapping, float value)
 	{

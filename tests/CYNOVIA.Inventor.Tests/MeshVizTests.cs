@@ -99,6 +99,18 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.Equal(0f, FromNative<PbLinearDataMapping>().GetRGBColor(0.75f).r);
 		}
 
+		[Fact]
+		public void MovingAProbeCallsItsMotionCallbackWithTheProbeAndTheCallersUserData()
+		{
+			var probe = FromNative<PoMeshProbePoint>();
+			probe.SetMesh(new PbCartesianGrid2D(2, 2, new float[4], new float[4]));
+			var moves = new System.Collections.Generic.List<object>();
+			probe.SetMotionCallback((p, cell, userData) => moves.Add(p == probe ? userData : null), "data");
+			for (int i = 1; i <= 3; i++)
+				probe.position.SetValue(i, 0, 0);
+			Assert.Equal(new[] { "data", "data", "data" }, moves);
+		}
+
 		private static WeakReference SetMeshAndForget(PoMeshFilled filled)
 		{
 			var grid = new PbCartesianGrid2D(2, 2, new float[4], new float[4]);

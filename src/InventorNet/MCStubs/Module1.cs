@@ -154,6 +154,13 @@ namespace CYNOVIA.Inventor
 				managedNode.InvokePreRebuildCB();
 		}
 
+		internal static unsafe void marshal_cb_probe_motion_callback(global::PoMeshProbePoint* probe, global::PbCell* cell)
+		{
+			CYNOVIA.MeshViz.Data.PoMeshProbePoint managedProbe = PanObjectManager.GetManagedObjectFor(new IntPtr(probe), typeof(CYNOVIA.MeshViz.Data.PoMeshProbePoint)) as CYNOVIA.MeshViz.Data.PoMeshProbePoint;
+			if (managedProbe != null)
+				managedProbe.InvokeMotionCB((CYNOVIA.MeshViz.Data.PbCell)PanObjectManager.GetManagedObjectFor(new IntPtr(cell), typeof(CYNOVIA.MeshViz.Data.PbCell)));
+		}
+
 		internal static unsafe int marshal_cb_rgb_mapping(global::PbDataMapping* mapping, float value, global::SbColor* color)
 		{
 			CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping dataMapping = PanObjectManager.GetManagedObjectFor(new IntPtr(mapping), typeof(CYNOVIA.MeshViz.Graph.PbDataMapping)) as CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping;
