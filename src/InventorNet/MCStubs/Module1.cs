@@ -204,6 +204,13 @@ namespace CYNOVIA.Inventor
 				managedNode.InvokePreRebuildCB();
 		}
 
+		internal static unsafe void marshal_cb_probe_motion_callback(global::PoMeshProbePoint* probe, global::PbCell* cell)
+		{
+			CYNOVIA.MeshViz.Data.PoMeshProbePoint managedProbe = PanObjectManager.GetManagedObjectFor(new IntPtr(probe), typeof(CYNOVIA.MeshViz.Data.PoMeshProbePoint)) as CYNOVIA.MeshViz.Data.PoMeshProbePoint;
+			if (managedProbe != null)
+				managedProbe.InvokeMotionCB((CYNOVIA.MeshViz.Data.PbCell)PanObjectManager.GetManagedObjectFor(new IntPtr(cell), typeof(CYNOVIA.MeshViz.Data.PbCell)));
+		}
+
 		internal static unsafe int marshal_cb_rgb_mapping(global::PbDataMapping* mapping, float value, global::SbColor* color)
 		{
 			CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping dataMapping = PanObjectManager.GetManagedObjectFor(new IntPtr(mapping), typeof(CYNOVIA.MeshViz.Graph.PbDataMapping)) as CYNOVIA.MeshViz.Graph.PbNonLinearDataMapping;
@@ -475,6 +482,13 @@ namespace CYNOVIA.Inventor
 		{
 			SoCollisionManager collisionManager = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoCollisionManager;
 			return collisionManager != null && collisionManager.InvokeFilterCallback((SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p1), typeof(SoPath)), (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p2), typeof(SoPath))) ? 1 : 0;
+		}
+
+		internal static unsafe void marshal_cb_bbox_collision_callback(void* userData, global::SoPath* p1, global::SoPath* p2)
+		{
+			SoCollisionManager collisionManager = GCHandle.FromIntPtr(new IntPtr(userData)).Target as SoCollisionManager;
+			if (collisionManager != null)
+				collisionManager.InvokeBBoxCollisionCallbacks((SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p1), typeof(SoPath)), (SoPath)PanObjectManager.GetManagedObjectFor(new IntPtr(p2), typeof(SoPath)));
 		}
 
 		internal static unsafe int marshal_cb_do_collider_callback(SoDualSceneCollider.SoCustomDualSceneCollider* a)
