@@ -20,8 +20,10 @@ using System.Runtime.CompilerServices;
 			base.InitializeManagedFields();
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void PoXtValueLegendEditor_SetValueLegendFilter(global::PoXtValueLegendEditor* thisRef, uint inclusionMask, uint exclusionMask);
+		internal unsafe static void PoXtValueLegendEditor_SetValueLegendFilter(global::PoXtValueLegendEditor* thisRef, uint inclusionMask, uint exclusionMask)
+		{
+			global::Module1.PoXtValueLegendEditor_SetValueLegendFilter(thisRef, inclusionMask, exclusionMask);
+		}
 
 		public unsafe void SetValueLegendFilter(uint inclusionMask, uint exclusionMask)
 		{

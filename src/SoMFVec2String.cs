@@ -7,13 +7,17 @@ using System.Runtime.InteropServices;
 	{
 		private GCHandle m_setValuesPointer_data_StrongReference;
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static extern bool SoMFVec2String__op_inequality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* dst, global::SoMFVec2String* otherField);
+		internal unsafe static bool SoMFVec2String__op_inequality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* dst, global::SoMFVec2String* otherField)
+		{
+			return global::Module1.SoMFVec2String__op_inequality_SoMFVec2String__SoMFVec2String(dst, otherField) != 0;
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static extern bool SoMFVec2String__op_equality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* dst, global::SoMFVec2String* otherField);
+		internal unsafe static bool SoMFVec2String__op_equality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* dst, global::SoMFVec2String* otherField)
+		{
+			return global::Module1.SoMFVec2String__op_equality_SoMFVec2String__SoMFVec2String(dst, otherField) != 0;
+		}
 
 		protected override void DisposeInternal([MarshalAs(UnmanagedType.U1)] bool disposingManaged)
 		{
@@ -103,16 +107,24 @@ using System.Runtime.InteropServices;
 			return false;
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoMFVec2String_FinishEditing(global::SoMFVec2String* thisRef);
+		internal unsafe static void SoMFVec2String_FinishEditing(global::SoMFVec2String* thisRef)
+		{
+			global::Module1.SoMFVec2String_FinishEditing(thisRef);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern global::SbVec2String* SoMFVec2String_StartEditing(global::SoMFVec2String* thisRef);
+		internal unsafe static global::SbVec2String* SoMFVec2String_StartEditing(global::SoMFVec2String* thisRef)
+		{
+			return global::Module1.SoMFVec2String_StartEditing(thisRef);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern global::SbVec2String* SoMFVec2String_GetValues(global::SoMFVec2String* thisRef, int start);
+		internal unsafe static global::SbVec2String* SoMFVec2String_GetValues(global::SoMFVec2String* thisRef, int start)
+		{
+			return global::Module1.SoMFVec2String_GetValues(thisRef, start);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern global::SbVec2String* SoMFVec2String_get_Item(global::SoMFVec2String* thisRef, int i);
+		internal unsafe static global::SbVec2String* SoMFVec2String_get_Item(global::SoMFVec2String* thisRef, int i)
+		{
+			return global::Module1.SoMFVec2String_get_Item(thisRef, i);
+		}
 	}
 }

@@ -97,31 +97,49 @@ using CYNOVIA.Inventor.Nodes;
 			SoVRMLLOD_AddLevel((global::SoVRMLLOD*)(void*)ptr2, (global::SoNode*)(void*)ptr);
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_RemoveLevel(global::SoVRMLLOD* thisRef, global::SoNode* level);
+		internal unsafe static void SoVRMLLOD_RemoveLevel(global::SoVRMLLOD* thisRef, global::SoNode* level)
+		{
+			global::Module1.SoVRMLLOD_RemoveLevel(thisRef, level);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_RemoveLevel_2(global::SoVRMLLOD* thisRef, int index);
+		internal unsafe static void SoVRMLLOD_RemoveLevel_2(global::SoVRMLLOD* thisRef, int index)
+		{
+			global::Module1.SoVRMLLOD_RemoveLevel_2(thisRef, index);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern int SoVRMLLOD_FindLevel(global::SoVRMLLOD* thisRef, global::SoNode* level);
+		internal unsafe static int SoVRMLLOD_FindLevel(global::SoVRMLLOD* thisRef, global::SoNode* level)
+		{
+			return global::Module1.SoVRMLLOD_FindLevel(thisRef, level);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern int SoVRMLLOD_GetNumLevels(global::SoVRMLLOD* thisRef);
+		internal unsafe static int SoVRMLLOD_GetNumLevels(global::SoVRMLLOD* thisRef)
+		{
+			return global::Module1.SoVRMLLOD_GetNumLevels(thisRef);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_ReplaceLevel(global::SoVRMLLOD* thisRef, int index, global::SoNode* newLevel);
+		internal unsafe static void SoVRMLLOD_ReplaceLevel(global::SoVRMLLOD* thisRef, int index, global::SoNode* newLevel)
+		{
+			global::Module1.SoVRMLLOD_ReplaceLevel(thisRef, index, newLevel);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_ReplaceLevel_2(global::SoVRMLLOD* thisRef, global::SoNode* oldLevel, global::SoNode* newLevel);
+		internal unsafe static void SoVRMLLOD_ReplaceLevel_2(global::SoVRMLLOD* thisRef, global::SoNode* oldLevel, global::SoNode* newLevel)
+		{
+			global::Module1.SoVRMLLOD_ReplaceLevel_2(thisRef, oldLevel, newLevel);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_RemoveAllLevels(global::SoVRMLLOD* thisRef);
+		internal unsafe static void SoVRMLLOD_RemoveAllLevels(global::SoVRMLLOD* thisRef)
+		{
+			global::Module1.SoVRMLLOD_RemoveAllLevels(thisRef);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_InsertLevel(global::SoVRMLLOD* thisRef, global::SoNode* level1, int newLevelIndex);
+		internal unsafe static void SoVRMLLOD_InsertLevel(global::SoVRMLLOD* thisRef, global::SoNode* level1, int newLevelIndex)
+		{
+			global::Module1.SoVRMLLOD_InsertLevel(thisRef, level1, newLevelIndex);
+		}
 
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		internal unsafe static extern void SoVRMLLOD_AddLevel(global::SoVRMLLOD* thisRef, global::SoNode* level1);
+		internal unsafe static void SoVRMLLOD_AddLevel(global::SoVRMLLOD* thisRef, global::SoNode* level1)
+		{
+			global::Module1.SoVRMLLOD_AddLevel(thisRef, level1);
+		}
 	}
 }

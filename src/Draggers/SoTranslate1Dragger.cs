@@ -5,8 +5,13 @@ using System;
     public CYNOVIA.Inventor.Fields.SoSFVec3f translation;
 
     //void CYNOVIA::Inventor::Draggers::SoTranslate1Dragger::initializeManagedFields()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected extern void InitializeManagedFields ();
+    protected void InitializeManagedFields () {
+      // the native offset is in no file: placed after SoDragger's fields, where its one-field draggers (SoScale1Dragger, SoRotateDiscDragger) begin theirs, in the stand-in's object block
+      unsafe {
+        translation = new CYNOVIA.Inventor.Fields.SoSFVec3f(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 1640), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+      }
+      base.InitializeManagedFields();
+    }
 
     protected internal SoTranslate1Dragger(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base(c) { }
 
@@ -17,7 +22,8 @@ using System;
     }
 
     //static CYNOVIA::Inventor::Nodekits::SoNodekitCatalog *CYNOVIA::Inventor::Draggers::SoTranslate1Dragger::getClassNodekitCatalog()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public static extern CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog();
+    public static CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog() {
+      unsafe { lock(SoNetBase.ConstructorMutex) { return PanObjectManager.GetManagedObjectFor((IntPtr)global::Module1.SoTranslate1Dragger_getClassNodekitCatalog(), typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog; } }
+    }
   }
 }

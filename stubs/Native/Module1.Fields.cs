@@ -511,4 +511,15 @@ internal unsafe partial class Module1
 	internal static int hasDefaultValues(global::SoFieldContainer* p0) { return KeptValue<int>(p0, "DefaultValues"); }
 	internal static int isNotifyEnabled(global::SoFieldContainer* p0) { return KeptValue<int>(p0, "Notify"); }
 	internal static void setToDefaults(global::SoFieldContainer* p0) { }
+	internal static int PoSFQuadrangleMesh2D_Equals(void* p0, void* p1) { return KeptEqual(p0, p1); }
+	internal static int PoSFQuadrangleMesh2D_NotEquals(void* p0, void* p1) { return 1 - KeptEqual(p0, p1); }
+	internal static global::PbQuadrangleMesh2D* PoSFQuadrangleMesh2D_GetValue(void* p0) { return (global::PbQuadrangleMesh2D*)KeptPtr(p0, "Value"); }
+	internal static void PoSFQuadrangleMesh2D_Assign(void* p0, global::PbQuadrangleMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PoSFQuadrangleMesh2D_SetValue(void* p0, global::PbQuadrangleMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static int SoMFVec2String__op_equality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* p0, global::SoMFVec2String* p1) { return KeptEqual(p0, p1); }
+	internal static int SoMFVec2String__op_inequality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* p0, global::SoMFVec2String* p1) { return 1 - KeptEqual(p0, p1); }
+	internal static void SoMFVec2String_FinishEditing(global::SoMFVec2String* p0) { }
+	internal static global::SbVec2String* SoMFVec2String_GetValues(global::SoMFVec2String* p0, int p1) { return (global::SbVec2String*)MFValues(p0, p1); }
+	internal static global::SbVec2String* SoMFVec2String_StartEditing(global::SoMFVec2String* p0) { return (global::SbVec2String*)MFValues(p0, 0); }
+	internal static global::SbVec2String* SoMFVec2String_get_Item(global::SoMFVec2String* p0, int p1) { return (global::SbVec2String*)((byte*)MFValues(p0, 0) + p1 * 120); }
 }

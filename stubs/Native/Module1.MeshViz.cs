@@ -339,4 +339,6 @@ internal unsafe partial class Module1
 	internal static void akae() { }
 	internal static void akln() { }
 	internal static void operator_set_PPB_TRIANGLE_MESH_2D(global::PbTriangleMesh2D* p0, global::PbTriangleMesh2D* p1) { Keep(p0, "PbTriangleMesh2D.PPB_TRIANGLE_MESH_2D", (global::System.IntPtr)p1); }
+	internal static global::SoNodekitCatalog* PoLinearBar_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoLinearBar.catalog"); }
+	internal static void PoXtValueLegendEditor_SetValueLegendFilter(global::PoXtValueLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "ValueLegendFilter", p1, p2); }
 }

@@ -396,4 +396,16 @@ internal unsafe partial class Module1
 	internal static void akxj() { }
 	internal static void delete_3(global::SoTranSender* p0) { }
 	internal static global::SoTranSender* new_4(int p0) { return (global::SoTranSender*)NewObject(); }
+	internal static global::SoNodekitCatalog* SoTranslate1Dragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoTranslate1Dragger.catalog"); }
+	internal static int SoGeometryShader_isSupported(int p0) { return 0; }
+	// SoVRMLLOD: its levels, kept as a list of node pointers
+	internal static void SoVRMLLOD_AddLevel(global::SoVRMLLOD* p0, global::SoNode* p1) { MFSet1(p0, MFNum(p0), Ptr(p1)); }
+	internal static int SoVRMLLOD_FindLevel(global::SoVRMLLOD* p0, global::SoNode* p1) { return MFFind(p0, false, Ptr(p1)); }
+	internal static int SoVRMLLOD_GetNumLevels(global::SoVRMLLOD* p0) { return MFNum(p0); }
+	internal static void SoVRMLLOD_InsertLevel(global::SoVRMLLOD* p0, global::SoNode* p1, int p2) { MFInsertSpace(p0, p2, 1); MFSet1(p0, p2, Ptr(p1)); }
+	internal static void SoVRMLLOD_RemoveAllLevels(global::SoVRMLLOD* p0) { MFSetNum(p0, 0); }
+	internal static void SoVRMLLOD_RemoveLevel(global::SoVRMLLOD* p0, global::SoNode* p1) { SoVRMLLOD_RemoveLevel_2(p0, SoVRMLLOD_FindLevel(p0, p1)); }
+	internal static void SoVRMLLOD_RemoveLevel_2(global::SoVRMLLOD* p0, int p1) { if (p1 >= 0) MFDeleteValues(p0, p1, 1); }
+	internal static void SoVRMLLOD_ReplaceLevel(global::SoVRMLLOD* p0, int p1, global::SoNode* p2) { if (p1 >= 0) MFSet1(p0, p1, Ptr(p2)); }
+	internal static void SoVRMLLOD_ReplaceLevel_2(global::SoVRMLLOD* p0, global::SoNode* p1, global::SoNode* p2) { SoVRMLLOD_ReplaceLevel(p0, SoVRMLLOD_FindLevel(p0, p1), p2); }
 }

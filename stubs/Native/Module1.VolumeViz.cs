@@ -232,4 +232,7 @@ internal unsafe partial class Module1
 	internal static global::SoLDMProximityVisitor* zmj(global::SoLDMProximityVisitor* p0) { return (global::SoLDMProximityVisitor*)NewObject(); }
 	internal static void zpg(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
 	internal static void zpp(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static int SoVolumeClippingGroup_isSupported() { return 0; }
+	internal static uint SoVolumeClippingGroup_getMaxNumPasses() { return 0; }
+	internal static void SoGeometryPriorityElement_set(global::SoState* p0, global::SoNode* p1, global::SoGeometryPriority* p2) { KeepArgs(p0, "SoGeometryPriorityElement.Value", Ptr(p1), Ptr(p2)); }
 }

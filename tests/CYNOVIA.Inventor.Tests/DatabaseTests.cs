@@ -4,6 +4,7 @@ namespace CYNOVIA.Inventor.Tests
 	using System.Runtime.InteropServices;
 	using CYNOVIA.Inventor.Nodekits;
 	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.VRMLnodes;
 	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
@@ -65,6 +66,21 @@ namespace CYNOVIA.Inventor.Tests
 
 			SoWin.ThreadInit();
 			Assert.True(SoDB.IsMultiThread());
+		}
+
+		[Fact]
+		public void AVRMLLODFindsItsLevelsByIndexAndRemovingOneShiftsTheRest()
+		{
+			SoVRMLLOD lod = Scenes.Wrap<SoVRMLLOD>();
+			SoNode second = Scenes.Wrap<SoSeparator>();
+			lod.AddLevel(Scenes.Wrap<SoSeparator>());
+			lod.AddLevel(second);
+			lod.AddLevel(Scenes.Wrap<SoSeparator>());
+			Assert.Equal(3, lod.GetNumLevels());
+			Assert.Equal(1, lod.FindLevel(second));
+			lod.RemoveLevel(0);
+			Assert.Equal(2, lod.GetNumLevels());
+			Assert.Equal(0, lod.FindLevel(second));
 		}
 	}
 }

@@ -58,5 +58,13 @@ namespace CYNOVIA.Inventor.Tests
 			action.ReleaseGrabber();
 			Assert.Equal(new[] { "start", "motion", "valueChanged", "finish" }, calls);
 		}
+
+		[Fact]
+		public void ATranslate1DraggersTranslationKeepsItsValue()
+		{
+			SoTranslate1Dragger dragger = Scenes.Wrap<SoTranslate1Dragger>();
+			dragger.translation.SetValue(1, 2, 3);
+			Assert.Equal(2f, dragger.translation.GetValue().y);
+		}
 	}
 }

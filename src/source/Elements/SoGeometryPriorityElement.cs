@@ -7,13 +7,24 @@ using CYNOVIA.Inventor.Elements;
     protected void InitializeManagedFields() { base.InitializeManagedFields(); }
 
     //void CYNOVIA::LDM::Elements::SoGeometryPriorityElement::set(CYNOVIA::Inventor::Misc::SoState *state, CYNOVIA::Inventor::Nodes::SoNode *node, CYNOVIA::LDM::Nodes::SoGeometryPriority *m_geometryPriorityNode)
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public static extern void Set(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode node, CYNOVIA.LDM.Nodes.SoGeometryPriority m_geometryPriorityNode);
+    public static void Set(CYNOVIA.Inventor.Misc.SoState state, CYNOVIA.Inventor.Nodes.SoNode node, CYNOVIA.LDM.Nodes.SoGeometryPriority m_geometryPriorityNode) {
+      lock(CYNOVIA.Inventor.SoNetBase.ConstructorMutex) {
+        unsafe { global::Module1.SoGeometryPriorityElement_set((global::SoState*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(state).ToPointer(), (global::SoNode*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(node).ToPointer(), (global::SoGeometryPriority*)CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(m_geometryPriorityNode).ToPointer()); }
+      }
+    }
 
     protected internal SoGeometryPriorityElement (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern SoGeometryPriorityElement (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal SoGeometryPriorityElement (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }

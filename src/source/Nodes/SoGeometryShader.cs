@@ -3,13 +3,22 @@ namespace CYNOVIA.Inventor.Nodes {
     protected void InitializeManagedFields() { base.InitializeManagedFields(); }
 
     //SbBool CYNOVIA::Inventor::Nodes::SoGeometryShader::isSupported(SoShaderObject::SourceType)
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public static extern bool IsSupported(CYNOVIA.Inventor.Nodes.SoShaderObject.SourceTypes sourceType);
+    public static bool IsSupported(CYNOVIA.Inventor.Nodes.SoShaderObject.SourceTypes sourceType) {
+      return global::Module1.SoGeometryShader_isSupported((int)sourceType) != 0;
+    }
 
     protected internal SoGeometryShader (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern SoGeometryShader (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal SoGeometryShader (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }

@@ -3,13 +3,26 @@ namespace CYNOVIA.Inventor.Nodes {
     public CYNOVIA.Inventor.Fields.SoMFVec2f point;
 
     //void CYNOVIA::Inventor::Nodes::SoProfileCoordinate2::initializeManagedFields()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected extern void InitializeManagedFields ();
+    protected void InitializeManagedFields () {
+      // the native offset is in no file: placed after SoNode's fields, where its other subclasses (SoProfileCoordinate3) begin theirs, in the stand-in's object block
+      unsafe {
+        point = new CYNOVIA.Inventor.Fields.SoMFVec2f(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 208), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+      }
+      base.InitializeManagedFields();
+    }
 
     protected internal SoProfileCoordinate2 (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern SoProfileCoordinate2 (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal SoProfileCoordinate2 (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }

@@ -6,13 +6,29 @@ namespace CYNOVIA.Inventor.Nodes {
     public CYNOVIA.Inventor.Fields.SoSFEnum wrapR;
 
     //void CYNOVIA::Inventor::Nodes::SoTexture3::initializeManagedFields()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected extern void InitializeManagedFields ();
+    protected void InitializeManagedFields () {
+      // the native offsets are in no file: placed after SoTexture's fields, where its other subclasses (SoTexture2) begin theirs, in declaration order, in the stand-in's object block
+      unsafe {
+        filenames = new CYNOVIA.Inventor.Fields.SoMFFilePathString(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 728), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+        images = new CYNOVIA.Inventor.Fields.SoSFImage3(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 816), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+        wrapT = new CYNOVIA.Inventor.Fields.SoSFEnum(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 908), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+        wrapR = new CYNOVIA.Inventor.Fields.SoSFEnum(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 960), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+      }
+      base.InitializeManagedFields();
+    }
 
     protected internal SoTexture3 (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern SoTexture3 (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal SoTexture3 (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }

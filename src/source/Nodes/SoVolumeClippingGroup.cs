@@ -6,21 +6,37 @@ using CYNOVIA.Inventor.Misc;
     public CYNOVIA.Inventor.Fields.SoSFBool clipOutside;
 
     //void CYNOVIA::VolumeViz::Nodes::SoVolumeClippingGroup::initializeManagedFields()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected extern void InitializeManagedFields ();
+    protected void InitializeManagedFields () {
+      // the native offsets are in no file: placed after SoGroup's fields, where its other subclasses begin theirs, in declaration order, in the stand-in's object block
+      unsafe {
+        numPasses = new CYNOVIA.Inventor.Fields.SoSFInt32(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 212), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+        clipOutside = new CYNOVIA.Inventor.Fields.SoSFBool(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 248), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+      }
+      base.InitializeManagedFields();
+    }
 
     //SbBool CYNOVIA::VolumeViz::Nodes::SoVolumeClippingGroup::isSupported()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public static extern bool IsSupported ();
+    public static bool IsSupported () {
+      return global::Module1.SoVolumeClippingGroup_isSupported() != 0;
+    }
 
     //uint CYNOVIA::VolumeViz::Nodes::SoVolumeClippingGroup::getMaxNumPasses()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public static extern uint GetMaxNumPasses ();
+    public static uint GetMaxNumPasses () {
+      return global::Module1.SoVolumeClippingGroup_getMaxNumPasses();
+    }
 
     protected internal SoVolumeClippingGroup (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern SoVolumeClippingGroup (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal SoVolumeClippingGroup (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }

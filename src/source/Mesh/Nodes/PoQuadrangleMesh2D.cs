@@ -3,13 +3,26 @@ namespace CYNOVIA.MeshViz.Nodes {
     public CYNOVIA.MeshViz.Fields.PoSFQuadrangleMesh2D mesh;
 
     //void CYNOVIA::MeshViz::Nodes::PoQuadrangleMesh2D::initializeManagedFields()
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected extern void InitializeManagedFields ();
+    protected void InitializeManagedFields () {
+      // the native offset is in no file: placed after PoMeshProperty's fields, where its other meshes (PoTriangleMesh2D) begin theirs, in the stand-in's object block
+      unsafe {
+        mesh = new CYNOVIA.MeshViz.Fields.PoSFQuadrangleMesh2D(new System.IntPtr((byte*)m_HandleContainer.Handle.ToPointer() + 208), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+      }
+      base.InitializeManagedFields();
+    }
 
     protected internal PoQuadrangleMesh2D (CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (c) { }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    protected internal extern PoQuadrangleMesh2D (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c);
+    protected internal PoQuadrangleMesh2D (System.IntPtr obj, CYNOVIA.Inventor.SoNetBase.ConstructorCommand c): base (CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance) {
+      bool constructed = false;
+      try {
+        SetUnmanagedHandle(obj, false);
+        InitializeManagedFields();
+        constructed = true;
+      } finally {
+        if (!constructed) DestroyInstance();
+      }
+    }
 
   }
 }
