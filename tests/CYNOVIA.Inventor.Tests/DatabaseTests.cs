@@ -2,6 +2,7 @@ namespace CYNOVIA.Inventor.Tests
 {
 	using System.IO;
 	using CYNOVIA.Inventor.Nodes;
+	using CYNOVIA.Inventor.VRMLnodes;
 	using Xunit;
 
 	// Job 2: read a scene and build a path from it.
@@ -28,6 +29,21 @@ namespace CYNOVIA.Inventor.Tests
 			path.Truncate(1);
 			Assert.Equal(1, path.GetLength());
 			Assert.False(path.ContainsNode(child));
+		}
+
+		[Fact]
+		public void AVRMLLODFindsItsLevelsByIndexAndRemovingOneShiftsTheRest()
+		{
+			SoVRMLLOD lod = Scenes.Wrap<SoVRMLLOD>();
+			SoNode second = Scenes.Wrap<SoSeparator>();
+			lod.AddLevel(Scenes.Wrap<SoSeparator>());
+			lod.AddLevel(second);
+			lod.AddLevel(Scenes.Wrap<SoSeparator>());
+			Assert.Equal(3, lod.GetNumLevels());
+			Assert.Equal(1, lod.FindLevel(second));
+			lod.RemoveLevel(0);
+			Assert.Equal(2, lod.GetNumLevels());
+			Assert.Equal(0, lod.FindLevel(second));
 		}
 	}
 }
