@@ -5,6 +5,7 @@ namespace CYNOVIA.Inventor.Tests
 	using System.Runtime.InteropServices;
 	using CYNOVIA.Inventor.Misc;
 	using CYNOVIA.Inventor.Nodekits;
+	using CYNOVIA.MeshViz.Graph;
 	using Xunit;
 
 	// Job 1: a native handle gives one managed wrapper of the right type; deletes are deferred.
@@ -53,6 +54,15 @@ namespace CYNOVIA.Inventor.Tests
 			for (int i = 0; i < 11; i++)
 				PanObjectManager.ScheduleDelete(h => deletes++, new SoNetBase.HandleContainer(new IntPtr(i + 1)), typeof(SoBase));
 			Assert.Equal(11, deletes);
+		}
+
+		[Fact]
+		public void ADisposedWrapperLetsGoOfItsHandle()
+		{
+			IntPtr handle = Marshal.AllocHGlobal(8192);
+			PoCurve curve = (PoCurve)PanObjectManager.GetManagedObjectFor(handle, typeof(PoCurve));
+			curve.Dispose();
+			Assert.NotSame(curve, PanObjectManager.GetManagedObjectFor(handle, typeof(PoCurve)));
 		}
 	}
 }

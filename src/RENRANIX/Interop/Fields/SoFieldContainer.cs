@@ -57,9 +57,7 @@ unsafe protected internal SoFieldContainer(IntPtr obj, ConstructorCommand c)
 
 public new void FinalizeFailedConstruction()
 {
-	GC.SuppressFinalize(this);
-	typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance)
-		.Invoke(this, null);
+	base.FinalizeFailedConstruction();
 }
 
 #endregion

@@ -310,8 +310,7 @@ protected internal bool DeleteUnmanagedWhenDisposing
 public void FinalizeFailedConstruction()
 {
 	GC.SuppressFinalize(this);
-	typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance)
-		.Invoke(this, null);
+	if (!m_hasDispose) DisposeInternal(true);
 }
 
 public delegate void DeleteDelegate(IntPtr unmanagedHandle);

@@ -42,9 +42,7 @@ unsafe protected internal SoVRMLEXTERNPROTOField(IntPtr obj, ConstructorCommand 
 
 public new void FinalizeFailedConstruction()
 {
-	GC.SuppressFinalize(this);
-	typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance)
-		.Invoke(this, null);
+	base.FinalizeFailedConstruction();
 }
 
 #endregion
