@@ -255,7 +255,8 @@ internal unsafe partial class Module1
 	{
 		int count = MFNum(f), elemSize = Math.Max(Kept<int>(f, "elemSize"), 1);
 		byte* values = MFBuffer(f, count + num, 0);
-		Buffer.MemoryCopy(values + start * elemSize, values + (start + num) * elemSize, (count - start) * elemSize, (count - start) * elemSize);
+		for (int i = (count - start) * elemSize - 1; i >= 0; i--)
+			values[(start + num) * elemSize + i] = values[start * elemSize + i];
 		Keep(f, "num", count + num);
 	}
 

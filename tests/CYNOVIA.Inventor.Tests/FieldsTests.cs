@@ -40,6 +40,8 @@ namespace CYNOVIA.Inventor.Tests
 			watchList.SetValues(0, 2, new SoNode[] { cube, second });
 			Assert.Equal(2, watchList.GetNumNodes());
 			Assert.Equal(1, watchList.FindNode(second));
+			watchList.InsertNode(Scenes.Wrap<SoCube>(), 0);
+			Assert.Equal(2, watchList.FindNode(second));
 		}
 
 		[Fact]
