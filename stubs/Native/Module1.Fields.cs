@@ -156,9 +156,9 @@ internal unsafe partial class Module1
 	internal static void SoSFLDMResourceParameters_Assign(global::SoSFLDMResourceParameters* p0, global::SoLDMResourceParameters* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int SoSFMemObj_Equals(global::SoSFMemObj* p0, global::SoSFMemObj* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFMemObj_NotEquals(global::SoSFMemObj* p0, global::SoSFMemObj* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void SoSFPath_opasgn_(System.IntPtr p0, System.IntPtr p1) { }
+	internal static void SoSFPath_opasgn_(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "Value", p1); }
 	internal static int SoSFPath_opeqequal_(System.IntPtr p0, System.IntPtr p1) { return KeptEqual((void*)p0, (void*)p1); }
-	internal static void SoSFPath_setValue_(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoSFPath.Value_", p0, p1); }
+	internal static void SoSFPath_setValue_(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "Value", p1); }
 	internal static global::module1.SbPlane* SoSFPlane_getValue(global::module1.SoSFPlane* p0) { return (global::module1.SbPlane*)KeptBytes(p0, "Value", 16); }
 	internal static int SoSFPlane_op_eq(global::module1.SoSFPlane* p0, global::module1.SoSFPlane* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFPlane_op_ne(global::module1.SoSFPlane* p0, global::module1.SoSFPlane* p1) { return 1 - KeptEqual(p0, p1); }
@@ -243,8 +243,6 @@ internal unsafe partial class Module1
 	internal static void agjm(global::SoMFColor* p0, int p1, float p2, float p3, float p4) { MFSet1(p0, p1, p2, p3, p4); }
 	internal static void agjn(global::SoMFColor* p0, float p1, float p2, float p3) { MFSetValue(p0, p1, p2, p3); }
 	internal static int agjo(global::SoMFColor* p0, global::SoMFColor* p1) { return KeptEqual(p0, p1); }
-	internal static void agjq(global::SoMFColor* p0, float p1, float p2, float p3) { KeepArgs(p0, "HSVValue", p1, p2, p3); }
-	internal static void agjr(global::SoMFColor* p0, int p1, float p2, float p3, float p4) { KeepArgs(p0, "1HSVValue", p1, p2, p3, p4); }
 	internal static void aglq(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int aglr(global::SoMFFieldContainer* p0, global::SoMFFieldContainer* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void agls(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { }
@@ -255,10 +253,10 @@ internal unsafe partial class Module1
 	internal static void aglv(global::SoMFFieldContainer* p0, int p1, global::SoFieldContainer* p2) { MFSet1(p0, p1, Ptr(p2)); }
 	internal static void aglw(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int aglx(global::SoMFFieldContainer* p0, global::SoMFFieldContainer* p1) { return KeptEqual(p0, p1); }
-	internal static void agly(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { }
+	internal static void agly(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSet1(p0, MFNum(p0), Ptr(p1)); }
 	internal static void aglz(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, int p2) { }
-	internal static int agmb(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { return 0; }
-	internal static int agmc(global::SoMFFieldContainer* p0) { return KeptValue<int>(p0, "NumFieldContainers"); }
+	internal static int agmb(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { return MFFind(p0, false, Ptr(p1)); }
+	internal static int agmc(global::SoMFFieldContainer* p0) { return MFNum(p0); }
 	internal static void agmd(global::SoMFFieldContainer* p0) { }
 	internal static void agme(global::SoMFFieldContainer* p0) { }
 	internal static void* agmi(global::SoMFFloat* p0) { return (void*)MFValues(p0, 0); }

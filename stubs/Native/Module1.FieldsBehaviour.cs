@@ -26,6 +26,12 @@ internal unsafe partial class Module1
 	internal static global::SoPath** AllocateMemory(uint size) { return (global::SoPath**)Alloc(2L * size); }
 	internal static void FreeMemory(void* p) { Free(p); }
 
+	// InventorUnmanaged keeps SoMFEngine's values and hands their count to this store
+	private delegate void KeepNum(IntPtr field, int num);
+	private static readonly KeepNum s_keepNum = (f, num) => Keep((void*)f, "num", num);
+	[System.Runtime.InteropServices.DllImport("InventorUnmanaged")] private static extern void SoMFEngine_keepNumWith(KeepNum keep);
+	static Module1() { SoMFEngine_keepNumWith(s_keepNum); }
+
 	internal static int SoMField_getNum(global::SoMField* f) { return MFNum(f); }
 	internal static int SoMField_GetNum(global::SoMField* f) { return MFNum(f); }
 	internal static int agky(global::SoMField* f) { return MFNum(f); }
@@ -59,6 +65,16 @@ internal unsafe partial class Module1
 		MFSetNum(f, 0);
 		MFSetValues(f, 0, num, data, 8);
 	}
+
+	// SoMFColor's HSV setters keep the colour as RGB (SbColor::setHSVValue; h, s and v in [0, 1])
+	private static object[] HsvToRgb(float h, float s, float v)
+	{
+		Func<int, object> c = n => { float k = (n + h * 6) % 6; return v - v * s * Math.Max(0, Math.Min(Math.Min(k, 4 - k), 1)); };
+		return new[] { c(5), c(3), c(1) };
+	}
+
+	internal static void agjq(global::SoMFColor* f, float h, float s, float v) { MFSetValue(f, HsvToRgb(h, s, v)); }
+	internal static void agjr(global::SoMFColor* f, int index, float h, float s, float v) { MFSet1(f, index, HsvToRgb(h, s, v)); }
 
 	// pointer arrays that the wrappers fill with the process's pointers; these fields keep 4-byte entries
 	private static void MFSetPointers(void* f, int start, int num, void** values)

@@ -14,7 +14,18 @@ void *SoBoundingBoxCache_getBox(void *This) { return store_block(This, "box", (6
 void SoBoundingBoxCache_setHasLinesOrPoints(void *state) { store_set_int(state, "hasLinesOrPoints", 1); }
 unsigned char SoBoundingBoxCache_hasLinesOrPoints(void *This) { return store_get_int(This, "hasLinesOrPoints") != 0; }
 
-/* SoMFEngine: the field keeps its array of engine pointers. */
+/* SoMFEngine: the field keeps its array of engine pointers; their count goes to the managed store that
+   SoMField.GetNum reads, through the function that it registers here. */
+static void (*keep_num)(void *field, int num);
+void SoMFEngine_keepNumWith(void (*keep)(void *, int)) { keep_num = keep; }
+
+static void **engines_resize(void *field, int num)
+{
+	if (keep_num)
+		keep_num(field, num);
+	return store_resize(field, "values", num * sizeof(void *));
+}
+
 static void **engines(void *field, int *num)
 {
 	size_t size;
@@ -36,7 +47,7 @@ void SoMFEngine_finishEditing(void *This) { }
 
 void SoMFEngine_setValue(void *This, void *newValue)
 {
-	store_set(This, "values", &newValue, sizeof newValue);
+	engines_resize(This, 1)[0] = newValue;
 }
 
 void SoMFEngine_assign(void *dst, void *newValue) { SoMFEngine_setValue(dst, newValue); }
@@ -46,7 +57,7 @@ void SoMFEngine_set1Value(void *This, int index, void *newValue)
 	int num;
 	void **values = engines(This, &num);
 	if (index >= num)
-		values = store_resize(This, "values", (index + 1) * sizeof(void *));
+		values = engines_resize(This, index + 1);
 	values[index] = newValue;
 }
 
@@ -55,7 +66,7 @@ void SoMFEngine_setValues(void *This, int start, int num, void **newValues)
 	int have;
 	void **values = engines(This, &have);
 	if (start + num > have)
-		values = store_resize(This, "values", (start + num) * sizeof(void *));
+		values = engines_resize(This, start + num);
 	memcpy(values + start, newValues, num * sizeof(void *));
 }
 
@@ -66,9 +77,10 @@ int SoMFEngine_find(void *This, void *targetValue, int addIfNotFound)
 	for (i = 0; i < num; i++)
 		if (values[i] == targetValue)
 			return i;
-	if (addIfNotFound)
-		SoMFEngine_set1Value(This, num, targetValue);
-	return -1;
+	if (!addIfNotFound)
+		return -1;
+	SoMFEngine_set1Value(This, num, targetValue);
+	return num;
 }
 
 /* SoColorMapElement: the state keeps the color map that was set on it. */

@@ -34,6 +34,9 @@ namespace CYNOVIA.Inventor.Tests
 			other.Set1Value(1, 0, 1, 0);
 			other.Set1Value(2, 0, 0, 1);
 			Assert.True(other == diffuse);
+			diffuse.SetHSVValues(3, 2, new float[,] { { 0.2f, 0, 0.5f }, { 0.7f, 0, 0.5f } });
+			Assert.Equal(5, diffuse.GetNum());
+			Assert.Equal(0.5f, diffuse[4].b);
 
 			SoMFNode watchList = Scenes.Wrap<SoVRMLLoadSensor>().watchList;
 			SoCube second = Scenes.Wrap<SoCube>();
