@@ -14,8 +14,8 @@ internal unsafe partial class Module1
 	internal static int DOTNET_SoComplexityTypeElement_GetDefault() { return KeptValue<int>(null, "SoComplexityTypeElement.Default"); }
 	internal static float GetComplexity(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "Complexity"); }
 	internal static int GetComplexityType(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "ComplexityType"); }
-	internal static global::SbVec3f* GetCoordinate3(global::SoCallbackAction* p0, int p1) { return null; }
-	internal static global::SbVec4f* GetCoordinate4(global::SoCallbackAction* p0, int p1) { return null; }
+	internal static global::SbVec3f* GetCoordinate3(global::SoCallbackAction* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
+	internal static global::SbVec4f* GetCoordinate4(global::SoCallbackAction* p0, int p1) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static float GetCreaseAngle(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "CreaseAngle"); }
 	internal static float GetDecimationPercentage(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "DecimationPercentage"); }
 	internal static int GetDecimationType(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "DecimationType"); }
@@ -32,7 +32,7 @@ internal unsafe partial class Module1
 	internal static void GetMaterial(global::SoCallbackAction* p0, global::SbColor* p1, global::SbColor* p2, global::SbColor* p3, global::SbColor* p4, float* p5, float* p6, int p7) { }
 	internal static int GetMaterialBinding(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "MaterialBinding"); }
 	internal static global::SbMatrix* GetModelMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "ModelMatrix", 64); }
-	internal static global::SbVec3f* GetNormal(global::SoCallbackAction* p0, int p1) { return null; }
+	internal static global::SbVec3f* GetNormal(global::SoCallbackAction* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Normal", 12); }
 	internal static int GetNormalBinding(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "NormalBinding"); }
 	internal static int GetNumCoordinates(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "NumCoordinates"); }
 	internal static int GetNumNormals(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "NumNormals"); }
@@ -40,13 +40,13 @@ internal unsafe partial class Module1
 	internal static int GetNumTextureCoordinates(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "NumTextureCoordinates"); }
 	internal static int GetPickStyle(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "PickStyle"); }
 	internal static float GetPointSize(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "PointSize"); }
-	internal static global::SbVec2f* GetProfileCoordinate2(global::SoCallbackAction* p0, int p1) { return null; }
-	internal static global::SbVec3f* GetProfileCoordinate3(global::SoCallbackAction* p0, int p1) { return null; }
+	internal static global::SbVec2f* GetProfileCoordinate2(global::SoCallbackAction* p0, int p1) { return (global::SbVec2f*)KeptBytes(p0, "ProfileCoordinate2", 8); }
+	internal static global::SbVec3f* GetProfileCoordinate3(global::SoCallbackAction* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "ProfileCoordinate3", 12); }
 	internal static global::SbMatrix* GetProjectionMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "ProjectionMatrix", 64); }
 	internal static int GetShapeType(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "ShapeType"); }
 	internal static int GetSwitch(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "Switch"); }
-	internal static global::SbVec2f* GetTextureCoordinate2(global::SoCallbackAction* p0, int p1) { return null; }
-	internal static global::SbVec4f* GetTextureCoordinate4(global::SoCallbackAction* p0, int p1) { return null; }
+	internal static global::SbVec2f* GetTextureCoordinate2(global::SoCallbackAction* p0, int p1) { return (global::SbVec2f*)KeptBytes(p0, "TextureCoordinate2", 8); }
+	internal static global::SbVec4f* GetTextureCoordinate4(global::SoCallbackAction* p0, int p1) { return (global::SbVec4f*)KeptBytes(p0, "TextureCoordinate4", 16); }
 	internal static int GetTextureCoordinateBinding(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "TextureCoordinateBinding"); }
 	internal static global::SbMatrix* GetTextureMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "TextureMatrix", 64); }
 	internal static int GetTextureModel(global::SoCallbackAction* p0) { return KeptValue<int>(p0, "TextureModel"); }
@@ -109,10 +109,10 @@ internal unsafe partial class Module1
 	internal static float SoFontSizeElement_getDefault() { return KeptValue<float>(null, "SoFontSizeElement.Default"); }
 	internal static void SoFontSizeElement_set(global::module1.SoState* p0, float p1) { Keep(p0, "SoFontSizeElement.Value", p1); }
 	internal static void SoFontSizeElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, float p2) { KeepArgs(p0, "SoFontSizeElement.Value", Ptr(p1), p2); }
-	internal static void* SoGetBoundingBoxAction_getCenter(System.IntPtr p0) { return null; }
-	internal static void* SoGetBoundingBoxAction_getViewportRegion(System.IntPtr p0) { return null; }
+	internal static void* SoGetBoundingBoxAction_getCenter(System.IntPtr p0) { return KeptBytes((void*)p0, "Center", 12); }
+	internal static void* SoGetBoundingBoxAction_getViewportRegion(System.IntPtr p0) { return KeptBytes((void*)p0, "ViewportRegion", 48); }
 	internal static int SoGetBoundingBoxAction_getWhatReset(System.IntPtr p0) { return 0; }
-	internal static void* SoGetBoundingBoxAction_getXfBoundingBox(System.IntPtr p0) { return null; }
+	internal static void* SoGetBoundingBoxAction_getXfBoundingBox(System.IntPtr p0) { return KeptBytes((void*)p0, "XfBoundingBox", 152); }
 	internal static int SoGetBoundingBoxAction_isInCameraSpace(System.IntPtr p0) { return 0; }
 	internal static int SoGetBoundingBoxAction_isResetBefore(System.IntPtr p0) { return 0; }
 	internal static int SoGetBoundingBoxAction_isResetPath(System.IntPtr p0) { return 0; }
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
 	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLightAttenuationElement.Value"); }
-	internal static void* SoLightElement_GetMatrix(global::SoState* p0, int p1) { return null; }
+	internal static void* SoLightElement_GetMatrix(global::SoState* p0, int p1) { return KeptBytes(p0, "SoLightElement.Matrix", 64); }
 	internal static void SoLinePatternElement_set_0(void* p0, ushort p1, int p2) { KeepArgs(null, "SoLinePatternElement.0", Ptr(p0), p1, p2); }
 	internal static void SoLinePatternElement_set_1(void* p0, void* p1, ushort p2, int p3) { KeepArgs(null, "SoLinePatternElement.1", Ptr(p0), Ptr(p1), p2, p3); }
 	internal static float SoLineWidthElement_Get(global::SoState* p0) { return KeptValue<float>(p0, "SoLineWidthElement.Value"); }
@@ -143,28 +143,28 @@ internal unsafe partial class Module1
 	internal static global::SbMatrix* SoModelMatrixElement_getCombinedCullMatrix(global::SoState* p0) { return (global::SbMatrix*)KeptBytes(p0, "SoModelMatrixElement.CombinedCullMatrix", 64); }
 	internal static void SoModelMatrixElement_makeIdentity(global::SoState* p0, global::SoNode* p1) { }
 	internal static int SoNormalElement_getNum_(global::SoNormalElement* p0) { return KeptValue<int>(p0, "Num_"); }
-	internal static global::SbVec3f* SoNormalElement_get_I32(global::SoNormalElement* p0, int p1) { return null; }
+	internal static global::SbVec3f* SoNormalElement_get_I32(global::SoNormalElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Normal", 12); }
 	internal static long SoOrthoSliceDetail_getValue(global::module1.SoOrthoSliceDetail* p0) { return KeptValue<long>(p0, "Value"); }
 	internal static double SoOrthoSliceDetail_getValueD(global::module1.SoOrthoSliceDetail* p0) { return KeptValue<double>(p0, "ValueD"); }
 	internal static void* SoOrthoSliceDetail_getValueDataPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueDataPos"); }
 	internal static void* SoOrthoSliceDetail_getValueObjectPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueObjectPos"); }
 	internal static global::SoDetail* SoPickedPoint_getDetail(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbMatrix* SoPickedPoint_getImageToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbVec3f* SoPickedPoint_getObjectNormal(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbVec3f* SoPickedPoint_getObjectPoint(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbVec4f* SoPickedPoint_getObjectTextureCoords(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbMatrix* SoPickedPoint_getObjectToImage(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbMatrix* SoPickedPoint_getObjectToWorld(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbMatrix* SoPickedPoint_getWorldToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
-	internal static global::SbVec2f* SoProfileCoordinateElement_Get2(global::SoProfileCoordinateElement* p0, int p1) { return null; }
-	internal static global::SbVec3f* SoProfileCoordinateElement_Get3(global::SoProfileCoordinateElement* p0, int p1) { return null; }
+	internal static global::SbMatrix* SoPickedPoint_getImageToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbMatrix*)KeptBytes(p0, "ImageToObject", 64); }
+	internal static global::SbVec3f* SoPickedPoint_getObjectNormal(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbVec3f*)KeptBytes(p0, "ObjectNormal", 12); }
+	internal static global::SbVec3f* SoPickedPoint_getObjectPoint(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbVec3f*)KeptBytes(p0, "ObjectPoint", 12); }
+	internal static global::SbVec4f* SoPickedPoint_getObjectTextureCoords(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbVec4f*)KeptBytes(p0, "ObjectTextureCoords", 16); }
+	internal static global::SbMatrix* SoPickedPoint_getObjectToImage(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbMatrix*)KeptBytes(p0, "ObjectToImage", 64); }
+	internal static global::SbMatrix* SoPickedPoint_getObjectToWorld(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbMatrix*)KeptBytes(p0, "ObjectToWorld", 64); }
+	internal static global::SbMatrix* SoPickedPoint_getWorldToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbMatrix*)KeptBytes(p0, "WorldToObject", 64); }
+	internal static global::SbVec2f* SoProfileCoordinateElement_Get2(global::SoProfileCoordinateElement* p0, int p1) { return (global::SbVec2f*)KeptBytes(p0, "Coordinate2", 8); }
+	internal static global::SbVec3f* SoProfileCoordinateElement_Get3(global::SoProfileCoordinateElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
 	internal static int SoProfileCoordinateElement_GetNum(global::SoProfileCoordinateElement* p0) { return KeptValue<int>(p0, "Num"); }
 	internal static int SoProfileCoordinateElement_Is2D(global::SoProfileCoordinateElement* p0) { return KeptValue<int>(p0, "2D"); }
 	internal static void SoProfileElement_add(global::module1.SoState* p0, global::module1.SoProfile* p1) { }
 	internal static global::module1.SbProjection* SoProjectionElement_getInternalProjection(global::module1.SoState* p0) { return (global::module1.SbProjection*)KeptPtr(p0, "SoProjectionElement.InternalProjection"); }
 	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoProjection* p1) { Keep(p0, "SoProjectionElement.Value", (global::System.IntPtr)p1); }
 	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, global::module1.SoProjection* p2) { KeepArgs(p0, "SoProjectionElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void* SoProjectionMatrixElement_get(void* p0) { return null; }
+	internal static void* SoProjectionMatrixElement_get(void* p0) { return KeptBytes(p0, "SoProjectionMatrixElement.Value", 64); }
 	internal static void SoRayPickAction_clearPickedPointList(global::SoRayPickAction* p0) { }
 	internal static void SoRayPickAction_enableRadiusForTriangles(global::SoRayPickAction* p0, int p1) { Keep(p0, "RadiusForTriangles", p1); }
 	internal static int SoRayPickAction_getStereoMode() { return KeptValue<int>(null, "SoRayPickAction.StereoMode"); }
@@ -220,13 +220,13 @@ internal unsafe partial class Module1
 	internal static int SoTextDetail_getStringIndex(void* p0) { return 0; }
 	internal static int SoTextOutlineEnabledElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOutlineEnabledElement.Value"); }
 	internal static void SoTextOutlineEnabledElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoTextOutlineEnabledElement.Value", p1); }
-	internal static global::SbVec4f* SoTextureCoordinate3Element_get(global::SoTextureCoordinate3Element* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return null; }
+	internal static global::SbVec4f* SoTextureCoordinate3Element_get(global::SoTextureCoordinate3Element* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
 	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", Ptr(p1), p2, Bytes(p3, 12), p4); }
 	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
 	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return 0; }
 	internal static void SoTextureCoordinateBindingElement_Set(global::_SoState* p0, int p1) { Keep(p0, "SoTextureCoordinateBindingElement.Value", p1); }
 	internal static void SoTextureCoordinateBindingElement_SetForNode(global::_SoState* p0, global::_SoNode* p1, int p2) { KeepArgs(p0, "SoTextureCoordinateBindingElement.Value", Ptr(p1), p2); }
-	internal static global::SbVec4f* SoTextureCoordinateElement_get(global::SoTextureCoordinateElement* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return null; }
+	internal static global::SbVec4f* SoTextureCoordinateElement_get(global::SoTextureCoordinateElement* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
 	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", Ptr(p1), p2, Bytes(p3, 8), p4); }
 	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
 	internal static byte* SoTextureImage3Element_get(global::SoState* p0, global::SbVec3s* p1, int* p2, int* p3, int* p4, int* p5, int* p6, global::SbColor* p7, int p8) { return null; }
@@ -287,8 +287,8 @@ internal unsafe partial class Module1
 	internal static int aexy(global::SoClipPlaneElement* p0) { return KeptValue<int>(p0, "Num"); }
 	internal static int aeyt(global::SoCoordinateElement* p0) { return KeptValue<int>(p0, "Num"); }
 	internal static int aeyu(global::SoCoordinateElement* p0) { return KeptValue<int>(p0, "3D"); }
-	internal static global::SbVec3f* aeyz(global::SoCoordinateElement* p0, int p1) { return null; }
-	internal static global::SbVec4f* aeza(global::SoCoordinateElement* p0, int p1) { return null; }
+	internal static global::SbVec3f* aeyz(global::SoCoordinateElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
+	internal static global::SbVec4f* aeza(global::SoCoordinateElement* p0, int p1) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static void aezd(global::SoState* p0, float p1) { Keep(p0, "SoDecimationPercentageElement.Value", p1); }
 	internal static void aezd(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoDecimationPercentageElement.Value", Ptr(p1), p2); }
 	internal static float aeze(global::SoState* p0) { return KeptValue<float>(p0, "SoDecimationPercentageElement.Value"); }
@@ -313,7 +313,7 @@ internal unsafe partial class Module1
 	internal static void afbv(global::SoState* p0, int p1) { Keep(p0, "SoLazyElement.ColorMaterial", p1); }
 	internal static void afbw(global::SoState* p0, int p1) { Keep(p0, "SoLazyElement.Blending", p1); }
 	internal static void afbx(global::SoState* p0, int p1) { Keep(p0, "SoLazyElement.LightModel", p1); }
-	internal static void* afby(global::SoState* p0, int p1) { return null; }
+	internal static void* afby(global::SoState* p0, int p1) { return KeptBytes(p0, "SoLazyElement.Diffuse", 12); }
 	internal static float afbz(global::SoState* p0, int p1) { return 0; }
 	internal static void* afca(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.PackedColors"); }
 	internal static void* afcb(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.ColorIndices"); }
@@ -433,19 +433,19 @@ internal unsafe partial class Module1
 	internal static int afky(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
 	internal static int afkz(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
 	internal static int afla(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
-	internal static global::SbVec3f* aflb(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return null; }
-	internal static global::SbVec4f* aflc(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return null; }
+	internal static global::SbVec3f* aflb(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
+	internal static global::SbVec4f* aflc(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static void aflg(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoTextureCoordinateElement.Default", (global::System.IntPtr)p1); }
 	internal static int aflj(global::SoState* p0, int p1) { return 0; }
 	internal static int aflm(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
 	internal static int afln(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
 	internal static int aflo(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
-	internal static global::SbVec2f* aflp(global::SoTextureCoordinateElement* p0, int p1, int p2) { return null; }
-	internal static global::SbVec4f* aflq(global::SoTextureCoordinateElement* p0, int p1, int p2) { return null; }
+	internal static global::SbVec2f* aflp(global::SoTextureCoordinateElement* p0, int p1, int p2) { return (global::SbVec2f*)KeptBytes(p0, "Coordinate2", 8); }
+	internal static global::SbVec4f* aflq(global::SoTextureCoordinateElement* p0, int p1, int p2) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static int aflt(global::SoState* p0, int p1) { return 0; }
 	internal static int aflz(global::SoState* p0, int p1) { return 0; }
 	internal static void afmb(global::SoState* p0, global::SoNode* p1) { }
-	internal static void* afmg(global::SoState* p0, int p1) { return null; }
+	internal static void* afmg(global::SoState* p0, int p1) { return KeptBytes(p0, "SoTextureMatrixElement.Value", 64); }
 	internal static void afmo(global::SoState* p0, float p1) { Keep(p0, "SoTextureQualityElement.Value", p1); }
 	internal static float afmp(global::SoState* p0) { return KeptValue<float>(p0, "SoTextureQualityElement.Value"); }
 	internal static float afmq() { return KeptValue<float>(null, "SoTextureQualityElement.Default"); }

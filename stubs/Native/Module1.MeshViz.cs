@@ -13,7 +13,7 @@ internal unsafe partial class Module1
 	internal static void PbCartesianGrid3D_Assign(global::PbCartesianGrid3D* p0, global::PbCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PbDataMapping_EnableThresholds(global::PbDataMapping* p0, int p1, int p2) { KeepArgs(p0, "Thresholds", p1, p2); }
 	internal static void PbDataMapping_EnableTransparency(global::PbDataMapping* p0, int p1) { Keep(p0, "Transparency", p1); }
-	internal static void* PbDataMapping_GetHLSColor(global::PbDataMapping* p0, float p1) { return null; }
+	internal static void* PbDataMapping_GetHLSColor(global::PbDataMapping* p0, float p1) { return KeptBytes(p0, "HLSColor", 12); }
 	internal static float PbDataMapping_GetTransparencyValueDeletedParts(global::PbDataMapping* p0) { return KeptValue<float>(p0, "TransparencyValueDeletedParts"); }
 	internal static int PbDataMapping_IsTransparencyEnabled(global::PbDataMapping* p0) { return KeptValue<int>(p0, "Transparency"); }
 	internal static void PbDataMapping_SetMaxThreshold(global::PbDataMapping* p0, float p1) { Keep(p0, "MaxThreshold", p1); }

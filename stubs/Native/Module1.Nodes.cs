@@ -53,7 +53,7 @@ internal unsafe partial class Module1
 	internal static void SoCache_addIgnoredElement(void* p0, void* p1) { }
 	internal static void SoCache_invalidate(void* p0) { }
 	internal static global::_SoNodekitCatalog* SoCameraKit_GetClassNodekitCatalog() { return (global::_SoNodekitCatalog*)ClassObject("SoCameraKit.catalog"); }
-	internal static void* SoCamera_getViewVolume(global::SoCamera* p0, float p1) { return null; }
+	internal static void* SoCamera_getViewVolume(global::SoCamera* p0, float p1) { return KeptBytes(p0, "ViewVolume", 128); }
 	internal static global::SoNodekitCatalog* SoCenterballDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoCenterballDragger.catalog"); }
 	internal static global::SoColorPacker* SoColorPacker_Construct(global::SoColorPacker* p0) { return (global::SoColorPacker*)NewObject(); }
 	internal static int SoColorPacker_DiffuseMatch(global::SoColorPacker* p0, uint p1) { return 0; }
@@ -65,8 +65,8 @@ internal unsafe partial class Module1
 	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return 0; }
 	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return global::System.IntPtr.Zero; }
 	internal static int SoControllerButtonEvent_getButton(System.IntPtr p0) { return 0; }
-	internal static void* SoControllerButtonEvent_getOrientation(System.IntPtr p0) { return null; }
-	internal static void* SoControllerButtonEvent_getPosition3(System.IntPtr p0) { return null; }
+	internal static void* SoControllerButtonEvent_getOrientation(System.IntPtr p0) { return KeptBytes((void*)p0, "Orientation", 16); }
+	internal static void* SoControllerButtonEvent_getPosition3(System.IntPtr p0) { return KeptBytes((void*)p0, "Position3", 12); }
 	internal static int SoControllerButtonEvent_isButtonPressEvent(System.IntPtr p0, int p1) { return 0; }
 	internal static int SoControllerButtonEvent_isButtonReleaseEvent(System.IntPtr p0, int p1) { return 0; }
 	internal static void SoControllerButtonEvent_setButton(System.IntPtr p0, int p1) { KeepArgs(null, "SoControllerButtonEvent.Button", p0, p1); }
@@ -146,7 +146,6 @@ internal unsafe partial class Module1
 	internal static void* SoSpotLightDragger_getClassNodekitCatalog() { return (void*)ClassObject("SoSpotLightDragger.catalog"); }
 	internal static void SoTabPlaneDragger_adjustScaleTabSize(global::SoTabPlaneDragger* p0) { }
 	internal static global::SoNodekitCatalog* SoTabPlaneDragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoTabPlaneDragger.catalog"); }
-	internal static void SoTexture2_loadTexture(global::SoTexture2* p0) { }
 	internal static void SoTexture2_setNativeFinishLoadingCB(global::SoTexture2* p0, int p1, int p2) { KeepArgs(p0, "NativeFinishLoadingCB", p1, p2); }
 	internal static void SoTexture2_setNativeStartLoadingCB(global::SoTexture2* p0, int p1, int p2) { KeepArgs(p0, "NativeStartLoadingCB", p1, p2); }
 	internal static int SoTexture_GetBitmapFileType(global::SoTexture* p0) { return KeptValue<int>(p0, "BitmapFileType"); }
@@ -156,8 +155,8 @@ internal unsafe partial class Module1
 	internal static global::SbRotation* SoTrackerEvent_GetOrientation(global::SoTrackerEvent* p0) { return (global::SbRotation*)KeptBytes(p0, "Orientation", 16); }
 	internal static global::SbVec3f* SoTrackerEvent_GetPosition3(global::SoTrackerEvent* p0) { return (global::SbVec3f*)KeptBytes(p0, "Position3", 12); }
 	internal static void SoTrackerEvent_SetOrientation(global::SoTrackerEvent* p0, float p1, float p2, float p3) { KeepArgs(p0, "Orientation", p1, p2, p3); }
-	internal static global::SoTranSender* SoTranSender(global::SoTranSender* p0, void* p1) { return (global::SoTranSender*)NewObject(); }
-	internal static global::SoOutput* SoTranSender_getOutput(void* p0) { return null; }
+	internal static global::SoTranSender* SoTranSender(global::SoTranSender* p0, void* p1) { Keep(p0, "Output", Ptr(p1)); return p0; }
+	internal static global::SoOutput* SoTranSender_getOutput(void* p0) { return (global::SoOutput*)KeptPtr(p0, "Output"); }
 	internal static void SoTranSender_insert(void* p0, void* p1) { }
 	internal static void SoTranSender_insert(void* p0, void* p1, void* p2, int p3) { }
 	internal static void SoTranSender_modify(void* p0, void* p1) { }
@@ -180,10 +179,10 @@ internal unsafe partial class Module1
 	internal static void SoWWWInlineSetChildData(global::SoWWWInline* p0, global::SoNode* p1) { Keep(p0, "ChildData", (global::System.IntPtr)p1); }
 	internal static global::SoNodekitCatalog* SoWrapperKit_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoWrapperKit.catalog"); }
 	internal static void ablc() { }
-	internal static global::SoLDMTileID* able(global::std.er* p0, uint p1) { return null; }
+	internal static global::SoLDMTileID* able(global::std.er* p0, uint p1) { return (global::SoLDMTileID*)Alloc(16L * p1); }
 	internal static void ablh() { }
-	internal static global::SbBox3i32* ablj(global::std.qww* p0, uint p1) { return null; }
-	internal static long* aboc(global::std.yh* p0, uint p1) { return null; }
+	internal static global::SbBox3i32* ablj(global::std.qww* p0, uint p1) { return (global::SbBox3i32*)Alloc(24L * p1); }
+	internal static long* aboc(global::std.yh* p0, uint p1) { return (long*)Alloc(8L * p1); }
 	internal static void aboh() { }
 	internal static void abxa(global::std.dv* p0, global::std.dv* p1) { }
 	internal static void abxb(global::std.el* p0, global::std.el* p1) { }
@@ -206,7 +205,7 @@ internal unsafe partial class Module1
 	internal static int aerf() { return KeptValue<int>(null, "SoDB.NumRenderCaches"); }
 	internal static void aerg(int p0) { Keep(null, "SoDB.RenderCacheMode", p0); }
 	internal static int aerh() { return KeptValue<int>(null, "SoDB.RenderCacheMode"); }
-	internal static void aeri(int p0) { }
+	internal static void aeri(int p0) { Keep(null, "SoDB.PrioritizedChildrenCaching", p0); }
 	internal static int aerj() { return KeptValue<int>(null, "SoDB.PrioritizedChildrenCaching"); }
 	internal static int aerq() { return KeptValue<int>(null, "SoFrameBufferObject.Available"); }
 	internal static int aerr(global::SoFrameBufferObject* p0) { return 0; }

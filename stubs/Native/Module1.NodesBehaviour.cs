@@ -1,6 +1,7 @@
 // Stand-in for the native toolkit (not rebuilt here; see the README): the scene database, input files, paths
 // and node kits. It reads no scene format: a file that opens gives an empty root separator, one that does not
 // gives null. A path is the list of (node, child index) entries that it was built from; no children are traversed.
+// A texture load reads no image and runs the node's loading callbacks.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -341,6 +342,14 @@ internal unsafe partial class Module1
 	internal static global::SoFragmentShader* SoShaderProgram_setFragmentShader(global::SoShaderProgram* p0, int p1, sbyte* p2, int p3)
 	{
 		return (global::SoFragmentShader*)NewObject();
+	}
+
+	// SoTexture2::loadTexture: reads no image; the node's start and finish loading callbacks run
+	internal static void SoTexture2_loadTexture(global::SoTexture2* p0)
+	{
+		var node = (CYNOVIA.Inventor.Nodes.SoTexture2)CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor((IntPtr)p0, typeof(CYNOVIA.Inventor.Nodes.SoTexture2));
+		node.InvokeStartLoadingCallback();
+		node.InvokeFinishLoadingCallback();
 	}
 }
 

@@ -80,12 +80,13 @@ internal unsafe partial class Module1
 			return *(T*)pb;
 	}
 
-	// a native copy of what was kept, kept itself for the object so that it lives as long as the object
+	private static readonly object[] s_identity = Enumerable.Range(0, 16).Select(i => (object)(i % 5 == 0 ? 1f : 0f)).ToArray();
+
+	// a native copy of what was kept (else zeroes, or the identity for a 64-byte SbMatrix), kept itself for the
+	// object so that it lives as long as the object: never null, as the wrappers read it at once
 	internal static void* KeptBytes(void* obj, string member, int size)
 	{
-		object v = Kept<object>(obj, member);
-		if (v == null)
-			return null;
+		object v = Kept<object>(obj, member) ?? (size == 64 ? s_identity : new byte[size]);
 		byte[] b = Serialize(v);
 		byte* p = (byte*)NativeCopy(obj, member, Math.Max(size, b.Length));
 		Marshal.Copy(b, 0, (IntPtr)p, b.Length);
