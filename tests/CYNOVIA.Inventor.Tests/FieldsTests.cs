@@ -34,12 +34,17 @@ namespace CYNOVIA.Inventor.Tests
 			other.Set1Value(1, 0, 1, 0);
 			other.Set1Value(2, 0, 0, 1);
 			Assert.True(other == diffuse);
+			diffuse.SetHSVValues(3, 2, new float[,] { { 0.2f, 0, 0.5f }, { 0.7f, 0, 0.5f } });
+			Assert.Equal(5, diffuse.GetNum());
+			Assert.Equal(0.5f, diffuse[4].b);
 
 			SoMFNode watchList = Scenes.Wrap<SoVRMLLoadSensor>().watchList;
 			SoCube second = Scenes.Wrap<SoCube>();
 			watchList.SetValues(0, 2, new SoNode[] { cube, second });
 			Assert.Equal(2, watchList.GetNumNodes());
 			Assert.Equal(1, watchList.FindNode(second));
+			watchList.InsertNode(Scenes.Wrap<SoCube>(), 0);
+			Assert.Equal(2, watchList.FindNode(second));
 		}
 
 		[Fact]
