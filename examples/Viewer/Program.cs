@@ -1,7 +1,6 @@
 // The library's example: shows the scene file named on the command line in an examiner viewer.
 // Build and run (see the README):  dotnet build examples/Viewer && xvfb-run -a mono examples/Viewer/bin/Debug/net48/Viewer.exe scene.iv
 // The view stays blank here: the renderer behind the library is the stand-in in stubs/.
-// (the usings stand inside the namespace: the library's native stand-in types are global and would shadow them)
 namespace Viewer
 {
 	using System;
