@@ -9,7 +9,7 @@ internal unsafe partial class Module1
 	internal static void AddPreCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
 	internal static void AddTriangleCallback(global::SoCallbackAction* p0, sbyte* p1, void* p2) { }
 	internal static void DOTNET_SoComplexityTypeElement_1_Set(global::SoState* p0, int p1) { Keep(p0, "SoComplexityTypeElement.Value", p1); }
-	internal static void DOTNET_SoComplexityTypeElement_2_Set(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoComplexityTypeElement.Value", Ptr(p1), p2); }
+	internal static void DOTNET_SoComplexityTypeElement_2_Set(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoComplexityTypeElement.Value", p2); }
 	internal static int DOTNET_SoComplexityTypeElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoComplexityTypeElement.Value"); }
 	internal static int DOTNET_SoComplexityTypeElement_GetDefault() { return KeptValue<int>(null, "SoComplexityTypeElement.Default"); }
 	internal static float GetComplexity(global::SoCallbackAction* p0) { return KeptValue<float>(p0, "Complexity"); }
@@ -62,15 +62,15 @@ internal unsafe partial class Module1
 	internal static global::SbViewVolume* GetViewVolume(global::SoCallbackAction* p0) { return (global::SbViewVolume*)KeptBytes(p0, "ViewVolume", 128); }
 	internal static global::SbMatrix* GetViewingMatrix(global::SoCallbackAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "ViewingMatrix", 64); }
 	internal static float InventorNet_SoFocalDistanceElement_Get_SoState(global::SoState* p0) { return KeptValue<float>(p0, "SoFocalDistanceElement.Value"); }
-	internal static void InventorNet_SoFocalDistanceElement_Set_SoState_SoNode_float(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoFocalDistanceElement.Value", Ptr(p1), p2); }
+	internal static void InventorNet_SoFocalDistanceElement_Set_SoState_SoNode_float(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoFocalDistanceElement.Value", p2); }
 	internal static void InventorNet_SoFocalDistanceElement_Set_SoState_float(global::SoState* p0, float p1) { Keep(p0, "SoFocalDistanceElement.Value", p1); }
 	internal static global::SbVec4f* InventorNet_SoModifyLogicalViewportElement_Get_SoState(global::SoState* p0) { return (global::SbVec4f*)KeptBytes(p0, "SoModifyLogicalViewportElement.Value", 16); }
 	internal static global::SoCGMVectorOutput* InventorNet_SoVectorizeCGMAction_GetCGMVectorOutput(global::SoVectorizeCGMAction* p0) { return (global::SoCGMVectorOutput*)KeptPtr(p0, "CGMVectorOutput"); }
 	internal static global::SbViewportRegion* LogicalViewportElementGet(global::SoState* p0) { return (global::SbViewportRegion*)KeptBytes(p0, "SoLogicalViewportElement.Value", 48); }
 	internal static int MaterialElementGetReceiveShadow(global::SoState* p0) { return KeptValue<int>(p0, "SoMaterialElement.ReceiveShadow"); }
 	internal static global::SbColor* MaterialElementGetReflective(global::SoState* p0) { return (global::SbColor*)KeptBytes(p0, "SoMaterialElement.Reflective", 12); }
-	internal static void MaterialElementSetReceiveShadow(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoMaterialElement.ReceiveShadow", Ptr(p1), p2); }
-	internal static void MaterialElementSetReflective(global::SoState* p0, global::SoNode* p1, global::SoMFColor* p2) { KeepArgs(p0, "SoMaterialElement.Reflective", Ptr(p1), Ptr(p2)); }
+	internal static void MaterialElementSetReceiveShadow(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoMaterialElement.ReceiveShadow", p2); }
+	internal static void MaterialElementSetReflective(global::SoState* p0, global::SoNode* p1, global::SoMFColor* p2) { KeepArgs(p0, "SoMaterialElement.Reflective", Ptr(p2)); }
 	internal static global::SbVec4f* ModifyViewVolumeElementGet(global::SoState* p0) { return (global::SbVec4f*)KeptBytes(p0, "SoModifyViewVolumeElement.Value", 16); }
 	internal static global::SbBox3f* ModifyViewVolumeElementGetBox(global::SoState* p0) { return (global::SbBox3f*)KeptBytes(p0, "SoModifyViewVolumeElement.Box", 24); }
 	internal static int ModifyViewVolumeElementGetInfo(global::SoState* p0) { return KeptValue<int>(p0, "SoModifyViewVolumeElement.Info"); }
@@ -88,15 +88,15 @@ internal unsafe partial class Module1
 	internal static void SoAnnoText3RenderPrintElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoAnnoText3RenderPrintElement.Value", p1); }
 	internal static void SoBBoxModelMatrixElement_reset(global::SoState* p0, global::SoNode* p1) { }
 	internal static float SoComplexityElement_getDefault_0() { return KeptValue<float>(null, "SoComplexityElement.Default_0"); }
-	internal static float SoComplexityElement_get_0(void* p0) { return 0; }
-	internal static void SoComplexityElement_set_0(void* p0, float p1) { KeepArgs(null, "SoComplexityElement.0", Ptr(p0), p1); }
-	internal static void SoComplexityElement_set_1(void* p0, void* p1, float p2) { KeepArgs(null, "SoComplexityElement.1", Ptr(p0), Ptr(p1), p2); }
+	internal static float SoComplexityElement_get_0(void* p0) { return KeptValue<float>(p0, "SoComplexityElement.Value"); }
+	internal static void SoComplexityElement_set_0(void* p0, float p1) { Keep(p0, "SoComplexityElement.Value", p1); }
+	internal static void SoComplexityElement_set_1(void* p0, void* p1, float p2) { Keep(p0, "SoComplexityElement.Value", p2); }
 	internal static int SoConeDetailGetPart(global::SoConeDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoCubeDetail_getPart(global::SoCubeDetail* p0) { return KeptValue<int>(p0, "Part"); }
 	internal static int SoCylinderDetail_getPart(global::SoCylinderDetail* p0) { return KeptValue<int>(p0, "Part"); }
-	internal static int SoDecimationTypeElement_Get(System.IntPtr p0) { return 0; }
-	internal static void SoDecimationTypeElement_Set(System.IntPtr p0, int p1) { KeepArgs(null, "SoDecimationTypeElement.Value", p0, p1); }
-	internal static void SoDecimationTypeElement_SetForNode(System.IntPtr p0, System.IntPtr p1, int p2) { KeepArgs(null, "SoDecimationTypeElement.Value", p0, p1, p2); }
+	internal static int SoDecimationTypeElement_Get(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SoDecimationTypeElement.Value"); }
+	internal static void SoDecimationTypeElement_Set(System.IntPtr p0, int p1) { Keep((void*)p0, "SoDecimationTypeElement.Value", p1); }
+	internal static void SoDecimationTypeElement_SetForNode(System.IntPtr p0, System.IntPtr p1, int p2) { Keep((void*)p0, "SoDecimationTypeElement.Value", p2); }
 	internal static global::SoDetail* SoDetail_copy(global::SoDetail* p0) { return null; }
 	internal static void* SoEdgeFlagElement_getMarked(global::SoEdgeFlagElement* p0) { return (void*)KeptPtr(p0, "Marked"); }
 	internal static int SoEdgeFlagElement_getNumMarked(global::SoEdgeFlagElement* p0) { return KeptValue<int>(p0, "NumMarked"); }
@@ -108,28 +108,28 @@ internal unsafe partial class Module1
 	internal static float SoFontSizeElement_get(global::module1.SoState* p0) { return KeptValue<float>(p0, "SoFontSizeElement.Value"); }
 	internal static float SoFontSizeElement_getDefault() { return KeptValue<float>(null, "SoFontSizeElement.Default"); }
 	internal static void SoFontSizeElement_set(global::module1.SoState* p0, float p1) { Keep(p0, "SoFontSizeElement.Value", p1); }
-	internal static void SoFontSizeElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, float p2) { KeepArgs(p0, "SoFontSizeElement.Value", Ptr(p1), p2); }
+	internal static void SoFontSizeElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, float p2) { KeepArgs(p0, "SoFontSizeElement.Value", p2); }
 	internal static void* SoGetBoundingBoxAction_getCenter(System.IntPtr p0) { return KeptBytes((void*)p0, "Center", 12); }
 	internal static void* SoGetBoundingBoxAction_getViewportRegion(System.IntPtr p0) { return KeptBytes((void*)p0, "ViewportRegion", 48); }
-	internal static int SoGetBoundingBoxAction_getWhatReset(System.IntPtr p0) { return 0; }
+	internal static int SoGetBoundingBoxAction_getWhatReset(System.IntPtr p0) { return KeptValue<int>((void*)p0, "WhatReset"); }
 	internal static void* SoGetBoundingBoxAction_getXfBoundingBox(System.IntPtr p0) { return KeptBytes((void*)p0, "XfBoundingBox", 152); }
-	internal static int SoGetBoundingBoxAction_isInCameraSpace(System.IntPtr p0) { return 0; }
-	internal static int SoGetBoundingBoxAction_isResetBefore(System.IntPtr p0) { return 0; }
-	internal static int SoGetBoundingBoxAction_isResetPath(System.IntPtr p0) { return 0; }
-	internal static void SoGetBoundingBoxAction_setInCameraSpace(System.IntPtr p0, int p1) { KeepArgs(null, "SoGetBoundingBoxAction.InCameraSpace", p0, p1); }
-	internal static void SoGetBoundingBoxAction_setResetPath(System.IntPtr p0, System.IntPtr p1, int p2, int p3) { KeepArgs(null, "SoGetBoundingBoxAction.ResetPath", p0, p1, p2, p3); }
+	internal static int SoGetBoundingBoxAction_isInCameraSpace(System.IntPtr p0) { return KeptValue<int>((void*)p0, "InCameraSpace"); }
+	internal static int SoGetBoundingBoxAction_isResetBefore(System.IntPtr p0) { return KeptValue<int>((void*)p0, "ResetBefore"); }
+	internal static int SoGetBoundingBoxAction_isResetPath(System.IntPtr p0) { return KeptPtr((void*)p0, "ResetPath") != null ? 1 : 0; }
+	internal static void SoGetBoundingBoxAction_setInCameraSpace(System.IntPtr p0, int p1) { Keep((void*)p0, "InCameraSpace", p1); }
+	internal static void SoGetBoundingBoxAction_setResetPath(System.IntPtr p0, System.IntPtr p1, int p2, int p3) { Keep((void*)p0, "ResetPath", p1); Keep((void*)p0, "ResetBefore", p2); Keep((void*)p0, "WhatReset", p3); }
 	internal static global::SbMatrix* SoGetMatrixAction_getInverse_(global::SoGetMatrixAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "Inverse_", 64); }
 	internal static global::SbMatrix* SoGetMatrixAction_getMatrix_(global::SoGetMatrixAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "Matrix_", 64); }
 	internal static global::SbMatrix* SoGetMatrixAction_getTextureInverse_(global::SoGetMatrixAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "TextureInverse_", 64); }
 	internal static global::SbMatrix* SoGetMatrixAction_getTextureMatrix_(global::SoGetMatrixAction* p0) { return (global::SbMatrix*)KeptBytes(p0, "TextureMatrix_", 64); }
 	internal static global::SbViewportRegion* SoGetMatrixAction_getViewportRegion_(global::SoGetMatrixAction* p0) { return (global::SbViewportRegion*)KeptBytes(p0, "ViewportRegion_", 48); }
-	internal static float SoHandleEventAction_getPickRadius_(global::SoHandleEventAction* p0) { return KeptValue<float>(p0, "PickRadius_"); }
+	internal static float SoHandleEventAction_getPickRadius_(global::SoHandleEventAction* p0) { return KeptValue<float>(p0, "PickRadius"); }
 	internal static global::SoPickedPointList* SoHandleEventAction_getPickedPointList_(global::SoHandleEventAction* p0) { return (global::SoPickedPointList*)KeptPtr(p0, "PickedPointList_"); }
 	internal static global::SoPickedPoint* SoHandleEventAction_getPickedPoint_(global::SoHandleEventAction* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint_"); }
 	internal static global::SbViewportRegion* SoHandleEventAction_getViewportRegion_(global::SoHandleEventAction* p0) { return (global::SbViewportRegion*)KeptBytes(p0, "ViewportRegion_", 48); }
 	internal static int SoHandleEventAction_isHandled_(global::SoHandleEventAction* p0) { return KeptValue<int>(p0, "Handled_"); }
 	internal static void SoHandleEventAction_setHandled_(global::SoHandleEventAction* p0) { }
-	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius_F", p1); }
+	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius", p1); }
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
 	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLightAttenuationElement.Value"); }
@@ -138,7 +138,7 @@ internal unsafe partial class Module1
 	internal static void SoLinePatternElement_set_1(void* p0, void* p1, ushort p2, int p3) { KeepArgs(null, "SoLinePatternElement.1", Ptr(p0), Ptr(p1), p2, p3); }
 	internal static float SoLineWidthElement_Get(global::SoState* p0) { return KeptValue<float>(p0, "SoLineWidthElement.Value"); }
 	internal static void SoLineWidthElement_Set(global::SoState* p0, float p1) { Keep(p0, "SoLineWidthElement.Value", p1); }
-	internal static void SoLineWidthElement_Set(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoLineWidthElement.Value", Ptr(p1), p2); }
+	internal static void SoLineWidthElement_Set(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoLineWidthElement.Value", p2); }
 	internal static global::SbMatrix* SoModelMatrixElement_get(global::SoState* p0) { return (global::SbMatrix*)KeptBytes(p0, "SoModelMatrixElement.Value", 64); }
 	internal static global::SbMatrix* SoModelMatrixElement_getCombinedCullMatrix(global::SoState* p0) { return (global::SbMatrix*)KeptBytes(p0, "SoModelMatrixElement.CombinedCullMatrix", 64); }
 	internal static void SoModelMatrixElement_makeIdentity(global::SoState* p0, global::SoNode* p1) { }
@@ -163,7 +163,7 @@ internal unsafe partial class Module1
 	internal static void SoProfileElement_add(global::module1.SoState* p0, global::module1.SoProfile* p1) { }
 	internal static global::module1.SbProjection* SoProjectionElement_getInternalProjection(global::module1.SoState* p0) { return (global::module1.SbProjection*)KeptPtr(p0, "SoProjectionElement.InternalProjection"); }
 	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoProjection* p1) { Keep(p0, "SoProjectionElement.Value", (global::System.IntPtr)p1); }
-	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, global::module1.SoProjection* p2) { KeepArgs(p0, "SoProjectionElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, global::module1.SoProjection* p2) { KeepArgs(p0, "SoProjectionElement.Value", Ptr(p2)); }
 	internal static void* SoProjectionMatrixElement_get(void* p0) { return KeptBytes(p0, "SoProjectionMatrixElement.Value", 64); }
 	internal static void SoRayPickAction_clearPickedPointList(global::SoRayPickAction* p0) { }
 	internal static void SoRayPickAction_enableRadiusForTriangles(global::SoRayPickAction* p0, int p1) { Keep(p0, "RadiusForTriangles", p1); }
@@ -202,36 +202,36 @@ internal unsafe partial class Module1
 	internal static void SoSplitGeometryAction_SetNumDivisions(global::SoSplitGeometryAction* p0, int p1, int p2) { KeepArgs(p0, "NumDivisions", p1, p2); }
 	internal static void SoSplitGeometryAction_SetSmartSplitting(global::SoSplitGeometryAction* p0, int p1) { Keep(p0, "SmartSplitting", p1); }
 	internal static void SoSplitGeometryAction_SetTraverseAllSoSwitchChildren(global::SoSplitGeometryAction* p0, int p1) { Keep(p0, "TraverseAllSoSwitchChildren", p1); }
-	internal static float SoStereoElement_getBalanceAdjustment(System.IntPtr p0) { return 0; }
-	internal static float SoStereoElement_getInterEyeDistance(System.IntPtr p0) { return 0; }
-	internal static bool SoStereoElement_getReversedView(System.IntPtr p0) { return false; }
-	internal static float SoStereoElement_getStereoAdjustment(System.IntPtr p0) { return 0; }
-	internal static int SoStereoElement_getStereoMode(System.IntPtr p0) { return 0; }
-	internal static int SoStereoElement_isBalanceAdjustmentNearFrac(System.IntPtr p0) { return 0; }
-	internal static bool SoStereoElement_isStereoAbsoluteAdjustments(System.IntPtr p0) { return false; }
-	internal static void SoStereoElement_set(System.IntPtr p0, int p1) { KeepArgs(null, "SoStereoElement.Value", p0, p1); }
-	internal static void SoStereoElement_setBalanceAdjustment(System.IntPtr p0, float p1, int p2) { KeepArgs(null, "SoStereoElement.BalanceAdjustment", p0, p1, p2); }
-	internal static void SoStereoElement_setInterEyeDistance(System.IntPtr p0, float p1) { KeepArgs(null, "SoStereoElement.InterEyeDistance", p0, p1); }
-	internal static void SoStereoElement_setReversedView(System.IntPtr p0, bool p1) { KeepArgs(null, "SoStereoElement.ReversedView", p0, p1); }
-	internal static void SoStereoElement_setStereoAbsoluteAdjustments(System.IntPtr p0, int p1) { KeepArgs(null, "SoStereoElement.StereoAbsoluteAdjustments", p0, p1); }
-	internal static void SoStereoElement_setStereoAdjustment(System.IntPtr p0, float p1) { KeepArgs(null, "SoStereoElement.StereoAdjustment", p0, p1); }
+	internal static float SoStereoElement_getBalanceAdjustment(System.IntPtr p0) { return KeptValue<float>((void*)p0, "SoStereoElement.BalanceAdjustment"); }
+	internal static float SoStereoElement_getInterEyeDistance(System.IntPtr p0) { return KeptValue<float>((void*)p0, "SoStereoElement.InterEyeDistance"); }
+	internal static bool SoStereoElement_getReversedView(System.IntPtr p0) { return KeptValue<bool>((void*)p0, "SoStereoElement.ReversedView"); }
+	internal static float SoStereoElement_getStereoAdjustment(System.IntPtr p0) { return KeptValue<float>((void*)p0, "SoStereoElement.StereoAdjustment"); }
+	internal static int SoStereoElement_getStereoMode(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SoStereoElement.Value"); }
+	internal static int SoStereoElement_isBalanceAdjustmentNearFrac(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SoStereoElement.NearFrac"); }
+	internal static bool SoStereoElement_isStereoAbsoluteAdjustments(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SoStereoElement.StereoAbsoluteAdjustments") != 0; }
+	internal static void SoStereoElement_set(System.IntPtr p0, int p1) { Keep((void*)p0, "SoStereoElement.Value", p1); }
+	internal static void SoStereoElement_setBalanceAdjustment(System.IntPtr p0, float p1, int p2) { Keep((void*)p0, "SoStereoElement.BalanceAdjustment", p1); Keep((void*)p0, "SoStereoElement.NearFrac", p2); }
+	internal static void SoStereoElement_setInterEyeDistance(System.IntPtr p0, float p1) { Keep((void*)p0, "SoStereoElement.InterEyeDistance", p1); }
+	internal static void SoStereoElement_setReversedView(System.IntPtr p0, bool p1) { Keep((void*)p0, "SoStereoElement.ReversedView", p1); }
+	internal static void SoStereoElement_setStereoAbsoluteAdjustments(System.IntPtr p0, int p1) { Keep((void*)p0, "SoStereoElement.StereoAbsoluteAdjustments", p1); }
+	internal static void SoStereoElement_setStereoAdjustment(System.IntPtr p0, float p1) { Keep((void*)p0, "SoStereoElement.StereoAdjustment", p1); }
 	internal static int SoTextDetail_getCharacterIndex(void* p0) { return 0; }
 	internal static int SoTextDetail_getPart(void* p0) { return 0; }
 	internal static int SoTextDetail_getStringIndex(void* p0) { return 0; }
 	internal static int SoTextOutlineEnabledElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOutlineEnabledElement.Value"); }
 	internal static void SoTextOutlineEnabledElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoTextOutlineEnabledElement.Value", p1); }
 	internal static global::SbVec4f* SoTextureCoordinate3Element_get(global::SoTextureCoordinate3Element* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
-	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", Ptr(p1), p2, Bytes(p3, 12), p4); }
-	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
-	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return 0; }
+	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", p2, Bytes(p3, 12), p4); }
+	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", p2, Bytes(p3, 16), p4); }
+	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return KeptValue<int>(p0, "SoTextureCoordinateBindingElement.Value"); }
 	internal static void SoTextureCoordinateBindingElement_Set(global::_SoState* p0, int p1) { Keep(p0, "SoTextureCoordinateBindingElement.Value", p1); }
-	internal static void SoTextureCoordinateBindingElement_SetForNode(global::_SoState* p0, global::_SoNode* p1, int p2) { KeepArgs(p0, "SoTextureCoordinateBindingElement.Value", Ptr(p1), p2); }
+	internal static void SoTextureCoordinateBindingElement_SetForNode(global::_SoState* p0, global::_SoNode* p1, int p2) { KeepArgs(p0, "SoTextureCoordinateBindingElement.Value", p2); }
 	internal static global::SbVec4f* SoTextureCoordinateElement_get(global::SoTextureCoordinateElement* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
-	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", Ptr(p1), p2, Bytes(p3, 8), p4); }
-	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", Ptr(p1), p2, Bytes(p3, 16), p4); }
+	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", p2, Bytes(p3, 8), p4); }
+	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", p2, Bytes(p3, 16), p4); }
 	internal static byte* SoTextureImage3Element_get(global::SoState* p0, global::SbVec3s* p1, int* p2, int* p3, int* p4, int* p5, int* p6, global::SbColor* p7, int p8) { return null; }
 	internal static void* SoTextureImageElement_get(global::SoState* p0, global::SbVec2s* p1, int* p2, int* p3, int p4, int* p5, int* p6, int* p7, global::SbColor* p8, int p9) { return null; }
-	internal static void SoTextureImageElement_set(global::SoState* p0, global::SoNode* p1, global::SbVec2s* p2, int p3, void* p4, int p5, int p6, global::SoRenderToTextureProperty* p7, int p8, int p9, int p10, int p11, global::SbColor* p12, float p13, int p14, global::SbVec4f* p15, int p16, int p17, int p18, int p19) { KeepArgs(p0, "SoTextureImageElement.Value", Ptr(p1), Bytes(p2, 4), p3, Ptr(p4), p5, p6, Ptr(p7), p8, p9, p10, p11, Bytes(p12, 12), p13, p14, Bytes(p15, 16), p16, p17, p18, p19); }
+	internal static void SoTextureImageElement_set(global::SoState* p0, global::SoNode* p1, global::SbVec2s* p2, int p3, void* p4, int p5, int p6, global::SoRenderToTextureProperty* p7, int p8, int p9, int p10, int p11, global::SbColor* p12, float p13, int p14, global::SbVec4f* p15, int p16, int p17, int p18, int p19) { KeepArgs(p0, "SoTextureImageElement.Value", Bytes(p2, 4), p3, Ptr(p4), p5, p6, Ptr(p7), p8, p9, p10, p11, Bytes(p12, 12), p13, p14, Bytes(p15, 16), p16, p17, p18, p19); }
 	internal static int SoTextureOverrideElement_GetImageOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.ImageOverride"); }
 	internal static int SoTextureOverrideElement_GetQualityOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.QualityOverride"); }
 	internal static void SoTextureOverrideElement_SetImageOverride(global::SoState* p0, int p1) { Keep(p0, "SoTextureOverrideElement.ImageOverride", p1); }
@@ -241,8 +241,8 @@ internal unsafe partial class Module1
 	internal static void SoUniformGridClippingElement_set_SO_STATE__SO_NODE(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoUniformGridClippingElement.SO_STATE__SO_NODE", (global::System.IntPtr)p1); }
 	internal static void SoUniformShaderParameterElement_Add(global::_SoState* p0, global::_SoShaderParameter* p1, global::_SoMFNode* p2) { }
 	internal static int SoUnitsElement_get(global::SoState* p0) { return KeptValue<int>(p0, "SoUnitsElement.Value"); }
-	internal static void SoUnitsElement_set__SWIG_0(global::SoState* p0, int p1) { Keep(p0, "SoUnitsElement.SWIG_0", p1); }
-	internal static void SoUnitsElement_set__SWIG_3(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoUnitsElement.SWIG_3", Ptr(p1), p2); }
+	internal static void SoUnitsElement_set__SWIG_0(global::SoState* p0, int p1) { Keep(p0, "SoUnitsElement.Value", p1); }
+	internal static void SoUnitsElement_set__SWIG_3(global::SoState* p0, global::SoNode* p1, int p2) { Keep(p0, "SoUnitsElement.Value", p2); }
 	internal static int SoVectorizeAction_getHLHSRMode(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "HLHSRMode"); }
 	internal static int SoVectorizeAction_getHLHSRRasterCaching(global::SoVectorizeAction* p0) { return KeptValue<int>(p0, "HLHSRRasterCaching"); }
 	internal static float SoVectorizeAction_getHLHSRRasterQuality(global::SoVectorizeAction* p0) { return KeptValue<float>(p0, "HLHSRRasterQuality"); }
@@ -274,12 +274,12 @@ internal unsafe partial class Module1
 	internal static int aexf(global::SoBevelPropertyElement* p0) { return KeptValue<int>(p0, "OrderingTest"); }
 	internal static int aexg(global::SoBevelPropertyElement* p0) { return KeptValue<int>(p0, "TestsToDoBeforeBevel"); }
 	internal static int aexh(global::SoBevelPropertyElement* p0) { return KeptValue<int>(p0, "OutputVRML"); }
-	internal static void aexi(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.Angle", Ptr(p1), p2); }
-	internal static void aexj(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.Radius", Ptr(p1), p2); }
-	internal static void aexk(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.AbsoluteRadius", Ptr(p1), p2); }
-	internal static void aexl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoBevelPropertyElement.Tests", Ptr(p1), p2); }
-	internal static void aexm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoBevelPropertyElement.VRMLOutput", Ptr(p1), p2); }
-	internal static void aexn(global::SoState* p0, global::SoNode* p1, int p2, int p3, int p4, int p5, int p6) { KeepArgs(p0, "SoBumpMappingPropertyElement.Value", Ptr(p1), p2, p3, p4, p5, p6); }
+	internal static void aexi(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.Angle", p2); }
+	internal static void aexj(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.Radius", p2); }
+	internal static void aexk(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoBevelPropertyElement.AbsoluteRadius", p2); }
+	internal static void aexl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoBevelPropertyElement.Tests", p2); }
+	internal static void aexm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoBevelPropertyElement.VRMLOutput", p2); }
+	internal static void aexn(global::SoState* p0, global::SoNode* p1, int p2, int p3, int p4, int p5, int p6) { KeepArgs(p0, "SoBumpMappingPropertyElement.Value", p2, p3, p4, p5, p6); }
 	internal static void aexs(global::SoState* p0, global::SoCache* p1) { Keep(p0, "SoCacheElement.Value", (global::System.IntPtr)p1); }
 	internal static int aext(global::SoState* p0) { return 0; }
 	internal static void aexu(global::SoState* p0) { }
@@ -290,15 +290,15 @@ internal unsafe partial class Module1
 	internal static global::SbVec3f* aeyz(global::SoCoordinateElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
 	internal static global::SbVec4f* aeza(global::SoCoordinateElement* p0, int p1) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static void aezd(global::SoState* p0, float p1) { Keep(p0, "SoDecimationPercentageElement.Value", p1); }
-	internal static void aezd(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoDecimationPercentageElement.Value", Ptr(p1), p2); }
+	internal static void aezd(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoDecimationPercentageElement.Value", p2); }
 	internal static float aeze(global::SoState* p0) { return KeptValue<float>(p0, "SoDecimationPercentageElement.Value"); }
 	internal static float aezf() { return KeptValue<float>(null, "SoDecimationPercentageElement.Default"); }
-	internal static void aezj(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoDrawStyleElement.Value", Ptr(p1), p2); }
+	internal static void aezj(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoDrawStyleElement.Value", p2); }
 	internal static int aezk(global::SoState* p0) { return KeptValue<int>(p0, "SoDrawStyleElement.Value"); }
 	internal static void aezl(global::SoState* p0, int p1) { Keep(p0, "SoDrawStyleElement.Value", p1); }
 	internal static float aezv(global::SoState* p0) { return KeptValue<float>(p0, "SoEnvironmentElement.AmbientIntensity"); }
 	internal static sbyte* afac(global::SoState* p0) { return KeptString(p0, "SoFontNameElement.Value"); }
-	internal static void afae(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoFontRenderStyleElement.Value", Ptr(p1), p2); }
+	internal static void afae(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoFontRenderStyleElement.Value", p2); }
 	internal static int afaf(global::SoState* p0) { return KeptValue<int>(p0, "SoFontRenderStyleElement.Value"); }
 	internal static void afag(global::SoState* p0, int p1) { Keep(p0, "SoFontRenderStyleElement.Value", p1); }
 	internal static int afah() { return KeptValue<int>(null, "SoFontRenderStyleElement.Default"); }
@@ -328,16 +328,16 @@ internal unsafe partial class Module1
 	internal static int afck(global::SoLazyElement* p0) { return KeptValue<int>(p0, "Transparent"); }
 	internal static uint afcl() { return KeptValue<uint>(null, "SoLazyElement.DefaultPackedInternal"); }
 	internal static void afct(global::SoState* p0, int p1) { Keep(p0, "SoLightModelElement.Value", p1); }
-	internal static void afcu(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoLightModelElement.Value", Ptr(p1), p2); }
+	internal static void afcu(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoLightModelElement.Value", p2); }
 	internal static int afcv(global::SoState* p0) { return KeptValue<int>(p0, "SoLightModelElement.Value"); }
 	internal static void afda(global::SoState* p0) { }
 	internal static void afdi(global::SoState* p0) { }
 	internal static global::SbMatrix* afdj(global::SoState* p0) { return (global::SbMatrix*)KeptBytes(p0, "SoLocalBBoxMatrixElement.Value", 64); }
 	internal static void afdo(global::SoState* p0, int p1) { Keep(p0, "SoMaterialBindingElement.Value", p1); }
-	internal static void afdp(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoMaterialBindingElement.Value", Ptr(p1), p2); }
+	internal static void afdp(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoMaterialBindingElement.Value", p2); }
 	internal static int afdq(global::SoState* p0) { return KeptValue<int>(p0, "SoMaterialBindingElement.Value"); }
 	internal static void afew(global::SoState* p0, int p1) { Keep(p0, "SoNormalBindingElement.Value", p1); }
-	internal static void afex(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoNormalBindingElement.Value", Ptr(p1), p2); }
+	internal static void afex(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoNormalBindingElement.Value", p2); }
 	internal static int afey(global::SoState* p0) { return KeptValue<int>(p0, "SoNormalBindingElement.Value"); }
 	internal static int affg(global::SoState* p0) { return KeptValue<int>(p0, "SoOverrideElement.AmbientColorOverride"); }
 	internal static int affh(global::SoState* p0) { return KeptValue<int>(p0, "SoOverrideElement.ColorIndexOverride"); }
@@ -365,44 +365,44 @@ internal unsafe partial class Module1
 	internal static int afgd(global::SoState* p0) { return KeptValue<int>(p0, "SoOverrideElement.PolygonOffsetOverride"); }
 	internal static int afge(global::SoState* p0) { return KeptValue<int>(p0, "SoOverrideElement.PatternOverride"); }
 	internal static int afgf(global::SoState* p0) { return KeptValue<int>(p0, "SoOverrideElement.FullSceneAntialiasingOverride"); }
-	internal static void afgg(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.AmbientColorOverride", Ptr(p1), p2); }
-	internal static void afgh(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ColorIndexOverride", Ptr(p1), p2); }
-	internal static void afgi(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ComplexityOverride", Ptr(p1), p2); }
-	internal static void afgj(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ComplexityTypeOverride", Ptr(p1), p2); }
-	internal static void afgk(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.CreaseAngleOverride", Ptr(p1), p2); }
-	internal static void afgl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.DrawStyleOverride", Ptr(p1), p2); }
-	internal static void afgm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.EmissiveColorOverride", Ptr(p1), p2); }
-	internal static void afgn(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontNameOverride", Ptr(p1), p2); }
-	internal static void afgo(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontSizeOverride", Ptr(p1), p2); }
-	internal static void afgp(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontRenderStyleOverride", Ptr(p1), p2); }
-	internal static void afgq(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LightModelOverride", Ptr(p1), p2); }
-	internal static void afgr(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LinePatternOverride", Ptr(p1), p2); }
-	internal static void afgs(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LineWidthOverride", Ptr(p1), p2); }
-	internal static void afgt(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PickStyleOverride", Ptr(p1), p2); }
-	internal static void afgu(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PointSizeOverride", Ptr(p1), p2); }
-	internal static void afgv(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ShapeHintsOverride", Ptr(p1), p2); }
-	internal static void afgw(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ShininessOverride", Ptr(p1), p2); }
-	internal static void afgx(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.SpecularColorOverride", Ptr(p1), p2); }
-	internal static void afgy(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.TransparencyTypeOverride", Ptr(p1), p2); }
-	internal static void afgz(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.EnvironmentOverride", Ptr(p1), p2); }
-	internal static void afha(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PolygonOffsetOverride", Ptr(p1), p2); }
-	internal static void afhb(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PatternOverride", Ptr(p1), p2); }
-	internal static void afhc(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FullSceneAntialiasingOverride", Ptr(p1), p2); }
-	internal static void afhd(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.DiffuseColorOverride", Ptr(p1), p2); }
-	internal static void afhe(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.MaterialBindingOverride", Ptr(p1), p2); }
-	internal static void afhf(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.TransparencyOverride", Ptr(p1), p2); }
+	internal static void afgg(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.AmbientColorOverride", p2); }
+	internal static void afgh(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ColorIndexOverride", p2); }
+	internal static void afgi(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ComplexityOverride", p2); }
+	internal static void afgj(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ComplexityTypeOverride", p2); }
+	internal static void afgk(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.CreaseAngleOverride", p2); }
+	internal static void afgl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.DrawStyleOverride", p2); }
+	internal static void afgm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.EmissiveColorOverride", p2); }
+	internal static void afgn(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontNameOverride", p2); }
+	internal static void afgo(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontSizeOverride", p2); }
+	internal static void afgp(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FontRenderStyleOverride", p2); }
+	internal static void afgq(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LightModelOverride", p2); }
+	internal static void afgr(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LinePatternOverride", p2); }
+	internal static void afgs(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.LineWidthOverride", p2); }
+	internal static void afgt(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PickStyleOverride", p2); }
+	internal static void afgu(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PointSizeOverride", p2); }
+	internal static void afgv(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ShapeHintsOverride", p2); }
+	internal static void afgw(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.ShininessOverride", p2); }
+	internal static void afgx(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.SpecularColorOverride", p2); }
+	internal static void afgy(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.TransparencyTypeOverride", p2); }
+	internal static void afgz(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.EnvironmentOverride", p2); }
+	internal static void afha(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PolygonOffsetOverride", p2); }
+	internal static void afhb(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.PatternOverride", p2); }
+	internal static void afhc(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.FullSceneAntialiasingOverride", p2); }
+	internal static void afhd(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.DiffuseColorOverride", p2); }
+	internal static void afhe(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.MaterialBindingOverride", p2); }
+	internal static void afhf(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoOverrideElement.TransparencyOverride", p2); }
 	internal static global::SbViewVolume* afhk(global::SoState* p0) { return (global::SbViewVolume*)KeptBytes(p0, "SoPickRayElement.Value", 128); }
 	internal static void afhl(global::SoState* p0, int p1) { Keep(p0, "SoPickStyleElement.Value", p1); }
-	internal static void afhm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoPickStyleElement.Value", Ptr(p1), p2); }
+	internal static void afhm(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoPickStyleElement.Value", p2); }
 	internal static int afhn(global::SoState* p0) { return KeptValue<int>(p0, "SoPickStyleElement.Value"); }
 	internal static void afho(global::SoState* p0, float p1) { Keep(p0, "SoPointSizeElement.Value", p1); }
-	internal static void afho(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoPointSizeElement.Value", Ptr(p1), p2); }
+	internal static void afho(global::SoState* p0, global::SoNode* p1, float p2) { KeepArgs(p0, "SoPointSizeElement.Value", p2); }
 	internal static float afhp(global::SoState* p0) { return KeptValue<float>(p0, "SoPointSizeElement.Value"); }
-	internal static void afhq(global::SoState* p0, global::SoNode* p1, float p2, float p3, int p4, int p5) { KeepArgs(p0, "SoPolygonOffsetElement.Value", Ptr(p1), p2, p3, p4, p5); }
-	internal static void afij(global::SoState* p0, global::SoNode* p1, int p2, int p3, int p4) { KeepArgs(p0, "SoShapeHintsElement.Value", Ptr(p1), p2, p3, p4); }
-	internal static void afik(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", Ptr(p1), p2); }
+	internal static void afhq(global::SoState* p0, global::SoNode* p1, float p2, float p3, int p4, int p5) { KeepArgs(p0, "SoPolygonOffsetElement.Value", p2, p3, p4, p5); }
+	internal static void afij(global::SoState* p0, global::SoNode* p1, int p2, int p3, int p4) { KeepArgs(p0, "SoShapeHintsElement.Value", p2, p3, p4); }
+	internal static void afik(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", p2); }
 	internal static void afil(global::SoState* p0, int p1) { Keep(p0, "SoShapeHintsElement.Value", p1); }
-	internal static void afil(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", Ptr(p1), p2); }
+	internal static void afil(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", p2); }
 	internal static void afim(global::SoState* p0, int p1) { Keep(p0, "SoShapeHintsElement.Value", p1); }
 	internal static void afin(global::SoState* p0, int p1, int p2, int p3) { KeepArgs(p0, "SoShapeHintsElement.Value", p1, p2, p3); }
 	internal static int afiq(global::SoState* p0) { return KeptValue<int>(p0, "SoShapeHintsElement.VBOUsed"); }
@@ -412,19 +412,19 @@ internal unsafe partial class Module1
 	internal static int afiu() { return KeptValue<int>(null, "SoShapeHintsElement.DefaultWindingType"); }
 	internal static int afiv() { return KeptValue<int>(null, "SoShapeHintsElement.DefaultVBOUsage"); }
 	internal static void afjz(global::SoState* p0, int p1) { Keep(p0, "SoSwitchElement.Value", p1); }
-	internal static void afjz(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoSwitchElement.Value", Ptr(p1), p2); }
+	internal static void afjz(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoSwitchElement.Value", p2); }
 	internal static int afka(global::SoState* p0) { return KeptValue<int>(p0, "SoSwitchElement.Value"); }
-	internal static void afkb(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextAlignmentHElement.Value", Ptr(p1), p2); }
+	internal static void afkb(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextAlignmentHElement.Value", p2); }
 	internal static int afkc(global::SoState* p0) { return KeptValue<int>(p0, "SoTextAlignmentHElement.Value"); }
 	internal static void afkd(global::SoState* p0, int p1) { Keep(p0, "SoTextAlignmentHElement.Value", p1); }
 	internal static int afke() { return KeptValue<int>(null, "SoTextAlignmentHElement.Default"); }
-	internal static void afkf(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextAlignmentVElement.Value", Ptr(p1), p2); }
+	internal static void afkf(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextAlignmentVElement.Value", p2); }
 	internal static int afkg(global::SoState* p0) { return KeptValue<int>(p0, "SoTextAlignmentVElement.Value"); }
 	internal static void afkh(global::SoState* p0, int p1) { Keep(p0, "SoTextAlignmentVElement.Value", p1); }
 	internal static int afki() { return KeptValue<int>(null, "SoTextAlignmentVElement.Default"); }
 	internal static void afkj(global::SoState* p0, int p1) { Keep(p0, "SoTextKerningElement.Value", p1); }
 	internal static int afkk(global::SoState* p0) { return KeptValue<int>(p0, "SoTextKerningElement.Value"); }
-	internal static void afkl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextOrientationElement.Value", Ptr(p1), p2); }
+	internal static void afkl(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTextOrientationElement.Value", p2); }
 	internal static int afkm(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOrientationElement.Value"); }
 	internal static void afkn(global::SoState* p0, int p1) { Keep(p0, "SoTextOrientationElement.Value", p1); }
 	internal static int afko() { return KeptValue<int>(null, "SoTextOrientationElement.Default"); }
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
 	internal static void afmr(global::SoState* p0, int p1) { Keep(p0, "SoTextureSendingEnabledElement.Value", p1); }
 	internal static int afms(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureSendingEnabledElement.Value"); }
 	internal static void afmu(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoTextureTransformElement.Value", (global::System.IntPtr)p1); }
-	internal static void afmw(global::SoState* p0, global::SoNode* p1, int p2, int p3) { KeepArgs(p0, "SoTextureUnitElement.Value", Ptr(p1), p2, p3); }
+	internal static void afmw(global::SoState* p0, global::SoNode* p1, int p2, int p3) { KeepArgs(p0, "SoTextureUnitElement.Value", p2, p3); }
 	internal static int afmx(global::SoState* p0, int p1) { return 0; }
 	internal static int afmy(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.ActiveTextureUnit"); }
 	internal static int afmz(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.ActiveMappingMethod"); }
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
 	internal static int afnb(global::SoState* p0) { return 0; }
 	internal static int afnc(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.ImageMapping"); }
 	internal static int afnd(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.BumpMapping"); }
-	internal static void afne(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTransparencyTypeElement.Value", Ptr(p1), p2); }
+	internal static void afne(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoTransparencyTypeElement.Value", p2); }
 	internal static void afnf(global::SoState* p0, int p1) { Keep(p0, "SoTransparencyTypeElement.Value", p1); }
 	internal static int afng(global::SoState* p0) { return KeptValue<int>(p0, "SoTransparencyTypeElement.Value"); }
 	internal static int afnh() { return KeptValue<int>(null, "SoTransparencyTypeElement.Default"); }
@@ -586,7 +586,7 @@ internal unsafe partial class Module1
 	internal static void ajlh(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoDirectVizCameraShaderElement.Value", (global::System.IntPtr)p1); }
 	internal static void ajlj(global::SoDirectVizEnvironmentShaderElement* p0, global::SoDirectVizEnvironmentShader* p1) { Keep(p0, "Shader", (global::System.IntPtr)p1); }
 	internal static void ajlk(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoDirectVizEnvironmentShaderElement.Value", (global::System.IntPtr)p1); }
-	internal static void ajlo(global::SoState* p0, global::SoNode* p1, global::SoDirectVizShader* p2) { KeepArgs(p0, "SoDirectVizShaderElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void ajlo(global::SoState* p0, global::SoNode* p1, global::SoDirectVizShader* p2) { KeepArgs(p0, "SoDirectVizShaderElement.Value", Ptr(p2)); }
 	internal static void ajwj() { }
 	internal static void ajwk() { }
 	internal static void ajzu() { }

@@ -1,5 +1,5 @@
-// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors
-// and errors.
+// Stand-in for the native toolkit (not rebuilt here; see the README): sensors, draggers, selection, projectors,
+// event tests and errors.
 // It keeps what it is given and calls the managed side back where the toolkit would: a data sensor attached to
 // an object that is touched is scheduled, and idle processing runs the scheduled sensors' callbacks and redraws.
 using System;
@@ -10,6 +10,12 @@ internal unsafe partial class Module1
 	// data sensor -> the node, field or path it is attached to; sensors scheduled for idle processing
 	private static readonly Dictionary<IntPtr, IntPtr> s_attachedSensors = new Dictionary<IntPtr, IntPtr>();
 	private static readonly List<IntPtr> s_scheduledSensors = new List<IntPtr>();
+
+	// a press (state DOWN, 1) or release (UP, 0) of a key or button: the one that the event keeps, or ANY (0)
+	private static int EventIs(void* e, string which, int asked, int state)
+	{
+		return (asked == 0 || KeptValue<int>(e, which) == asked) && KeptValue<int>(e, "State") == state ? 1 : 0;
+	}
 
 	private static void AttachSensor(void* sensor, void* to)
 	{

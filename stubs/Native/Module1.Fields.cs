@@ -136,13 +136,13 @@ internal unsafe partial class Module1
 	internal static global::SbBox3f* SoSFBox3f_GetValue(global::SoSFBox3f* p0) { return (global::SbBox3f*)KeptBytes(p0, "Value", 24); }
 	internal static int SoSFBox3f_NotEquals(global::SoSFBox3f* p0, global::SoSFBox3f* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoSFBox3f_SetValue(global::SoSFBox3f* p0, float p1, float p2, float p3, float p4, float p5, float p6) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5, p6); }
-	internal static void SoSFDouble_assign(System.IntPtr p0, double p1) { }
-	internal static double SoSFDouble_getValue(System.IntPtr p0) { return 0; }
-	internal static void SoSFDouble_setValue(System.IntPtr p0, double p1) { KeepArgs(null, "SoSFDouble.Value", p0, p1); }
+	internal static void SoSFDouble_assign(System.IntPtr p0, double p1) { Keep((void*)p0, "Value", p1); }
+	internal static double SoSFDouble_getValue(System.IntPtr p0) { return KeptValue<double>((void*)p0, "Value"); }
+	internal static void SoSFDouble_setValue(System.IntPtr p0, double p1) { Keep((void*)p0, "Value", p1); }
 	internal static void SoSFImage3_finishEditing(System.IntPtr p0) { }
-	internal static int SoSFImage3_isNeverWrite(System.IntPtr p0) { return 0; }
+	internal static int SoSFImage3_isNeverWrite(System.IntPtr p0) { return KeptValue<int>((void*)p0, "NeverWrite"); }
 	internal static void SoSFImage3_opAssign(System.IntPtr p0, System.IntPtr p1) { }
-	internal static void SoSFImage3_setNeverWrite(System.IntPtr p0, int p1) { KeepArgs(null, "SoSFImage3.NeverWrite", p0, p1); }
+	internal static void SoSFImage3_setNeverWrite(System.IntPtr p0, int p1) { Keep((void*)p0, "NeverWrite", p1); }
 	internal static void SoSFImage3_setSubValue(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.SubValue", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4); }
 	internal static void SoSFImage3_setSubValues(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, int p3, System.IntPtr p4, int p5) { KeepArgs(null, "SoSFImage3.SubValues", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4, p5); }
 	internal static void SoSFImage3_setValue(System.IntPtr p0, global::SbVec3s* p1, int p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.Value", p0, Bytes(p1, 6), p2, p3, p4); }

@@ -91,7 +91,7 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* PoCurve_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCurve.catalog"); }
 	internal static void* PoCurve_New(int p0, float* p1, int p2) { return (void*)NewObject(); }
 	internal static global::PbDataMapping* PoDataMappingElement_Get(global::SoState* p0) { return (global::PbDataMapping*)KeptPtr(p0, "PoDataMappingElement.Value"); }
-	internal static void PoDataMappingElement_Set(global::SoState* p0, global::SoNode* p1, global::PbDataMapping* p2) { KeepArgs(p0, "PoDataMappingElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void PoDataMappingElement_Set(global::SoState* p0, global::SoNode* p1, global::PbDataMapping* p2) { KeepArgs(p0, "PoDataMappingElement.Value", Ptr(p2)); }
 	internal static void* PoDomainElement_get(System.IntPtr p0) { return null; }
 	internal static void PoDomainElement_set(System.IntPtr p0, System.IntPtr p1, System.IntPtr p2) { KeepArgs(null, "PoDomainElement.Value", p0, p1, p2); }
 	internal static void* PoErrorCurve_New(int p0, float* p1, float* p2, float* p3, int p4, int p5) { return (void*)NewObject(); }
@@ -126,9 +126,9 @@ internal unsafe partial class Module1
 	internal static global::PbMesh1D* PoMeshElement_GetMesh1D(global::SoState* p0) { return (global::PbMesh1D*)KeptPtr(p0, "PoMeshElement.Mesh1D"); }
 	internal static global::PbMesh2D* PoMeshElement_GetMesh2D(global::SoState* p0) { return (global::PbMesh2D*)KeptPtr(p0, "PoMeshElement.Mesh2D"); }
 	internal static global::PbMesh3D* PoMeshElement_GetMesh3D(global::SoState* p0) { return (global::PbMesh3D*)KeptPtr(p0, "PoMeshElement.Mesh3D"); }
-	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh1D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh2D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh3D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh1D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p2)); }
+	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh2D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p2)); }
+	internal static void PoMeshElement_Set(global::SoState* p0, global::SoNode* p1, global::PbMesh3D* p2) { KeepArgs(p0, "PoMeshElement.Value", Ptr(p2)); }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* PoMeshLimit_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("PoMeshLimit.catalog"); }
 	internal static global::SoNodekitCatalog* PoMeshLines_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoMeshLines.catalog"); }
 	internal static global::SoNodekitCatalog* PoMeshSides_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoMeshSides.catalog"); }
@@ -319,18 +319,18 @@ internal unsafe partial class Module1
 	internal static void aelu(global::PoRegularMesh1D* p0, int p1, float p2, float p3) { KeepArgs(p0, "Geometry", p1, p2, p3); }
 	internal static void aemc(global::PoToVRML2Action* p0, int p1) { Keep(p0, "FirstSceneViewSensitive", p1); }
 	internal static int aemd(global::PoToVRML2Action* p0) { return KeptValue<int>(p0, "FirstSceneViewSensitive"); }
-	internal static void aeme(global::SoState* p0, global::SoNode* p1, int p2, float p3, int p4, float p5) { KeepArgs(p0, "PoBevelEdgeElement.Value", Ptr(p1), p2, p3, p4, p5); }
-	internal static void aeml(global::SoState* p0, global::SoNode* p1, global::PbDateFormatMapping* p2) { KeepArgs(p0, "PoDateFormatMappingElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void aeme(global::SoState* p0, global::SoNode* p1, int p2, float p3, int p4, float p5) { KeepArgs(p0, "PoBevelEdgeElement.Value", p2, p3, p4, p5); }
+	internal static void aeml(global::SoState* p0, global::SoNode* p1, global::PbDateFormatMapping* p2) { KeepArgs(p0, "PoDateFormatMappingElement.Value", Ptr(p2)); }
 	internal static int aemm(global::SoState* p0) { return KeptValue<int>(p0, "PoDateFormatMappingElement.Value"); }
-	internal static void aemp(global::SoState* p0, global::SoNode* p1, global::PbIsovaluesList* p2) { KeepArgs(p0, "PoIsovaluesListElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void aemp(global::SoState* p0, global::SoNode* p1, global::PbIsovaluesList* p2) { KeepArgs(p0, "PoIsovaluesListElement.Value", Ptr(p2)); }
 	internal static global::PbIsovaluesList* aemq(global::SoState* p0) { return (global::PbIsovaluesList*)KeptPtr(p0, "PoIsovaluesListElement.Value"); }
-	internal static void aemw(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "PoMesh1DHintsElement.Value", Ptr(p1), p2); }
+	internal static void aemw(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "PoMesh1DHintsElement.Value", p2); }
 	internal static int aemx(global::SoState* p0) { return KeptValue<int>(p0, "PoMesh1DHintsElement.Value"); }
-	internal static void aend(global::SoState* p0, global::SoNode* p1, global::PbMiscTextAttr* p2) { KeepArgs(p0, "PoMiscTextAttrElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void aend(global::SoState* p0, global::SoNode* p1, global::PbMiscTextAttr* p2) { KeepArgs(p0, "PoMiscTextAttrElement.Value", Ptr(p2)); }
 	internal static global::PbMiscTextAttr* aene(global::SoState* p0) { return (global::PbMiscTextAttr*)KeptPtr(p0, "PoMiscTextAttrElement.Value"); }
-	internal static void aenf(global::SoState* p0, global::SoNode* p1, global::PbNumericDisplayFormat* p2) { KeepArgs(p0, "PoNumericDisplayFormatElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void aenf(global::SoState* p0, global::SoNode* p1, global::PbNumericDisplayFormat* p2) { KeepArgs(p0, "PoNumericDisplayFormatElement.Value", Ptr(p2)); }
 	internal static global::PbNumericDisplayFormat* aeng(global::SoState* p0) { return (global::PbNumericDisplayFormat*)KeptPtr(p0, "PoNumericDisplayFormatElement.Value"); }
-	internal static void aeni(global::SoState* p0, global::SoNode* p1, global::PoProfile* p2) { KeepArgs(p0, "PoProfileElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void aeni(global::SoState* p0, global::SoNode* p1, global::PoProfile* p2) { KeepArgs(p0, "PoProfileElement.Value", Ptr(p2)); }
 	internal static void aepd(global::PoPrintPSMonitor* p0, uint p1, uint p2) { KeepArgs(p0, "PrintPSFilter", p1, p2); }
 	internal static void ajva() { }
 	internal static sbyte* ajvb() { return KeptString(null, "PoMeshViz.ProductName"); }

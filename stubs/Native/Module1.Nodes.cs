@@ -24,7 +24,7 @@ internal unsafe partial class Module1
 	internal static System.IntPtr NativeSoTranslate2DraggerGetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "SoTranslate2Dragger.ClassNodekitCatalog"); }
 	internal static void* SbCylinderPlaneProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static void* SbCylinderPlaneProjector_new(global::SbCylinder* p0, float p1, int p2) { return (void*)NewObject(); }
-	internal static int SbCylinderSectionProjector_getTolerance(global::SbCylinderSectionProjector* p0) { return KeptValue<int>(p0, "Tolerance"); }
+	internal static float SbCylinderSectionProjector_getTolerance(global::SbCylinderSectionProjector* p0) { return KeptValue<float>(p0, "Tolerance"); }
 	internal static void* SbCylinderSectionProjector_new(void* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static void* SbCylinderSectionProjector_new(global::SbCylinder* p0, float p1, int p2) { return (void*)NewObject(); }
 	internal static void SbCylinderSectionProjector_setTolerance(global::SbCylinderSectionProjector* p0, float p1) { Keep(p0, "Tolerance", p1); }
@@ -64,12 +64,12 @@ internal unsafe partial class Module1
 	internal static void SoColorPacker_SetNodeIds(global::SoColorPacker* p0, uint p1, uint p2) { KeepArgs(p0, "NodeIds", p1, p2); }
 	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return 0; }
 	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return global::System.IntPtr.Zero; }
-	internal static int SoControllerButtonEvent_getButton(System.IntPtr p0) { return 0; }
+	internal static int SoControllerButtonEvent_getButton(System.IntPtr p0) { return KeptValue<int>((void*)p0, "Button"); }
 	internal static void* SoControllerButtonEvent_getOrientation(System.IntPtr p0) { return KeptBytes((void*)p0, "Orientation", 16); }
 	internal static void* SoControllerButtonEvent_getPosition3(System.IntPtr p0) { return KeptBytes((void*)p0, "Position3", 12); }
-	internal static int SoControllerButtonEvent_isButtonPressEvent(System.IntPtr p0, int p1) { return 0; }
-	internal static int SoControllerButtonEvent_isButtonReleaseEvent(System.IntPtr p0, int p1) { return 0; }
-	internal static void SoControllerButtonEvent_setButton(System.IntPtr p0, int p1) { KeepArgs(null, "SoControllerButtonEvent.Button", p0, p1); }
+	internal static int SoControllerButtonEvent_isButtonPressEvent(System.IntPtr p0, int p1) { return EventIs((void*)p0, "Button", p1, 1); }
+	internal static int SoControllerButtonEvent_isButtonReleaseEvent(System.IntPtr p0, int p1) { return EventIs((void*)p0, "Button", p1, 0); }
+	internal static void SoControllerButtonEvent_setButton(System.IntPtr p0, int p1) { Keep((void*)p0, "Button", p1); }
 	internal static void SoControllerButtonEvent_setOrientation(System.IntPtr p0, float p1, float p2, float p3) { KeepArgs(null, "SoControllerButtonEvent.Orientation", p0, p1, p2, p3); }
 	internal static int SoDebugErrorGetSeverity(global::SoDebugError* p0) { return KeptValue<int>(p0, "Severity"); }
 	internal static uint SoDelayQueueSensor_GetPriority(global::SoDelayQueueSensor* p0) { return KeptValue<uint>(p0, "Priority"); }
@@ -214,8 +214,8 @@ internal unsafe partial class Module1
 	internal static int aerz(global::SoButtonEvent* p0) { return KeptValue<int>(p0, "State"); }
 	internal static void aesz(global::SoKeyboardEvent* p0, int p1) { Keep(p0, "Key", p1); }
 	internal static int aeta(global::SoKeyboardEvent* p0) { return KeptValue<int>(p0, "Key"); }
-	internal static int aetc(global::SoEvent* p0, int p1) { return 0; }
-	internal static int aetd(global::SoEvent* p0, int p1) { return 0; }
+	internal static int aetc(global::SoEvent* p0, int p1) { return EventIs(p0, "Key", p1, 1); }
+	internal static int aetd(global::SoEvent* p0, int p1) { return EventIs(p0, "Key", p1, 0); }
 	internal static char aete(global::SoKeyboardEvent* p0) { return KeptValue<char>(p0, "PrintableCharacter"); }
 	internal static int aeth(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Translation"); }
 	internal static int aetj(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Rotation"); }

@@ -7,7 +7,7 @@ internal unsafe partial class Module1
 	internal static int IsEventsEnabled() { return KeptValue<int>(null, "SoVRMLVisibilitySensor.Events"); }
 	internal static int NativeGetHeaderSize(void* p0) { return 0; }
 	internal static void* SoConverter_new(int p0) { return (void*)NewObject(); }
-	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p2)); }
 	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
 	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
 	internal static void SoDataCompositor_initClass() { }
@@ -19,7 +19,7 @@ internal unsafe partial class Module1
 	internal static int SoDataSensor_GetTriggerType(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerType"); }
 	internal static void SoDataSensor_SetDeleteCallback(global::SoDataSensor* p0, int p1, int p2) { }
 	internal static void SoDataSensor_SetTriggerPathFlag(global::SoDataSensor* p0, int p1) { Keep(p0, "TriggerPathFlag", p1); }
-	internal static void SoDataSetElement_set_SO_STATE__SO_NODE__SO_DATA_SET(global::SoState* p0, global::SoNode* p1, global::SoDataSet* p2) { KeepArgs(p0, "SoDataSetElement.SO_STATE__SO_NODE__SO_DATA_SET", Ptr(p1), Ptr(p2)); }
+	internal static void SoDataSetElement_set_SO_STATE__SO_NODE__SO_DATA_SET(global::SoState* p0, global::SoNode* p1, global::SoDataSet* p2) { KeepArgs(p0, "SoDataSetElement.SO_STATE__SO_NODE__SO_DATA_SET", Ptr(p2)); }
 	internal static void SoDataSet_Dispose(global::SoDataSet* p0, int p1, int p2) { }
 	internal static int SoDataSet_GetDataSize(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataSize"); }
 	internal static int SoDataSet_GetDataType(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataType"); }
@@ -108,9 +108,9 @@ internal unsafe partial class Module1
 	internal static void SoVRSegyFileReader_setVolumeSizeVoxels(int p0) { Keep(null, "SoVRSegyFileReader.VolumeSizeVoxels", p0); }
 	internal static global::SoVolumeReader* SoVolumeConverter_getReader(global::SoConverter* p0, sbyte* p1, sbyte* p2) { return null; }
 	internal static void SoVolumeConverter_sampleTile(global::SoConverter* p0, global::SbVec3i32* p1, int p2, int p3, void** p4, int* p5, void* p6) { }
-	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p1), Ptr(p2)); }
+	internal static void SoVolumeDataElement_set_SO_STATE__SO_NODE__SO_VOLUME_DATA(global::SoState* p0, global::SoNode* p1, global::SoVolumeData* p2) { KeepArgs(p0, "SoVolumeDataElement.SO_STATE__SO_NODE__SO_VOLUME_DATA", Ptr(p2)); }
 	internal static global::SoVolumeData* SoVolumeData_reSampling(global::SoVolumeData* p0, global::SbVec3i32* p1, int p2, int p3) { return null; }
-	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoVolumeGroupElement_set(global::SoState* p0, global::SoNode* p1, global::SoVolumeGroup* p2) { KeepArgs(p0, "SoVolumeGroupElement.Value", Ptr(p2)); }
 	internal static int SoVolumeReader_getBorderFlag(global::SoVolumeReader* p0) { return KeptValue<int>(p0, "BorderFlag"); }
 	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, int* p1, int* p2) { return 0; }
 	internal static int SoVolumeReader_getMinMax(global::SoVolumeReader* p0, long* p1, long* p2) { return 0; }
@@ -171,8 +171,8 @@ internal unsafe partial class Module1
 	internal static float adhz(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "Intercept"); }
 	internal static float adia(global::SoVRDicomData* p0) { return KeptValue<float>(p0, "Slope"); }
 	internal static sbyte* adib(global::SoVRDicomData* p0, ushort p1, ushort p2) { return null; }
-	internal static void adjy(global::SoState* p0, global::SoNode* p1, global::SoVolumeClippingGroup* p2) { KeepArgs(p0, "SoVolumeClippingGroupElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void adkg(global::SoState* p0, global::SoNode* p1, global::SoVolumeRenderingQuality* p2) { KeepArgs(p0, "SoVolumeRenderingQualityElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void adjy(global::SoState* p0, global::SoNode* p1, global::SoVolumeClippingGroup* p2) { KeepArgs(p0, "SoVolumeClippingGroupElement.Value", Ptr(p2)); }
+	internal static void adkg(global::SoState* p0, global::SoNode* p1, global::SoVolumeRenderingQuality* p2) { KeepArgs(p0, "SoVolumeRenderingQualityElement.Value", Ptr(p2)); }
 	internal static void afog(int p0) { Keep(null, "SoVRMLAnchor.Events", p0); }
 	internal static void afoz(int p0) { Keep(null, "SoVRMLCylinderSensor.Events", p0); }
 	internal static int afpa() { return KeptValue<int>(null, "SoVRMLCylinderSensor.Events"); }
@@ -181,7 +181,7 @@ internal unsafe partial class Module1
 	internal static int afqn(global::SoVRMLInline* p0) { return KeptValue<int>(p0, "URLDataRequested"); }
 	internal static int afqo(global::SoVRMLInline* p0) { return KeptValue<int>(p0, "URLDataHere"); }
 	internal static void afqp(global::SoVRMLInline* p0) { }
-	internal static void afqq(int p0) { Keep(null, "SoVRMLInline.BoundingBoxVisibility", p0); }
+	internal static void afqq(int p0) { *abeh = p0; }
 	internal static void afqv(global::SoVRMLInline* p0, global::SoNode* p1) { Keep(p0, "ChildData", (global::System.IntPtr)p1); }
 	internal static int afqy(global::SoVRMLInterpOutput* p0) { return KeptValue<int>(p0, "Enabled"); }
 	internal static void afrc(global::SoVRMLInterpOutput* p0, int p1) { Keep(p0, "Enabled", p1); }
@@ -214,9 +214,9 @@ internal unsafe partial class Module1
 	internal static void ajsx(global::SoLDMResourceParameters* p0, float p1) { Keep(p0, "MovingTimeOut", p1); }
 	internal static float ajsy(global::SoLDMResourceParameters* p0) { return KeptValue<float>(p0, "MovingTimeOut"); }
 	internal static int ajsz(global::SoLDMResourceParameters* p0) { return KeptValue<int>(p0, "DataSize"); }
-	internal static void ajtl(global::SoState* p0, global::SoNode* p1, global::SoDataRange* p2) { KeepArgs(p0, "SoDataRangeElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void ajtu(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void ajua(global::SoState* p0, global::SoNode* p1, global::SoTransferFunction* p2) { KeepArgs(p0, "SoTransferFunctionElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void ajtl(global::SoState* p0, global::SoNode* p1, global::SoDataRange* p2) { KeepArgs(p0, "SoDataRangeElement.Value", Ptr(p2)); }
+	internal static void ajtu(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p2)); }
+	internal static void ajua(global::SoState* p0, global::SoNode* p1, global::SoTransferFunction* p2) { KeepArgs(p0, "SoTransferFunctionElement.Value", Ptr(p2)); }
 	internal static int ajud(global::SoState* p0) { return KeptValue<int>(p0, "SoTransferFunctionElement.Transparency"); }
 	internal static int ajug(global::SoROIManip* p0, global::SoPath* p1) { return 0; }
 	internal static int ajuh(global::SoROIManip* p0, global::SoPath* p1, global::SoROI* p2) { return 0; }
@@ -230,9 +230,9 @@ internal unsafe partial class Module1
 	internal static void zlo(global::SoLDMConverter* p0, int p1, sbyte** p2) { }
 	internal static int zlr(global::SoLDMConverter* p0, int p1, int p2) { return 0; }
 	internal static global::SoLDMProximityVisitor* zmj(global::SoLDMProximityVisitor* p0) { return (global::SoLDMProximityVisitor*)NewObject(); }
-	internal static void zpg(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p1), Ptr(p2)); }
-	internal static void zpp(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void zpg(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p2)); }
+	internal static void zpp(global::SoState* p0, global::SoNode* p1, global::SoROI* p2) { KeepArgs(p0, "SoROIElement.Value", Ptr(p2)); }
 	internal static int SoVolumeClippingGroup_isSupported() { return 0; }
 	internal static uint SoVolumeClippingGroup_getMaxNumPasses() { return 0; }
-	internal static void SoGeometryPriorityElement_set(global::SoState* p0, global::SoNode* p1, global::SoGeometryPriority* p2) { KeepArgs(p0, "SoGeometryPriorityElement.Value", Ptr(p1), Ptr(p2)); }
+	internal static void SoGeometryPriorityElement_set(global::SoState* p0, global::SoNode* p1, global::SoGeometryPriority* p2) { KeepArgs(p0, "SoGeometryPriorityElement.Value", Ptr(p2)); }
 }

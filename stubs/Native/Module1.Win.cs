@@ -7,38 +7,38 @@ internal unsafe partial class Module1
 	internal static float InventorNet_SoWinWalkViewer_GetViewerSpeed_float(global::SoWinWalkViewer* p0) { return KeptValue<float>(p0, "ViewerSpeed"); }
 	internal static void InventorNet_SoWinWalkViewer_SetViewerSpeed_float(global::SoWinWalkViewer* p0, float p1) { Keep(p0, "ViewerSpeed", p1); }
 	internal static global::SoBaseStereo* SoBaseStereo_ctor(global::SoStereoViewer* p0) { void* stereo = NewObject(); Keep(stereo, "StereoViewer", (System.IntPtr)p0); return (global::SoBaseStereo*)stereo; }
-	internal static uint SoGLRenderAction_GetCacheContext(System.IntPtr p0) { return 0; }
-	internal static float SoGLRenderAction_GetDecimationPercentage(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetDecimationType(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetFastEditSavePolicy(System.IntPtr p0) { return 0; }
+	internal static uint SoGLRenderAction_GetCacheContext(System.IntPtr p0) { return KeptValue<uint>((void*)p0, "CacheContext"); }
+	internal static float SoGLRenderAction_GetDecimationPercentage(System.IntPtr p0) { return KeptValue<float>((void*)p0, "DecimationPercentage"); }
+	internal static int SoGLRenderAction_GetDecimationType(System.IntPtr p0) { return KeptValue<int>((void*)p0, "DecimationType"); }
+	internal static int SoGLRenderAction_GetFastEditSavePolicy(System.IntPtr p0) { return KeptValue<int>((void*)p0, "FastEditSavePolicy"); }
 	internal static uint SoGLRenderAction_GetFrameCounter(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetInvalidateCacheMode(System.IntPtr p0) { return 0; }
+	internal static int SoGLRenderAction_GetInvalidateCacheMode(System.IntPtr p0) { return KeptValue<int>((void*)p0, "InvalidateCacheMode"); }
 	internal static System.IntPtr SoGLRenderAction_GetLogicalViewportRegion(System.IntPtr p0) { return global::System.IntPtr.Zero; }
-	internal static int SoGLRenderAction_GetNumPasses(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetRenderingIsRemote(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetSortedLayersNumPasses(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetSortedTrianglesNumCaches(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetSortedTrianglesSortFrequency(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_GetTransparencyType(System.IntPtr p0) { return 0; }
+	internal static int SoGLRenderAction_GetNumPasses(System.IntPtr p0) { return KeptValue<int>((void*)p0, "NumPasses"); }
+	internal static int SoGLRenderAction_GetRenderingIsRemote(System.IntPtr p0) { return KeptValue<int>((void*)p0, "RenderingIsRemote"); }
+	internal static int SoGLRenderAction_GetSortedLayersNumPasses(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedLayersNumPasses"); }
+	internal static int SoGLRenderAction_GetSortedTrianglesNumCaches(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedTrianglesNumCaches"); }
+	internal static int SoGLRenderAction_GetSortedTrianglesSortFrequency(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedTrianglesSortFrequency"); }
+	internal static int SoGLRenderAction_GetTransparencyType(System.IntPtr p0) { return KeptValue<int>((void*)p0, "TransparencyType"); }
 	internal static System.IntPtr SoGLRenderAction_GetViewportRegion(System.IntPtr p0) { return global::System.IntPtr.Zero; }
-	internal static int SoGLRenderAction_IsAlphaTest(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_IsPassUpdate(System.IntPtr p0) { return 0; }
-	internal static int SoGLRenderAction_IsSmoothing(System.IntPtr p0) { return 0; }
+	internal static int SoGLRenderAction_IsAlphaTest(System.IntPtr p0) { return KeptValue<int>((void*)p0, "AlphaTest"); }
+	internal static int SoGLRenderAction_IsPassUpdate(System.IntPtr p0) { return KeptValue<int>((void*)p0, "PassUpdate"); }
+	internal static int SoGLRenderAction_IsSmoothing(System.IntPtr p0) { return KeptValue<int>((void*)p0, "Smoothing"); }
 	internal static int SoGLRenderAction_IsSortedLayersSupported() { return KeptValue<int>(null, "SoGLRenderAction.SortedLayersSupported"); }
 	internal static void SoGLRenderAction_ResetFrameCounter(System.IntPtr p0, uint p1) { }
-	internal static void SoGLRenderAction_SetAlphaTest(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.AlphaTest", p0, p1); }
-	internal static void SoGLRenderAction_SetCacheContext(System.IntPtr p0, uint p1) { KeepArgs(null, "SoGLRenderAction.CacheContext", p0, p1); }
-	internal static void SoGLRenderAction_SetDecimationValue(System.IntPtr p0, int p1, float p2) { KeepArgs(null, "SoGLRenderAction.DecimationValue", p0, p1, p2); }
-	internal static void SoGLRenderAction_SetFastEditSavePolicy(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.FastEditSavePolicy", p0, p1); }
-	internal static void SoGLRenderAction_SetInvalidateCacheMode(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.InvalidateCacheMode", p0, p1); }
-	internal static void SoGLRenderAction_SetNumPasses(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.NumPasses", p0, p1); }
-	internal static void SoGLRenderAction_SetPassUpdate(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.PassUpdate", p0, p1); }
-	internal static void SoGLRenderAction_SetRenderingIsRemote(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.RenderingIsRemote", p0, p1); }
-	internal static void SoGLRenderAction_SetSmoothing(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.Smoothing", p0, p1); }
-	internal static void SoGLRenderAction_SetSortedLayersNumPasses(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedLayersNumPasses", p0, p1); }
-	internal static void SoGLRenderAction_SetSortedTrianglesNumCaches(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesNumCaches", p0, p1); }
-	internal static void SoGLRenderAction_SetSortedTrianglesSortFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.SortedTrianglesSortFrequency", p0, p1); }
-	internal static void SoGLRenderAction_SetTransparencyType(System.IntPtr p0, int p1) { KeepArgs(null, "SoGLRenderAction.TransparencyType", p0, p1); }
+	internal static void SoGLRenderAction_SetAlphaTest(System.IntPtr p0, int p1) { Keep((void*)p0, "AlphaTest", p1); }
+	internal static void SoGLRenderAction_SetCacheContext(System.IntPtr p0, uint p1) { Keep((void*)p0, "CacheContext", p1); }
+	internal static void SoGLRenderAction_SetDecimationValue(System.IntPtr p0, int p1, float p2) { Keep((void*)p0, "DecimationType", p1); Keep((void*)p0, "DecimationPercentage", p2); }
+	internal static void SoGLRenderAction_SetFastEditSavePolicy(System.IntPtr p0, int p1) { Keep((void*)p0, "FastEditSavePolicy", p1); }
+	internal static void SoGLRenderAction_SetInvalidateCacheMode(System.IntPtr p0, int p1) { Keep((void*)p0, "InvalidateCacheMode", p1); }
+	internal static void SoGLRenderAction_SetNumPasses(System.IntPtr p0, int p1) { Keep((void*)p0, "NumPasses", p1); }
+	internal static void SoGLRenderAction_SetPassUpdate(System.IntPtr p0, int p1) { Keep((void*)p0, "PassUpdate", p1); }
+	internal static void SoGLRenderAction_SetRenderingIsRemote(System.IntPtr p0, int p1) { Keep((void*)p0, "RenderingIsRemote", p1); }
+	internal static void SoGLRenderAction_SetSmoothing(System.IntPtr p0, int p1) { Keep((void*)p0, "Smoothing", p1); }
+	internal static void SoGLRenderAction_SetSortedLayersNumPasses(System.IntPtr p0, int p1) { Keep((void*)p0, "SortedLayersNumPasses", p1); }
+	internal static void SoGLRenderAction_SetSortedTrianglesNumCaches(System.IntPtr p0, int p1) { Keep((void*)p0, "SortedTrianglesNumCaches", p1); }
+	internal static void SoGLRenderAction_SetSortedTrianglesSortFrequency(System.IntPtr p0, int p1) { Keep((void*)p0, "SortedTrianglesSortFrequency", p1); }
+	internal static void SoGLRenderAction_SetTransparencyType(System.IntPtr p0, int p1) { Keep((void*)p0, "TransparencyType", p1); }
 	internal static sbyte* SoWinComponent_GetClassName(global::SoWinComponent* p0) { return KeptString(p0, "ClassName"); }
 	internal static sbyte* SoWinComponent_GetIconTitle(global::SoWinComponent* p0) { return KeptString(p0, "IconTitle"); }
 	internal static sbyte* SoWinComponent_GetTitle(global::SoWinComponent* p0) { return KeptString(p0, "Title"); }
@@ -72,10 +72,10 @@ internal unsafe partial class Module1
 	internal static int SoWinGLWidget_SwapOverlayBuffers(global::SoWinGLWidget* p0) { return 0; }
 	internal static global::SoWinKeyboard* SoWinKeyboard_ctor(global::SoWinKeyboard* p0, int p1) { return (global::SoWinKeyboard*)NewObject(); }
 	internal static void SoWinMaterialEditor_attachVRML(System.IntPtr p0, System.IntPtr p1) { }
-	internal static int SoWinMaterialEditor_getUpdateFrequency(System.IntPtr p0) { return 0; }
+	internal static int SoWinMaterialEditor_getUpdateFrequency(System.IntPtr p0) { return KeptValue<int>((void*)p0, "UpdateFrequency"); }
 	internal static int SoWinMaterialEditor_isAttachedVRML(System.IntPtr p0) { return 0; }
-	internal static void SoWinMaterialEditor_setMaterialVRML(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoWinMaterialEditor.MaterialVRML", p0, p1); }
-	internal static void SoWinMaterialEditor_setUpdateFrequency(System.IntPtr p0, int p1) { KeepArgs(null, "SoWinMaterialEditor.UpdateFrequency", p0, p1); }
+	internal static void SoWinMaterialEditor_setMaterialVRML(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "MaterialVRML", p1); }
+	internal static void SoWinMaterialEditor_setUpdateFrequency(System.IntPtr p0, int p1) { Keep((void*)p0, "UpdateFrequency", p1); }
 	internal static global::SoWinMouse* SoWinMouse_ctor(global::SoWinMouse* p0, int p1) { return (global::SoWinMouse*)NewObject(); }
 	internal static global::SbColor* SoWinRenderArea_getBackgroundColor(global::SoWinRenderArea* p0) { return (global::SbColor*)KeptBytes(p0, "BackgroundColor", 12); }
 	internal static int SoWinRenderArea_getBackgroundIndex(global::SoWinRenderArea* p0) { return KeptValue<int>(p0, "BackgroundIndex"); }
