@@ -522,7 +522,7 @@ internal unsafe partial class Module1
 	internal static int ainz(global::SoGetPrimitiveCountAction* p0) { return KeptValue<int>(p0, "DecimationType"); }
 	internal static float aioa(global::SoGetPrimitiveCountAction* p0) { return KeptValue<float>(p0, "DecimationPercentage"); }
 	internal static void aiob(global::SoGetPrimitiveCountAction* p0, int p1) { Keep(p0, "Count3DTextAsTriangles", p1); }
-	internal static int aioc(global::SoGetPrimitiveCountAction* p0) { return KeptValue<int>(p0, "3DTextCountedAsTriangles"); }
+	internal static int aioc(global::SoGetPrimitiveCountAction* p0) { return KeptValue<int>(p0, "Count3DTextAsTriangles"); }
 	internal static void aiod(global::SoGetPrimitiveCountAction* p0, int p1) { Keep(p0, "CanApproximate", p1); }
 	internal static int aioe(global::SoGetPrimitiveCountAction* p0) { return 0; }
 	internal static int aiog(global::SoGetPrimitiveCountAction* p0) { return 0; }
@@ -531,11 +531,11 @@ internal unsafe partial class Module1
 	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, float p2) { KeepArgs(p0, "DecimationValue", p1, p2); }
 	internal static void aioj(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "SimplificationStrategy", p1); }
 	internal static int aiok(global::SoGlobalSimplifyAction* p0) { return KeptValue<int>(p0, "SimplificationStrategy"); }
-	internal static void aiom(global::SoGlobalSimplifyAction* p0, int p1) { }
+	internal static void aiom(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "NormalGenerated", p1); }
 	internal static int aion(global::SoGlobalSimplifyAction* p0) { return KeptValue<int>(p0, "NormalGenerated"); }
-	internal static void aioo(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "CatchAllShapesFlag", p1); }
+	internal static void aioo(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "AllShapesCatched", p1); }
 	internal static int aiop(global::SoGlobalSimplifyAction* p0) { return KeptValue<int>(p0, "AllShapesCatched"); }
-	internal static void aioq(global::SoGlobalSimplifyAction* p0, int p1) { }
+	internal static void aioq(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "ShapeHintAdded", p1); }
 	internal static int aior(global::SoGlobalSimplifyAction* p0) { return KeptValue<int>(p0, "ShapeHintAdded"); }
 	internal static int aiqz(global::SoLineHighlightRenderAction* p0) { return KeptValue<int>(p0, "Visible"); }
 	internal static void airb(global::SoLineHighlightRenderAction* p0, int p1) { Keep(p0, "Visible", p1); }
@@ -544,15 +544,15 @@ internal unsafe partial class Module1
 	internal static ushort airf(global::SoLineHighlightRenderAction* p0) { return KeptValue<ushort>(p0, "LinePattern"); }
 	internal static void airg(global::SoLineHighlightRenderAction* p0, float p1) { Keep(p0, "LineWidth", p1); }
 	internal static float airh(global::SoLineHighlightRenderAction* p0) { return KeptValue<float>(p0, "LineWidth"); }
-	internal static void aise(global::SoReorganizeAction* p0, int p1) { }
+	internal static void aise(global::SoReorganizeAction* p0, int p1) { Keep(p0, "NormalGenerated", p1); }
 	internal static int aisf(global::SoReorganizeAction* p0) { return KeptValue<int>(p0, "NormalGenerated"); }
-	internal static void aisg(global::SoReorganizeAction* p0, int p1) { }
+	internal static void aisg(global::SoReorganizeAction* p0, int p1) { Keep(p0, "TriangleStripGenerated", p1); }
 	internal static int aish(global::SoReorganizeAction* p0) { return KeptValue<int>(p0, "TriangleStripGenerated"); }
-	internal static void aisi(global::SoReorganizeAction* p0, int p1) { }
+	internal static void aisi(global::SoReorganizeAction* p0, int p1) { Keep(p0, "TexCoordsGenerated", p1); }
 	internal static int aisj(global::SoReorganizeAction* p0) { return KeptValue<int>(p0, "TexCoordsGenerated"); }
-	internal static void aisk(global::SoReorganizeAction* p0, int p1) { }
+	internal static void aisk(global::SoReorganizeAction* p0, int p1) { Keep(p0, "VPNodesGenerated", p1); }
 	internal static int aisl(global::SoReorganizeAction* p0) { return KeptValue<int>(p0, "VPNodesGenerated"); }
-	internal static void aism(global::SoReorganizeAction* p0, int p1) { }
+	internal static void aism(global::SoReorganizeAction* p0, int p1) { Keep(p0, "IndexArraysMatched", p1); }
 	internal static int aisn(global::SoReorganizeAction* p0) { return KeptValue<int>(p0, "IndexArraysMatched"); }
 	internal static global::SoSimplifier* aiso(global::SoReorganizeAction* p0) { return (global::SoSimplifier*)KeptPtr(p0, "Simplifier"); }
 	internal static void aisr() { }
@@ -563,25 +563,25 @@ internal unsafe partial class Module1
 	internal static int aisz(global::SoSearchAction* p0) { return KeptValue<int>(p0, "SearchingAll"); }
 	internal static void aita(global::SoSearchAction* p0, int p1) { Keep(p0, "SearchingAll", p1); }
 	internal static void aite(global::SoSearchAction* p0, global::SoNode* p1) { Keep(p0, "Node", (global::System.IntPtr)p1); }
-	internal static void aivv(global::SoToVRML2Action* p0, int p1) { }
-	internal static int aivw(global::SoToVRML2Action* p0) { return 0; }
-	internal static void aivx(global::SoToVRML2Action* p0, int p1) { }
-	internal static int aivy(global::SoToVRML2Action* p0) { return 0; }
-	internal static void aivz(global::SoToVRML2Action* p0, int p1) { }
-	internal static int aiwa(global::SoToVRML2Action* p0) { return 0; }
-	internal static int aiwb(global::SoToVRML2Action* p0) { return KeptValue<int>(p0, "TextureNodeExpanded"); }
-	internal static void aiwe(global::SoToVRMLAction* p0, int p1) { }
+	internal static void aivv(global::SoToVRML2Action* p0, int p1) { Keep(p0, "ReuseAppearanceNodes", p1); }
+	internal static int aivw(global::SoToVRML2Action* p0) { return KeptValue<int>(p0, "ReuseAppearanceNodes"); }
+	internal static void aivx(global::SoToVRML2Action* p0, int p1) { Keep(p0, "ReusePropertyNodes", p1); }
+	internal static int aivy(global::SoToVRML2Action* p0) { return KeptValue<int>(p0, "ReusePropertyNodes"); }
+	internal static void aivz(global::SoToVRML2Action* p0, int p1) { Keep(p0, "ReuseGeometryNodes", p1); }
+	internal static int aiwa(global::SoToVRML2Action* p0) { return KeptValue<int>(p0, "ReuseGeometryNodes"); }
+	internal static int aiwb(global::SoToVRML2Action* p0) { return KeptValue<int>(p0, "Texture2NodeExpanded"); }
+	internal static void aiwe(global::SoToVRMLAction* p0, int p1) { Keep(p0, "SoFileExpanded", p1); }
 	internal static int aiwf(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "SoFileExpanded"); }
-	internal static void aiwi(global::SoToVRMLAction* p0, int p1) { }
+	internal static void aiwi(global::SoToVRMLAction* p0, int p1) { Keep(p0, "TexCoordWritten", p1); }
 	internal static int aiwj(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "TexCoordWritten"); }
-	internal static void aiwk(global::SoToVRMLAction* p0, int p1) { }
+	internal static void aiwk(global::SoToVRMLAction* p0, int p1) { Keep(p0, "Texture2NodeExpanded", p1); }
 	internal static int aiwl(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "Texture2NodeExpanded"); }
-	internal static void aiwm(global::SoToVRMLAction* p0, int p1) { }
+	internal static void aiwm(global::SoToVRMLAction* p0, int p1) { Keep(p0, "UnknownNodeKept", p1); }
 	internal static int aiwn(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "UnknownNodeKept"); }
-	internal static void aiwo(global::SoToVRMLAction* p0, int p1) { }
-	internal static int aiwp(global::SoToVRMLAction* p0) { return 0; }
-	internal static void aiwq(global::SoToVRMLAction* p0, int p1) { }
-	internal static int aiwr(global::SoToVRMLAction* p0) { return 0; }
+	internal static void aiwo(global::SoToVRMLAction* p0, int p1) { Keep(p0, "ConvertInlineNodes", p1); }
+	internal static int aiwp(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "ConvertInlineNodes"); }
+	internal static void aiwq(global::SoToVRMLAction* p0, int p1) { Keep(p0, "ConditionalConversion", p1); }
+	internal static int aiwr(global::SoToVRMLAction* p0) { return KeptValue<int>(p0, "ConditionalConversion"); }
 	internal static void ajlg(global::SoDirectVizCameraShaderElement* p0, global::SoDirectVizCameraShader* p1) { Keep(p0, "Shader", (global::System.IntPtr)p1); }
 	internal static void ajlh(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoDirectVizCameraShaderElement.Value", (global::System.IntPtr)p1); }
 	internal static void ajlj(global::SoDirectVizEnvironmentShaderElement* p0, global::SoDirectVizEnvironmentShader* p1) { Keep(p0, "Shader", (global::System.IntPtr)p1); }

@@ -413,7 +413,7 @@ internal unsafe partial class Module1
 	internal static int ahdf(global::SoSFColor* p0, global::SoSFColor* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahdg(global::SoSFColor* p0, float p1, float p2, float p3) { KeepArgs(p0, "Value", p1, p2, p3); }
 	internal static int ahdh(global::SoSFColor* p0, global::SoSFColor* p1) { return KeptEqual(p0, p1); }
-	internal static void ahdi(global::SoSFColor* p0, float p1, float p2, float p3) { KeepArgs(p0, "HSVValue", p1, p2, p3); }
+	internal static void ahdi(global::SoSFColor* p0, float p1, float p2, float p3) { KeepArgs(p0, "Value", HsvToRgb(p1, p2, p3)); }
 	internal static global::SbColorRGBA* ahdj(global::SoSFColorRGBA* p0) { return (global::SbColorRGBA*)KeptBytes(p0, "Value", 16); }
 	internal static int ahdl(global::SoSFColorRGBA* p0, global::SoSFColorRGBA* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahdm(global::SoSFColorRGBA* p0, float p1, float p2, float p3, float p4) { KeepArgs(p0, "Value", p1, p2, p3, p4); }

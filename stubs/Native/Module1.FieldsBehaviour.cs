@@ -66,7 +66,7 @@ internal unsafe partial class Module1
 		MFSetValues(f, 0, num, data, 8);
 	}
 
-	// SoMFColor's HSV setters keep the colour as RGB (SbColor::setHSVValue; h, s and v in [0, 1])
+	// SoMFColor's and SoSFColor's HSV setters keep the colour as RGB (SbColor::setHSVValue; h, s and v in [0, 1])
 	private static object[] HsvToRgb(float h, float s, float v)
 	{
 		Func<int, object> c = n => { float k = (n + h * 6) % 6; return v - v * s * Math.Max(0, Math.Min(Math.Min(k, 4 - k), 1)); };

@@ -307,7 +307,7 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* aefi() { return (global::SoNodekitCatalog*)ClassObject("PoStreamLine.catalog"); }
 	internal static global::SoNodekitCatalog* aefn() { return (global::SoNodekitCatalog*)ClassObject("PoStreamPointMotion.catalog"); }
 	internal static global::SoNodekitCatalog* aeft() { return (global::SoNodekitCatalog*)ClassObject("PoStreamTadpoleMotion.catalog"); }
-	internal static void aefv(global::PoBaseView* p0, int p1) { }
+	internal static void aefv(global::PoBaseView* p0, int p1) { Keep(p0, "SensitiveOnEvents", p1); }
 	internal static int aefw(global::PoBaseView* p0) { return KeptValue<int>(p0, "SensitiveOnEvents"); }
 	internal static int aefx(global::PoBaseView* p0, float p1, float p2) { return 0; }
 	internal static void aefy(global::PoBaseView* p0, global::SoWinViewer* p1) { Keep(p0, "Camera", (global::System.IntPtr)p1); }

@@ -252,8 +252,8 @@ internal unsafe partial class Module1
 	internal static void ahmi(global::SoCamera* p0, float p1) { Keep(p0, "StereoAdjustment", p1); }
 	internal static float ahmj(global::SoCamera* p0) { return KeptValue<float>(p0, "StereoAdjustment"); }
 	internal static void ahmk(global::SoCamera* p0, int p1) { Keep(p0, "StereoAbsoluteAdjustments", p1); }
-	internal static int ahml(global::SoCamera* p0) { return KeptValue<int>(p0, "StereoAbsoluteAdjustment"); }
-	internal static void ahmm(global::SoCamera* p0, float p1, int p2) { KeepArgs(p0, "BalanceAdjustment", p1, p2); }
+	internal static int ahml(global::SoCamera* p0) { return KeptValue<int>(p0, "StereoAbsoluteAdjustments"); }
+	internal static void ahmm(global::SoCamera* p0, float p1, int p2) { Keep(p0, "BalanceAdjustment", p1); Keep(p0, "BalanceAdjustmentNearFrac", p2); }
 	internal static float ahmn(global::SoCamera* p0) { return KeptValue<float>(p0, "BalanceAdjustment"); }
 	internal static int ahmo(global::SoCamera* p0) { return KeptValue<int>(p0, "BalanceAdjustmentNearFrac"); }
 	internal static void ahms(global::SoCamera* p0, int p1) { Keep(p0, "StereoMode", p1); }
@@ -277,7 +277,7 @@ internal unsafe partial class Module1
 	internal static int ahon(global::SoExtSelection* p0) { return KeptValue<int>(p0, "OverlayLassoAnimated"); }
 	internal static void* ahoo(global::SoExtSelection* p0) { return (void*)KeptPtr(p0, "SelectionPathList"); }
 	internal static void ahoq(global::SoExtSelection* p0, ushort p1) { Keep(p0, "OverlayLassoPattern", p1); }
-	internal static void ahor(global::SoExtSelection* p0, int p1) { }
+	internal static void ahor(global::SoExtSelection* p0, int p1) { Keep(p0, "OverlayLassoAnimated", p1); }
 	internal static void ahov(global::SoExtSelection* p0, int p1, int p2) { }
 	internal static void ahow(global::SoExtSelection* p0, int p1, int p2) { }
 	internal static void ahox(global::SoExtSelection* p0, int p1, int p2) { }
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
 	internal static void ajht(global::SoInterlacedStereo* p0, int p1) { Keep(p0, "FastInterlacing", p1); }
 	internal static int ajhu(global::SoInterlacedStereo* p0) { return KeptValue<int>(p0, "FastInterlacing"); }
 	internal static int ajjd(global::SoPrimitiveCountCache* p0) { return 0; }
-	internal static int ajje(global::SoPrimitiveCountCache* p0) { return KeptValue<int>(p0, "3DTextCountedAsTriangles"); }
+	internal static int ajje(global::SoPrimitiveCountCache* p0) { return KeptValue<int>(p0, "Count3DTextAsTriangles"); }
 	internal static void ajjf(global::SoPrimitiveCountCache* p0, int p1) { Keep(p0, "Count3DTextAsTriangles", p1); }
 	internal static int ajjg(global::SoPrimitiveCountCache* p0) { return KeptValue<int>(p0, "ApproximateCount"); }
 	internal static void ajji(global::SoPrimitiveCountCache* p0, int p1, int p2, int p3, int p4, int p5) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5); }

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
 	internal static float SoPSVectorOutputGetNumericAccuracy(global::SoPSVectorOutput* p0) { return KeptValue<float>(p0, "NumericAccuracy"); }
 	internal static void SoPSVectorOutputSetColored(global::SoPSVectorOutput* p0, int p1) { Keep(p0, "Colored", p1); }
 	internal static void SoPSVectorOutputSetLevel(global::SoPSVectorOutput* p0, uint p1) { Keep(p0, "Level", p1); }
-	internal static void SoPSVectorOutputSetNumericAccuracyFactor(global::SoPSVectorOutput* p0, float p1) { Keep(p0, "NumericAccuracyFactor", p1); }
+	internal static void SoPSVectorOutputSetNumericAccuracyFactor(global::SoPSVectorOutput* p0, float p1) { Keep(p0, "NumericAccuracy", p1); }
 	internal static int SoRasterImageRW_write(global::SoRasterImageRW* p0, global::SbRasterImage* p1, uint p2, uint p3) { return 0; }
 	internal static void* SoSceneManager_ctor(int p0) { return (void*)NewObject(); }
 	internal static void SoSceneManager_enableRealTimeUpdate(int p0) { Keep(null, "SoSceneManager.RealTimeUpdate", p0); }
@@ -36,7 +36,7 @@ internal unsafe partial class Module1
 	internal static sbyte* aenw() { return KeptString(null, "SoHardCopy.Version"); }
 	internal static void afwk(global::SoMPEGNavRenderer* p0) { }
 	internal static void afwl(global::SoMPEGNavRenderer* p0) { }
-	internal static void afwm(global::SoMPEGNavRenderer* p0, int p1) { }
+	internal static void afwm(global::SoMPEGNavRenderer* p0, int p1) { Keep(p0, "AdjustedNumFramesPerSecond", p1); }
 	internal static int afwn(global::SoMPEGNavRenderer* p0) { return KeptValue<int>(p0, "AdjustedNumFramesPerSecond"); }
 	internal static void afwo(global::SoMPEGNavRenderer* p0, global::SoCamera* p1) { Keep(p0, "Camera", (global::System.IntPtr)p1); }
 	internal static int ajbh(global::SbRasterImage* p0) { return KeptValue<int>(p0, "NumMipmaps"); }
