@@ -245,19 +245,19 @@ internal unsafe partial class Module1
 	internal static int agjo(global::SoMFColor* p0, global::SoMFColor* p1) { return KeptEqual(p0, p1); }
 	internal static void aglq(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int aglr(global::SoMFFieldContainer* p0, global::SoMFFieldContainer* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void agls(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { }
-	internal static void agls(global::SoMFFieldContainer* p0, int p1) { }
-	internal static void aglt(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, global::SoFieldContainer* p2) { }
-	internal static void aglt(global::SoMFFieldContainer* p0, int p1, global::SoFieldContainer* p2) { }
+	internal static void agls(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { agls(p0, agmb(p0, p1)); }
+	internal static void agls(global::SoMFFieldContainer* p0, int p1) { if (p1 >= 0) MFDeleteValues(p0, p1, 1); }
+	internal static void aglt(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, global::SoFieldContainer* p2) { aglt(p0, agmb(p0, p1), p2); }
+	internal static void aglt(global::SoMFFieldContainer* p0, int p1, global::SoFieldContainer* p2) { if (p1 >= 0) MFSet1(p0, p1, Ptr(p2)); }
 	internal static int aglu(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, int p2) { return MFFind(p0, p2 != 0, Ptr(p1)); }
 	internal static void aglv(global::SoMFFieldContainer* p0, int p1, global::SoFieldContainer* p2) { MFSet1(p0, p1, Ptr(p2)); }
 	internal static void aglw(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int aglx(global::SoMFFieldContainer* p0, global::SoMFFieldContainer* p1) { return KeptEqual(p0, p1); }
 	internal static void agly(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { MFSet1(p0, MFNum(p0), Ptr(p1)); }
-	internal static void aglz(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, int p2) { }
+	internal static void aglz(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1, int p2) { MFInsertSpace(p0, p2, 1); MFSet1(p0, p2, Ptr(p1)); }
 	internal static int agmb(global::SoMFFieldContainer* p0, global::SoFieldContainer* p1) { return MFFind(p0, false, Ptr(p1)); }
 	internal static int agmc(global::SoMFFieldContainer* p0) { return MFNum(p0); }
-	internal static void agmd(global::SoMFFieldContainer* p0) { }
+	internal static void agmd(global::SoMFFieldContainer* p0) { MFSetNum(p0, 0); }
 	internal static void agme(global::SoMFFieldContainer* p0) { }
 	internal static void* agmi(global::SoMFFloat* p0) { return (void*)MFValues(p0, 0); }
 	internal static void agmj(global::SoMFFloat* p0) { }
@@ -333,19 +333,19 @@ internal unsafe partial class Module1
 	internal static int agtb(global::SoMFUInt32* p0, global::SoMFUInt32* p1) { return KeptEqual(p0, p1); }
 	internal static void agte(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int agtf(global::SoMFUniformShaderParameter* p0, global::SoMFUniformShaderParameter* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void agtg(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { }
-	internal static void agtg(global::SoMFUniformShaderParameter* p0, int p1) { }
-	internal static void agth(global::SoMFUniformShaderParameter* p0, int p1, global::SoUniformShaderParameter* p2) { }
-	internal static void agth(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1, global::SoUniformShaderParameter* p2) { }
+	internal static void agtg(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { agtg(p0, agtp(p0, p1)); }
+	internal static void agtg(global::SoMFUniformShaderParameter* p0, int p1) { if (p1 >= 0) MFDeleteValues(p0, p1, 1); }
+	internal static void agth(global::SoMFUniformShaderParameter* p0, int p1, global::SoUniformShaderParameter* p2) { if (p1 >= 0) MFSet1(p0, p1, Ptr(p2)); }
+	internal static void agth(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1, global::SoUniformShaderParameter* p2) { agth(p0, agtp(p0, p1), p2); }
 	internal static int agti(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1, int p2) { return MFFind(p0, p2 != 0, Ptr(p1)); }
 	internal static void agtj(global::SoMFUniformShaderParameter* p0, int p1, global::SoUniformShaderParameter* p2) { MFSet1(p0, p1, Ptr(p2)); }
 	internal static void agtk(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { MFSetValue(p0, Ptr(p1)); }
 	internal static int agtl(global::SoMFUniformShaderParameter* p0, global::SoMFUniformShaderParameter* p1) { return KeptEqual(p0, p1); }
-	internal static void agtm(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { }
-	internal static void agtn(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1, int p2) { }
-	internal static int agtp(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { return 0; }
-	internal static int agtr(global::SoMFUniformShaderParameter* p0) { return KeptValue<int>(p0, "NumShaderParameters"); }
-	internal static void agts(global::SoMFUniformShaderParameter* p0) { }
+	internal static void agtm(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { MFSet1(p0, MFNum(p0), Ptr(p1)); }
+	internal static void agtn(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1, int p2) { MFInsertSpace(p0, p2, 1); MFSet1(p0, p2, Ptr(p1)); }
+	internal static int agtp(global::SoMFUniformShaderParameter* p0, global::SoUniformShaderParameter* p1) { return MFFind(p0, false, Ptr(p1)); }
+	internal static int agtr(global::SoMFUniformShaderParameter* p0) { return MFNum(p0); }
+	internal static void agts(global::SoMFUniformShaderParameter* p0) { MFSetNum(p0, 0); }
 	internal static void agtt(global::SoMFUniformShaderParameter* p0) { }
 	internal static void* aguv(global::SoMFVec2f* p0) { return (void*)MFValues(p0, 0); }
 	internal static void aguw(global::SoMFVec2f* p0) { }

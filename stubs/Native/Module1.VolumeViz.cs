@@ -190,15 +190,15 @@ internal unsafe partial class Module1
 	internal static int afsy(global::SoVRMLPROTOField* p0) { return KeptValue<int>(p0, "FieldKind"); }
 	internal static void aftu(int p0) { Keep(null, "SoVRMLStringSensor.Events", p0); }
 	internal static int aftv() { return KeptValue<int>(null, "SoVRMLStringSensor.Events"); }
-	internal static void aftw(global::SoVRMLSwitch* p0, global::SoNode* p1) { }
-	internal static void aftw(global::SoVRMLSwitch* p0, int p1) { }
-	internal static void aftx(global::SoVRMLSwitch* p0, int p1, global::SoNode* p2) { }
-	internal static void aftx(global::SoVRMLSwitch* p0, global::SoNode* p1, global::SoNode* p2) { }
-	internal static void aftz(global::SoVRMLSwitch* p0, global::SoNode* p1) { }
-	internal static void afua(global::SoVRMLSwitch* p0, global::SoNode* p1, int p2) { }
-	internal static int afuc(global::SoVRMLSwitch* p0, global::SoNode* p1) { return 0; }
-	internal static int afud(global::SoVRMLSwitch* p0) { return KeptValue<int>(p0, "NumChoices"); }
-	internal static void afue(global::SoVRMLSwitch* p0) { }
+	internal static void aftw(global::SoVRMLSwitch* p0, global::SoNode* p1) { aftw(p0, afuc(p0, p1)); }
+	internal static void aftw(global::SoVRMLSwitch* p0, int p1) { if (p1 >= 0) MFDeleteValues(p0, p1, 1); }
+	internal static void aftx(global::SoVRMLSwitch* p0, int p1, global::SoNode* p2) { if (p1 >= 0) MFSet1(p0, p1, Ptr(p2)); }
+	internal static void aftx(global::SoVRMLSwitch* p0, global::SoNode* p1, global::SoNode* p2) { aftx(p0, afuc(p0, p1), p2); }
+	internal static void aftz(global::SoVRMLSwitch* p0, global::SoNode* p1) { MFSet1(p0, MFNum(p0), Ptr(p1)); }
+	internal static void afua(global::SoVRMLSwitch* p0, global::SoNode* p1, int p2) { MFInsertSpace(p0, p2, 1); MFSet1(p0, p2, Ptr(p1)); }
+	internal static int afuc(global::SoVRMLSwitch* p0, global::SoNode* p1) { return MFFind(p0, false, Ptr(p1)); }
+	internal static int afud(global::SoVRMLSwitch* p0) { return MFNum(p0); }
+	internal static void afue(global::SoVRMLSwitch* p0) { MFSetNum(p0, 0); }
 	internal static void aful(int p0) { Keep(null, "SoVRMLTouchSensor.Events", p0); }
 	internal static int afum() { return KeptValue<int>(null, "SoVRMLTouchSensor.Events"); }
 	internal static void afvv(global::SoVRMLInterpolator* p0, global::SoVRMLInterpOutput* p1) { }
