@@ -97,7 +97,7 @@ internal unsafe partial class Module1
 	internal static int SoDecimationTypeElement_Get(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SoDecimationTypeElement.Value"); }
 	internal static void SoDecimationTypeElement_Set(System.IntPtr p0, int p1) { Keep((void*)p0, "SoDecimationTypeElement.Value", p1); }
 	internal static void SoDecimationTypeElement_SetForNode(System.IntPtr p0, System.IntPtr p1, int p2) { Keep((void*)p0, "SoDecimationTypeElement.Value", p2); }
-	internal static global::SoDetail* SoDetail_copy(global::SoDetail* p0) { return null; }
+	internal static global::SoDetail* SoDetail_copy(global::SoDetail* p0) { return (global::SoDetail*)NewCopy(p0); }
 	internal static void* SoEdgeFlagElement_getMarked(global::SoEdgeFlagElement* p0) { return (void*)KeptPtr(p0, "Marked"); }
 	internal static int SoEdgeFlagElement_getNumMarked(global::SoEdgeFlagElement* p0) { return KeptValue<int>(p0, "NumMarked"); }
 	internal static int SoEdgeFlagElement_getNumUnmarked(global::SoEdgeFlagElement* p0) { return KeptValue<int>(p0, "NumUnmarked"); }
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
 	internal static int afzq(global::SoPickedPoint* p0) { return KeptValue<int>(p0, "OnGeometry"); }
 	internal static global::SoPickedPoint* afzr(global::SoPickedPoint* p0, global::SoPickedPoint* p1) { return (global::SoPickedPoint*)NewObject(); }
 	internal static global::SoPickedPoint* afzr(global::SoPickedPoint* p0) { return (global::SoPickedPoint*)NewObject(); }
-	internal static global::SoPickedPoint* afzs(global::SoPickedPoint* p0) { return null; }
+	internal static global::SoPickedPoint* afzs(global::SoPickedPoint* p0) { return (global::SoPickedPoint*)NewCopy(p0); }
 	internal static void agbx(global::SoState* p0) { }
 	internal static void agcc(global::SoState* p0) { }
 	internal static int agem(global::SoLineDetail* p0) { return KeptValue<int>(p0, "LineIndex"); }
@@ -527,8 +527,8 @@ internal unsafe partial class Module1
 	internal static int aioe(global::SoGetPrimitiveCountAction* p0) { return 0; }
 	internal static int aiog(global::SoGetPrimitiveCountAction* p0) { return 0; }
 	internal static int aioh(global::SoGetPrimitiveCountAction* p0) { return 0; }
-	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, int p2) { KeepArgs(p0, "DecimationValue", p1, p2); }
-	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, float p2) { KeepArgs(p0, "DecimationValue", p1, p2); }
+	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, int p2) { Keep(p0, "DecimationType", p1); Keep(p0, "DecimationPercentage", (float)p2); }
+	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, float p2) { Keep(p0, "DecimationType", p1); Keep(p0, "DecimationPercentage", p2); }
 	internal static void aioj(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "SimplificationStrategy", p1); }
 	internal static int aiok(global::SoGlobalSimplifyAction* p0) { return KeptValue<int>(p0, "SimplificationStrategy"); }
 	internal static void aiom(global::SoGlobalSimplifyAction* p0, int p1) { Keep(p0, "NormalGenerated", p1); }

@@ -4,13 +4,13 @@
 internal unsafe partial class Module1
 {
 	internal static global::SoNodekitCatalog* CircleArcCtrTwoPtsGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoCircleArcCtrTwoPts.catalog"); }
-	internal static void DOTNET_PbLinearDataMapping_op_Assign(global::PbLinearDataMapping* p0, global::PbLinearDataMapping* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void DOTNET_PbLinearDataMapping_op_Assign(global::PbLinearDataMapping* p0, global::PbLinearDataMapping* p1) { KeepCopy(p0, p1); }
 	internal static global::SoNodekitCatalog* GenAxisGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoGenAxis.catalog"); }
 	internal static void InventorNet_PoXtNonLinearValueLegend2Editor_SetNonLinearValueLegend2Filter__uint__uint(global::PoXtNonLinearValueLegend2Editor* p0, uint p1, uint p2) { KeepArgs(p0, "NonLinearValueLegend2Filter", p1, p2); }
 	internal static global::SoNodekitCatalog* MeshLevelSurfGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoMeshLevelSurf.catalog"); }
 	internal static System.IntPtr NativePoNonLinearValueLegend1GetClassNodekitCatalog() { return KeptValue<System.IntPtr>(null, "PoNonLinearValueLegend1.ClassNodekitCatalog"); }
-	internal static void PbCartesianGrid2DAssign(global::PbCartesianGrid2D* p0, global::PbCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbCartesianGrid3D_Assign(global::PbCartesianGrid3D* p0, global::PbCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbCartesianGrid2DAssign(global::PbCartesianGrid2D* p0, global::PbCartesianGrid2D* p1) { KeepCopy(p0, p1); }
+	internal static void PbCartesianGrid3D_Assign(global::PbCartesianGrid3D* p0, global::PbCartesianGrid3D* p1) { KeepCopy(p0, p1); }
 	internal static void PbDataMapping_EnableThresholds(global::PbDataMapping* p0, int p1, int p2) { KeepArgs(p0, "Thresholds", p1, p2); }
 	internal static void PbDataMapping_EnableTransparency(global::PbDataMapping* p0, int p1) { Keep(p0, "Transparency", p1); }
 	internal static void* PbDataMapping_GetHLSColor(global::PbDataMapping* p0, float p1) { return KeptBytes(p0, "HLSColor", 12); }
@@ -21,10 +21,10 @@ internal unsafe partial class Module1
 	internal static void PbDataMapping_SetMinThreshold(global::PbDataMapping* p0, float p1) { Keep(p0, "MinThreshold", p1); }
 	internal static void PbDataMapping_SetMinThreshold_Color(global::PbDataMapping* p0, float p1, float* p2, float p3) { KeepArgs(p0, "MinThreshold", p1, Ptr(p2), p3); }
 	internal static void PbDataMapping_SetTransparencyValueDeletedParts(global::PbDataMapping* p0, float p1) { Keep(p0, "TransparencyValueDeletedParts", p1); }
-	internal static void PbDataMapping__Copy_PbDataMapping(global::PbDataMapping* p0, global::PbDataMapping* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbDataMapping__Copy_PbDataMapping(global::PbDataMapping* p0, global::PbDataMapping* p1) { KeepCopy(p0, p1); }
 	internal static sbyte* PbDateFormatMapping_GetFormat(void* p0) { return null; }
 	internal static void PbDateFormatMapping_set(void* p0, void* p1) { KeepArgs(null, "PbDateFormatMapping.Value", Ptr(p0), Ptr(p1)); }
-	internal static void PbDomain_Assign(global::PbDomain* p0, global::PbDomain* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbDomain_Assign(global::PbDomain* p0, global::PbDomain* p1) { KeepCopy(p0, p1); }
 	internal static int PbDomain_Equals(global::PbDomain* p0, global::PbDomain* p1) { return KeptEqual(p0, p1); }
 	internal static int PbDomain_GetTransformType(global::PbDomain* p0) { return KeptValue<int>(p0, "TransformType"); }
 	internal static int PbDomain_NotEquals(global::PbDomain* p0, global::PbDomain* p1) { return 1 - KeptEqual(p0, p1); }
@@ -33,27 +33,27 @@ internal unsafe partial class Module1
 	internal static void PbDomain_SetTransformType(global::PbDomain* p0, int p1) { Keep(p0, "TransformType", p1); }
 	internal static void* PbDomain_new2(float p0, float p1, float p2, float p3, int p4) { return (void*)NewObject(); }
 	internal static void* PbDomain_new3(float p0, float p1, float p2, float p3, float p4, float p5, int p6) { return (void*)NewObject(); }
-	internal static void PbGrid2DAssign(global::PbGrid2D* p0, global::PbGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbGrid3D_Assign(global::PbGrid3D* p0, global::PbGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbHexahedronMesh3D_Assign(global::_PbHexahedronMesh3D* p0, global::_PbHexahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbIndexedMesh3D_Assign(global::_PbIndexedMesh3D* p0, global::_PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbIrregularMesh1DAssign(global::PbIrregularMesh1D* p0, global::PbIrregularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbMesh1DAssign(global::PbMesh1D* p0, global::PbMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbMeshAssign(global::PbMesh* p0, global::PbMesh* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbGrid2DAssign(global::PbGrid2D* p0, global::PbGrid2D* p1) { KeepCopy(p0, p1); }
+	internal static void PbGrid3D_Assign(global::PbGrid3D* p0, global::PbGrid3D* p1) { KeepCopy(p0, p1); }
+	internal static void PbHexahedronMesh3D_Assign(global::_PbHexahedronMesh3D* p0, global::_PbHexahedronMesh3D* p1) { KeepCopy(p0, p1); }
+	internal static void PbIndexedMesh3D_Assign(global::_PbIndexedMesh3D* p0, global::_PbIndexedMesh3D* p1) { KeepCopy(p0, p1); }
+	internal static void PbIrregularMesh1DAssign(global::PbIrregularMesh1D* p0, global::PbIrregularMesh1D* p1) { KeepCopy(p0, p1); }
+	internal static void PbMesh1DAssign(global::PbMesh1D* p0, global::PbMesh1D* p1) { KeepCopy(p0, p1); }
+	internal static void PbMeshAssign(global::PbMesh* p0, global::PbMesh* p1) { KeepCopy(p0, p1); }
 	internal static int PbMeshGetNumCells(global::PbMesh* p0) { return KeptValue<int>(p0, "NumCells"); }
 	internal static int PbMeshGetNumNodes(global::PbMesh* p0) { return KeptValue<int>(p0, "NumNodes"); }
 	internal static int PbMeshGetValuesBinding(global::PbMesh* p0, int p1) { return 0; }
 	internal static int PbMeshIsDataDuplicated(global::PbMesh* p0) { return KeptValue<int>(p0, "DataDuplicated"); }
-	internal static void PbParalCartesianGrid2D_op_Assign(global::PbParalCartesianGrid2D* p0, global::PbParalCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbParalCartesianGrid3D_op_Assign(global::PbParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbPolarGrid2D_operator_assign__SWIG_4(global::PbPolarGrid2D* p0, global::PbPolarGrid2D* p1) { }
-	internal static void PbRegularCartesianGrid2D_Assign(void* p0, void* p1) { KeepArgs(null, "Value", Ptr(p0), Ptr(p1)); }
+	internal static void PbParalCartesianGrid2D_op_Assign(global::PbParalCartesianGrid2D* p0, global::PbParalCartesianGrid2D* p1) { KeepCopy(p0, p1); }
+	internal static void PbParalCartesianGrid3D_op_Assign(global::PbParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { KeepCopy(p0, p1); }
+	internal static void PbPolarGrid2D_operator_assign__SWIG_4(global::PbPolarGrid2D* p0, global::PbPolarGrid2D* p1) { KeepCopy(p0, p1); }
+	internal static void PbRegularCartesianGrid2D_Assign(void* p0, void* p1) { KeepCopy(p0, p1); }
 	internal static void PbRegularCartesianGrid2D_SetGeometry(void* p0, int p1, int p2, float p3, float p4, float p5, float p6) { Keep(p0, "NumNodes", p1 * p2); Keep(p0, "NumCells", (p1 - 1) * (p2 - 1)); KeepArgs(p0, "Box", p3, p4, p5, p6); }
-	internal static void PbRegularCartesianGrid3D_assign(System.IntPtr p0, System.IntPtr p1) { }
+	internal static void PbRegularCartesianGrid3D_assign(System.IntPtr p0, System.IntPtr p1) { KeepCopy((void*)p0, (void*)p1); }
 	internal static void PbRegularCartesianGrid3D_setGeometry(System.IntPtr p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { Keep((void*)p0, "NumNodes", p1 * p2 * p3); Keep((void*)p0, "NumCells", (p1 - 1) * (p2 - 1) * (p3 - 1)); KeepArgs((void*)p0, "Box", p4, p5, p6, p7, p8, p9); }
-	internal static void PbTetrahedronMesh3D_Assign(global::PbTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PbVoxelCell_op_Assign_PbVoxelCell_mut(global::SbTypesManagedGlue.PbVoxelCell* p0, global::SbTypesManagedGlue.PbVoxelCell* p1) { }
-	internal static void PbWedgeCell_Assign(global::PbWedgeCell* p0, global::PbWedgeCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void PbTetrahedronMesh3D_Assign(global::PbTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { KeepCopy(p0, p1); }
+	internal static void PbVoxelCell_op_Assign_PbVoxelCell_mut(global::SbTypesManagedGlue.PbVoxelCell* p0, global::SbTypesManagedGlue.PbVoxelCell* p1) { KeepCopy(p0, p1); }
+	internal static void PbWedgeCell_Assign(global::PbWedgeCell* p0, global::PbWedgeCell* p1) { KeepCopy(p0, p1); }
 	internal static void* PoArrow3_New(int p0, float* p1, int p2, int p3, float p4, float p5) { return (void*)NewObject(); }
 	internal static global::SoNodekitCatalog* PoArrow3_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoArrow3.catalog"); }
 	internal static void* PoArrow_New(int p0, float* p1, int p2, int p3, float p4, float p5) { return (void*)NewObject(); }
@@ -178,21 +178,21 @@ internal unsafe partial class Module1
 	internal static void adkj(global::PbBase* p0, int p1) { Keep(p0, "Connection", p1); }
 	internal static int adkk(global::PbBase* p0) { return KeptValue<int>(p0, "Connection"); }
 	internal static void adkl(global::PbBase* p0) { }
-	internal static void adkm(global::PbBase* p0, global::PbBase* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void adkm(global::PbBase* p0, global::PbBase* p1) { KeepCopy(p0, p1); }
 	internal static int admc(global::PbIsovaluesList* p0, global::PbIsovaluesList* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void adme(global::PbIsovaluesList* p0, global::PbIsovaluesList* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void adme(global::PbIsovaluesList* p0, global::PbIsovaluesList* p1) { KeepCopy(p0, p1); }
 	internal static int admf(global::PbIsovaluesList* p0, global::PbIsovaluesList* p1) { return KeptEqual(p0, p1); }
 	internal static void admh(global::PbIsovaluesList* p0, float p1, float p2) { KeepArgs(p0, "RegularIsoList", p1, p2); }
 	internal static void admh(global::PbIsovaluesList* p0, float p1, float p2, int p3) { KeepArgs(p0, "RegularIsoList", p1, p2, p3); }
 	internal static void admh(global::PbIsovaluesList* p0, int p1) { Keep(p0, "RegularIsoList", p1); }
 	internal static void admh(global::PbIsovaluesList* p0, int p1, float p2, float p3) { KeepArgs(p0, "RegularIsoList", p1, p2, p3); }
 	internal static int adnb(global::PbNonLinearDataMapping2* p0) { return KeptValue<int>(p0, "Type"); }
-	internal static void adnd(global::PbNonLinearDataMapping2* p0, global::PbNonLinearDataMapping2* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void adnd(global::PbNonLinearDataMapping2* p0, global::PbNonLinearDataMapping2* p1) { KeepCopy(p0, p1); }
 	internal static void adng(global::PbNonLinearDataMapping* p0, int p1) { }
 	internal static void adnh(global::PbNonLinearDataMapping* p0, int p1) { }
 	internal static void adni(global::PbNonLinearDataMapping* p0, int p1) { }
 	internal static void adno(global::PbNumericDisplayFormat* p0, int p1, int p2, int p3) { KeepArgs(p0, "Format", p1, p2, p3); }
-	internal static void adnp(global::PbNumericDisplayFormat* p0, global::PbNumericDisplayFormat* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void adnp(global::PbNumericDisplayFormat* p0, global::PbNumericDisplayFormat* p1) { KeepCopy(p0, p1); }
 	internal static float adns(global::PoAngularAxis* p0) { return KeptValue<float>(p0, "AngleStep"); }
 	internal static global::SoNodekitCatalog* adnv() { return (global::SoNodekitCatalog*)ClassObject("PoArrow.catalog"); }
 	internal static global::SoNodekitCatalog* adoc() { return (global::SoNodekitCatalog*)ClassObject("PoAutoValueLegend.catalog"); }
@@ -270,15 +270,15 @@ internal unsafe partial class Module1
 	internal static int adza(global::PbCell* p0) { return KeptValue<int>(p0, "NumNodes"); }
 	internal static int adzb(global::PbCell* p0) { return KeptValue<int>(p0, "Index"); }
 	internal static int adzd(global::PbCell* p0, int p1) { return 0; }
-	internal static void adze(global::PbCell* p0, global::PbCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void adzx(global::PbHexahedronCell* p0, global::PbHexahedronCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void adze(global::PbCell* p0, global::PbCell* p1) { KeepCopy(p0, p1); }
+	internal static void adzx(global::PbHexahedronCell* p0, global::PbHexahedronCell* p1) { KeepCopy(p0, p1); }
 	internal static void aebk(global::PbPixelCell* p0, global::PbPixelCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void aebo(global::PbPyramidCell* p0, global::PbPyramidCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void aebr(global::PbQuadrangleCell* p0, global::PbQuadrangleCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void aebu(global::PbQuadrangleMesh2D* p0, global::PbQuadrangleMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void aebo(global::PbPyramidCell* p0, global::PbPyramidCell* p1) { KeepCopy(p0, p1); }
+	internal static void aebr(global::PbQuadrangleCell* p0, global::PbQuadrangleCell* p1) { KeepCopy(p0, p1); }
+	internal static void aebu(global::PbQuadrangleMesh2D* p0, global::PbQuadrangleMesh2D* p1) { KeepCopy(p0, p1); }
 	internal static void aecg(global::PbRegularMesh1D* p0, global::PbRegularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void aech(global::PbRegularMesh1D* p0, int p1, float p2, float p3) { KeepArgs(p0, "Geometry", p1, p2, p3); }
-	internal static void aeco(global::PbTriangleCell* p0, global::PbTriangleCell* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
+	internal static void aeco(global::PbTriangleCell* p0, global::PbTriangleCell* p1) { KeepCopy(p0, p1); }
 	internal static global::SoNodekitCatalog* aecy() { return (global::SoNodekitCatalog*)ClassObject("Po3DdataMaster.catalog"); }
 	internal static global::SoNodekitCatalog* aedd() { return (global::SoNodekitCatalog*)ClassObject("PoCellFacets.catalog"); }
 	internal static global::SoNodekitCatalog* aedi() { return (global::SoNodekitCatalog*)ClassObject("PoMesh.catalog"); }
@@ -337,7 +337,7 @@ internal unsafe partial class Module1
 	internal static sbyte* ajvc() { return KeptString(null, "PoMeshViz.Version"); }
 	internal static void akae() { }
 	internal static void akln() { }
-	internal static void operator_set_PPB_TRIANGLE_MESH_2D(global::PbTriangleMesh2D* p0, global::PbTriangleMesh2D* p1) { Keep(p0, "PbTriangleMesh2D.PPB_TRIANGLE_MESH_2D", (global::System.IntPtr)p1); }
+	internal static void operator_set_PPB_TRIANGLE_MESH_2D(global::PbTriangleMesh2D* p0, global::PbTriangleMesh2D* p1) { KeepCopy(p0, p1); }
 	internal static global::SoNodekitCatalog* PoLinearBar_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoLinearBar.catalog"); }
 	internal static void PoXtValueLegendEditor_SetValueLegendFilter(global::PoXtValueLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "ValueLegendFilter", p1, p2); }
 }

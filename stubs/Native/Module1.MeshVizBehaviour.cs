@@ -76,7 +76,7 @@ internal unsafe partial class Module1
 
 	internal static void op_Assign(global::PbIndexedMesh2D* dst, global::PbIndexedMesh2D* mesh)
 	{
-		Keep(dst, "Value", (global::System.IntPtr)mesh);
+		KeepCopy(dst, mesh);
 	}
 	static void* MeshNew(int num_nodes, int num_cells, int is_data_duplicate)
 	{

@@ -267,7 +267,7 @@ internal unsafe partial class Module1
 	internal static void ahnj(global::SoCylinder* p0, int p1) { }
 	internal static void ahnk(global::SoCylinder* p0, int p1) { }
 	internal static int ahnl(global::SoCylinder* p0, int p1) { return 0; }
-	internal static void ahod(global::SoExtSelection* p0, int p1) { }
+	internal static void ahod(global::SoExtSelection* p0, int p1) { Keep(p0, "UsingOverlay", p1); }
 	internal static int ahoe(global::SoExtSelection* p0) { return KeptValue<int>(p0, "UsingOverlay"); }
 	internal static void ahog(global::SoExtSelection* p0, int p1) { Keep(p0, "OverlayLassoColorIndex", p1); }
 	internal static int ahoh(global::SoExtSelection* p0) { return KeptValue<int>(p0, "OverlayLassoColorIndex"); }

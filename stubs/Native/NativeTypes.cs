@@ -41,7 +41,7 @@ internal struct PbRegularCartesianGrid3D { }
 internal struct PbRegularMesh1D { }
 internal unsafe struct PbTetrahedronCell
 {
-	internal static void op_Assign(PbTetrahedronCell* dst, PbTetrahedronCell* cell) { Module1.Keep(dst, "Value", (System.IntPtr)cell); }
+	internal static void op_Assign(PbTetrahedronCell* dst, PbTetrahedronCell* cell) { Module1.KeepCopy(dst, cell); }
 }
 internal struct PbTetrahedronMesh3D { }
 internal struct PbTriangleCell { }

@@ -261,6 +261,25 @@ internal unsafe partial class Module1
 		Keep(f, "num", count + num);
 	}
 
+	// a copy (op_Assign, Copy, Clone): dst keeps what src keeps, a multi-value field's values in a buffer of its own
+	internal static void KeepCopy(void* dst, void* src)
+	{
+		if (src == null || dst == src)
+			return;
+		foreach (KeyValuePair<string, object> kept in KeptValues(src))
+			if (!kept.Key.Contains("#") && kept.Key != "values" && kept.Key != "capacity")
+				Keep(dst, kept.Key, kept.Value);
+		if (MFNum(src) > 0)
+			MFSetValues(dst, 0, MFNum(src), MFValues(src, 0), Kept<int>(src, "elemSize"));
+	}
+
+	internal static void* NewCopy(void* src)
+	{
+		void* copy = NewObject();
+		KeepCopy(copy, src);
+		return copy;
+	}
+
 	// an object that the native side holds once for a class (e.g. a node kit class's catalog)
 	internal static void* ClassObject(string name)
 	{
