@@ -132,7 +132,7 @@ internal unsafe partial class Module1
 	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius", p1); }
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
-	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLightAttenuationElement.Value"); }
+	internal static void* SoLightAttenuationElementGet(global::SoState* p0) { return (void*)KeptBytes(p0, "SoLightAttenuationElement.Value", 12); }
 	internal static void* SoLightElement_GetMatrix(global::SoState* p0, int p1) { return KeptBytes(p0, "SoLightElement.Matrix", 64); }
 	internal static void SoLinePatternElement_set_0(void* p0, ushort p1, int p2) { KeepArgs(null, "SoLinePatternElement.0", Ptr(p0), p1, p2); }
 	internal static void SoLinePatternElement_set_1(void* p0, void* p1, ushort p2, int p3) { KeepArgs(null, "SoLinePatternElement.1", Ptr(p0), Ptr(p1), p2, p3); }
@@ -146,8 +146,8 @@ internal unsafe partial class Module1
 	internal static global::SbVec3f* SoNormalElement_get_I32(global::SoNormalElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Normal", 12); }
 	internal static long SoOrthoSliceDetail_getValue(global::module1.SoOrthoSliceDetail* p0) { return KeptValue<long>(p0, "Value"); }
 	internal static double SoOrthoSliceDetail_getValueD(global::module1.SoOrthoSliceDetail* p0) { return KeptValue<double>(p0, "ValueD"); }
-	internal static void* SoOrthoSliceDetail_getValueDataPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueDataPos"); }
-	internal static void* SoOrthoSliceDetail_getValueObjectPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptPtr(p0, "ValueObjectPos"); }
+	internal static void* SoOrthoSliceDetail_getValueDataPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptBytes(p0, "ValueDataPos", 12); }
+	internal static void* SoOrthoSliceDetail_getValueObjectPos(global::module1.SoOrthoSliceDetail* p0) { return (void*)KeptBytes(p0, "ValueObjectPos", 12); }
 	internal static global::SoDetail* SoPickedPoint_getDetail(global::SoPickedPoint* p0, global::SoNode* p1) { return null; }
 	internal static global::SbMatrix* SoPickedPoint_getImageToObject(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbMatrix*)KeptBytes(p0, "ImageToObject", 64); }
 	internal static global::SbVec3f* SoPickedPoint_getObjectNormal(global::SoPickedPoint* p0, global::SoNode* p1) { return (global::SbVec3f*)KeptBytes(p0, "ObjectNormal", 12); }
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
 	internal static void SoVectorizeAction_setShadeModel(global::SoVectorizeAction* p0, int p1) { Keep(p0, "ShadeModel", p1); }
 	internal static global::SoGDIVectorOutput* SoVectorizeGDIAction_GetGDIVectorOutput(global::SoVectorizeGDIAction* p0) { return (global::SoGDIVectorOutput*)KeptPtr(p0, "GDIVectorOutput"); }
 	internal static global::SoPSVectorOutput* SoVectorizePSAction_getPSVectorOutput(global::SoVectorizePSAction* p0) { return (global::SoPSVectorOutput*)KeptPtr(p0, "PSVectorOutput"); }
-	internal static void* SoViewportRegionElement_get(global::SoState* p0) { return (void*)KeptPtr(p0, "SoViewportRegionElement.Value"); }
+	internal static void* SoViewportRegionElement_get(global::SoState* p0) { return (void*)KeptBytes(p0, "SoViewportRegionElement.Value", 48); }
 	internal static global::module1.SoOutput* SoWriteAction_getOutput(global::module1.SoWriteAction* p0) { return (global::module1.SoOutput*)KeptPtr(p0, "Output"); }
 	internal static void SoWriteAction_writeAllPROTO(global::module1.SoWriteAction* p0) { }
 	internal static void SoWriteAction_writeEXTERNPROTO(global::module1.SoWriteAction* p0, global::module1.SoVRMLEXTERNPROTODef* p1) { }
@@ -318,9 +318,9 @@ internal unsafe partial class Module1
 	internal static void* afca(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.PackedColors"); }
 	internal static void* afcb(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.ColorIndices"); }
 	internal static int afcc(global::SoState* p0, int p1) { return 0; }
-	internal static void* afcd(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.Ambient"); }
-	internal static void* afce(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.Emissive"); }
-	internal static void* afcf(global::SoState* p0) { return (void*)KeptPtr(p0, "SoLazyElement.Specular"); }
+	internal static void* afcd(global::SoState* p0) { return (void*)KeptBytes(p0, "SoLazyElement.Ambient", 12); }
+	internal static void* afce(global::SoState* p0) { return (void*)KeptBytes(p0, "SoLazyElement.Emissive", 12); }
+	internal static void* afcf(global::SoState* p0) { return (void*)KeptBytes(p0, "SoLazyElement.Specular", 12); }
 	internal static float afcg(global::SoState* p0) { return KeptValue<float>(p0, "SoLazyElement.Shininess"); }
 	internal static int afch(global::SoState* p0) { return KeptValue<int>(p0, "SoLazyElement.ColorMaterial"); }
 	internal static int afci(global::SoState* p0) { return KeptValue<int>(p0, "SoLazyElement.Blending"); }
@@ -471,7 +471,7 @@ internal unsafe partial class Module1
 	internal static void afns(global::SoState* p0, global::SoNode* p1) { }
 	internal static void afnv(global::SoState* p0, global::SoVertexShaderParameter* p1) { }
 	internal static global::SoNodeList* afnw(global::SoState* p0) { return (global::SoNodeList*)KeptPtr(p0, "SoVertexShaderParameterElement.VertexAttribs"); }
-	internal static void* afny(global::SoState* p0) { return (void*)KeptPtr(p0, "SoViewingMatrixElement.Value"); }
+	internal static void* afny(global::SoState* p0) { return (void*)KeptBytes(p0, "SoViewingMatrixElement.Value", 64); }
 	internal static global::SbViewVolume* afoc(global::SoState* p0) { return (global::SbViewVolume*)KeptBytes(p0, "SoViewVolumeElement.Value", 128); }
 	internal static global::SbVec3f* afzl(global::SoPickedPoint* p0) { return (global::SbVec3f*)KeptBytes(p0, "Point", 12); }
 	internal static global::SbVec3f* afzm(global::SoPickedPoint* p0) { return (global::SbVec3f*)KeptBytes(p0, "Normal", 12); }

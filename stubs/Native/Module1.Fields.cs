@@ -163,7 +163,7 @@ internal unsafe partial class Module1
 	internal static int SoSFPlane_op_eq(global::module1.SoSFPlane* p0, global::module1.SoSFPlane* p1) { return KeptEqual(p0, p1); }
 	internal static int SoSFPlane_op_ne(global::module1.SoSFPlane* p0, global::module1.SoSFPlane* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static int SoSFTime_Equal(global::_SoSFTime* p0, global::_SoSFTime* p1) { return KeptEqual(p0, p1); }
-	internal static global::_SbTime* SoSFTime_GetValue(global::_SoSFTime* p0) { return (global::_SbTime*)KeptPtr(p0, "Value"); }
+	internal static global::_SbTime* SoSFTime_GetValue(global::_SoSFTime* p0) { return (global::_SbTime*)KeptBytes(p0, "Value", 8); }
 	internal static int SoSFTime_NotEqual(global::_SoSFTime* p0, global::_SoSFTime* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoSFTrigger_getValue(global::SoSFTrigger* p0) { }
 	internal static void SoSFTrigger_operator_assign(global::SoSFTrigger* p0, global::SoSFTrigger* p1) { }
@@ -442,7 +442,7 @@ internal unsafe partial class Module1
 	internal static int ahgd(global::SoSFInt64* p0, global::SoSFInt64* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahge(global::SoSFInt64* p0, long p1) { Keep(p0, "Value", p1); }
 	internal static int ahgf(global::SoSFInt64* p0, global::SoSFInt64* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahgg(global::SoSFMatrix* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahgg(global::SoSFMatrix* p0) { return (void*)KeptBytes(p0, "Value", 64); }
 	internal static int ahgi(global::SoSFMatrix* p0, global::SoSFMatrix* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahgj(global::SoSFMatrix* p0, float p1, float p2, float p3, float p4, float p5, float p6, float p7, float p8, float p9, float p10, float p11, float p12, float p13, float p14, float p15, float p16) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16); }
 	internal static int ahgk(global::SoSFMatrix* p0, global::SoSFMatrix* p1) { return KeptEqual(p0, p1); }
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
 	internal static int ahgt(global::SoSFNode* p0, global::SoSFNode* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahgv(global::SoSFNode* p0, global::SoNode* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int ahgw(global::SoSFNode* p0, global::SoSFNode* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahhh(global::SoSFRotation* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahhh(global::SoSFRotation* p0) { return (void*)KeptBytes(p0, "Value", 16); }
 	internal static int ahhj(global::SoSFRotation* p0, global::SoSFRotation* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahhk(global::SoSFRotation* p0, float p1, float p2, float p3, float p4) { KeepArgs(p0, "Value", p1, p2, p3, p4); }
 	internal static int ahhl(global::SoSFRotation* p0, global::SoSFRotation* p1) { return KeptEqual(p0, p1); }
@@ -478,22 +478,22 @@ internal unsafe partial class Module1
 	internal static int ahis(global::SoSFUShort* p0, global::SoSFUShort* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahit(global::SoSFUShort* p0, ushort p1) { Keep(p0, "Value", p1); }
 	internal static int ahiu(global::SoSFUShort* p0, global::SoSFUShort* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahja(global::SoSFVec2f* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahja(global::SoSFVec2f* p0) { return (void*)KeptBytes(p0, "Value", 8); }
 	internal static int ahjc(global::SoSFVec2f* p0, global::SoSFVec2f* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahjd(global::SoSFVec2f* p0, float p1, float p2) { KeepArgs(p0, "Value", p1, p2); }
 	internal static int ahje(global::SoSFVec2f* p0, global::SoSFVec2f* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahju(global::SoSFVec3f* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahju(global::SoSFVec3f* p0) { return (void*)KeptBytes(p0, "Value", 12); }
 	internal static int ahjw(global::SoSFVec3f* p0, global::SoSFVec3f* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static int ahjy(global::SoSFVec3f* p0, global::SoSFVec3f* p1) { return KeptEqual(p0, p1); }
 	internal static global::SbVec3i32* ahjz(global::SoSFVec3i32* p0) { return (global::SbVec3i32*)KeptBytes(p0, "Value", 12); }
 	internal static int ahkb(global::SoSFVec3i32* p0, global::SoSFVec3i32* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahkc(global::SoSFVec3i32* p0, int p1, int p2, int p3) { KeepArgs(p0, "Value", p1, p2, p3); }
 	internal static int ahkd(global::SoSFVec3i32* p0, global::SoSFVec3i32* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahke(global::SoSFVec4f* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahke(global::SoSFVec4f* p0) { return (void*)KeptBytes(p0, "Value", 16); }
 	internal static int ahkg(global::SoSFVec4f* p0, global::SoSFVec4f* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahkh(global::SoSFVec4f* p0, float p1, float p2, float p3, float p4) { KeepArgs(p0, "Value", p1, p2, p3, p4); }
 	internal static int ahki(global::SoSFVec4f* p0, global::SoSFVec4f* p1) { return KeptEqual(p0, p1); }
-	internal static void* ahkj(global::SoSFVec4i32* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* ahkj(global::SoSFVec4i32* p0) { return (void*)KeptBytes(p0, "Value", 16); }
 	internal static int ahkl(global::SoSFVec4i32* p0, global::SoSFVec4i32* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void ahkm(global::SoSFVec4i32* p0, int p1, int p2, int p3, int p4) { KeepArgs(p0, "Value", p1, p2, p3, p4); }
 	internal static int ahkn(global::SoSFVec4i32* p0, global::SoSFVec4i32* p1) { return KeptEqual(p0, p1); }

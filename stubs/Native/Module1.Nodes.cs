@@ -63,7 +63,7 @@ internal unsafe partial class Module1
 	internal static void SoColorPacker_Reallocate(global::SoColorPacker* p0, int p1) { }
 	internal static void SoColorPacker_SetNodeIds(global::SoColorPacker* p0, uint p1, uint p2) { KeepArgs(p0, "NodeIds", p1, p2); }
 	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return 0; }
-	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return global::System.IntPtr.Zero; }
+	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "ViewportRegion", 48); }
 	internal static int SoControllerButtonEvent_getButton(System.IntPtr p0) { return KeptValue<int>((void*)p0, "Button"); }
 	internal static void* SoControllerButtonEvent_getOrientation(System.IntPtr p0) { return KeptBytes((void*)p0, "Orientation", 16); }
 	internal static void* SoControllerButtonEvent_getPosition3(System.IntPtr p0) { return KeptBytes((void*)p0, "Position3", 12); }
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
 	internal static void SoEventCallback_ReleaseEvents(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
-	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return global::System.IntPtr.Zero; }
+	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "Position", 4); }
 	internal static void SoExtSelection_setLineSegmentFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "LineSegmentFilterCallback", Ptr(p1)); }
 	internal static void SoExtSelection_setPointFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "PointFilterCallback", Ptr(p1)); }
 	internal static void SoExtSelection_setTriangleFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "TriangleFilterCallback", Ptr(p1)); }
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
 	internal static int SoUniformGridClipping_IsSupported() { return KeptValue<int>(null, "SoUniformGridClipping.Supported"); }
 	internal static global::SoNormalCache* SoVertexShape_GetNormalCache(global::SoVertexShape* p0) { return (global::SoNormalCache*)KeptPtr(p0, "NormalCache"); }
 	internal static void SoWWWInlineCancelURLDataRequest(global::SoWWWInline* p0) { }
-	internal static void* SoWWWInlineGetBoundingBoxColor() { return (void*)KeptPtr(null, "SoWWWInline.BoundingBoxColor"); }
+	internal static void* SoWWWInlineGetBoundingBoxColor() { return (void*)KeptBytes(null, "SoWWWInline.BoundingBoxColor", 12); }
 	internal static int SoWWWInlineGetBoundingBoxVisibility() { return KeptValue<int>(null, "SoWWWInline.BoundingBoxVisibility"); }
 	internal static int SoWWWInlineIsURLDataHere(global::SoWWWInline* p0) { return KeptValue<int>(p0, "URLDataHere"); }
 	internal static int SoWWWInlineIsURLDataRequested(global::SoWWWInline* p0) { return KeptValue<int>(p0, "URLDataRequested"); }
@@ -217,8 +217,8 @@ internal unsafe partial class Module1
 	internal static int aetc(global::SoEvent* p0, int p1) { return EventIs(p0, "Key", p1, 1); }
 	internal static int aetd(global::SoEvent* p0, int p1) { return EventIs(p0, "Key", p1, 0); }
 	internal static char aete(global::SoKeyboardEvent* p0) { return KeptValue<char>(p0, "PrintableCharacter"); }
-	internal static int aeth(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Translation"); }
-	internal static int aetj(global::SoMotion3Event* p0) { return KeptValue<int>(p0, "Rotation"); }
+	internal static int aeth(global::SoMotion3Event* p0) { return (int)KeptBytes(p0, "Translation", 12); }
+	internal static int aetj(global::SoMotion3Event* p0) { return (int)KeptBytes(p0, "Rotation", 16); }
 	internal static void aetr(global::SoMouseWheelEvent* p0, int p1) { Keep(p0, "Delta", p1); }
 	internal static int aets(global::SoMouseWheelEvent* p0) { return KeptValue<int>(p0, "Delta"); }
 	internal static uint afxu(global::SoByteStream* p0) { return KeptValue<uint>(p0, "NumBytes"); }

@@ -59,7 +59,7 @@ internal unsafe partial class Module1
 	internal static void* ajdb(global::SoOffscreenRenderer* p0, int p1) { return null; }
 	internal static uint ajdc(global::SoOffscreenRenderer* p0, int p1) { return 0; }
 	internal static void ajdd(global::SoOffscreenRenderer* p0, global::SoOffscreenTileObserver* p1) { Keep(p0, "TileObserver", (global::System.IntPtr)p1); }
-	internal static global::HDC__** ajde(global::SoOffscreenRenderer* p0) { return (global::HDC__**)KeptPtr(p0, "DC"); }
+	internal static global::HDC__** ajde(global::SoOffscreenRenderer* p0) { return (global::HDC__**)KeptBytes(p0, "DC", 4); }
 	internal static void ajdf(global::SoOffscreenRenderer* p0, int p1) { Keep(p0, "ColorDepth", p1); }
 	internal static void ajdg(global::SoOffscreenRenderer* p0, int p1) { Keep(p0, "PbufferEnable", p1); }
 	internal static global::SoGLGraphicConfigTemplate* ajdh(global::SoOffscreenRenderer* p0) { return (global::SoGLGraphicConfigTemplate*)KeptPtr(p0, "GraphicConfigTemplate"); }

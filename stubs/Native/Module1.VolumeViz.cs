@@ -206,7 +206,7 @@ internal unsafe partial class Module1
 	internal static int afwf() { return KeptValue<int>(null, "SoVRMLTimeSensor.Events"); }
 	internal static void ajlt(global::SoLDMDataAccess* p0, global::SoDataSet* p1) { Keep(p0, "DataSet", (global::System.IntPtr)p1); }
 	internal static float ajmb(global::SoLDMGeomElement* p0) { return KeptValue<float>(p0, "Weight"); }
-	internal static void* ajmd(global::SoLDMGeomElement* p0) { return (void*)KeptPtr(p0, "Matrix"); }
+	internal static void* ajmd(global::SoLDMGeomElement* p0) { return (void*)KeptBytes(p0, "Matrix", 64); }
 	internal static void ajmi(global::SoLDMGeometry* p0) { }
 	internal static void ajmj(global::SoLDMGeometry* p0, global::SoAction* p1, global::SoNode* p2) { }
 	internal static void ajmk(global::SoLDMGeometry* p0) { }

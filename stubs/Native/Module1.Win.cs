@@ -13,14 +13,14 @@ internal unsafe partial class Module1
 	internal static int SoGLRenderAction_GetFastEditSavePolicy(System.IntPtr p0) { return KeptValue<int>((void*)p0, "FastEditSavePolicy"); }
 	internal static uint SoGLRenderAction_GetFrameCounter(System.IntPtr p0) { return 0; }
 	internal static int SoGLRenderAction_GetInvalidateCacheMode(System.IntPtr p0) { return KeptValue<int>((void*)p0, "InvalidateCacheMode"); }
-	internal static System.IntPtr SoGLRenderAction_GetLogicalViewportRegion(System.IntPtr p0) { return global::System.IntPtr.Zero; }
+	internal static System.IntPtr SoGLRenderAction_GetLogicalViewportRegion(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "LogicalViewportRegion", 48); }
 	internal static int SoGLRenderAction_GetNumPasses(System.IntPtr p0) { return KeptValue<int>((void*)p0, "NumPasses"); }
 	internal static int SoGLRenderAction_GetRenderingIsRemote(System.IntPtr p0) { return KeptValue<int>((void*)p0, "RenderingIsRemote"); }
 	internal static int SoGLRenderAction_GetSortedLayersNumPasses(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedLayersNumPasses"); }
 	internal static int SoGLRenderAction_GetSortedTrianglesNumCaches(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedTrianglesNumCaches"); }
 	internal static int SoGLRenderAction_GetSortedTrianglesSortFrequency(System.IntPtr p0) { return KeptValue<int>((void*)p0, "SortedTrianglesSortFrequency"); }
 	internal static int SoGLRenderAction_GetTransparencyType(System.IntPtr p0) { return KeptValue<int>((void*)p0, "TransparencyType"); }
-	internal static System.IntPtr SoGLRenderAction_GetViewportRegion(System.IntPtr p0) { return global::System.IntPtr.Zero; }
+	internal static System.IntPtr SoGLRenderAction_GetViewportRegion(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "ViewportRegion", 48); }
 	internal static int SoGLRenderAction_IsAlphaTest(System.IntPtr p0) { return KeptValue<int>((void*)p0, "AlphaTest"); }
 	internal static int SoGLRenderAction_IsPassUpdate(System.IntPtr p0) { return KeptValue<int>((void*)p0, "PassUpdate"); }
 	internal static int SoGLRenderAction_IsSmoothing(System.IntPtr p0) { return KeptValue<int>((void*)p0, "Smoothing"); }
@@ -120,12 +120,12 @@ internal unsafe partial class Module1
 	internal static void SoWinRenderArea_unregisterDevice(global::SoWinRenderArea* p0, global::SoWinDevice* p1) { }
 	internal static void SoWinViewer_actualRendering(global::SoWinViewer* p0) { }
 	internal static void SoWinViewer_adjustClippingPlanes(global::SoWinViewer* p0) { }
-	internal static void* SoWinViewer_getBottomRight(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "BottomRight"); }
-	internal static void* SoWinViewer_getSize(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "Size"); }
+	internal static void* SoWinViewer_getBottomRight(global::SoWinViewer* p0) { return (void*)KeptBytes(p0, "BottomRight", 4); }
+	internal static void* SoWinViewer_getSize(global::SoWinViewer* p0) { return (void*)KeptBytes(p0, "Size", 4); }
 	internal static float SoWinViewer_getStereoBalance(global::SoWinViewer* p0) { return KeptValue<float>(p0, "StereoBalance"); }
 	internal static float SoWinViewer_getStereoOffset(global::SoWinViewer* p0) { return KeptValue<float>(p0, "StereoOffset"); }
 	internal static global::SoBaseStereo* SoWinViewer_getStereoViewType(global::SoWinViewer* p0) { return (global::SoBaseStereo*)KeptPtr(p0, "StereoViewType"); }
-	internal static void* SoWinViewer_getTopLeft(global::SoWinViewer* p0) { return (void*)KeptPtr(p0, "TopLeft"); }
+	internal static void* SoWinViewer_getTopLeft(global::SoWinViewer* p0) { return (void*)KeptBytes(p0, "TopLeft", 4); }
 	internal static global::SoCamera* SoWinViewer_getViewerCamera(global::SoWinViewer* p0) { return (global::SoCamera*)KeptPtr(p0, "ViewerCamera"); }
 	internal static void SoWinViewer_getViewport(global::SoWinViewer* p0, short* p1, short* p2, short* p3, short* p4) { KeptTo(p0, "Viewport", p1, 0, 2); KeptTo(p0, "Viewport", p2, 2, 2); KeptTo(p0, "Viewport", p3, 4, 2); KeptTo(p0, "Viewport", p4, 6, 2); }
 	internal static int SoWinViewer_isStereoActive(global::SoWinViewer* p0) { return KeptValue<int>(p0, "StereoActive"); }
