@@ -16,19 +16,19 @@ internal unsafe partial class Module1
 	internal static int PbIndexedMesh2DNEQ(global::PoSFIndexedMesh2D* p0, global::PoSFIndexedMesh2D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static int PbTetrahedronMesh3DEQ(global::PoSFTetrahedronMesh3D* p0, global::PoSFTetrahedronMesh3D* p1) { return KeptEqual(p0, p1); }
 	internal static int PbTetrahedronMesh3DNEQ(global::PoSFTetrahedronMesh3D* p0, global::PoSFTetrahedronMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static void PoSFCartesianGrid2D_setGeometry(global::PoSFCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
+	internal static void PoSFCartesianGrid2D_setGeometry(global::PoSFCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { FieldMeshGeometry(p0, PbCartesianGrid2DNew(p1, p2, p3, p4, p5, 0)); }
 	internal static void PoSFIndexedMesh2DAssign(global::PoSFIndexedMesh2D* p0, global::PbIndexedMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static global::PbIndexedMesh2D* PoSFIndexedMesh2DGetValue(global::PoSFIndexedMesh2D* p0) { return (global::PbIndexedMesh2D*)KeptPtr(p0, "Value"); }
+	internal static global::PbIndexedMesh2D* PoSFIndexedMesh2DGetValue(global::PoSFIndexedMesh2D* p0) { return (global::PbIndexedMesh2D*)FieldMesh(p0); }
 	internal static void PoSFIndexedMesh2DSetValue(global::PoSFIndexedMesh2D* p0, global::PbIndexedMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static global::PbIndexedMesh3D* PoSFIndexedMesh3D_GetValue(global::PoSFIndexedMesh3D* p0) { return (global::PbIndexedMesh3D*)KeptPtr(p0, "Value"); }
+	internal static global::PbIndexedMesh3D* PoSFIndexedMesh3D_GetValue(global::PoSFIndexedMesh3D* p0) { return (global::PbIndexedMesh3D*)FieldMesh(p0); }
 	internal static int PoSFIndexedMesh3D_OpEq(global::PoSFIndexedMesh3D* p0, global::PoSFIndexedMesh3D* p1) { return KeptEqual(p0, p1); }
 	internal static int PoSFIndexedMesh3D_OpNE(global::PoSFIndexedMesh3D* p0, global::PoSFIndexedMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void PoSFIndexedMesh3D_Op_PbIndexedMesh3D(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PoSFIndexedMesh3D_SetValue(global::PoSFIndexedMesh3D* p0, global::PbIndexedMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void PoSFParalCartesianGrid2D_setGeometry(global::PoSFParalCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
-	internal static void PoSFPolarGrid2D_setGeometry(global::PoSFPolarGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { KeepArgs(p0, "Geometry", p1, p2, Ptr(p3), Ptr(p4), Ptr(p5)); }
+	internal static void PoSFParalCartesianGrid2D_setGeometry(global::PoSFParalCartesianGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { FieldMeshGeometry(p0, PbParalCartesianGrid2DNew(p1, p2, p3, p4, p5, 0)); }
+	internal static void PoSFPolarGrid2D_setGeometry(global::PoSFPolarGrid2D* p0, int p1, int p2, float* p3, float* p4, float* p5) { FieldMeshGeometry(p0, PbPolarGrid2DNew(p1, p2, p3, p4, p5, 0)); }
 	internal static void PoSFTetrahedronMesh3DAssign(global::PoSFTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static global::PbTetrahedronMesh3D* PoSFTetrahedronMesh3DGetValue(global::PoSFTetrahedronMesh3D* p0) { return (global::PbTetrahedronMesh3D*)KeptPtr(p0, "Value"); }
+	internal static global::PbTetrahedronMesh3D* PoSFTetrahedronMesh3DGetValue(global::PoSFTetrahedronMesh3D* p0) { return (global::PbTetrahedronMesh3D*)FieldMesh(p0); }
 	internal static void PoSFTetrahedronMesh3DSetValue(global::PoSFTetrahedronMesh3D* p0, global::PbTetrahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void Set1Value(global::SoMFVec3d* p0, int p1, double p2, double p3, double p4) { MFSet1(p0, p1, p2, p3, p4); }
 	internal static void SoField_enableConnection(global::SoField* p0, int p1) { Keep(p0, "Connection", p1); }
@@ -179,52 +179,52 @@ internal unsafe partial class Module1
 	internal static int __MCOperatorAreEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return KeptEqual(p0, p1); }
 	internal static global::SbVec3d* __MCOperatorGet__Array__(global::SoMFVec3d* p0, int p1) { return (global::SbVec3d*)MFValues(p0, p1); }
 	internal static int __MCOperatorNotEqual(global::SoMFVec3d* p0, global::SoMFVec3d* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static global::PbCartesianGrid2D* aege(global::PoSFCartesianGrid2D* p0) { return (global::PbCartesianGrid2D*)KeptPtr(p0, "Value"); }
+	internal static global::PbCartesianGrid2D* aege(global::PoSFCartesianGrid2D* p0) { return (global::PbCartesianGrid2D*)FieldMesh(p0); }
 	internal static void aegf(global::PoSFCartesianGrid2D* p0, global::PbCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegg(global::PoSFCartesianGrid2D* p0, global::PoSFCartesianGrid2D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aegh(global::PoSFCartesianGrid2D* p0, global::PbCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegi(global::PoSFCartesianGrid2D* p0, global::PoSFCartesianGrid2D* p1) { return KeptEqual(p0, p1); }
-	internal static global::PbCartesianGrid3D* aegk(global::PoSFCartesianGrid3D* p0) { return (global::PbCartesianGrid3D*)KeptPtr(p0, "Value"); }
+	internal static global::PbCartesianGrid3D* aegk(global::PoSFCartesianGrid3D* p0) { return (global::PbCartesianGrid3D*)FieldMesh(p0); }
 	internal static void aegl(global::PoSFCartesianGrid3D* p0, global::PbCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegm(global::PoSFCartesianGrid3D* p0, global::PoSFCartesianGrid3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aegn(global::PoSFCartesianGrid3D* p0, global::PbCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aego(global::PoSFCartesianGrid3D* p0, global::PoSFCartesianGrid3D* p1) { return KeptEqual(p0, p1); }
-	internal static void* aegq(global::PoSFHexahedronMesh3D* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* aegq(global::PoSFHexahedronMesh3D* p0) { return (void*)FieldMesh(p0); }
 	internal static void aegr(global::PoSFHexahedronMesh3D* p0, global::PbHexahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegs(global::PoSFHexahedronMesh3D* p0, global::PoSFHexahedronMesh3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aegt(global::PoSFHexahedronMesh3D* p0, global::PbHexahedronMesh3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aegu(global::PoSFHexahedronMesh3D* p0, global::PoSFHexahedronMesh3D* p1) { return KeptEqual(p0, p1); }
-	internal static global::PbIrregularMesh1D* aehi(global::PoSFIrregularMesh1D* p0) { return (global::PbIrregularMesh1D*)KeptPtr(p0, "Value"); }
+	internal static global::PbIrregularMesh1D* aehi(global::PoSFIrregularMesh1D* p0) { return (global::PbIrregularMesh1D*)FieldMesh(p0); }
 	internal static void aehj(global::PoSFIrregularMesh1D* p0, global::PbIrregularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aehk(global::PoSFIrregularMesh1D* p0, global::PoSFIrregularMesh1D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aehl(global::PoSFIrregularMesh1D* p0, global::PbIrregularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aehm(global::PoSFIrregularMesh1D* p0, global::PoSFIrregularMesh1D* p1) { return KeptEqual(p0, p1); }
-	internal static global::PbParalCartesianGrid3D* aehy(global::PoSFParalCartesianGrid3D* p0) { return (global::PbParalCartesianGrid3D*)KeptPtr(p0, "Value"); }
+	internal static global::PbParalCartesianGrid3D* aehy(global::PoSFParalCartesianGrid3D* p0) { return (global::PbParalCartesianGrid3D*)FieldMesh(p0); }
 	internal static void aehz(global::PoSFParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeia(global::PoSFParalCartesianGrid3D* p0, global::PoSFParalCartesianGrid3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aeib(global::PoSFParalCartesianGrid3D* p0, global::PbParalCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeic(global::PoSFParalCartesianGrid3D* p0, global::PoSFParalCartesianGrid3D* p1) { return KeptEqual(p0, p1); }
-	internal static global::PbPolarGrid2D* aeie(global::PoSFPolarGrid2D* p0) { return (global::PbPolarGrid2D*)KeptPtr(p0, "Value"); }
+	internal static global::PbPolarGrid2D* aeie(global::PoSFPolarGrid2D* p0) { return (global::PbPolarGrid2D*)FieldMesh(p0); }
 	internal static void aeif(global::PoSFPolarGrid2D* p0, global::PbPolarGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeig(global::PoSFPolarGrid2D* p0, global::PoSFPolarGrid2D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aeih(global::PoSFPolarGrid2D* p0, global::PbPolarGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeii(global::PoSFPolarGrid2D* p0, global::PoSFPolarGrid2D* p1) { return KeptEqual(p0, p1); }
-	internal static global::PbRegularCartesianGrid2D* aeiq(global::PoSFRegularCartesianGrid2D* p0) { return (global::PbRegularCartesianGrid2D*)KeptPtr(p0, "Value"); }
+	internal static global::PbRegularCartesianGrid2D* aeiq(global::PoSFRegularCartesianGrid2D* p0) { return (global::PbRegularCartesianGrid2D*)FieldMesh(p0); }
 	internal static void aeir(global::PoSFRegularCartesianGrid2D* p0, global::PbRegularCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeis(global::PoSFRegularCartesianGrid2D* p0, global::PoSFRegularCartesianGrid2D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aeit(global::PoSFRegularCartesianGrid2D* p0, global::PbRegularCartesianGrid2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeiu(global::PoSFRegularCartesianGrid2D* p0, global::PoSFRegularCartesianGrid2D* p1) { return KeptEqual(p0, p1); }
-	internal static void* aeiw(global::PoSFRegularCartesianGrid3D* p0) { return (void*)KeptPtr(p0, "Value"); }
+	internal static void* aeiw(global::PoSFRegularCartesianGrid3D* p0) { return (void*)FieldMesh(p0); }
 	internal static void aeix(global::PoSFRegularCartesianGrid3D* p0, global::PbRegularCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeiy(global::PoSFRegularCartesianGrid3D* p0, global::PoSFRegularCartesianGrid3D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aeiz(global::PoSFRegularCartesianGrid3D* p0, global::PbRegularCartesianGrid3D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeja(global::PoSFRegularCartesianGrid3D* p0, global::PoSFRegularCartesianGrid3D* p1) { return KeptEqual(p0, p1); }
-	internal static void aejb(global::PoSFRegularCartesianGrid3D* p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { KeepArgs(p0, "Geometry", p1, p2, p3, p4, p5, p6, p7, p8, p9); }
+	internal static void aejb(global::PoSFRegularCartesianGrid3D* p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { PbRegularCartesianGrid3D_setGeometry((System.IntPtr)FieldMesh(p0), p1, p2, p3, p4, p5, p6, p7, p8, p9); }
 	internal static void aejd(global::PoSFRegularMesh1D* p0, global::PbRegularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aeje(global::PoSFRegularMesh1D* p0, global::PoSFRegularMesh1D* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void aejf(global::PoSFRegularMesh1D* p0, global::PbRegularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int aejg(global::PoSFRegularMesh1D* p0, global::PoSFRegularMesh1D* p1) { return KeptEqual(p0, p1); }
-	internal static void aejh(global::PoSFRegularMesh1D* p0, int p1, float p2, float p3) { KeepArgs(p0, "Geometry", p1, p2, p3); }
+	internal static void aejh(global::PoSFRegularMesh1D* p0, int p1, float p2, float p3) { aech((global::PbRegularMesh1D*)FieldMesh(p0), p1, p2, p3); }
 	internal static void agis(global::SoMFBool* p0) { }
 	internal static int agit(global::SoMFBool* p0, int p1) { return MFGet<int>(p0, p1); }
 	internal static void agiu(global::SoMFBool* p0, int p1) { MFSetValue(p0, p1); }
@@ -510,7 +510,7 @@ internal unsafe partial class Module1
 	internal static void setToDefaults(global::SoFieldContainer* p0) { }
 	internal static int PoSFQuadrangleMesh2D_Equals(void* p0, void* p1) { return KeptEqual(p0, p1); }
 	internal static int PoSFQuadrangleMesh2D_NotEquals(void* p0, void* p1) { return 1 - KeptEqual(p0, p1); }
-	internal static global::PbQuadrangleMesh2D* PoSFQuadrangleMesh2D_GetValue(void* p0) { return (global::PbQuadrangleMesh2D*)KeptPtr(p0, "Value"); }
+	internal static global::PbQuadrangleMesh2D* PoSFQuadrangleMesh2D_GetValue(void* p0) { return (global::PbQuadrangleMesh2D*)FieldMesh(p0); }
 	internal static void PoSFQuadrangleMesh2D_Assign(void* p0, global::PbQuadrangleMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void PoSFQuadrangleMesh2D_SetValue(void* p0, global::PbQuadrangleMesh2D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static int SoMFVec2String__op_equality_SoMFVec2String__SoMFVec2String(global::SoMFVec2String* p0, global::SoMFVec2String* p1) { return KeptEqual(p0, p1); }

@@ -114,7 +114,7 @@ internal unsafe partial class Module1
 	// the profiles of a traversal state: the stand-in traverses nothing, so none
 	internal static void* SoProfileElement_get(global::module1.SoState* state) { return null; }
 
-	internal static global::PbRegularMesh1D* aejc(global::PoSFRegularMesh1D* f) { return (global::PbRegularMesh1D*)KeptPtr(f, "Value"); }
+	internal static global::PbRegularMesh1D* aejc(global::PoSFRegularMesh1D* f) { return (global::PbRegularMesh1D*)FieldMesh(f); }
 
 	internal static void SoSFArray_SetValue(global::SoSFArray* f, global::SbVec3i32* size, int dataType, void* data, int copy)
 	{

@@ -277,7 +277,7 @@ internal unsafe partial class Module1
 	internal static void aebr(global::PbQuadrangleCell* p0, global::PbQuadrangleCell* p1) { KeepCopy(p0, p1); }
 	internal static void aebu(global::PbQuadrangleMesh2D* p0, global::PbQuadrangleMesh2D* p1) { KeepCopy(p0, p1); }
 	internal static void aecg(global::PbRegularMesh1D* p0, global::PbRegularMesh1D* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
-	internal static void aech(global::PbRegularMesh1D* p0, int p1, float p2, float p3) { KeepArgs(p0, "Geometry", p1, p2, p3); }
+	internal static void aech(global::PbRegularMesh1D* p0, int p1, float p2, float p3) { Keep(p0, "NumNodes", p1); Keep(p0, "NumCells", p1 - 1); KeepArgs(p0, "Geometry", p1, p2, p3); }
 	internal static void aeco(global::PbTriangleCell* p0, global::PbTriangleCell* p1) { KeepCopy(p0, p1); }
 	internal static global::SoNodekitCatalog* aecy() { return (global::SoNodekitCatalog*)ClassObject("Po3DdataMaster.catalog"); }
 	internal static global::SoNodekitCatalog* aedd() { return (global::SoNodekitCatalog*)ClassObject("PoCellFacets.catalog"); }
@@ -315,8 +315,8 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* aega() { return (global::SoNodekitCatalog*)ClassObject("PoSceneView.catalog"); }
 	internal static void aelc(global::PoNonLinearDataMapping* p0, int p1) { }
 	internal static void aeld(global::PoNonLinearDataMapping* p0, int p1) { }
-	internal static void aels(global::PoRegularCartesianGrid3D* p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { KeepArgs(p0, "Geometry", p1, p2, p3, p4, p5, p6, p7, p8, p9); }
-	internal static void aelu(global::PoRegularMesh1D* p0, int p1, float p2, float p3) { KeepArgs(p0, "Geometry", p1, p2, p3); }
+	internal static void aels(global::PoRegularCartesianGrid3D* p0, int p1, int p2, int p3, float p4, float p5, float p6, float p7, float p8, float p9) { aejb((global::PoSFRegularCartesianGrid3D*)((byte*)p0 + 208), p1, p2, p3, p4, p5, p6, p7, p8, p9); }
+	internal static void aelu(global::PoRegularMesh1D* p0, int p1, float p2, float p3) { aejh((global::PoSFRegularMesh1D*)((byte*)p0 + 208), p1, p2, p3); }
 	internal static void aemc(global::PoToVRML2Action* p0, int p1) { Keep(p0, "FirstSceneViewSensitive", p1); }
 	internal static int aemd(global::PoToVRML2Action* p0) { return KeptValue<int>(p0, "FirstSceneViewSensitive"); }
 	internal static void aeme(global::SoState* p0, global::SoNode* p1, int p2, float p3, int p4, float p5) { KeepArgs(p0, "PoBevelEdgeElement.Value", p2, p3, p4, p5); }

@@ -3,7 +3,7 @@
 // MeshViz node kit rebuilds it: its pre- and post-rebuild callbacks are called back. A regular isovalue list is
 // written into the node's isovaluesList field. Mapping a value to a colour calls a non-linear data mapping's managed
 // RGB mapping back when it has one. A probe moved (its position field set) calls its motion callback back when one is
-// set.
+// set. A mesh field holds a mesh, and its SetGeometry sizes that mesh.
 internal unsafe partial class Module1
 {
 	internal static global::PbMesh* PbMeshNew(int is_data_duplicated)
@@ -11,6 +11,21 @@ internal unsafe partial class Module1
 		void* mesh = NewObject();
 		Keep(mesh, "DataDuplicated", is_data_duplicated);
 		return (global::PbMesh*)mesh;
+	}
+
+	// a mesh field holds a mesh: the one it was given (SetValue, op_Assign), else one of its own, made on first use
+	internal static void* FieldMesh(void* field)
+	{
+		if (KeptPtr(field, "Value") == null)
+			Keep(field, "Value", (System.IntPtr)PbMeshNew(0));
+		return KeptPtr(field, "Value");
+	}
+
+	// a mesh field's SetGeometry: its mesh keeps what the matching Pb constructor keeps
+	static void FieldMeshGeometry(void* field, void* made)
+	{
+		KeepCopy(FieldMesh(field), made);
+		Free(made);
 	}
 
 	internal static global::PbCartesianGrid2D* PbCartesianGrid2DNew(int num_x, int num_y, float* x, float* y, float* z, int is_data_duplicate)
