@@ -128,7 +128,7 @@ internal unsafe partial class Module1
 	internal static global::SoPickedPoint* SoHandleEventAction_getPickedPoint_(global::SoHandleEventAction* p0) { return (global::SoPickedPoint*)KeptPtr(p0, "PickedPoint_"); }
 	internal static global::SbViewportRegion* SoHandleEventAction_getViewportRegion_(global::SoHandleEventAction* p0) { return (global::SbViewportRegion*)KeptBytes(p0, "ViewportRegion_", 48); }
 	internal static int SoHandleEventAction_isHandled_(global::SoHandleEventAction* p0) { return KeptValue<int>(p0, "Handled_"); }
-	internal static void SoHandleEventAction_setHandled_(global::SoHandleEventAction* p0) { }
+	internal static void SoHandleEventAction_setHandled_(global::SoHandleEventAction* p0) { Keep(p0, "Handled_", 1); }
 	internal static void SoHandleEventAction_setPickRadius_F(global::SoHandleEventAction* p0, float p1) { Keep(p0, "PickRadius", p1); }
 	internal static void SoHandleEventAction_setPickRoot_PSO_NODE_(global::SoHandleEventAction* p0, global::SoNode* p1) { Keep(p0, "PickRoot_PSO_NODE_", (global::System.IntPtr)p1); }
 	internal static void SoIntersectionDetectionAction_removeIntersectionCallback(global::SoIntersectionDetectionAction* p0, void* p1) { }
@@ -524,7 +524,7 @@ internal unsafe partial class Module1
 	internal static void aiob(global::SoGetPrimitiveCountAction* p0, int p1) { Keep(p0, "Count3DTextAsTriangles", p1); }
 	internal static int aioc(global::SoGetPrimitiveCountAction* p0) { return KeptValue<int>(p0, "Count3DTextAsTriangles"); }
 	internal static void aiod(global::SoGetPrimitiveCountAction* p0, int p1) { Keep(p0, "CanApproximate", p1); }
-	internal static int aioe(global::SoGetPrimitiveCountAction* p0) { return 0; }
+	internal static int aioe(global::SoGetPrimitiveCountAction* p0) { return KeptValue<int>(p0, "CanApproximate"); }
 	internal static int aiog(global::SoGetPrimitiveCountAction* p0) { return 0; }
 	internal static int aioh(global::SoGetPrimitiveCountAction* p0) { return 0; }
 	internal static void aioi(global::SoGetPrimitiveCountAction* p0, int p1, int p2) { Keep(p0, "DecimationType", p1); Keep(p0, "DecimationPercentage", (float)p2); }

@@ -138,12 +138,12 @@ internal unsafe partial class Module1
 	internal static System.IntPtr PoPieChart2D_GetClassNodekitCatalog_() { return KeptValue<System.IntPtr>(null, "PoPieChart2D.ClassNodekitCatalog"); }
 	internal static void* PoPieChart3D_GetClassNodekitCatalog() { return (void*)ClassObject("PoPieChart3D.catalog"); }
 	internal static void* PoPieChart_GetClassNodekitCatalog() { return (void*)ClassObject("PoPieChart.catalog"); }
-	internal static void* PoPieChart_GetFormat(void* p0) { return null; }
-	internal static void* PoPieChart_GetMiscTextAttr(void* p0) { return null; }
-	internal static float PoPieChart_GetSliceToTranslate(void* p0, int p1) { return 0; }
-	internal static void PoPieChart_SetFormat(void* p0, void* p1) { KeepArgs(null, "PoPieChart.Format", Ptr(p0), Ptr(p1)); }
-	internal static void PoPieChart_SetMiscTextAttr(void* p0, void* p1) { KeepArgs(null, "PoPieChart.MiscTextAttr", Ptr(p0), Ptr(p1)); }
-	internal static void PoPieChart_SetSliceToTranslate(void* p0, int p1, float p2) { KeepArgs(null, "PoPieChart.SliceToTranslate", Ptr(p0), p1, p2); }
+	internal static void* PoPieChart_GetFormat(void* p0) { return KeptPtr(p0, "Format"); }
+	internal static void* PoPieChart_GetMiscTextAttr(void* p0) { return KeptPtr(p0, "MiscTextAttr"); }
+	internal static float PoPieChart_GetSliceToTranslate(void* p0, int p1) { return KeptValue<float>(p0, "SliceToTranslate" + p1); }
+	internal static void PoPieChart_SetFormat(void* p0, void* p1) { Keep(p0, "Format", Ptr(p1)); }
+	internal static void PoPieChart_SetMiscTextAttr(void* p0, void* p1) { Keep(p0, "MiscTextAttr", Ptr(p1)); }
+	internal static void PoPieChart_SetSliceToTranslate(void* p0, int p1, float p2) { Keep(p0, "SliceToTranslate" + p1, p2); }
 	internal static global::SoNodekitCatalog* PoPolarLinAxis_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoPolarLinAxis.catalog"); }
 	internal static global::PbNumericDisplayFormat* PoPolarLinAxis_GetFormat(global::PoPolarLinAxis* p0) { return (global::PbNumericDisplayFormat*)KeptPtr(p0, "Format"); }
 	internal static float PoPolarLinAxis_GetStep(global::PoPolarLinAxis* p0) { return KeptValue<float>(p0, "Step"); }
@@ -160,8 +160,8 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* PoStreamParticleMotion_ClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoStreamParticleMotion.catalog"); }
 	internal static global::SbTypesManagedGlue.SoNodekitCatalog* PoStreamSurface_getClassNodekitCatalog() { return (global::SbTypesManagedGlue.SoNodekitCatalog*)ClassObject("PoStreamSurface.catalog"); }
 	internal static global::SoNodekitCatalog* PoValuedMarkerField_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoValuedMarkerField.catalog"); }
-	internal static global::PbDataMapping* PoValuedMarkerField_getDataMapping(void* p0) { return null; }
-	internal static void PoValuedMarkerField_setDataMapping(void* p0, void* p1) { KeepArgs(null, "PoValuedMarkerField.DataMapping", Ptr(p0), Ptr(p1)); }
+	internal static global::PbDataMapping* PoValuedMarkerField_getDataMapping(void* p0) { return (global::PbDataMapping*)KeptPtr(p0, "DataMapping"); }
+	internal static void PoValuedMarkerField_setDataMapping(void* p0, void* p1) { Keep(p0, "DataMapping", Ptr(p1)); }
 	internal static global::SoNodekitCatalog* PoView_GetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("PoView.catalog"); }
 	internal static void PoXtItemLegendEditor_SetItemLegendFilter(global::PoXtItemLegendEditor* p0, uint p1, uint p2) { KeepArgs(p0, "ItemLegendFilter", p1, p2); }
 	internal static void PoXtLegendEditor_Detach(global::PoXtLegendEditor* p0) { }
@@ -229,8 +229,8 @@ internal unsafe partial class Module1
 	internal static global::SoNodekitCatalog* adto() { return (global::SoNodekitCatalog*)ClassObject("PoNonLinearValueLegend2.catalog"); }
 	internal static global::SoNodekitCatalog* adtq() { return (global::SoNodekitCatalog*)ClassObject("PoNonLinearValueLegend3.catalog"); }
 	internal static global::SoNodekitCatalog* adui() { return (global::SoNodekitCatalog*)ClassObject("PoPieChartRep.catalog"); }
-	internal static void adul(global::PoPieChartRep* p0, int p1, float p2) { KeepArgs(p0, "SliceToTranslate", p1, p2); }
-	internal static float adum(global::PoPieChartRep* p0, int p1) { return 0; }
+	internal static void adul(global::PoPieChartRep* p0, int p1, float p2) { Keep(p0, "SliceToTranslate" + p1, p2); }
+	internal static float adum(global::PoPieChartRep* p0, int p1) { return KeptValue<float>(p0, "SliceToTranslate" + p1); }
 	internal static global::SoNodekitCatalog* aduo() { return (global::SoNodekitCatalog*)ClassObject("PoPointsFieldBars.catalog"); }
 	internal static void adup(global::PoPointsFieldBars* p0, global::PbDataMapping* p1) { Keep(p0, "DataMapping", (global::System.IntPtr)p1); }
 	internal static global::PbDataMapping* aduq(global::PoPointsFieldBars* p0) { return (global::PbDataMapping*)KeptPtr(p0, "DataMapping"); }

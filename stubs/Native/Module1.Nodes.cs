@@ -60,7 +60,7 @@ internal unsafe partial class Module1
 	internal static void SoColorPacker_ExitClass() { }
 	internal static void* SoColorPacker_GetPackedColors(global::SoColorPacker* p0) { return (void*)KeptPtr(p0, "PackedColors"); }
 	internal static int SoColorPacker_GetSize(global::SoColorPacker* p0) { return KeptValue<int>(p0, "Size"); }
-	internal static void SoColorPacker_Reallocate(global::SoColorPacker* p0, int p1) { }
+	internal static void SoColorPacker_Reallocate(global::SoColorPacker* p0, int p1) { Keep(p0, "Size", p1); }
 	internal static void SoColorPacker_SetNodeIds(global::SoColorPacker* p0, uint p1, uint p2) { KeepArgs(p0, "NodeIds", p1, p2); }
 	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return 0; }
 	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "ViewportRegion", 48); }
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 	internal static void SoEventCallback_GrabEvents(global::SoEventCallback* p0) { }
 	internal static int SoEventCallback_IsHandled(global::SoEventCallback* p0) { return KeptValue<int>(p0, "Handled"); }
 	internal static void SoEventCallback_ReleaseEvents(global::SoEventCallback* p0) { }
-	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { }
+	internal static void SoEventCallback_SetHandled(global::SoEventCallback* p0) { Keep(p0, "Handled", 1); }
 	internal static void SoEventCallback_SetPath(global::SoEventCallback* p0, global::SoPath* p1) { Keep(p0, "Path", (global::System.IntPtr)p1); }
 	internal static System.IntPtr SoEvent_GetPosition(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "Position", 4); }
 	internal static void SoExtSelection_setLineSegmentFilterCallback(global::SoExtSelection* p0, void* p1) { KeepArgs(p0, "LineSegmentFilterCallback", Ptr(p1)); }
@@ -131,8 +131,8 @@ internal unsafe partial class Module1
 	internal static void SoRenderToTextureProperty_setGLRenderAction(global::SoRenderToTextureProperty* p0, global::SoGLRenderAction* p1) { Keep(p0, "GLRenderAction", (global::System.IntPtr)p1); }
 	internal static void SoRenderToTextureProperty_setGraphicConfigTemplate(global::SoRenderToTextureProperty* p0, global::SoGLGraphicConfigTemplate* p1) { Keep(p0, "GraphicConfigTemplate", (global::System.IntPtr)p1); }
 	internal static void* SoRotateCylindricalDragger_getClassNodekitCatalog() { return (void*)ClassObject("SoRotateCylindricalDragger.catalog"); }
-	internal static void* SoRotateCylindricalDragger_getProjector(System.IntPtr p0) { return null; }
-	internal static void SoRotateCylindricalDragger_setProjector(System.IntPtr p0, System.IntPtr p1) { KeepArgs(null, "SoRotateCylindricalDragger.Projector", p0, p1); }
+	internal static void* SoRotateCylindricalDragger_getProjector(System.IntPtr p0) { return KeptPtr((void*)p0, "Projector"); }
+	internal static void SoRotateCylindricalDragger_setProjector(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "Projector", p1); }
 	internal static global::SoNodekitCatalog* SoScale2Dragger_ClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoScale2Dragger.catalog"); }
 	internal static global::SoNodekitCatalog* SoScaleUniformDragger_getClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoScaleUniformDragger.catalog"); }
 	internal static int SoSceneKit_getCameraNumber(global::SoSceneKit* p0) { return KeptValue<int>(p0, "CameraNumber"); }
@@ -261,12 +261,12 @@ internal unsafe partial class Module1
 	internal static void ahmu(global::SoCamera* p0, int p1) { }
 	internal static uint ahmy(global::SoColorMap* p0) { return KeptValue<uint>(p0, "NumColor"); }
 	internal static int ahmz(global::SoColorMap* p0) { return KeptValue<int>(p0, "Transparency"); }
-	internal static void ahnc(global::SoCone* p0, int p1) { }
-	internal static void ahnd(global::SoCone* p0, int p1) { }
-	internal static int ahne(global::SoCone* p0, int p1) { return 0; }
-	internal static void ahnj(global::SoCylinder* p0, int p1) { }
-	internal static void ahnk(global::SoCylinder* p0, int p1) { }
-	internal static int ahnl(global::SoCylinder* p0, int p1) { return 0; }
+	internal static void ahnc(global::SoCone* p0, int p1) { Keep(p0, "Parts", Parts(p0, 3) | p1); }
+	internal static void ahnd(global::SoCone* p0, int p1) { Keep(p0, "Parts", Parts(p0, 3) & ~p1); }
+	internal static int ahne(global::SoCone* p0, int p1) { return (Parts(p0, 3) & p1) != 0 ? 1 : 0; }
+	internal static void ahnj(global::SoCylinder* p0, int p1) { Keep(p0, "Parts", Parts(p0, 7) | p1); }
+	internal static void ahnk(global::SoCylinder* p0, int p1) { Keep(p0, "Parts", Parts(p0, 7) & ~p1); }
+	internal static int ahnl(global::SoCylinder* p0, int p1) { return (Parts(p0, 7) & p1) != 0 ? 1 : 0; }
 	internal static void ahod(global::SoExtSelection* p0, int p1) { Keep(p0, "UsingOverlay", p1); }
 	internal static int ahoe(global::SoExtSelection* p0) { return KeptValue<int>(p0, "UsingOverlay"); }
 	internal static void ahog(global::SoExtSelection* p0, int p1) { Keep(p0, "OverlayLassoColorIndex", p1); }

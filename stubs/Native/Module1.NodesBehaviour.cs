@@ -369,3 +369,12 @@ namespace CYNOVIA.Inventor.Nodes
 		}
 	}
 }
+
+// The parts of a cone or cylinder: kept on the node, all of them until one is removed.
+internal unsafe partial class Module1
+{
+	static int Parts(void* node, int all)
+	{
+		return Kept<object>(node, "Parts") is int parts ? parts : all;
+	}
+}

@@ -71,9 +71,9 @@ internal unsafe partial class Module1
 	internal static void SoWinGLWidget_SetStealFocus(global::SoWinGLWidget* p0, int p1) { Keep(p0, "StealFocus", p1); }
 	internal static int SoWinGLWidget_SwapOverlayBuffers(global::SoWinGLWidget* p0) { return 0; }
 	internal static global::SoWinKeyboard* SoWinKeyboard_ctor(global::SoWinKeyboard* p0, int p1) { return (global::SoWinKeyboard*)NewObject(); }
-	internal static void SoWinMaterialEditor_attachVRML(System.IntPtr p0, System.IntPtr p1) { }
+	internal static void SoWinMaterialEditor_attachVRML(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "AttachedVRML", p1); }
 	internal static int SoWinMaterialEditor_getUpdateFrequency(System.IntPtr p0) { return KeptValue<int>((void*)p0, "UpdateFrequency"); }
-	internal static int SoWinMaterialEditor_isAttachedVRML(System.IntPtr p0) { return 0; }
+	internal static int SoWinMaterialEditor_isAttachedVRML(System.IntPtr p0) { return Kept<System.IntPtr>((void*)p0, "AttachedVRML") != System.IntPtr.Zero ? 1 : 0; }
 	internal static void SoWinMaterialEditor_setMaterialVRML(System.IntPtr p0, System.IntPtr p1) { Keep((void*)p0, "MaterialVRML", p1); }
 	internal static void SoWinMaterialEditor_setUpdateFrequency(System.IntPtr p0, int p1) { Keep((void*)p0, "UpdateFrequency", p1); }
 	internal static global::SoWinMouse* SoWinMouse_ctor(global::SoWinMouse* p0, int p1) { return (global::SoWinMouse*)NewObject(); }
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
 	internal static int aicf(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "FeedbackSize"); }
 	internal static int aicg(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "Animation"); }
 	internal static int aich(global::SoWinExaminerViewer* p0) { return KeptValue<int>(p0, "Animating"); }
-	internal static void aicj(global::SoWinExaminerViewer* p0, int p1) { Keep(p0, "FeedbackVisibility", p1); }
+	internal static void aicj(global::SoWinExaminerViewer* p0, int p1) { Keep(p0, "FeedbackVisible", p1); }
 	internal static void aick(global::SoWinExaminerViewer* p0, int p1) { Keep(p0, "FeedbackSize", p1); }
 	internal static void aicl(global::SoWinExaminerViewer* p0, int p1) { Keep(p0, "Animation", p1); }
 	internal static void aicm(global::SoWinExaminerViewer* p0) { }
@@ -202,8 +202,8 @@ internal unsafe partial class Module1
 	internal static void aigx(global::SoWinViewer* p0, float p1) { Keep(p0, "AutoClipTolerance", p1); }
 	internal static float aigy(global::SoWinViewer* p0) { return KeptValue<float>(p0, "AutoClipTolerance"); }
 	internal static void aigz(global::SoWinViewer* p0, int p1) { Keep(p0, "Headlight", p1); }
-	internal static void aiha(global::SoWinViewer* p0, int p1, int p2) { KeepArgs(p0, "DrawStyle", p1, p2); }
-	internal static int aihb(global::SoWinViewer* p0, int p1) { return 0; }
+	internal static void aiha(global::SoWinViewer* p0, int p1, int p2) { Keep(p0, "DrawStyle" + p1, p2); }
+	internal static int aihb(global::SoWinViewer* p0, int p1) { return KeptValue<int>(p0, "DrawStyle" + p1); }
 	internal static void aihc(global::SoWinViewer* p0, int p1) { Keep(p0, "BufferingType", p1); }
 	internal static void aihd(global::SoWinViewer* p0, int p1) { Keep(p0, "AutoClipping", p1); }
 	internal static void aihe(global::SoWinViewer* p0, long p1) { }

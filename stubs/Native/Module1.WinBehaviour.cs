@@ -147,6 +147,7 @@ internal unsafe partial class Module1
 	internal static void SoWinMaterialEditor_detach(IntPtr editor)
 	{
 		Keep((void*)editor, "Attached", IntPtr.Zero);
+		Keep((void*)editor, "AttachedVRML", IntPtr.Zero);
 	}
 
 	internal static int SoWinMaterialEditor_isAttached(IntPtr editor)
