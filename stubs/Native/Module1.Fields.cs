@@ -77,11 +77,11 @@ internal unsafe partial class Module1
 	internal static void* SoMFString_getValues(global::SoMFString* p0, int p1) { return (void*)MFValues(p0, p1); }
 	internal static void* SoMFString_startEditing(global::SoMFString* p0) { return (void*)MFValues(p0, 0); }
 	internal static ushort SoMFUShort__subscript(void* p0, int p1) { return MFGet<ushort>(p0, p1); }
-	internal static int SoMFUShort_equals(void* p0, void* p1) { return 0; }
+	internal static int SoMFUShort_equals(void* p0, void* p1) { return KeptEqual(p0, p1); }
 	internal static int SoMFUShort_find(void* p0, ushort p1, int p2) { return MFFind(p0, p2 != 0, p1); }
 	internal static void SoMFUShort_finishEditing(void* p0) { }
 	internal static ushort* SoMFUShort_getValues(void* p0, int p1) { return (ushort*)MFValues(p0, p1); }
-	internal static int SoMFUShort_notEquals(void* p0, void* p1) { return 0; }
+	internal static int SoMFUShort_notEquals(void* p0, void* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoMFUShort_set1Value(void* p0, int p1, ushort p2) { MFSet1(p0, p1, p2); }
 	internal static void SoMFUShort_setValue(void* p0, ushort p1) { MFSetValue(p0, p1); }
 	internal static void SoMFUShort_setValuesPointer(void* p0, ushort p1) { MFSetValue(p0, p1); }
@@ -141,11 +141,11 @@ internal unsafe partial class Module1
 	internal static void SoSFDouble_setValue(System.IntPtr p0, double p1) { Keep((void*)p0, "Value", p1); }
 	internal static void SoSFImage3_finishEditing(System.IntPtr p0) { }
 	internal static int SoSFImage3_isNeverWrite(System.IntPtr p0) { return KeptValue<int>((void*)p0, "NeverWrite"); }
-	internal static void SoSFImage3_opAssign(System.IntPtr p0, System.IntPtr p1) { }
+	internal static void SoSFImage3_opAssign(System.IntPtr p0, System.IntPtr p1) { KeepCopy((void*)p0, (void*)p1); }
 	internal static void SoSFImage3_setNeverWrite(System.IntPtr p0, int p1) { Keep((void*)p0, "NeverWrite", p1); }
-	internal static void SoSFImage3_setSubValue(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.SubValue", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4); }
-	internal static void SoSFImage3_setSubValues(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, int p3, System.IntPtr p4, int p5) { KeepArgs(null, "SoSFImage3.SubValues", p0, Bytes(p1, 6), Bytes(p2, 6), p3, p4, p5); }
-	internal static void SoSFImage3_setValue(System.IntPtr p0, global::SbVec3s* p1, int p2, System.IntPtr p3, int p4) { KeepArgs(null, "SoSFImage3.Value", p0, Bytes(p1, 6), p2, p3, p4); }
+	internal static void SoSFImage3_setSubValue(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, System.IntPtr p3, int p4) { KeepArgs((void*)p0, "SubValue", Bytes(p1, 6), Bytes(p2, 6), p3, p4); }
+	internal static void SoSFImage3_setSubValues(System.IntPtr p0, global::SbVec3s* p1, global::SbVec3s* p2, int p3, System.IntPtr p4, int p5) { KeepArgs((void*)p0, "SubValues", Bytes(p1, 6 * p3), Bytes(p2, 6 * p3), p3, p4, p5); }
+	internal static void SoSFImage3_setValue(System.IntPtr p0, global::SbVec3s* p1, int p2, System.IntPtr p3, int p4) { KeepArgs((void*)p0, "Value", Bytes(p1, 6), p2, p3, p4); }
 	internal static void SoSFImage__Copy_SoSFImage(global::SoSFImage* p0, global::SoSFImage* p1) { Keep(p0, "Value", (global::System.IntPtr)p1); }
 	internal static void SoSFImage_finishEditing(global::SoSFImage* p0) { }
 	internal static int SoSFImage_hasTransparency(global::SoSFImage* p0) { return KeptValue<int>(p0, "Transparency"); }
