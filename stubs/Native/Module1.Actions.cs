@@ -160,7 +160,7 @@ internal unsafe partial class Module1
 	internal static global::SbVec3f* SoProfileCoordinateElement_Get3(global::SoProfileCoordinateElement* p0, int p1) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
 	internal static int SoProfileCoordinateElement_GetNum(global::SoProfileCoordinateElement* p0) { return KeptValue<int>(p0, "Num"); }
 	internal static int SoProfileCoordinateElement_Is2D(global::SoProfileCoordinateElement* p0) { return KeptValue<int>(p0, "2D"); }
-	internal static void SoProfileElement_add(global::module1.SoState* p0, global::module1.SoProfile* p1) { }
+	internal static void SoProfileElement_add(global::module1.SoState* p0, global::module1.SoProfile* p1) { KeptAdd(p0, "SoProfileElement.Value", p1); }
 	internal static global::module1.SbProjection* SoProjectionElement_getInternalProjection(global::module1.SoState* p0) { return (global::module1.SbProjection*)KeptPtr(p0, "SoProjectionElement.InternalProjection"); }
 	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoProjection* p1) { Keep(p0, "SoProjectionElement.Value", (global::System.IntPtr)p1); }
 	internal static void SoProjectionElement_set(global::module1.SoState* p0, global::module1.SoNode* p1, global::module1.SoProjection* p2) { KeepArgs(p0, "SoProjectionElement.Value", Ptr(p2)); }
@@ -221,17 +221,32 @@ internal unsafe partial class Module1
 	internal static int SoTextOutlineEnabledElement_Get(global::SoState* p0) { return KeptValue<int>(p0, "SoTextOutlineEnabledElement.Value"); }
 	internal static void SoTextOutlineEnabledElement_Set(global::SoState* p0, int p1) { Keep(p0, "SoTextOutlineEnabledElement.Value", p1); }
 	internal static global::SbVec4f* SoTextureCoordinate3Element_get(global::SoTextureCoordinate3Element* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
-	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", p2, Bytes(p3, 12), p4); }
-	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", p2, Bytes(p3, 16), p4); }
+	internal static void SoTextureCoordinate3Element_set3(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec3f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.3", p2, Bytes(p3, 12), p4); Keep(p0, "SoTextureCoordinate3Element.Type", 1); }
+	internal static void SoTextureCoordinate3Element_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinate3Element.4", p2, Bytes(p3, 16), p4); Keep(p0, "SoTextureCoordinate3Element.Type", 1); }
 	internal static int SoTextureCoordinateBindingElement_Get(global::_SoState* p0, int p1) { return KeptValue<int>(p0, "SoTextureCoordinateBindingElement.Value"); }
 	internal static void SoTextureCoordinateBindingElement_Set(global::_SoState* p0, int p1) { Keep(p0, "SoTextureCoordinateBindingElement.Value", p1); }
 	internal static void SoTextureCoordinateBindingElement_SetForNode(global::_SoState* p0, global::_SoNode* p1, int p2) { KeepArgs(p0, "SoTextureCoordinateBindingElement.Value", p2); }
 	internal static global::SbVec4f* SoTextureCoordinateElement_get(global::SoTextureCoordinateElement* p0, global::SbVec3f* p1, global::SbVec3f* p2, int p3) { return (global::SbVec4f*)KeptBytes(p0, "Value", 16); }
-	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", p2, Bytes(p3, 8), p4); }
-	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", p2, Bytes(p3, 16), p4); }
+	internal static void SoTextureCoordinateElement_set2(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec2f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.2", p2, Bytes(p3, 8), p4); Keep(p0, "SoTextureCoordinateElement.Type", 1); }
+	internal static void SoTextureCoordinateElement_set4(global::SoState* p0, global::SoNode* p1, int p2, global::SbVec4f* p3, int p4) { KeepArgs(p0, "SoTextureCoordinateElement.4", p2, Bytes(p3, 16), p4); Keep(p0, "SoTextureCoordinateElement.Type", 1); }
 	internal static byte* SoTextureImage3Element_get(global::SoState* p0, global::SbVec3s* p1, int* p2, int* p3, int* p4, int* p5, int* p6, global::SbColor* p7, int p8) { return null; }
-	internal static void* SoTextureImageElement_get(global::SoState* p0, global::SbVec2s* p1, int* p2, int* p3, int p4, int* p5, int* p6, int* p7, global::SbColor* p8, int p9) { return null; }
-	internal static void SoTextureImageElement_set(global::SoState* p0, global::SoNode* p1, global::SbVec2s* p2, int p3, void* p4, int p5, int p6, global::SoRenderToTextureProperty* p7, int p8, int p9, int p10, int p11, global::SbColor* p12, float p13, int p14, global::SbVec4f* p15, int p16, int p17, int p18, int p19) { KeepArgs(p0, "SoTextureImageElement.Value", Bytes(p2, 4), p3, Ptr(p4), p5, p6, Ptr(p7), p8, p9, p10, p11, Bytes(p12, 12), p13, p14, Bytes(p15, 16), p16, p17, p18, p19); }
+	// a texture image is kept per unit (unit -1: the active texture unit); Get writes it out from its offsets in what Set kept
+	private static string TextureImage(global::SoState* p0, int unit) { return "SoTextureImageElement.Value" + (unit < 0 ? KeptValue<int>(p0, "SoTextureUnitElement.ActiveTextureUnit") : unit); }
+	internal static void* SoTextureImageElement_get(global::SoState* p0, global::SbVec2s* p1, int* p2, int* p3, int p4, int* p5, int* p6, int* p7, global::SbColor* p8, int p9)
+	{
+		string image = TextureImage(p0, p9);
+		uint buffer;
+		KeptTo(p0, image, p1, 0, 4);
+		KeptTo(p0, image, p2, 4, 4);
+		KeptTo(p0, image, &buffer, 8, 4);
+		KeptTo(p0, image, p3, 12, 4);
+		KeptTo(p0, image, p5, 24, 4);
+		KeptTo(p0, image, p6, 28, 4);
+		KeptTo(p0, image, p7, 36, 4);
+		KeptTo(p0, image, p8, 40, 12);
+		return (void*)buffer;
+	}
+	internal static void SoTextureImageElement_set(global::SoState* p0, global::SoNode* p1, global::SbVec2s* p2, int p3, void* p4, int p5, int p6, global::SoRenderToTextureProperty* p7, int p8, int p9, int p10, int p11, global::SbColor* p12, float p13, int p14, global::SbVec4f* p15, int p16, int p17, int p18, int p19) { KeepArgs(p0, TextureImage(p0, p19), Bytes(p2, 4), p3, Ptr(p4), p5, p6, Ptr(p7), p8, p9, p10, p11, Bytes(p12, 12), p13, p14, Bytes(p15, 16), p16, p17, p18, p19); }
 	internal static int SoTextureOverrideElement_GetImageOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.ImageOverride"); }
 	internal static int SoTextureOverrideElement_GetQualityOverride(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureOverrideElement.QualityOverride"); }
 	internal static void SoTextureOverrideElement_SetImageOverride(global::SoState* p0, int p1) { Keep(p0, "SoTextureOverrideElement.ImageOverride", p1); }
@@ -303,7 +318,7 @@ internal unsafe partial class Module1
 	internal static void afag(global::SoState* p0, int p1) { Keep(p0, "SoFontRenderStyleElement.Value", p1); }
 	internal static int afah() { return KeptValue<int>(null, "SoFontRenderStyleElement.Default"); }
 	internal static void afal(global::SoState* p0, int p1, int p2, int p3) { KeepArgs(p0, "SoFullSceneAntialiasingElement.Value", p1, p2, p3); }
-	internal static void afbc(global::SoState* p0, bool p1) { Keep(p0, "SoInteractionElement.Value", p1); }
+	internal static void afbc(global::SoState* p0, bool p1) { Keep(p0, "SoInteractionElement.Interacting", p1); }
 	internal static bool afbd(global::SoState* p0) { return KeptValue<bool>(p0, "SoInteractionElement.Interacting"); }
 	internal static int afbe(global::SoLazyElement* p0) { return KeptValue<int>(p0, "NumDiffuse"); }
 	internal static int afbf(global::SoLazyElement* p0) { return KeptValue<int>(p0, "NumTransparencies"); }
@@ -401,8 +416,8 @@ internal unsafe partial class Module1
 	internal static void afhq(global::SoState* p0, global::SoNode* p1, float p2, float p3, int p4, int p5) { KeepArgs(p0, "SoPolygonOffsetElement.Value", p2, p3, p4, p5); }
 	internal static void afij(global::SoState* p0, global::SoNode* p1, int p2, int p3, int p4) { KeepArgs(p0, "SoShapeHintsElement.Value", p2, p3, p4); }
 	internal static void afik(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", p2); }
-	internal static void afil(global::SoState* p0, int p1) { Keep(p0, "SoShapeHintsElement.Value", p1); }
-	internal static void afil(global::SoState* p0, global::SoNode* p1, int p2) { KeepArgs(p0, "SoShapeHintsElement.Value", p2); }
+	internal static void afil(global::SoState* p0, int p1) { Keep(p0, "SoShapeHintsElement.VBOUsed", p1); }
+	internal static void afil(global::SoState* p0, global::SoNode* p1, int p2) { Keep(p0, "SoShapeHintsElement.VBOUsed", p2); }
 	internal static void afim(global::SoState* p0, int p1) { Keep(p0, "SoShapeHintsElement.Value", p1); }
 	internal static void afin(global::SoState* p0, int p1, int p2, int p3) { KeepArgs(p0, "SoShapeHintsElement.Value", p1, p2, p3); }
 	internal static int afiq(global::SoState* p0) { return KeptValue<int>(p0, "SoShapeHintsElement.VBOUsed"); }
@@ -429,21 +444,21 @@ internal unsafe partial class Module1
 	internal static void afkn(global::SoState* p0, int p1) { Keep(p0, "SoTextOrientationElement.Value", p1); }
 	internal static int afko() { return KeptValue<int>(null, "SoTextOrientationElement.Default"); }
 	internal static void afks(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoTextureCoordinate3Element.Default", (global::System.IntPtr)p1); }
-	internal static int afkv(global::SoState* p0, int p1) { return 0; }
+	internal static int afkv(global::SoState* p0, int p1) { return KeptValue<int>(p0, "SoTextureCoordinate3Element.Type"); }
 	internal static int afky(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
 	internal static int afkz(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
 	internal static int afla(global::SoTextureCoordinate3Element* p0, int p1) { return 0; }
 	internal static global::SbVec3f* aflb(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return (global::SbVec3f*)KeptBytes(p0, "Coordinate3", 12); }
 	internal static global::SbVec4f* aflc(global::SoTextureCoordinate3Element* p0, int p1, int p2) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static void aflg(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoTextureCoordinateElement.Default", (global::System.IntPtr)p1); }
-	internal static int aflj(global::SoState* p0, int p1) { return 0; }
+	internal static int aflj(global::SoState* p0, int p1) { return KeptValue<int>(p0, "SoTextureCoordinateElement.Type"); }
 	internal static int aflm(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
 	internal static int afln(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
 	internal static int aflo(global::SoTextureCoordinateElement* p0, int p1) { return 0; }
 	internal static global::SbVec2f* aflp(global::SoTextureCoordinateElement* p0, int p1, int p2) { return (global::SbVec2f*)KeptBytes(p0, "Coordinate2", 8); }
 	internal static global::SbVec4f* aflq(global::SoTextureCoordinateElement* p0, int p1, int p2) { return (global::SbVec4f*)KeptBytes(p0, "Coordinate4", 16); }
 	internal static int aflt(global::SoState* p0, int p1) { return 0; }
-	internal static int aflz(global::SoState* p0, int p1) { return 0; }
+	internal static int aflz(global::SoState* p0, int p1) { int hasTransparency; KeptTo(p0, TextureImage(p0, p1), &hasTransparency, 84, 4); return hasTransparency; }
 	internal static void afmb(global::SoState* p0, global::SoNode* p1) { }
 	internal static void* afmg(global::SoState* p0, int p1) { return KeptBytes(p0, "SoTextureMatrixElement.Value", 64); }
 	internal static void afmo(global::SoState* p0, float p1) { Keep(p0, "SoTextureQualityElement.Value", p1); }
@@ -452,7 +467,7 @@ internal unsafe partial class Module1
 	internal static void afmr(global::SoState* p0, int p1) { Keep(p0, "SoTextureSendingEnabledElement.Value", p1); }
 	internal static int afms(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureSendingEnabledElement.Value"); }
 	internal static void afmu(global::SoState* p0, global::SoNode* p1) { Keep(p0, "SoTextureTransformElement.Value", (global::System.IntPtr)p1); }
-	internal static void afmw(global::SoState* p0, global::SoNode* p1, int p2, int p3) { KeepArgs(p0, "SoTextureUnitElement.Value", p2, p3); }
+	internal static void afmw(global::SoState* p0, global::SoNode* p1, int p2, int p3) { Keep(p0, "SoTextureUnitElement.ActiveTextureUnit", p2); Keep(p0, "SoTextureUnitElement.ActiveMappingMethod", p3); Keep(p0, "SoTextureUnitElement.ImageMapping", p3 == 1 ? 1 : 0); Keep(p0, "SoTextureUnitElement.BumpMapping", p3 == 0 ? 1 : 0); }
 	internal static int afmx(global::SoState* p0, int p1) { return 0; }
 	internal static int afmy(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.ActiveTextureUnit"); }
 	internal static int afmz(global::SoState* p0) { return KeptValue<int>(p0, "SoTextureUnitElement.ActiveMappingMethod"); }
@@ -469,8 +484,8 @@ internal unsafe partial class Module1
 	internal static void* afnq(global::SoVertexFlagElement* p0) { return (void*)KeptPtr(p0, "Marked"); }
 	internal static void* afnr(global::SoVertexFlagElement* p0) { return (void*)KeptPtr(p0, "Unmarked"); }
 	internal static void afns(global::SoState* p0, global::SoNode* p1) { }
-	internal static void afnv(global::SoState* p0, global::SoVertexShaderParameter* p1) { }
-	internal static global::SoNodeList* afnw(global::SoState* p0) { return (global::SoNodeList*)KeptPtr(p0, "SoVertexShaderParameterElement.VertexAttribs"); }
+	internal static void afnv(global::SoState* p0, global::SoVertexShaderParameter* p1) { KeptAdd(p0, "SoVertexShaderParameterElement.VertexAttribs", p1); }
+	internal static global::SoNodeList* afnw(global::SoState* p0) { return (global::SoNodeList*)KeptPList(p0, "SoVertexShaderParameterElement.VertexAttribs"); }
 	internal static void* afny(global::SoState* p0) { return (void*)KeptBytes(p0, "SoViewingMatrixElement.Value", 64); }
 	internal static global::SbViewVolume* afoc(global::SoState* p0) { return (global::SbViewVolume*)KeptBytes(p0, "SoViewVolumeElement.Value", 128); }
 	internal static global::SbVec3f* afzl(global::SoPickedPoint* p0) { return (global::SbVec3f*)KeptBytes(p0, "Point", 12); }

@@ -133,10 +133,7 @@ internal unsafe partial class Module1
 {
 	private static List<KeyValuePair<IntPtr, string>> Connections(void* field)
 	{
-		List<KeyValuePair<IntPtr, string>> c = Kept<List<KeyValuePair<IntPtr, string>>>(field, "Connections");
-		if (c == null)
-			Keep(field, "Connections", c = new List<KeyValuePair<IntPtr, string>>());
-		return c;
+		return KeptNew<List<KeyValuePair<IntPtr, string>>>(field, "Connections");
 	}
 
 	private static int Connect(void* field, void* from, string kind, bool append)
@@ -195,10 +192,7 @@ internal unsafe partial class Module1
 {
 	private static List<IntPtr> Selected(void* selection)
 	{
-		List<IntPtr> s = Kept<List<IntPtr>>(selection, "Selected");
-		if (s == null)
-			Keep(selection, "Selected", s = new List<IntPtr>());
-		return s;
+		return KeptNew<List<IntPtr>>(selection, "Selected");
 	}
 
 	private static bool SamePath(IntPtr a, IntPtr b)
@@ -299,14 +293,7 @@ internal unsafe partial class Module1
 
 	internal static void* SoSelection_GetList(global::SoSelection* p0)
 	{
-		void* list = KeptPtr(p0, "List");
-		if (list == null)
-			Keep(p0, "List", (IntPtr)(list = NewObject()));
-		List<IntPtr> s = Selected(p0);
-		*(int*)list = s.Count;
-		for (int i = 0; i < s.Count; i++)
-			((IntPtr*)((byte*)list + 8))[i] = s[i];
-		return list;
+		return KeptPList(p0, "Selected");
 	}
 
 	internal static int SbPList_getLength(void* p0)
@@ -375,10 +362,7 @@ internal unsafe partial class Module1
 {
 	private static List<string> EventTypes(void* node)
 	{
-		List<string> types = Kept<List<string>>(node, "EventTypes");
-		if (types == null)
-			Keep(node, "EventTypes", types = new List<string>());
-		return types;
+		return KeptNew<List<string>>(node, "EventTypes");
 	}
 
 	internal static void SoEventCallback_AddEventCallback(SoEventCallback* node, sbyte* typeName, void* userData)

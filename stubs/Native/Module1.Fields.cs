@@ -34,7 +34,6 @@ internal unsafe partial class Module1
 	internal static void SoField_enableConnection(global::SoField* p0, int p1) { Keep(p0, "Connection", p1); }
 	internal static int SoField_equal_op__1(global::SoField* p0, global::SoField* p1) { return KeptEqual(p0, p1); }
 	internal static int SoField_isConnectionEnabled(global::SoField* p0) { return KeptValue<int>(p0, "Connection"); }
-	internal static int SoField_isDefault(global::SoField* p0) { return KeptValue<int>(p0, "Default"); }
 	internal static int SoField_isIgnored(global::SoField* p0) { return KeptValue<int>(p0, "Ignored"); }
 	internal static int SoField_notequal_op__1(global::SoField* p0, global::SoField* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static void SoField_setIgnored(global::SoField* p0, int p1) { Keep(p0, "Ignored", p1); }
@@ -502,12 +501,6 @@ internal unsafe partial class Module1
 	internal static void ajvg(global::SoSFBox3i32* p0, int p1, int p2, int p3, int p4, int p5, int p6) { KeepArgs(p0, "Value", p1, p2, p3, p4, p5, p6); }
 	internal static int ajvh(global::SoSFBox3i32* p0, global::SoSFBox3i32* p1) { return KeptEqual(p0, p1); }
 	internal static void albf() { }
-	internal static void copyFieldValues(global::SoFieldContainer* p0, global::SoFieldContainer* p1, int p2) { }
-	internal static int enableNotify(global::SoFieldContainer* p0, int p1) { Keep(p0, "Notify", p1); return 0; }
-	internal static int fieldsAreEqual(global::SoFieldContainer* p0, global::SoFieldContainer* p1) { return 0; }
-	internal static int hasDefaultValues(global::SoFieldContainer* p0) { return KeptValue<int>(p0, "DefaultValues"); }
-	internal static int isNotifyEnabled(global::SoFieldContainer* p0) { return KeptValue<int>(p0, "Notify"); }
-	internal static void setToDefaults(global::SoFieldContainer* p0) { }
 	internal static int PoSFQuadrangleMesh2D_Equals(void* p0, void* p1) { return KeptEqual(p0, p1); }
 	internal static int PoSFQuadrangleMesh2D_NotEquals(void* p0, void* p1) { return 1 - KeptEqual(p0, p1); }
 	internal static global::PbQuadrangleMesh2D* PoSFQuadrangleMesh2D_GetValue(void* p0) { return (global::PbQuadrangleMesh2D*)FieldMesh(p0); }

@@ -4,6 +4,8 @@
 // buffer of Store.cs; == compares the kept values. The calli_* statics of SoMFNode/SoMFVec4f and the native
 // statics of SoMFVec4i32 are the native side under the class's own name.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 internal unsafe partial class Module1
 {
@@ -111,8 +113,8 @@ internal unsafe partial class Module1
 		return Kept<object>(output, "Enabled") is int enabled ? enabled : 1;
 	}
 
-	// the profiles of a traversal state: the stand-in traverses nothing, so none
-	internal static void* SoProfileElement_get(global::module1.SoState* state) { return null; }
+	// the profiles added to a traversal state
+	internal static void* SoProfileElement_get(global::module1.SoState* state) { return KeptPList(state, "SoProfileElement.Value"); }
 
 	internal static global::PbRegularMesh1D* aejc(global::PoSFRegularMesh1D* f) { return (global::PbRegularMesh1D*)FieldMesh(f); }
 
@@ -211,5 +213,56 @@ namespace CYNOVIA.Inventor.Fields
 		private static void FinishEditing(void* f) { }
 		private static int EqualityOperator(void* f, void* other) { return global::Module1.KeptEqual(f, other); }
 		private static int InequalityOperator(void* f, void* other) { return 1 - global::Module1.KeptEqual(f, other); }
+	}
+}
+
+// A field container's fields lie inside its block: what is kept at an address there is a field's, matched to the
+// same field of another container of the class by its offset. A field is default until a value is kept for it.
+internal unsafe partial class Module1
+{
+	private static List<long> FieldOffsets(void* fc)
+	{
+		lock (s_lock)
+		{
+			int size = s_blockSizes.TryGetValue((long)fc, out int s) ? s : ObjectSize;
+			return s_kept.Keys.Where(a => a > (long)fc && a < (long)fc + size).Select(a => a - (long)fc).ToList();
+		}
+	}
+
+	internal static int SoField_isDefault(global::SoField* p0) { return KeptValues(p0).Keys.Any(IsValueKey) ? 0 : 1; }
+
+	internal static void copyFieldValues(global::SoFieldContainer* p0, global::SoFieldContainer* p1, int p2)
+	{
+		foreach (long offset in FieldOffsets(p0).Union(FieldOffsets(p1)))
+		{
+			ForgetValues((byte*)p0 + offset);
+			KeepCopy((byte*)p0 + offset, (byte*)p1 + offset);
+		}
+	}
+
+	internal static int fieldsAreEqual(global::SoFieldContainer* p0, global::SoFieldContainer* p1)
+	{
+		return FieldOffsets(p0).Union(FieldOffsets(p1)).All(offset => KeptEqual((byte*)p0 + offset, (byte*)p1 + offset) != 0) ? 1 : 0;
+	}
+
+	internal static void setToDefaults(global::SoFieldContainer* p0)
+	{
+		foreach (long offset in FieldOffsets(p0))
+			ForgetValues((byte*)p0 + offset);
+	}
+
+	internal static int hasDefaultValues(global::SoFieldContainer* p0)
+	{
+		return FieldOffsets(p0).All(offset => SoField_isDefault((global::SoField*)((byte*)p0 + offset)) != 0) ? 1 : 0;
+	}
+
+	// notification is on until EnableNotify turns it off; EnableNotify answers the flag it replaces
+	internal static int isNotifyEnabled(global::SoFieldContainer* p0) { return Kept<object>(p0, "Notify") as int? ?? 1; }
+
+	internal static int enableNotify(global::SoFieldContainer* p0, int p1)
+	{
+		int was = isNotifyEnabled(p0);
+		Keep(p0, "Notify", p1);
+		return was;
 	}
 }

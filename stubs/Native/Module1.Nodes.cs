@@ -8,10 +8,10 @@ internal unsafe partial class Module1
 	internal static global::SbCylinder* GetCylinder(global::SbCylinderProjector* p0) { return (global::SbCylinder*)KeptBytes(p0, "Cylinder", 28); }
 	internal static sbyte* GetFullURLName(global::SoWWWAnchor* p0) { return KeptString(p0, "FullURLName"); }
 	internal static global::SbLine* GetLine(global::SbLineProjector* p0) { return (global::SbLine*)KeptBytes(p0, "Line", 24); }
-	internal static void InventorNet_SoMarkerSet_AddMarker_int_SbVec2s_byte_uint_bool_bool(int p0, global::SbVec2s* p1, byte* p2, uint* p3, int p4, int p5) { }
-	internal static void InventorNet_SoMarkerSet_AddMarker_int_SoMarker(int p0, global::SoMarker* p1) { }
-	internal static int InventorNet_SoMarkerSet_GetNumDefinedMarkers_int() { return KeptValue<int>(null, "SoMarkerSet.NumDefinedMarkers"); }
-	internal static int InventorNet_SoMarkerSet_RemoveMarker_int(int p0) { return 0; }
+	internal static void InventorNet_SoMarkerSet_AddMarker_int_SbVec2s_byte_uint_bool_bool(int p0, global::SbVec2s* p1, byte* p2, uint* p3, int p4, int p5) { Markers()[p0] = Bytes(p1, 4); }
+	internal static void InventorNet_SoMarkerSet_AddMarker_int_SoMarker(int p0, global::SoMarker* p1) { Markers()[p0] = Ptr(p1); }
+	internal static int InventorNet_SoMarkerSet_GetNumDefinedMarkers_int() { return Markers().Count; }
+	internal static int InventorNet_SoMarkerSet_RemoveMarker_int(int p0) { return Markers().Remove(p0) ? 1 : 0; }
 	internal static uint NativeGetGluingLevel(void* p0) { return KeptValue<uint>(p0, "GluingLevel"); }
 	internal static int NativeGetVerbosity(void* p0) { return 0; }
 	internal static int NativeIsGluing(void* p0) { return KeptValue<int>(p0, "Gluing"); }
@@ -56,13 +56,13 @@ internal unsafe partial class Module1
 	internal static void* SoCamera_getViewVolume(global::SoCamera* p0, float p1) { return KeptBytes(p0, "ViewVolume", 128); }
 	internal static global::SoNodekitCatalog* SoCenterballDraggerGetClassNodekitCatalog() { return (global::SoNodekitCatalog*)ClassObject("SoCenterballDragger.catalog"); }
 	internal static global::SoColorPacker* SoColorPacker_Construct(global::SoColorPacker* p0) { return (global::SoColorPacker*)NewObject(); }
-	internal static int SoColorPacker_DiffuseMatch(global::SoColorPacker* p0, uint p1) { return 0; }
+	internal static int SoColorPacker_DiffuseMatch(global::SoColorPacker* p0, uint p1) { return Kept<object>(p0, "DiffuseNodeId") as uint? == p1 ? 1 : 0; }
 	internal static void SoColorPacker_ExitClass() { }
 	internal static void* SoColorPacker_GetPackedColors(global::SoColorPacker* p0) { return (void*)KeptPtr(p0, "PackedColors"); }
 	internal static int SoColorPacker_GetSize(global::SoColorPacker* p0) { return KeptValue<int>(p0, "Size"); }
 	internal static void SoColorPacker_Reallocate(global::SoColorPacker* p0, int p1) { Keep(p0, "Size", p1); }
-	internal static void SoColorPacker_SetNodeIds(global::SoColorPacker* p0, uint p1, uint p2) { KeepArgs(p0, "NodeIds", p1, p2); }
-	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return 0; }
+	internal static void SoColorPacker_SetNodeIds(global::SoColorPacker* p0, uint p1, uint p2) { Keep(p0, "DiffuseNodeId", p1); Keep(p0, "TranspNodeId", p2); }
+	internal static int SoColorPacker_TranspMatch(global::SoColorPacker* p0, uint p1) { return Kept<object>(p0, "TranspNodeId") as uint? == p1 ? 1 : 0; }
 	internal static System.IntPtr SoComputeBoundingBox_GetViewportRegion_(System.IntPtr p0) { return (System.IntPtr)KeptBytes((void*)p0, "ViewportRegion", 48); }
 	internal static int SoControllerButtonEvent_getButton(System.IntPtr p0) { return KeptValue<int>((void*)p0, "Button"); }
 	internal static void* SoControllerButtonEvent_getOrientation(System.IntPtr p0) { return KeptBytes((void*)p0, "Orientation", 16); }
@@ -293,9 +293,9 @@ internal unsafe partial class Module1
 	internal static int ahps() { return KeptValue<int>(null, "SoFont.NumFontCaches"); }
 	internal static int ahpt() { return KeptValue<int>(null, "SoFont.CurrNumFontCaches"); }
 	internal static void ahpy() { }
-	internal static int ahqp() { return KeptValue<int>(null, "SoIndexedMarkerSet.NumDefinedMarkers"); }
-	internal static void ahqq(int p0, global::SoMarker* p1) { }
-	internal static int ahqs(int p0) { return 0; }
+	internal static int ahqp() { return InventorNet_SoMarkerSet_GetNumDefinedMarkers_int(); }
+	internal static void ahqq(int p0, global::SoMarker* p1) { InventorNet_SoMarkerSet_AddMarker_int_SoMarker(p0, p1); }
+	internal static int ahqs(int p0) { return InventorNet_SoMarkerSet_RemoveMarker_int(p0); }
 	internal static int ahqz(global::SoIndexedTriangleStripSet* p0) { return KeptValue<int>(p0, "NumStrips"); }
 	internal static int ahra(global::SoIndexedTriangleStripSet* p0) { return KeptValue<int>(p0, "NumTriangles"); }
 	internal static int ahst(global::SoOctreeOrdering* p0) { return KeptValue<int>(p0, "ChainingOn"); }

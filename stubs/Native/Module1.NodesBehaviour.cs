@@ -45,10 +45,7 @@ internal unsafe partial class Module1
 
 	private static PathEntries Path(void* path)
 	{
-		PathEntries p = Kept<PathEntries>(path, "Path");
-		if (p == null)
-			Keep(path, "Path", p = new PathEntries());
-		return p;
+		return KeptNew<PathEntries>(path, "Path");
 	}
 
 	private static void PathAdd(void* path, IntPtr node, int index)
@@ -195,10 +192,7 @@ internal unsafe partial class Module1
 	// SoNodeKitListPart: its children, a list of nodes; lockTypes locks its child types
 	private static List<IntPtr> ListPartChildren(void* part)
 	{
-		List<IntPtr> c = Kept<List<IntPtr>>(part, "Children");
-		if (c == null)
-			Keep(part, "Children", c = new List<IntPtr>());
-		return c;
+		return KeptNew<List<IntPtr>>(part, "Children");
 	}
 
 	internal static void aggu(global::SoNodeKitListPart* p0, global::SoNode* p1)
@@ -376,5 +370,14 @@ internal unsafe partial class Module1
 	static int Parts(void* node, int all)
 	{
 		return Kept<object>(node, "Parts") is int parts ? parts : all;
+	}
+}
+
+// The markers defined by index: one table for SoMarkerSet and SoIndexedMarkerSet.
+internal unsafe partial class Module1
+{
+	static Dictionary<int, object> Markers()
+	{
+		return KeptNew<Dictionary<int, object>>(null, "SoMarkerSet.Markers");
 	}
 }

@@ -11,7 +11,7 @@ internal unsafe partial class Module1
 	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
 	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
 	internal static void SoDataCompositor_initClass() { }
-	internal static int SoDataCompositor_isDataSigned(int p0) { return 0; }
+	internal static int SoDataCompositor_isDataSigned(int p0) { return SoDataSet_IsDataSigned(p0); }
 	internal static int SoDataSensor_GetTriggerChildIndex(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerChildIndex"); }
 	internal static int SoDataSensor_GetTriggerMFieldNumValues(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerMFieldNumValues"); }
 	internal static int SoDataSensor_GetTriggerMFieldStartIndex(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerMFieldStartIndex"); }
@@ -31,8 +31,8 @@ internal unsafe partial class Module1
 	internal static global::SoLDMTileManager* SoDataSet_GetTileManager(global::SoDataSet* p0) { return (global::SoLDMTileManager*)KeptPtr(p0, "TileManager"); }
 	internal static global::SoLDMTileVisitor* SoDataSet_GetTileVisitor(global::SoDataSet* p0) { return (global::SoLDMTileVisitor*)KeptPtr(p0, "TileVisitor"); }
 	internal static global::SoLDMGeometry* SoDataSet_GetVVizGeometry(global::SoDataSet* p0) { return (global::SoLDMGeometry*)KeptPtr(p0, "VVizGeometry"); }
-	internal static int SoDataSet_IsDataFloat(int p0) { return 0; }
-	internal static int SoDataSet_IsDataSigned(int p0) { return 0; }
+	internal static int SoDataSet_IsDataFloat(int p0) { return p0 == 10 ? 1 : 0; }
+	internal static int SoDataSet_IsDataSigned(int p0) { return p0 >= 4 && p0 <= 6 ? 1 : 0; }
 	internal static int SoDataSet_IsTimeDependent(global::SoDataSet* p0) { return KeptValue<int>(p0, "TimeDependent"); }
 	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0) { return 0; }
 	internal static void SoDataSet_SetLDMDataTransformCallback(global::SoDataSet* p0, int p1) { Keep(p0, "NativeLDMDataTransformCB", p1); }

@@ -131,6 +131,21 @@ internal unsafe partial class Module1
 		return v is IntPtr p ? (void*)p : v is byte[] || v is string ? KeptBytes(obj, member, 0) : null;
 	}
 
+	// a key that holds a value: not a native copy of one (#) nor a multi-value field's buffer
+	private static bool IsValueKey(string key)
+	{
+		return !key.Contains("#") && key != "values" && key != "capacity" && key != "elemSize";
+	}
+
+	// forgets the values kept for an object, as a fresh one's
+	internal static void ForgetValues(void* obj)
+	{
+		lock (s_lock)
+			if (s_kept.TryGetValue((long)obj, out Dictionary<string, object> values))
+				foreach (string key in values.Keys.Where(IsValueKey).ToList())
+					values.Remove(key);
+	}
+
 	// == of two native objects (fields): equal when they keep the same values
 	internal static int KeptEqual(void* a, void* b)
 	{
@@ -140,7 +155,7 @@ internal unsafe partial class Module1
 			return 0;
 		Dictionary<string, object> va = KeptValues(a), vb = KeptValues(b);
 		foreach (string k in new HashSet<string>(va.Keys.Concat(vb.Keys)))
-			if (!k.Contains("#") && k != "values" && k != "capacity" && !Same(va.TryGetValue(k, out object x) ? Serialize(x) : null, vb.TryGetValue(k, out object y) ? Serialize(y) : null))
+			if (IsValueKey(k) && !Same(va.TryGetValue(k, out object x) ? Serialize(x) : null, vb.TryGetValue(k, out object y) ? Serialize(y) : null))
 				return 0;
 		return 1;
 	}
@@ -267,7 +282,7 @@ internal unsafe partial class Module1
 		if (src == null || dst == src)
 			return;
 		foreach (KeyValuePair<string, object> kept in KeptValues(src))
-			if (!kept.Key.Contains("#") && kept.Key != "values" && kept.Key != "capacity")
+			if (IsValueKey(kept.Key))
 				Keep(dst, kept.Key, kept.Value);
 		if (MFNum(src) > 0)
 			MFSetValues(dst, 0, MFNum(src), MFValues(src, 0), Kept<int>(src, "elemSize"));
@@ -278,6 +293,34 @@ internal unsafe partial class Module1
 		void* copy = NewObject();
 		KeepCopy(copy, src);
 		return copy;
+	}
+
+	// an object kept for a native object, made on first use (a list, a table)
+	internal static T KeptNew<T>(void* obj, string member) where T : class, new()
+	{
+		T kept = Kept<T>(obj, member);
+		if (kept == null)
+			Keep(obj, member, kept = new T());
+		return kept;
+	}
+
+	// Add(x): appends a native object to a list kept for an object
+	internal static void KeptAdd(void* obj, string member, void* entry)
+	{
+		KeptNew<List<IntPtr>>(obj, member).Add((IntPtr)entry);
+	}
+
+	// a list of native objects kept for an object, handed out as an SbPList (length, then the entries)
+	internal static void* KeptPList(void* obj, string member)
+	{
+		void* list = KeptPtr(obj, member + "#plist");
+		if (list == null)
+			Keep(obj, member + "#plist", (IntPtr)(list = NewObject()));
+		List<IntPtr> entries = KeptNew<List<IntPtr>>(obj, member);
+		*(int*)list = entries.Count;
+		for (int i = 0; i < entries.Count; i++)
+			((IntPtr*)((byte*)list + 8))[i] = entries[i];
+		return list;
 	}
 
 	// an object that the native side holds once for a class (e.g. a node kit class's catalog)
