@@ -8,8 +8,6 @@ internal unsafe partial class Module1
 	internal static int NativeGetHeaderSize(void* p0) { return 0; }
 	internal static void* SoConverter_new(int p0) { return (void*)NewObject(); }
 	internal static void SoDataCompositorElement_Set(global::SoState* p0, global::SoNode* p1, global::SoDataCompositor* p2) { KeepArgs(p0, "SoDataCompositorElement.Value", Ptr(p2)); }
-	internal static int SoDataCompositor_getDataSize(System.IntPtr p0) { return 0; }
-	internal static int SoDataCompositor_getNumSigBits(System.IntPtr p0) { return 0; }
 	internal static void SoDataCompositor_initClass() { }
 	internal static int SoDataCompositor_isDataSigned(int p0) { return SoDataSet_IsDataSigned(p0); }
 	internal static int SoDataSensor_GetTriggerChildIndex(global::SoDataSensor* p0) { return KeptValue<int>(p0, "TriggerChildIndex"); }
@@ -21,9 +19,6 @@ internal unsafe partial class Module1
 	internal static void SoDataSensor_SetTriggerPathFlag(global::SoDataSensor* p0, int p1) { Keep(p0, "TriggerPathFlag", p1); }
 	internal static void SoDataSetElement_set_SO_STATE__SO_NODE__SO_DATA_SET(global::SoState* p0, global::SoNode* p1, global::SoDataSet* p2) { KeepArgs(p0, "SoDataSetElement.SO_STATE__SO_NODE__SO_DATA_SET", Ptr(p2)); }
 	internal static void SoDataSet_Dispose(global::SoDataSet* p0, int p1, int p2) { }
-	internal static int SoDataSet_GetDataSize(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataSize"); }
-	internal static int SoDataSet_GetDataType(global::SoDataSet* p0) { return KeptValue<int>(p0, "DataType"); }
-	internal static uint SoDataSet_GetDatumSize(global::SoDataSet* p0) { return KeptValue<uint>(p0, "DatumSize"); }
 	internal static int SoDataSet_GetMaxNumDataSets() { return KeptValue<int>(null, "SoDataSet.MaxNumDataSets"); }
 	internal static global::SoLDMNodeFrontManager* SoDataSet_GetNodeFrontManager(global::SoDataSet* p0) { return (global::SoLDMNodeFrontManager*)KeptPtr(p0, "NodeFrontManager"); }
 	internal static int SoDataSet_GetNumTimeSteps(global::SoDataSet* p0) { return KeptValue<int>(p0, "NumTimeSteps"); }
@@ -34,7 +29,6 @@ internal unsafe partial class Module1
 	internal static int SoDataSet_IsDataFloat(int p0) { return p0 == 10 ? 1 : 0; }
 	internal static int SoDataSet_IsDataSigned(int p0) { return p0 >= 4 && p0 <= 6 ? 1 : 0; }
 	internal static int SoDataSet_IsTimeDependent(global::SoDataSet* p0) { return KeptValue<int>(p0, "TimeDependent"); }
-	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0) { return 0; }
 	internal static void SoDataSet_SetLDMDataTransformCallback(global::SoDataSet* p0, int p1) { Keep(p0, "NativeLDMDataTransformCB", p1); }
 	internal static void SoDataSet_SetLDMReader(global::SoDataSet* p0, global::SoLDMReader* p1) { Keep(p0, "LDMReader", (global::System.IntPtr)p1); }
 	internal static global::SoVolumeReader* SoLDMConverter_getReader(global::SoLDMConverter* p0, sbyte* p1, sbyte* p2) { return null; }

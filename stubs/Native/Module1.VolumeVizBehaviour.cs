@@ -32,6 +32,44 @@ internal unsafe partial class Module1
 		Keep(p0, "ReaderOwnership", p2);
 	}
 
+	// a data set's data is its reader's: the type that the reader's getDataChar gives, and the reader's significant
+	// bits, else 8 bits a byte of the datum; with no reader, what is kept on the data set
+	internal static int SoDataSet_GetDataType(global::SoDataSet* p0)
+	{
+		void* reader = KeptPtr(p0, "Reader");
+		if (reader == null)
+			return KeptValue<int>(p0, "DataType");
+		CYNOVIA.Inventor.SbBox3f size;
+		CYNOVIA.Inventor.SbVec3i32 dim;
+		int type;
+		if (Kept<bool>(reader, "CustomReader"))
+			VolumeReaderGetDataChar((CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader*)reader, (global::SbBox3f*)&size, &type, (global::SbVec3i32*)&dim);
+		else
+			SoVolumeReader_getDataChar((global::SoVolumeReader*)reader, (global::SbBox3f*)&size, &type, (global::SbVec3i32*)&dim);
+		return type;
+	}
+
+	internal static int SoDataSet_GetDataSize(global::SoDataSet* p0)
+	{
+		return KeptPtr(p0, "Reader") == null ? KeptValue<int>(p0, "DataSize") : SoDataSet_DataSize(SoDataSet_GetDataType(p0));
+	}
+
+	internal static uint SoDataSet_GetDatumSize(global::SoDataSet* p0)
+	{
+		return KeptPtr(p0, "Reader") == null ? KeptValue<uint>(p0, "DatumSize") : (uint)SoDataSet_DataSize(SoDataSet_GetDataType(p0));
+	}
+
+	internal static int SoDataSet_NumSigBits(global::SoDataSet* p0)
+	{
+		void* reader = KeptPtr(p0, "Reader");
+		if (reader == null)
+			return 0;
+		int bits = Kept<bool>(reader, "CustomReader")
+			? VolumeReaderGetNumSignificantBits((CYNOVIA.LDM.Readers.SoVolumeReader.SoCustomVolumeReader*)reader)
+			: SoVolumeReader_getNumSignificantBits((global::SoVolumeReader*)reader);
+		return bits > 0 ? bits : 8 * SoDataSet_DataSize(SoDataSet_GetDataType(p0));
+	}
+
 	// each data set has its data access, which serves the requests on that data set
 	internal static global::SoLDMDataAccess* SoDataSet_GetLdmDataAccess(global::SoDataSet* p0)
 	{
@@ -165,6 +203,17 @@ internal unsafe partial class Module1
 	{
 		if (callManaged != 0 && Kept<bool>(compositor.ToPointer(), "CustomCompositor"))
 			DataCompositorCompose((global::SoCustomDataCompositor*)compositor.ToPointer(), tileDimension, numDataSet, vdid, inputBuffer, dataTypes, outputBuffer);
+	}
+
+	// a compositor's data size and significant bits are those of its dataType (+208) and numSigBits (+260) fields
+	internal static int SoDataCompositor_getDataSize(IntPtr p0)
+	{
+		return SoDataSet_DataSize(KeptValue<int>((byte*)(void*)p0 + 208, "Value"));
+	}
+
+	internal static int SoDataCompositor_getNumSigBits(IntPtr p0)
+	{
+		return KeptValue<short>((byte*)(void*)p0 + 260, "Value");
 	}
 
 	// the constructor of SoVRDicomData on the block of operator new
