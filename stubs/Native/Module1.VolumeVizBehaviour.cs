@@ -3,8 +3,9 @@
 // a data set keeps its reader, hands out its data access, and answers its data type, sizes and significant bits
 // from that reader; a compositor answers its data size and significant bits from its fields; a data request on a
 // data set whose reader is a caller's reader asks that reader (Module1.VolumeReaderGetDataChar,
-// VolumeReaderGetSubSlice) for the requested region, slice by slice, into the caller's buffer. The native custom compositor of a caller's own SoDataCompositor
-// keeps its GCHandle at +384 and, asked to compose through the managed side, calls Module1.DataCompositorCompose.
+// VolumeReaderGetSubSlice) for the requested region, slice by slice, into the caller's buffer. The native custom
+// compositor of a caller's own SoDataCompositor keeps its GCHandle at +384 and, asked to compose through the
+// managed side, calls Module1.DataCompositorCompose.
 // A data request is a load: the LDM load callback runs at its start and end; a SEG-Y reader with a scanning
 // callback scans its file when asked getDataChar and reports the scan done (LdmLoad, SegyScan: written in
 // Module1.VolumeVizLoadBehaviour.cs, which calls the trampolines of CYNOVIA.Inventor.Module1).
