@@ -881,7 +881,7 @@ namespace CYNOVIA.Inventor.Actions
 				{
 					dataObj = ( CallbackActionCBData )enumerator.Current;
 					returnValue = dataObj.cbData( this, node, dataObj.userData );
-				}while(enumerator.MoveNext());
+				}while(returnValue == Responses.CONTINUE && enumerator.MoveNext());
 			}
 
 			return returnValue ;
@@ -908,7 +908,7 @@ namespace CYNOVIA.Inventor.Actions
 				{
 					dataObj = ( CallbackActionCBData )enumerator.Current;
 					returnValue = dataObj.cbData( this, node, dataObj.userData );
-				}while(enumerator.MoveNext());
+				}while(returnValue == Responses.CONTINUE && enumerator.MoveNext());
 			}
 
 			return returnValue ;
