@@ -102,7 +102,7 @@ namespace CYNOVIA.Inventor.Fields
 		public SbNativeFloatArray GetValues(int start) {
 			System.IntPtr nativePtr = this.m_HandleContainer.Handle;
 			{
-				return new SbNativeFloatArray(Module1.agml(((global::SoMFFloat*) nativePtr.ToPointer()), start), ((uint)(this.GetNum())));
+				return new SbNativeFloatArray(Module1.agml(((global::SoMFFloat*) nativePtr.ToPointer()), start), ((uint)(this.GetNum() - start)));
 			}
 		}
 		
