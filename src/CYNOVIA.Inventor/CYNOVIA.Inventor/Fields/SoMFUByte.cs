@@ -95,7 +95,7 @@ using System.Runtime.InteropServices;
 		public SbNativeByteArray GetValues(Int32 start)
 		{
 			IntPtr thisPtr = m_HandleContainer.Handle;
-			return new SbNativeByteArray(Module1.agsi((global::SoMFUByte*) thisPtr.ToPointer(), (Int32) start), (UInt32) this.GetNum());
+			return new SbNativeByteArray(Module1.agsi((global::SoMFUByte*) thisPtr.ToPointer(), (Int32) start), (UInt32) (this.GetNum() - start));
 		}
 
 
