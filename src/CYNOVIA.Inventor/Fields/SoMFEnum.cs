@@ -57,7 +57,7 @@ using CYNOVIA.Inventor.Misc;
 
 		public unsafe SbNativeInt32Array GetValues(int start)
 		{
-			return new SbNativeInt32Array(Module1.SoMFEnum_getValues((global::SoMFEnum*)m_HandleContainer.Handle.ToPointer(), start), (uint)GetNum());
+			return new SbNativeInt32Array(Module1.SoMFEnum_getValues((global::SoMFEnum*)m_HandleContainer.Handle.ToPointer(), start), (uint)(GetNum() - start));
 		}
 
 		public unsafe int this[int i]
