@@ -14,8 +14,8 @@ using CYNOVIA.Inventor.Misc;
 		{
 			unsafe
 			{
-				size = new SoSFVec3f(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 272)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				solid = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 316)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				size = new SoSFVec3f(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 272)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				solid = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 316)), SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}
