@@ -1062,7 +1062,7 @@ namespace CYNOVIA.Inventor.Fields
         public unsafe SbNativeInt32Array GetValues(int start)
         {
             IntPtr SoNativeInstance1 = this.m_HandleContainer.Handle;
-            return new SbNativeInt32Array(Module1.agna(((global::SoMFInt32*)(SoNativeInstance1.ToPointer())), start), ((uint)(this.GetNum())));
+            return new SbNativeInt32Array(Module1.agna(((global::SoMFInt32*)(SoNativeInstance1.ToPointer())), start), ((uint)(this.GetNum() - start)));
         }
         
         public unsafe int this[int i]
