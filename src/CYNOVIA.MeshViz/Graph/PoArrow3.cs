@@ -38,11 +38,11 @@ using CYNOVIA.Inventor.Nodekits;
 		{
 			unsafe
 			{
-				point = new SoMFVec3f(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 968)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-				startPatternType = new SoSFEnum(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 1028)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-				endPatternType = new SoSFEnum(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 1080)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-				patternWidth = new SoSFFloat(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 1132)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-				patternHeight = new SoSFFloat(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 1168)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				point = new SoMFVec3f(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 968)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				startPatternType = new SoSFEnum(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 1028)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				endPatternType = new SoSFEnum(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 1080)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				patternWidth = new SoSFFloat(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 1132)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				patternHeight = new SoSFFloat(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 1168)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}
