@@ -20,8 +20,8 @@ using CYNOVIA.Inventor.Misc;
 		{
 			unsafe
 			{
-				coord = new SoMFFloat(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 208)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
-				axis = new SoSFEnum(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 268)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				coord = new SoMFFloat(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 208)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				axis = new SoSFEnum(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 268)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}
