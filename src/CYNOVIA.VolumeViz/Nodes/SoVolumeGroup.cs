@@ -30,7 +30,7 @@ using CYNOVIA.Inventor.Nodes;
 			try
 			{
 				SetUnmanagedHandle(new IntPtr(obj.ToPointer()), false);
-				multiVolumes = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 212)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				multiVolumes = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 212)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 				hasCalledCtor = true;
 			}
