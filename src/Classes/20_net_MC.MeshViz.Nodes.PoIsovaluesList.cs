@@ -42,7 +42,7 @@ using CYNOVIA.Inventor.Fields;
             {
                 {
                     IntPtr handle = this.m_HandleContainer.Handle;
-                    Module1.PoIsovaluesList_setRegularIsoList__SWIG_0((global::PoIsovaluesList*)(void*)handle, min, max, numValues);
+                    Module1.PoIsovaluesList_setRegularIsoList__SWIG_1((global::PoIsovaluesList*)(void*)handle, min, max, numValues);
                 }
             }
         }

@@ -219,7 +219,7 @@ internal unsafe partial class Module1
 		SetIsovaluesList(node, values, numValues);
 	}
 
-	internal static void PoIsovaluesList_setRegularIsoList__SWIG_0(global::PoIsovaluesList* node, float min, float max, int numValues)
+	internal static void PoIsovaluesList_setRegularIsoList__SWIG_1(global::PoIsovaluesList* node, float min, float max, int numValues)
 	{
 		float* values = stackalloc float[numValues];
 		for (int i = 0; i < numValues; i++)
