@@ -103,7 +103,7 @@ bool addIfNotFound)
 				System.IntPtr HHc7d4ddd269e6489a884cd16d58428af2 = m_HandleContainer.Handle;
 				return new SbNativeShortArray(global::Module1.agqx(
 						(global::SoMFShort*)HHc7d4ddd269e6489a884cd16d58428af2.ToPointer(),
-						start), (uint)GetNum());
+						start), (uint)(GetNum() - start));
 			}
 		}
 
