@@ -47,7 +47,7 @@ using SbLinear;
             {
                 m_setValuesPointer_data_StrongReference.Free();
             }
-            m_setValuesPointer_data_StrongReference = GCHandle.Alloc(data, GCHandleType.Normal);
+            m_setValuesPointer_data_StrongReference = GCHandle.Alloc(data, GCHandleType.Pinned);
             unsafe
             {
                 IntPtr unmanagedThis = m_HandleContainer.Handle;
