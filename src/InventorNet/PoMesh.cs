@@ -53,32 +53,32 @@ public class PoMesh: Po3DdataMaster
   {
     IntPtr  hObject = m_HandleContainer.Handle;
 
-    IntPtr field_unmanaged = new IntPtr((void*)((int)hObject.ToPointer() + 644));
+    IntPtr field_unmanaged = new IntPtr((void*)((byte*)hObject.ToPointer() + 644));
     valuesIndex = (CYNOVIA.Inventor.Fields.SoSFInt32)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFInt32), typeof(CYNOVIA.Inventor.Fields.SoSFInt32),true);
 
     IntPtr  hObject1 = m_HandleContainer.Handle;
 
-    field_unmanaged = new IntPtr((void*)((int)hObject1.ToPointer() + 680));
+    field_unmanaged = new IntPtr((void*)((byte*)hObject1.ToPointer() + 680));
     valuesIndexForCellFilter = (CYNOVIA.Inventor.Fields.SoSFInt32)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFInt32), typeof(CYNOVIA.Inventor.Fields.SoSFInt32),true);
 
     IntPtr  hObject2 = m_HandleContainer.Handle;
 
-    field_unmanaged = new IntPtr((void*)((int)hObject2.ToPointer() + 716));
+    field_unmanaged = new IntPtr((void*)((byte*)hObject2.ToPointer() + 716));
     vecsIndex = (CYNOVIA.Inventor.Fields.SoSFInt32)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFInt32), typeof(CYNOVIA.Inventor.Fields.SoSFInt32),true);
 
     IntPtr  hObject3 = m_HandleContainer.Handle;
 
-    field_unmanaged = new IntPtr((void*)((int)hObject3.ToPointer() + 752));
+    field_unmanaged = new IntPtr((void*)((byte*)hObject3.ToPointer() + 752));
     coloringType = (CYNOVIA.Inventor.Fields.SoSFEnum)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFEnum), typeof(CYNOVIA.Inventor.Fields.SoSFEnum),true);
 
     IntPtr  hObject4 = m_HandleContainer.Handle;
 
-    field_unmanaged = new IntPtr((void*)((int)hObject4.ToPointer() + 804));
+    field_unmanaged = new IntPtr((void*)((byte*)hObject4.ToPointer() + 804));
     moduleDataMapping = (CYNOVIA.Inventor.Fields.SoSFNode)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFNode), typeof(CYNOVIA.Inventor.Fields.SoSFNode),true);
 
     IntPtr  hObject5 = m_HandleContainer.Handle;
 
-    field_unmanaged = new IntPtr((void*)((int)hObject5.ToPointer() + 840));
+    field_unmanaged = new IntPtr((void*)((byte*)hObject5.ToPointer() + 840));
     creaseAngle = (CYNOVIA.Inventor.Fields.SoSFFloat)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFFloat), typeof(CYNOVIA.Inventor.Fields.SoSFFloat),true);
 
     base.InitializeManagedFields();
