@@ -23,7 +23,7 @@ public class PoMesh2D: PoMesh
   {
     IntPtr  hObject = m_HandleContainer.Handle;
 
-    IntPtr field_unmanaged = new IntPtr((void*)((int)hObject.ToPointer() + 1324));
+    IntPtr field_unmanaged = new IntPtr((void*)((byte*)hObject.ToPointer() + 1324));
     zValuesIndex = (CYNOVIA.Inventor.Fields.SoSFShort)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFShort), typeof(CYNOVIA.Inventor.Fields.SoSFShort),true);
 
     base.InitializeManagedFields();
@@ -75,7 +75,7 @@ public class PoMesh2D: PoMesh
       SetUnmanagedHandle(hObject, false);
       IntPtr  hObject1 = m_HandleContainer.Handle;
 
-      IntPtr field_unmanaged = new IntPtr((void*)((int)hObject1.ToPointer() + 1324));
+      IntPtr field_unmanaged = new IntPtr((void*)((byte*)hObject1.ToPointer() + 1324));
       zValuesIndex = (CYNOVIA.Inventor.Fields.SoSFShort)CYNOVIA.Inventor.PanObjectManager.GetNetFieldOrCreate(field_unmanaged , typeof(CYNOVIA.Inventor.Fields.SoSFShort), typeof(CYNOVIA.Inventor.Fields.SoSFShort),true);
 
       base.InitializeManagedFields();
