@@ -14,8 +14,9 @@ using CYNOVIA.Inventor;
             base.InitializeManagedFields();
         }
         public static unsafe CYNOVIA.Inventor.Nodekits.SoNodekitCatalog GetClassNodekitCatalog() {
-            _ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
+            lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex) {
             System.IntPtr dstPtr; global::SoNodekitCatalog* local_result2;local_result2 = Module1.aeft(); if(local_result2 == null)   {   return null; } else       dstPtr = new System.IntPtr((void*)local_result2);       return (CYNOVIA.Inventor.Nodekits.SoNodekitCatalog) CYNOVIA.Inventor.PanObjectManager.GetManagedObjectFor(dstPtr, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)); 
+            }
         }
 
         protected internal PoStreamTadpoleMotion(CYNOVIA.Inventor.SoNetBase.ConstructorCommand c) : base (c) {
