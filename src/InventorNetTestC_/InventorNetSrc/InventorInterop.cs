@@ -98,7 +98,7 @@ namespace CYNOVIA.Inventor.Fields
                 public unsafe SbNativeDoubleArray GetValues(int start)
                   {
                       IntPtr p1 = this.m_HandleContainer.Handle;
-                      return new SbNativeDoubleArray(module1.SoMFDouble_getValues((module1.SoMFDouble*)p1.ToPointer(),start ),(uint)this.GetNum()); 
+                      return new SbNativeDoubleArray(module1.SoMFDouble_getValues((module1.SoMFDouble*)p1.ToPointer(),start ),(uint)(this.GetNum() - start)); 
                   }
                 
                   
