@@ -96,6 +96,8 @@ namespace CYNOVIA.VolumeViz.LDM
                 IntPtr m__7__p0_ptr;
                 m__7__p0_ptr = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(p0_Argument);
                 Monitor.Enter(SoNetBase.ConstructorMutex);
+                try
+                {
                 m__3__ptr = (global::SoLDMGeomElement*) Global.@new(0x1c0);
                 bool m__6__dispose = false;
                 try
@@ -120,7 +122,11 @@ namespace CYNOVIA.VolumeViz.LDM
                         Global.delete((void*)m__3__ptr);
                     }
                 }
-                Monitor.Exit(SoNetBase.ConstructorMutex);
+                }
+                finally
+                {
+                    Monitor.Exit(SoNetBase.ConstructorMutex);
+                }
                 SetUnmanagedHandle(m__5_pointer, true);
                 m__6__initStatus = true;
             }
