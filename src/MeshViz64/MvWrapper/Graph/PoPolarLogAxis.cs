@@ -95,7 +95,7 @@ using CYNOVIA.MeshViz.Graph;
 		public PoPolarLogAxis(float offset, float startRadius, float endRadius, float theta, PoPolarLogAxis.DecadeListDefs decadeListDef, ushort[] decadeList) : base(SoNetBase.ConstructorCommand.DontCreateInstance) {
 			bool finishedSuccessfuly = false;
 			try {
-				CommonConstructor(offset, startRadius, endRadius, theta, decadeListDef, decadeList, 0);
+				CommonConstructor(offset, startRadius, endRadius, theta, decadeListDef, decadeList, decadeList != null ? decadeList.Length : 0);
 				finishedSuccessfuly = true;
 			} finally {
 				if (!finishedSuccessfuly)
