@@ -129,7 +129,7 @@ internal unsafe partial class Module1
         if (tileManagerGC.IsAllocated == true)
         {
             CYNOVIA.LDM.SoLDMTileManager tileManager = (CYNOVIA.LDM.SoLDMTileManager)tileManagerGC.Target;
-            tileManager.GetMemoryUsed(); //SoLDMTileManager::getMemoryUsed(void)
+            return tileManager.GetMemoryUsed(); //SoLDMTileManager::getMemoryUsed(void)
         }
         return 0;
     }
