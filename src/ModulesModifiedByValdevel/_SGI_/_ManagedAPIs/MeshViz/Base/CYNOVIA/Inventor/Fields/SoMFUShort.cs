@@ -83,7 +83,7 @@ namespace CYNOVIA.Inventor.Fields
         {
             IntPtr handle = this.m_HandleContainer.Handle;
             ushort* ptr = Functions.SoMFUShort_getValues((void*) handle, start);
-            return new SbNativeUShortArray(ptr, (uint) this.GetNum());
+            return new SbNativeUShortArray(ptr, (uint) (this.GetNum() - start));
         }
 
         public unsafe ushort this[int i]
