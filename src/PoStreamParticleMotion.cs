@@ -43,14 +43,16 @@ using CYNOVIA.Inventor.Nodekits;
 
 		public static unsafe new SoNodekitCatalog GetClassNodekitCatalog()
 		{
-			_ = CYNOVIA.Inventor.SoNetBase.ConstructorMutex;
-			global::SoNodekitCatalog* num = Module1.PoStreamParticleMotion_ClassNodekitCatalog();
-			if (num == null)
+			lock (CYNOVIA.Inventor.SoNetBase.ConstructorMutex)
 			{
-				return null;
+				global::SoNodekitCatalog* num = Module1.PoStreamParticleMotion_ClassNodekitCatalog();
+				if (num == null)
+				{
+					return null;
+				}
+				IntPtr obj = (IntPtr)num;
+				return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
 			}
-			IntPtr obj = (IntPtr)num;
-			return (SoNodekitCatalog)PanObjectManager.GetManagedObjectFor(obj, typeof(SoNodekitCatalog));
 		}
 
 		protected internal unsafe PoStreamParticleMotion(SoNetBase.ConstructorCommand c)
