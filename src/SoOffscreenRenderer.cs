@@ -758,6 +758,8 @@ using CYNOVIA.Inventor.Nodes;
         global::SoOffscreenRenderer* handle;
 
         Monitor.Enter(monitor);
+        try
+        {
 
         global::SoOffscreenRenderer* tempNewInst = (global::SoOffscreenRenderer*)Module1.@new(
 
@@ -809,7 +811,11 @@ using CYNOVIA.Inventor.Nodes;
 
         }
 
-        Monitor.Exit(monitor);
+        }
+        finally
+        {
+          Monitor.Exit(monitor);
+        }
 
         IntPtr tempHandle = new IntPtr((void*)handle);
 
