@@ -23,10 +23,10 @@ using DWORD = System.UInt32;
 		protected void InitializeManagedFields() {
 			unsafe {
 				IntPtr a = m_HandleContainer.Handle;
-				IntPtr addr = new IntPtr((void*)((uint)a.ToPointer() + 492));
+				IntPtr addr = new IntPtr((void*)((byte*)a.ToPointer() + 492));
 				verticesPerColumn = new SoSFInt32(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 528));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 528));
 				verticesPerRow = new SoSFInt32(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 			base.InitializeManagedFields();
