@@ -20,7 +20,7 @@ using DWORD = System.UInt32;
 		protected void InitializeManagedFields() {
 			unsafe {
 				IntPtr a = m_HandleContainer.Handle;
-				IntPtr addr = new IntPtr((void*)((uint)a.ToPointer() + 244));
+				IntPtr addr = new IntPtr((void*)((byte*)a.ToPointer() + 244));
 				color = new SoMFColor(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 			base.InitializeManagedFields();
