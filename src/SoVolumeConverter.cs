@@ -77,16 +77,16 @@ using CYNOVIA.Inventor;
 			if (args != null) {
 				int numArgs = args.Length;
 				if (numArgs >= 1) {
-					uint intSize = ((uint) numArgs) * 4U;
+					uint intSize = ((uint) numArgs) * (uint) sizeof(sbyte*);
 					sbyte** size = (sbyte**) Module1.adnk(intSize);
 					int n = args.Length;					
 					System.IntPtr[] interopStrs = new System.IntPtr[n];
 					for (int i = 0; i < n; i++) {
 						interopStrs[i] = Marshal.StringToHGlobalAnsi(args[i]);
-						*((sbyte**) ((int*) size + i)) = ((sbyte*) interopStrs[i].ToPointer());
+						size[i] = ((sbyte*) interopStrs[i].ToPointer());
 					}
 					
-					Module1.ajun((global::SoConverter*) this.m_customLDMConverter, args.Length, size);
+					Module1.ajun((global::SoConverter*) this.m_HandleContainer.Handle.ToPointer(), args.Length, size);
 					
 					for (int i = 0; i < args.Length; i++) {
 						Marshal.FreeHGlobal(interopStrs[i]);
