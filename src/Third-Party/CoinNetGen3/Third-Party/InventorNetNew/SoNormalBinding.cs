@@ -18,7 +18,7 @@ namespace CYNOVIA.Inventor.Nodes
 	{
 		public enum Bindings
 		{
-			NONE = 8,
+			NONE = 2,
 			DEFAULT = 8,
 			PER_VERTEX_INDEXED = 8,
 			PER_VERTEX = 7,
