@@ -132,7 +132,7 @@ namespace CYNOVIA.Inventor.Nodes
 
 		public void SetStartLoadingCB( StartLoadingDataCallback cb, object userData)
 		{
-			byte doNativeSet = ((cb == null) ? (byte)1 : (byte)0); 
+			byte doNativeSet = ((cb != null) ? (byte)1 : (byte)0); 
 			SetNativeStartLoadingCB(doNativeSet != 0);
 			slCB = null;
 			slUserDataCB = cb;
@@ -140,14 +140,14 @@ namespace CYNOVIA.Inventor.Nodes
 		}
 		public void SetStartLoadingCB( StartLoadingCallback cb)
 		{
-			byte doNativeSet = ((cb == null) ? (byte)1 : (byte)0); 
+			byte doNativeSet = ((cb != null) ? (byte)1 : (byte)0); 
 			SetNativeStartLoadingCB(doNativeSet != 0);
 			slCB = cb;
 			slUserDataCB = null;
 		}
 		public void SetFinishLoadingCB( FinishLoadingDataCallback cb, object userData)
 		{
-			byte doNativeSet = ((cb == null) ? (byte)1 : (byte)0); 
+			byte doNativeSet = ((cb != null) ? (byte)1 : (byte)0); 
 			SetNativeFinishLoadingCB(doNativeSet != 0);
 			flCB = null;
 			flUserDataCB = cb;
@@ -155,7 +155,7 @@ namespace CYNOVIA.Inventor.Nodes
 		}
 		public void SetFinishLoadingCB( FinishLoadingCallback cb)
 		{
-			byte doNativeSet = ((cb == null) ? (byte)1 : (byte)0); 
+			byte doNativeSet = ((cb != null) ? (byte)1 : (byte)0); 
 			SetNativeFinishLoadingCB(doNativeSet != 0);
 			flCB = cb;
 			flUserDataCB = null;
