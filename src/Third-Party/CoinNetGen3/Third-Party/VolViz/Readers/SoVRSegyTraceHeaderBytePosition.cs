@@ -201,6 +201,7 @@ namespace CYNOVIA.VolumeViz.Readers
 				catch
 				{
 					CoinNetAddIn.@delete(result);
+					System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
 					throw;
 				}
 				System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
