@@ -163,7 +163,7 @@ namespace CYNOVIA.VolumeViz.Converters {
 						}
 						while ((i < args.Length));
 					}
-					Module1.zlo(((global::SoLDMConverter*)(m_customLDMConverter)), args.Length, unptr);
+					Module1.zlo(((global::SoLDMConverter*)(m_HandleContainer.Handle.ToPointer())), args.Length, unptr);
 					int j = 0;
 					if ((j < args.Length)) {
 						do  {
