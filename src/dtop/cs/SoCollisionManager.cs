@@ -430,7 +430,7 @@ using CYNOVIA.Inventor.Nodes;
 						return Resps.ABORT;
 				}	while(	enumerator.MoveNext() );
 			}
-			return Resps.ABORT;
+			return Resps.NEXT_PRIMITIVE;
 		}
 
 		// hands the native side the managed trampoline's user data (this manager's GCHandle), or clears it
