@@ -167,7 +167,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
          var tempCollisionCB = collisionCB;
          if (tempCollisionCB!=null)
             tempCollisionCB(this);
-         foreach (var __cbData in m_collisionCBWithUserData.Values)
+         foreach (var __cbData in new System.Collections.ArrayList(m_collisionCBWithUserData.Values))
          {
             var __tempCB = ((CollisionUserDataCBData)__cbData).cb;
             if (__tempCB!=null)
@@ -228,6 +228,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
           IntPtr __retPtr;
           IntPtr param0 = SoNetBase.GetUnmanagedHandle(viewer);
           System.Threading.Monitor.Enter(SoNetBase.ConstructorMutex);
+          try
           {
             global::SoWinCollisionViewer * __constructedObj = (global::SoWinCollisionViewer*)Module1.@new(168);
             bool __constructorNotComplete = true;
@@ -246,7 +247,10 @@ namespace CYNOVIA.Inventor.Win.Viewers
               }
             }
           }
-          System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
+          finally
+          {
+            System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
+          }
           __retPtr = new IntPtr((void*)__ret);
           SetUnmanagedHandle(__retPtr, true);
           ExtraConstructor();
