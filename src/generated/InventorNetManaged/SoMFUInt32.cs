@@ -50,7 +50,7 @@ using System.Runtime.InteropServices;
         public unsafe SbNativeUInt32Array GetValues(int start)
         {
             IntPtr unmanaged = this.m_HandleContainer.Handle;
-            return new SbNativeUInt32Array(Module1.agsu((global::SoMFUInt32*)unmanaged.ToPointer(), start), (uint)this.GetNum());
+            return new SbNativeUInt32Array(Module1.agsu((global::SoMFUInt32*)unmanaged.ToPointer(), start), (uint)(this.GetNum() - start));
         }
         public unsafe uint this[int i]
         {
