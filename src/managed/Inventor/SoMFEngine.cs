@@ -257,9 +257,9 @@ using CYNOVIA.Util;
 			global::SoEngine ** a2;
 			uint count = (uint)values.Length;
 			uint byteCount;
-			if(count <= 1073741823u)
+			if(count <= uint.MaxValue / (uint)IntPtr.Size)
 			{
-				byteCount = count << 2;
+				byteCount = count * (uint)IntPtr.Size;
 			}
 			else
 			{
