@@ -84,7 +84,7 @@ namespace CYNOVIA.Inventor.Fields {
 		public unsafe SbNativeInt64Array GetValues ( int start )
 		{
 			unsafe {
-				return new SbNativeInt64Array(global::Module1.agnm(((global::SoMFInt64*)((System.IntPtr)m_HandleContainer.Handle).ToPointer()),start),((uint)this.GetNum()));
+				return new SbNativeInt64Array(global::Module1.agnm(((global::SoMFInt64*)((System.IntPtr)m_HandleContainer.Handle).ToPointer()),start),((uint)(this.GetNum() - start)));
 			}
 		}
 		public unsafe long this [ int i ] {
