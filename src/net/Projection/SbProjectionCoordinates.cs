@@ -120,6 +120,7 @@ namespace CYNOVIA.Inventor.Projection
                     if (!constructed)
                     {
                         global::SbProjectionCoordinates.op_Delete((void *)memory);
+                        System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
                     }
                 }
             }
@@ -166,6 +167,7 @@ namespace CYNOVIA.Inventor.Projection
                     if (!constructed)
                     {
                         global::SbProjectionCoordinates.op_Delete((void *)memory);
+                        System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
                     }
                 }
             }
