@@ -37,6 +37,8 @@ this.SetUnmanagedHandle(ptr, false);	this.InitializeManagedFields();	flag1 = tru
 			bool flag1 = false;
 			try {
 				System.IntPtr unmanagedHandle = CYNOVIA.Inventor.SoNetBase.GetUnmanagedHandle(cell);
+				this.SetUnmanagedHandle(unmanagedHandle, false);
+				this.InitializeManagedFields();
 				flag1 = true;
 			} finally {
 				if (!flag1) {
