@@ -20,6 +20,7 @@ using System.Runtime.InteropServices;
             catch
             {
                 global::Module1.@delete(pre_c);
+                System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
                 throw;
             }
             System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
@@ -134,6 +135,7 @@ using System.Runtime.InteropServices;
                 catch
                 {
                     global::Module1.@delete(pre_c);
+                    System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
                     throw;
                 }
                 System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);

@@ -102,6 +102,7 @@ namespace CYNOVIA.VolumeViz.LDM
                     if (!(m__5__dispose))
                     {
                         Global.delete((void*)m__3__ptr);
+                        Monitor.Exit(SoNetBase.ConstructorMutex);
                         
                     }
                 }

@@ -342,6 +342,7 @@ namespace CYNOVIA.Inventor.Misc
                     if (!constructedOk)
                     {
                         Module1.delete(allocated);
+                        Monitor.Exit(SoNetBase.ConstructorMutex);
                     }
                 }
 

@@ -314,6 +314,7 @@ using CYNOVIA.Inventor.Nodes;
 					catch
 					{
 						MC_Module.delete(__unmanaged);
+						System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
 					    throw;
 					}
 					System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);

@@ -28,6 +28,7 @@ public class SoGLDisplayList : CYNOVIA.Inventor.SoNetBase
 			if(success == false) {
 				global::Module1.delete(__this_raw_h);
 				__this_raw_h = null;
+				System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 			}
 		}
 		System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
@@ -166,6 +167,7 @@ void DisposeInternal(bool disposingManaged) {
 			if(success == false) {
 				global::Module1.delete(__this_raw_h);
 				__this_raw_h = null;
+				System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 			}
 		}
 		System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);

@@ -84,6 +84,10 @@ public class SoByteStream : SoNetBase
 		needManagedWrapper = true ;
 	}
 	}
+	catch	{
+	    System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
+	    throw;
+	}
 	finally	{
 		if (! needManagedWrapper)
 		    Module1.delete((void*)p);

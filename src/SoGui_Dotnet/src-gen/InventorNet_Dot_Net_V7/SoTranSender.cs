@@ -143,6 +143,7 @@ using CYNOVIA.Inventor.Nodes;
 					if (order22209258__Release == false)
 					{
 						PbR9Module.delete_3(tmpResult_ptr);						
+						Monitor.Exit(SoNetBase.ConstructorMutex);
 					}
 				}
 

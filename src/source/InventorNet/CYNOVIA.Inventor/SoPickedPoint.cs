@@ -134,6 +134,7 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 			} finally {
 				if (!flag2) {
 				global::Module1.delete((void *) newInstance_ptr);
+				System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 				}
 			}
 			System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
@@ -165,6 +166,7 @@ this.SetUnmanagedHandle(ptr, false);	flag1 = true;
 			} finally {
 				if (!flag2) {
 				global::Module1.delete((void *) newInstance_ptr);
+				System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);
 				}
 			}
 			System.Threading.Monitor.Exit(CYNOVIA.Inventor.SoNetBase.ConstructorMutex);

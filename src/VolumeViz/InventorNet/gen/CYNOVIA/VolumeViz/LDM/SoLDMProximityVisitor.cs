@@ -53,6 +53,7 @@ namespace CYNOVIA.VolumeViz.LDM {
 				}
 				catch {
 					Module1.delete(((void*)(p_proxy_newPtr)));
+					System.Threading.Monitor.Exit(ConstructorMutex);
 					throw;
 				}
 				System.Threading.Monitor.Exit(ConstructorMutex);
