@@ -101,6 +101,31 @@ namespace CYNOVIA.Inventor.Tests
 			Assert.True(boxes[1].ContainsNode(scene));
 		}
 
+		[Fact]
+		public void ACollisionCallbackMayRemoveItselfWhileItIsCalled()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "#Inventor V2.1 ascii\n");
+			SoTransform transform = Native<SoTransform>();
+			SoCollisionManager manager = new SoCollisionManager(Native<SoPath>(), SoDB.ReadAll(file), transform);
+			int called = 0;
+			SoCollisionManager.CollisionUserDataCB once = null;
+			once = (object userData, ref SoCollidingPrimitive o, ref SoCollidingPrimitive s) =>
+			{
+				called++;
+				manager.RemoveCollisionCallback(once, userData);
+				return SoCollisionManager.Resps.NEXT_PRIMITIVE;
+			};
+			manager.AddCollisionCallback(once, null);
+
+			manager.Activate();
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			transform.Touch();
+			SoWin.DoIdleTasks();
+			Assert.Equal(1, called);
+		}
+
 		// the manager's callbacks are called in turn until the first one that answers ABORT
 		[Theory]
 		[InlineData(SoCollisionManager.Resps.NEXT_SHAPE, 1)]

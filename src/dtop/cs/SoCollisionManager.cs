@@ -401,7 +401,7 @@ using CYNOVIA.Inventor.Nodes;
 			if( bBoxCollisionCB != null )
 				bBoxCollisionCB(p1, p2);
 
-			IEnumerator enumerator = _bBoxCollisionCBWithUserData.Values.GetEnumerator();
+			IEnumerator enumerator = new ArrayList(_bBoxCollisionCBWithUserData.Values).GetEnumerator();
 			if( enumerator.MoveNext() )
 			{
 				do
@@ -421,7 +421,7 @@ using CYNOVIA.Inventor.Nodes;
 					return Resps.ABORT;
 			}
 
-			IEnumerator enumerator = _collisionCBWithUserData.Values.GetEnumerator();
+			IEnumerator enumerator = new ArrayList(_collisionCBWithUserData.Values).GetEnumerator();
 			if( enumerator.MoveNext() )
 			{
 				do
