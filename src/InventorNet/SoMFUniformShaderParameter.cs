@@ -174,7 +174,7 @@ using CYNOVIA.Inventor.Nodes;
             int i;
             global::SoUniformShaderParameter** ptr64;
             UInt32 num68 = (uint) values.Length; UInt32 num66; 
-            if(num68 <= 1073741823u) { num66 = num68<<2; } else {    num66 = UInt32.MaxValue;    } 
+            if(num68 <= UInt32.MaxValue / (uint)IntPtr.Size) { num66 = num68 * (uint)IntPtr.Size; } else {    num66 = UInt32.MaxValue;    } 
             ptr64 = (global::SoUniformShaderParameter**)Module1.adnk(num66); for(i = 0; i < values.Length; i++)  {
             System.IntPtr ptr26 = SoNetBase.GetUnmanagedHandle(values[i]); ptr64[i] = (global::SoUniformShaderParameter*)ptr26.ToPointer(); }
             

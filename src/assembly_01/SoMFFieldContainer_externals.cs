@@ -217,7 +217,7 @@ namespace CYNOVIA.Inventor.Fields
         {
             int index;
             uint num3 = (uint) values.Length;
-            uint num4 = (num3 <= 0x3fffffff) ? ((uint) (((uint) values.Length) * 4)) : uint.MaxValue;
+            uint num4 = (num3 <= uint.MaxValue / (uint) IntPtr.Size) ? ((uint) (((uint) values.Length) * (uint) IntPtr.Size)) : uint.MaxValue;
             global::SoFieldContainer** containerPointer2 = (global::SoFieldContainer**) global::Module1.adnk((uint) num4);
             index = 0;
             IntPtr ptr;

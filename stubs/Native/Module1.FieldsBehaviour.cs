@@ -22,10 +22,10 @@ internal unsafe partial class Module1
 	internal static sbyte* adio(void* s) { return abwt(s); }
 	internal static sbyte* SbString_getString(void* s) { return abwt(s); }
 
-	// operator new / delete of the wrappers' pointer arrays (sized for 4-byte pointers, written with the process's)
-	internal static void* adnk(uint size) { return Alloc(2L * size); }
+	// operator new / delete of the wrappers' pointer arrays
+	internal static void* adnk(uint size) { return Alloc(size); }
 	internal static void abxe(void* p) { Free(p); }
-	internal static global::SoPath** AllocateMemory(uint size) { return (global::SoPath**)Alloc(2L * size); }
+	internal static global::SoPath** AllocateMemory(uint size) { return (global::SoPath**)Alloc(size); }
 	internal static void FreeMemory(void* p) { Free(p); }
 
 	// InventorUnmanaged keeps SoMFEngine's values and hands their count to this store
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
 	internal static void agjr(global::SoMFColor* f, int index, float h, float s, float v) { MFSet1(f, index, HsvToRgb(h, s, v)); }
 
 	// pointer arrays that the wrappers fill with the process's pointers; these fields keep 4-byte entries
-	private static void MFSetPointers(void* f, int start, int num, void** values)
+	internal static void MFSetPointers(void* f, int start, int num, void** values)
 	{
 		for (int i = 0; i < num; i++)
 			MFSet1(f, start + i, (IntPtr)values[i]);
@@ -166,7 +166,7 @@ namespace CYNOVIA.Inventor.Fields
 		internal static void calli_SoMFNode___assign(void* f, void* node) { global::Module1.MFSetValue(f, (IntPtr)node); }
 		internal static int calli_SoMFNode___equal(void* f, void* other) { return global::Module1.KeptEqual(f, other); }
 		internal static int calli_SoMFNode___not_equal(void* f, void* other) { return 1 - global::Module1.KeptEqual(f, other); }
-		internal static void calli_SoMFNode_SetValues(void* f, int start, int num, void** nodes) { global::Module1.MFSetValues(f, start, num, nodes, 4); }
+		internal static void calli_SoMFNode_SetValues(void* f, int start, int num, void** nodes) { global::Module1.MFSetPointers(f, start, num, nodes); }
 
 		internal static void calli_SoMFNode_RemoveNode1(void* f, void* node)
 		{

@@ -219,7 +219,7 @@ internal unsafe partial class Module1
 	internal static int ajur(global::SoConverter* p0, int p1, int p2) { return 0; }
 	internal static int ajuy(global::SoLDMWriter* p0, int p1) { return 0; }
 	internal static int getFieldKind(global::SoVRMLEXTERNPROTOField* p0) { return KeptValue<int>(p0, "FieldKind"); }
-	internal static sbyte** zce(uint p0) { return (sbyte**)Alloc(2L * p0); }
+	internal static sbyte** zce(uint p0) { return (sbyte**)Alloc(p0); }
 	internal static void zlm(global::SoLDMConverter* p0) { }
 	internal static void zlo(global::SoLDMConverter* p0, int p1, sbyte** p2) { }
 	internal static int zlr(global::SoLDMConverter* p0, int p1, int p2) { return 0; }

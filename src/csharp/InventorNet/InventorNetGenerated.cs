@@ -383,9 +383,9 @@ namespace CYNOVIA.LDM.Converters
         {
             uint count = (uint)argv.Length;
             uint byteCount;
-            if (count <= 1073741823u)
+            if (count <= uint.MaxValue / (uint)IntPtr.Size)
             {
-                byteCount = count << 2;
+                byteCount = count * (uint)IntPtr.Size;
             }
             else
             {
@@ -415,9 +415,9 @@ namespace CYNOVIA.LDM.Converters
         {
             uint count = (uint)argv.Length;
             uint byteCount;
-            if (count <= 1073741823u)
+            if (count <= uint.MaxValue / (uint)IntPtr.Size)
             {
-                byteCount = count << 2;
+                byteCount = count * (uint)IntPtr.Size;
             }
             else
             {

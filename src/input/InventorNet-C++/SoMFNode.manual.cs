@@ -280,13 +280,13 @@ using CYNOVIA.Inventor.Nodes;
 			void** valuesNatPointerArray;
 			uint valuesLength = (uint)values.Length;
 			uint allocedBytesvalues;
-			if (valuesLength > 1073741823)
+			if (valuesLength > uint.MaxValue / (uint)IntPtr.Size)
 			{
 				allocedBytesvalues = System.UInt32.MaxValue;
 			}
 			else
 			{
-				allocedBytesvalues = valuesLength * 4;
+				allocedBytesvalues = valuesLength * (uint)IntPtr.Size;
 			}
 			valuesNatPointerArray = (void**)Marshal.AllocHGlobal((IntPtr)allocedBytesvalues).ToPointer();
        
@@ -294,7 +294,7 @@ using CYNOVIA.Inventor.Nodes;
 			for (csIndex = 0; csIndex < values.Length; csIndex++)
 			{
 				IntPtr valuesCIL = SoNetBase.GetUnmanagedHandle(values[csIndex]);
-				*(void**)((byte*)valuesNatPointerArray + csIndex * 4) = valuesCIL.ToPointer();
+				*(void**)((byte*)valuesNatPointerArray + csIndex * IntPtr.Size) = valuesCIL.ToPointer();
 			}
 
 			IntPtr inventorHandle = this.m_HandleContainer.Handle;

@@ -49,9 +49,9 @@ public class SoMFName : SoMField
 	public unsafe void SetValues(int start, string[] strings)
 	{
 		int num;
-		if ((long)(uint)strings.Length <= 1073741823L)
+		if ((long)(uint)strings.Length <= uint.MaxValue / (uint)IntPtr.Size)
 		{
-			num = strings.Length << 2;
+			num = strings.Length * IntPtr.Size;
 		}
 		else
 		{

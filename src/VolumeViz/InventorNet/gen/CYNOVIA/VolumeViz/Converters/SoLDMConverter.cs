@@ -143,8 +143,8 @@ namespace CYNOVIA.VolumeViz.Converters {
 				if ((cLen >= 1)) {
 					count = ((uint)(cLen));
 					uint byteSize;
-					if ((count <= 1073741823)) {
-						byteSize = (count << 2);
+					if ((count <= uint.MaxValue / (uint)IntPtr.Size)) {
+						byteSize = (count * (uint)IntPtr.Size);
 					}
 					else {
 						byteSize = 4294967295;
