@@ -66,6 +66,10 @@ namespace CYNOVIA.Inventor.Tests
 		{
 			SoMFString strings = Scenes.Wrap<SoText3>().stringField;
 			Assert.Throws<IndexOutOfRangeException>(() => strings.GetValues(0));
+			SoMFFloat range = Scenes.Wrap<SoLOD>().range;
+			range.Set1Value(2, 7f);
+			Assert.Equal(7f, range.GetValues(1)[1]);
+			Assert.Throws<IndexOutOfRangeException>(() => range.GetValues(1)[2]);
 			Assert.Throws<ArgumentException>(() => Scenes.Wrap<SoMaterial>().diffuseColor.SetHSVValues(0, 2, new float[2, 2]));
 		}
 	}
