@@ -32,25 +32,25 @@ using DWORD = System.UInt32;
 		protected void InitializeManagedFields() {
 			unsafe {
 				IntPtr a = m_HandleContainer.Handle;
-				IntPtr addr = new IntPtr((void*)((uint)a.ToPointer() + 84));
+				IntPtr addr = new IntPtr((void*)((byte*)a.ToPointer() + 84));
 				min = new SoSFShort(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 120));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 120));
 				max = new SoSFShort(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 156));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 156));
 				step = new SoSFShort(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 192));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 192));
 				trigger = new SoSFTrigger(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 224));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 224));
 				reset = new SoSFShort(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 260));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 260));
 				output = new SoEngineOutput(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 				a = m_HandleContainer.Handle;
-				addr = new IntPtr((void*)((uint)a.ToPointer() + 300));
+				addr = new IntPtr((void*)((byte*)a.ToPointer() + 300));
 				syncOut = new SoEngineOutput(addr, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 			base.InitializeManagedFields();

@@ -222,17 +222,17 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.start = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(p.ToInt32() + 752), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.start = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(p.ToInt64() + 752), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.end = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(intPtr.ToInt32() + 796), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.end = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(intPtr.ToInt64() + 796), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.verticalAxisName = new CYNOVIA.Inventor.Fields.SoSFEnum(new IntPtr(p.ToInt32() + 840), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.verticalAxisName = new CYNOVIA.Inventor.Fields.SoSFEnum(new IntPtr(p.ToInt64() + 840), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.xTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(intPtr.ToInt32() + 892), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.xTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(intPtr.ToInt64() + 892), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.yTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt32() + 984), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.yTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt64() + 984), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.zTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt32() + 1076), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.zTitle = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt64() + 1076), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

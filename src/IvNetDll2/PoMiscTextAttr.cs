@@ -83,17 +83,17 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.fontName = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt32() + 208), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.fontName = new CYNOVIA.Inventor.Fields.SoSFString(new IntPtr(p.ToInt64() + 208), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.lineLength = new CYNOVIA.Inventor.Fields.SoSFShort(new IntPtr(intPtr.ToInt32() + 300), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.lineLength = new CYNOVIA.Inventor.Fields.SoSFShort(new IntPtr(intPtr.ToInt64() + 300), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.endLineChar = new CYNOVIA.Inventor.Fields.SoSFShort(new IntPtr(p.ToInt32() + 336), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.endLineChar = new CYNOVIA.Inventor.Fields.SoSFShort(new IntPtr(p.ToInt64() + 336), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.profileEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(intPtr.ToInt32() + 372), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.profileEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(intPtr.ToInt64() + 372), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.predefinedProfileEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt32() + 408), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.predefinedProfileEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt64() + 408), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.outliningEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt32() + 444), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.outliningEnabled = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt64() + 444), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

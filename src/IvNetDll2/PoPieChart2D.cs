@@ -73,7 +73,7 @@ using CYNOVIA.VolumeViz.Nodes;
                 SetUnmanagedHandle(managedHandle, false);                
                 
                 IntPtr intPtr2 = m_HandleContainer.Handle;
-				IntPtr intPtr1 = new IntPtr((void*)((int)intPtr2.ToPointer() + 75500)); 
+				IntPtr intPtr1 = new IntPtr((void*)((byte*)intPtr2.ToPointer() + 75500)); 
 				this.center = new CYNOVIA.Inventor.Fields.SoSFVec2f(intPtr1, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
                 
@@ -92,7 +92,7 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
 			IntPtr p = m_HandleContainer.Handle;
-			IntPtr intPtr = new IntPtr((void*)((int)p.ToPointer() + 75500)); 
+			IntPtr intPtr = new IntPtr((void*)((byte*)p.ToPointer() + 75500)); 
 			this.center = new CYNOVIA.Inventor.Fields.SoSFVec2f(intPtr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();				            
             return;

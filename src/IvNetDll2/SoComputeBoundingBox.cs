@@ -87,17 +87,17 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.node = new CYNOVIA.Inventor.Fields.SoSFNode(new IntPtr(p.ToInt32() + 84), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.node = new CYNOVIA.Inventor.Fields.SoSFNode(new IntPtr(p.ToInt64() + 84), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.path = new CYNOVIA.Inventor.Fields.SoSFPath(new IntPtr(p.ToInt32() + 120), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.path = new CYNOVIA.Inventor.Fields.SoSFPath(new IntPtr(p.ToInt64() + 120), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.min = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 160), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.min = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt64() + 160), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.max = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 200), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.max = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt64() + 200), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.boxCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 240), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.boxCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt64() + 240), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.objectCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt32() + 280), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.objectCenter = new CYNOVIA.Inventor.Engines.SoEngineOutput(new IntPtr(p.ToInt64() + 280), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

@@ -70,9 +70,9 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.range = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(p.ToInt32() + 212), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.range = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(p.ToInt64() + 212), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.center = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(intPtr.ToInt32() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.center = new CYNOVIA.Inventor.Fields.SoSFVec3f(new IntPtr(intPtr.ToInt64() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

@@ -73,9 +73,9 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.percentages = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(p.ToInt32() + 316), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.percentages = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(p.ToInt64() + 316), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.numTriangles = new CYNOVIA.Inventor.Fields.SoSFInt32(new IntPtr(intPtr.ToInt32() + 376), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.numTriangles = new CYNOVIA.Inventor.Fields.SoSFInt32(new IntPtr(intPtr.ToInt64() + 376), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

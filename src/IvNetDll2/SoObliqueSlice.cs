@@ -54,7 +54,7 @@ using CYNOVIA.VolumeViz.Nodes;
                 SetUnmanagedHandle(managedHandle, false);                
                 
                 IntPtr intPtr2 = m_HandleContainer.Handle;
-				IntPtr intPtr1 = new IntPtr((void*)((int)intPtr2.ToPointer() + 1196)); 
+				IntPtr intPtr1 = new IntPtr((void*)((byte*)intPtr2.ToPointer() + 1196)); 
 				this.plane = new CYNOVIA.Inventor.Fields.SoSFPlane(intPtr1, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
                 
@@ -73,7 +73,7 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
 			IntPtr p = m_HandleContainer.Handle;
-			IntPtr intPtr = new IntPtr((void*)((int)p.ToPointer() + 1196)); 
+			IntPtr intPtr = new IntPtr((void*)((byte*)p.ToPointer() + 1196)); 
 			this.plane = new CYNOVIA.Inventor.Fields.SoSFPlane(intPtr, CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 			base.InitializeManagedFields();				            
             return;

@@ -84,11 +84,11 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.stringField = new CYNOVIA.Inventor.Fields.SoMFString(new IntPtr(p.ToInt32() + 228), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.stringField = new CYNOVIA.Inventor.Fields.SoMFString(new IntPtr(p.ToInt64() + 228), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.spacing = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(intPtr.ToInt32() + 288), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.spacing = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(intPtr.ToInt64() + 288), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.justification = new CYNOVIA.Inventor.Fields.SoSFEnum(new IntPtr(p.ToInt32() + 324), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.justification = new CYNOVIA.Inventor.Fields.SoSFEnum(new IntPtr(p.ToInt64() + 324), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

@@ -70,9 +70,9 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.radius = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(p.ToInt32() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.radius = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(p.ToInt64() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.solid = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(intPtr.ToInt32() + 308), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.solid = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(intPtr.ToInt64() + 308), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

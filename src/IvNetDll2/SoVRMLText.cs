@@ -76,15 +76,15 @@ using CYNOVIA.VolumeViz.Nodes;
         protected unsafe void InitializeManagedFields()
         {
             IntPtr p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.stringField = new CYNOVIA.Inventor.Fields.SoMFString(new IntPtr(p.ToInt32() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.stringField = new CYNOVIA.Inventor.Fields.SoMFString(new IntPtr(p.ToInt64() + 272), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.fontStyle = new CYNOVIA.Inventor.Fields.SoSFNode(new IntPtr(intPtr.ToInt32() + 332), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.fontStyle = new CYNOVIA.Inventor.Fields.SoSFNode(new IntPtr(intPtr.ToInt64() + 332), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.maxExtent = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(p.ToInt32() + 368), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.maxExtent = new CYNOVIA.Inventor.Fields.SoSFFloat(new IntPtr(p.ToInt64() + 368), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             intPtr = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.length = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(intPtr.ToInt32() + 404), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.length = new CYNOVIA.Inventor.Fields.SoMFFloat(new IntPtr(intPtr.ToInt64() + 404), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             p = new IntPtr(this.m_HandleContainer.Handle.ToPointer());
-            this.solid = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt32() + 464), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+            this.solid = new CYNOVIA.Inventor.Fields.SoSFBool(new IntPtr(p.ToInt64() + 464), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();
             return;
         }

@@ -22,12 +22,12 @@ using CYNOVIA.Inventor.Misc;
 		{
 			unsafe
 			{
-				translation = new SoSFVec3f(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2180)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				scaleFactor = new SoSFVec3f(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2224)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				resizeHandles = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2268)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				scaleUniform = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2304)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				twoSidedLighting = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2340)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				lineWidth = new SoSFFloat(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 2376)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				translation = new SoSFVec3f(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2180)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				scaleFactor = new SoSFVec3f(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2224)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				resizeHandles = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2268)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				scaleUniform = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2304)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				twoSidedLighting = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2340)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				lineWidth = new SoSFFloat(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 2376)), SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}

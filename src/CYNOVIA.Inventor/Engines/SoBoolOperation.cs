@@ -40,11 +40,11 @@ using CYNOVIA.Inventor.Misc;
 		{
 			unsafe
 			{
-				a = new SoMFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 84)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				b = new SoMFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 144)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				operation = new SoMFEnum(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 204)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				output = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 280)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				inverse = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 320)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				a = new SoMFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 84)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				b = new SoMFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 144)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				operation = new SoMFEnum(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 204)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				output = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 280)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				inverse = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 320)), SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}

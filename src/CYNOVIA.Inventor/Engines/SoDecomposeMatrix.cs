@@ -22,12 +22,12 @@ using CYNOVIA.Inventor.Misc;
 		{
 			unsafe
 			{
-				matrix = new SoMFMatrix(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 84)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				center = new SoMFVec3f(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 144)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				translation = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 204)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				rotation = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 244)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				scaleFactor = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 284)), SoNetBase.ConstructorCommand.CreateFromInstance);
-				scaleOrientation = new SoEngineOutput(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 324)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				matrix = new SoMFMatrix(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 84)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				center = new SoMFVec3f(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 144)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				translation = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 204)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				rotation = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 244)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				scaleFactor = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 284)), SoNetBase.ConstructorCommand.CreateFromInstance);
+				scaleOrientation = new SoEngineOutput(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 324)), SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}

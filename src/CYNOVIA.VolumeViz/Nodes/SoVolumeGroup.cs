@@ -13,7 +13,7 @@ using CYNOVIA.Inventor.Nodes;
 		{
 			unsafe
 			{
-				multiVolumes = new SoSFBool(new IntPtr((void*)((int)m_HandleContainer.Handle.ToPointer() + 212)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
+				multiVolumes = new SoSFBool(new IntPtr((void*)((byte*)m_HandleContainer.Handle.ToPointer() + 212)), CYNOVIA.Inventor.SoNetBase.ConstructorCommand.CreateFromInstance);
 				base.InitializeManagedFields();
 			}
 		}

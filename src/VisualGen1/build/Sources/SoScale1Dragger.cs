@@ -15,7 +15,7 @@ using CYNOVIA.Inventor.Nodekits;
             IntPtr ptrReturnedValue;
             IntPtr unmanagedBufferPointer;
             ptrReturnedValue = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 1640));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 1640));
             scaleFactor = new CYNOVIA.Inventor.Fields.SoSFVec3f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();                    
         }}
@@ -36,7 +36,7 @@ using CYNOVIA.Inventor.Nodekits;
                     IntPtr value = new IntPtr(( global::SoScale1Dragger *)obj.ToPointer());
                 SetUnmanagedHandle(value, false);
                 ptrReturnedValue = m_HandleContainer.Handle;
-                unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 1640));
+                unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 1640));
                 this.scaleFactor = new CYNOVIA.Inventor.Fields.SoSFVec3f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
                 base.InitializeManagedFields();
                 isDirectlyDerivedFromSoNetBase = true;

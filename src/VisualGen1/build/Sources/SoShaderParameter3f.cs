@@ -14,7 +14,7 @@ using CYNOVIA.Inventor;
             IntPtr ptrReturnedValue;
             IntPtr unmanagedBufferPointer;
             ptrReturnedValue = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 392));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 392));
             value = new CYNOVIA.Inventor.Fields.SoSFVec3f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();                    
         }}
@@ -35,7 +35,7 @@ using CYNOVIA.Inventor;
                     IntPtr value = new IntPtr(( global::SoShaderParameter3f *)obj.ToPointer());
                 SetUnmanagedHandle(value, false);
                 ptrReturnedValue = m_HandleContainer.Handle;
-                unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 392));
+                unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 392));
                 this.value = new CYNOVIA.Inventor.Fields.SoSFVec3f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
                 base.InitializeManagedFields();
                 isDirectlyDerivedFromSoNetBase = true;

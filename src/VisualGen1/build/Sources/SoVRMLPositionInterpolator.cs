@@ -15,10 +15,10 @@ using CYNOVIA.Inventor;
             IntPtr ptrReturnedValue;
             IntPtr unmanagedBufferPointer;
             ptrReturnedValue = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 252));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 252));
             key = new CYNOVIA.Inventor.Fields.SoMFFloat(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr ptrReturnedValue1 = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue1.ToPointer() + 312));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue1.ToPointer() + 312));
             keyValue = new CYNOVIA.Inventor.Fields.SoMFVec3f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();                    
         }}

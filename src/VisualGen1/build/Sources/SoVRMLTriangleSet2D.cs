@@ -15,10 +15,10 @@ using CYNOVIA.Inventor;
             IntPtr ptrReturnedValue;
             IntPtr unmanagedBufferPointer;
             ptrReturnedValue = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue.ToPointer() + 272));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue.ToPointer() + 272));
             vertices = new CYNOVIA.Inventor.Fields.SoMFVec2f(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             IntPtr ptrReturnedValue1 = m_HandleContainer.Handle;
-            unmanagedBufferPointer = new IntPtr((void *)((int)ptrReturnedValue1.ToPointer() + 332));
+            unmanagedBufferPointer = new IntPtr((void *)((byte*)ptrReturnedValue1.ToPointer() + 332));
             solid = new CYNOVIA.Inventor.Fields.SoSFBool(unmanagedBufferPointer,SoNetBase.ConstructorCommand.CreateFromInstance);
             base.InitializeManagedFields();                    
         }}
