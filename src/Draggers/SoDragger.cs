@@ -68,8 +68,8 @@ public object userData;
 			try
 			{
 				global::SoDragger* correctPointer = (global::SoDragger*)obj.ToPointer();
-				System.IntPtr HHd3f32640674c410f84519fc64364a56f = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HHd3f32640674c410f84519fc64364a56f, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				ExtraConstructor();
 				OOisInitialized = true;
@@ -108,12 +108,12 @@ public object userData;
 		{
 			unsafe
 			{
-				System.IntPtr HHdd5bd3590ded4bd699aee0740aec6210 = m_HandleContainer.Handle;
-				System.IntPtr HH6aa7792a66de4aa694d623a0ede6164f = new System.IntPtr((byte*)HHdd5bd3590ded4bd699aee0740aec6210.ToPointer() + 624);
-				isActive = new CYNOVIA.Inventor.Fields.SoSFBool(HH6aa7792a66de4aa694d623a0ede6164f, SoNetBase.ConstructorCommand.CreateFromInstance);
-				System.IntPtr HH09335ef94dc445f99bbd78f4613445b2 = m_HandleContainer.Handle;
-				System.IntPtr HHf57158619be9494f9e69ff6aa0ef96e1 = new System.IntPtr((byte*)HH09335ef94dc445f99bbd78f4613445b2.ToPointer() + 660);
-				enableCallbacks = new CYNOVIA.Inventor.Fields.SoSFBool(HHf57158619be9494f9e69ff6aa0ef96e1, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr isActiveBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr isActiveHandle = new System.IntPtr((byte*)isActiveBaseHandle.ToPointer() + 624);
+				isActive = new CYNOVIA.Inventor.Fields.SoSFBool(isActiveHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr enableCallbacksBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr enableCallbacksHandle = new System.IntPtr((byte*)enableCallbacksBaseHandle.ToPointer() + 660);
+				enableCallbacks = new CYNOVIA.Inventor.Fields.SoSFBool(enableCallbacksHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 
 			base.InitializeManagedFields();
@@ -141,8 +141,8 @@ public object userData;
 				{
 					return null;
 				}
-				System.IntPtr HH8d5014c047584d949e417ac9267ffff0 = new System.IntPtr(returnResult);
-				return PanObjectManager.GetManagedObjectFor(HH8d5014c047584d949e417ac9267ffff0, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
+				System.IntPtr catalogHandle = new System.IntPtr(returnResult);
+				return PanObjectManager.GetManagedObjectFor(catalogHandle, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
 			}
 		}
 
@@ -150,8 +150,8 @@ public object userData;
 		{
 			unsafe
 			{
-				System.IntPtr HHef83fccb04fa41eca6dae0fa53a7edb2 = m_HandleContainer.Handle;
-				return (SoDragger.TrackerDirectModes)global::Module1.aixj((global::SoDragger*)HHef83fccb04fa41eca6dae0fa53a7edb2.ToPointer());
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				return (SoDragger.TrackerDirectModes)global::Module1.aixj((global::SoDragger*)thisHandle.ToPointer());
 			}
 		}
 
@@ -171,9 +171,9 @@ bool newVal)
 				{
 					_newVal = 1;
 				}
-				System.IntPtr HHa4da85c2e1c7409d8936a21fd155f555 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				if (global::Module1.aixh(
-						(global::SoDragger*)HHa4da85c2e1c7409d8936a21fd155f555.ToPointer(),
+						(global::SoDragger*)thisHandle.ToPointer(),
 						_newVal) == 0)
 				{
 					returnResult = false;
@@ -190,9 +190,9 @@ bool newVal)
 		{
 			unsafe
 			{
-				System.IntPtr HHf7cc61d20a4547a0bc2048b9ee803063 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.aixi(
-					(global::SoDragger*)HHf7cc61d20a4547a0bc2048b9ee803063.ToPointer(),
+					(global::SoDragger*)thisHandle.ToPointer(),
 					4);
 			}
 		}
@@ -201,9 +201,9 @@ bool newVal)
 		{
 			unsafe
 			{
-				System.IntPtr HH6e2de0d07b9e4d24a6fdce706cb19e97 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.aixi(
-					(global::SoDragger*)HH6e2de0d07b9e4d24a6fdce706cb19e97.ToPointer(),
+					(global::SoDragger*)thisHandle.ToPointer(),
 					(int)mode);
 			}
 		}
@@ -258,8 +258,8 @@ bool newVal)
 		{
 			unsafe
 			{
-				System.IntPtr HH35d644104b12475aa07c8c1cf1dad658 = m_HandleContainer.Handle;
-				return global::Module1.aixd((global::SoDragger*)HH35d644104b12475aa07c8c1cf1dad658.ToPointer());
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				return global::Module1.aixd((global::SoDragger*)thisHandle.ToPointer());
 			}
 		}
 
@@ -267,9 +267,9 @@ bool newVal)
 		{
 			unsafe
 			{
-				System.IntPtr HH550c4c2a77bd46f4adac52916f3b0529 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.aixc(
-					(global::SoDragger*)HH550c4c2a77bd46f4adac52916f3b0529.ToPointer(),
+					(global::SoDragger*)thisHandle.ToPointer(),
 					pixels);
 			}
 		}

@@ -9,12 +9,12 @@ namespace CYNOVIA.Inventor.Draggers
 		{
 			unsafe
 			{
-				System.IntPtr HH13401ede544d4865859ed020f7fc6a31 = m_HandleContainer.Handle;
-				System.IntPtr HH5ac20afcd8f445d7a11661e55f46174c = new System.IntPtr((byte*)HH13401ede544d4865859ed020f7fc6a31.ToPointer() + 2180);
-				rotation = new CYNOVIA.Inventor.Fields.SoSFRotation(HH5ac20afcd8f445d7a11661e55f46174c, SoNetBase.ConstructorCommand.CreateFromInstance);
-				System.IntPtr HH52bc3b2f388849b8a636a85a118021ae = m_HandleContainer.Handle;
-				System.IntPtr HH433573daddf645a3924af92e3904cdce = new System.IntPtr((byte*)HH52bc3b2f388849b8a636a85a118021ae.ToPointer() + 2228);
-				scaleFactor = new CYNOVIA.Inventor.Fields.SoSFVec3f(HH433573daddf645a3924af92e3904cdce, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr rotationBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr rotationHandle = new System.IntPtr((byte*)rotationBaseHandle.ToPointer() + 2180);
+				rotation = new CYNOVIA.Inventor.Fields.SoSFRotation(rotationHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr scaleFactorBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr scaleFactorHandle = new System.IntPtr((byte*)scaleFactorBaseHandle.ToPointer() + 2228);
+				scaleFactor = new CYNOVIA.Inventor.Fields.SoSFVec3f(scaleFactorHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 
 			base.InitializeManagedFields();
@@ -34,9 +34,9 @@ bool newVal)
 				{
 					_newVal = 1;
 				}
-				System.IntPtr HHca6524a76ce14547a9d06daa2ddfea9c = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.aizh(
-					(global::SoTrackballDragger*)HHca6524a76ce14547a9d06daa2ddfea9c.ToPointer(),
+					(global::SoTrackballDragger*)thisHandle.ToPointer(),
 					_newVal);
 			}
 		}
@@ -47,8 +47,8 @@ bool newVal)
 			unsafe
 			{
 				bool returnResult;
-				System.IntPtr HH22a06b0e84d04998890b3fc810c29ee7 = m_HandleContainer.Handle;
-				if (global::Module1.aize((global::SoTrackballDragger*)HH22a06b0e84d04998890b3fc810c29ee7.ToPointer()) == 0)
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				if (global::Module1.aize((global::SoTrackballDragger*)thisHandle.ToPointer()) == 0)
 				{
 					returnResult = false;
 				}
@@ -70,8 +70,8 @@ bool newVal)
 				{
 					return null;
 				}
-				System.IntPtr HHefb8772c985d4a51ac3ca4e9be712007 = new System.IntPtr(returnResult);
-				return PanObjectManager.GetManagedObjectFor(HHefb8772c985d4a51ac3ca4e9be712007, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
+				System.IntPtr catalogHandle = new System.IntPtr(returnResult);
+				return PanObjectManager.GetManagedObjectFor(catalogHandle, typeof(CYNOVIA.Inventor.Nodekits.SoNodekitCatalog)) as CYNOVIA.Inventor.Nodekits.SoNodekitCatalog;
 			}
 		}
 
@@ -85,8 +85,8 @@ bool newVal)
 			try
 			{
 				global::SoTrackballDragger* correctPointer = (global::SoTrackballDragger*)obj.ToPointer();
-				System.IntPtr HHf98c01c597dd45dcbe591312778aa38e = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HHf98c01c597dd45dcbe591312778aa38e, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

@@ -27,8 +27,8 @@ bool disposingManaged)
 		{
 			unsafe
 			{
-				System.IntPtr HH135e57ee30114af88b1e1a3e563b983c = m_HandleContainer.Handle;
-				return new SbNativeShortArray(global::Module1.agqu((global::SoMFShort*)HH135e57ee30114af88b1e1a3e563b983c.ToPointer()), (uint)GetNum());
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				return new SbNativeShortArray(global::Module1.agqu((global::SoMFShort*)thisHandle.ToPointer()), (uint)GetNum());
 			}
 		}
 
@@ -37,17 +37,17 @@ bool disposingManaged)
 		{
 			unsafe
 			{
-				System.IntPtr HHe74ab7f47d8d4585bde3ec4c98c61bdc = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return false;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HHb3c406606f0540baa2b0ddc4a86b9780 = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.agqz(
-						(global::SoMFShort*)HHb3c406606f0540baa2b0ddc4a86b9780.ToPointer(),
-						(global::SoMFShort*)HHe74ab7f47d8d4585bde3ec4c98c61bdc.ToPointer()) == 1;
+						(global::SoMFShort*)dstHandle.ToPointer(),
+						(global::SoMFShort*)otherHandle.ToPointer()) == 1;
 				}
 				return true;
 			}
@@ -57,8 +57,8 @@ bool disposingManaged)
 		{
 			unsafe
 			{
-				System.IntPtr HH29d10ef8a6b94fbda806e0c6df639ac6 = m_HandleContainer.Handle;
-				global::Module1.agqv((global::SoMFShort*)HH29d10ef8a6b94fbda806e0c6df639ac6.ToPointer());
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				global::Module1.agqv((global::SoMFShort*)thisHandle.ToPointer());
 			}
 		}
 
@@ -76,9 +76,9 @@ bool addIfNotFound)
 				{
 					_addIfNotFound = 1;
 				}
-				System.IntPtr HH07083d50a1964fe3bb681aa4aa05f52c = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				return global::Module1.agra(
-					(global::SoMFShort*)HH07083d50a1964fe3bb681aa4aa05f52c.ToPointer(),
+					(global::SoMFShort*)thisHandle.ToPointer(),
 					targetValue,
 					_addIfNotFound);
 			}
@@ -88,9 +88,9 @@ bool addIfNotFound)
 		{
 			unsafe
 			{
-				System.IntPtr HHfb6a7b61353b4bb297b9444bd2805903 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				return global::Module1.agra(
-					(global::SoMFShort*)HHfb6a7b61353b4bb297b9444bd2805903.ToPointer(),
+					(global::SoMFShort*)thisHandle.ToPointer(),
 					targetValue,
 					0);
 			}
@@ -100,9 +100,9 @@ bool addIfNotFound)
 		{
 			unsafe
 			{
-				System.IntPtr HHc7d4ddd269e6489a884cd16d58428af2 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				return new SbNativeShortArray(global::Module1.agqx(
-						(global::SoMFShort*)HHc7d4ddd269e6489a884cd16d58428af2.ToPointer(),
+						(global::SoMFShort*)thisHandle.ToPointer(),
 						start), (uint)(GetNum() - start));
 			}
 		}
@@ -113,9 +113,9 @@ bool addIfNotFound)
 			{
 				unsafe
 				{
-					System.IntPtr HH6e333a6bd7174af6ae6f9ea994e4433d = m_HandleContainer.Handle;
+					System.IntPtr thisHandle = m_HandleContainer.Handle;
 					return global::Module1.agqw(
-						(global::SoMFShort*)HH6e333a6bd7174af6ae6f9ea994e4433d.ToPointer(),
+						(global::SoMFShort*)thisHandle.ToPointer(),
 						i);
 				}
 			}
@@ -127,9 +127,9 @@ bool addIfNotFound)
 			unsafe
 			{
 				dst.OnSetValue();
-				System.IntPtr HHa3071f7577014e85b7a3eab530e0ca61 = dst.m_HandleContainer.Handle;
+				System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 				global::Module1.agqy(
-					(global::SoMFShort*)HHa3071f7577014e85b7a3eab530e0ca61.ToPointer(),
+					(global::SoMFShort*)dstHandle.ToPointer(),
 					newValue);
 			}
 		}
@@ -139,17 +139,17 @@ bool addIfNotFound)
 		{
 			unsafe
 			{
-				System.IntPtr HH37a08c5642e94ec482aa1492c510db3e = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return true;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HH0a32be57e2cf4415903acc8780d5abcb = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.agre(
-						(global::SoMFShort*)HH0a32be57e2cf4415903acc8780d5abcb.ToPointer(),
-						(global::SoMFShort*)HH37a08c5642e94ec482aa1492c510db3e.ToPointer()) == 1;
+						(global::SoMFShort*)dstHandle.ToPointer(),
+						(global::SoMFShort*)otherHandle.ToPointer()) == 1;
 				}
 				return false;
 			}
@@ -160,9 +160,9 @@ bool addIfNotFound)
 			unsafe
 			{
 				OnSet1Value(index);
-				System.IntPtr HH63bcc984e92f4454a167126140ee5830 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.agrc(
-					(global::SoMFShort*)HH63bcc984e92f4454a167126140ee5830.ToPointer(),
+					(global::SoMFShort*)thisHandle.ToPointer(),
 					index,
 					newValue);
 			}
@@ -173,9 +173,9 @@ bool addIfNotFound)
 			unsafe
 			{
 				OnSetValue();
-				System.IntPtr HH1dc7b90b6e5e4181862729475e8d4ca3 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.agrd(
-					(global::SoMFShort*)HH1dc7b90b6e5e4181862729475e8d4ca3.ToPointer(),
+					(global::SoMFShort*)thisHandle.ToPointer(),
 					newValue);
 			}
 		}
@@ -190,8 +190,8 @@ bool addIfNotFound)
 			try
 			{
 				global::SoMFShort* correctPointer = (global::SoMFShort*)obj.ToPointer();
-				System.IntPtr HHf1c1d37ee7a7410e98ac95f2d692084c = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HHf1c1d37ee7a7410e98ac95f2d692084c, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

@@ -12,9 +12,9 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH2afac44fc6df4351be123b23b25f6e4f = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.ahhk(
-					(global::SoSFRotation*)HH2afac44fc6df4351be123b23b25f6e4f.ToPointer(),
+					(global::SoSFRotation*)thisHandle.ToPointer(),
 					q0,
 					q1,
 					q2,
@@ -26,8 +26,8 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH1d69cd48fd4c4cb5aaf0223ba9289565 = m_HandleContainer.Handle;
-				System.IntPtr returnResult = new System.IntPtr(global::Module1.ahhh((global::SoSFRotation*)HH1d69cd48fd4c4cb5aaf0223ba9289565.ToPointer()));
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				System.IntPtr returnResult = new System.IntPtr(global::Module1.ahhh((global::SoSFRotation*)thisHandle.ToPointer()));
 				return SbRotation.marshall(returnResult);
 			}
 		}
@@ -37,17 +37,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH5b298498139d4343a41d294431f156c3 = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return false;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HH6e53a59810ee433ba64c4c53d42612ed = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahhj(
-						(global::SoSFRotation*)HH6e53a59810ee433ba64c4c53d42612ed.ToPointer(),
-						(global::SoSFRotation*)HH5b298498139d4343a41d294431f156c3.ToPointer()) == 1;
+						(global::SoSFRotation*)dstHandle.ToPointer(),
+						(global::SoSFRotation*)otherHandle.ToPointer()) == 1;
 				}
 				return true;
 			}
@@ -58,17 +58,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH96b35f5899074e8ba3e5606680e39c71 = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return true;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HHb2dd8d09aaed4e7b815542a2b5c88f31 = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahhl(
-						(global::SoSFRotation*)HHb2dd8d09aaed4e7b815542a2b5c88f31.ToPointer(),
-						(global::SoSFRotation*)HH96b35f5899074e8ba3e5606680e39c71.ToPointer()) == 1;
+						(global::SoSFRotation*)dstHandle.ToPointer(),
+						(global::SoSFRotation*)otherHandle.ToPointer()) == 1;
 				}
 				return false;
 			}
@@ -84,8 +84,8 @@ namespace CYNOVIA.Inventor.Fields
 			try
 			{
 				global::SoSFRotation* correctPointer = (global::SoSFRotation*)obj.ToPointer();
-				System.IntPtr HH8ed6407230254f76bbe1d639b674bf5d = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HH8ed6407230254f76bbe1d639b674bf5d, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

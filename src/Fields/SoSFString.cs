@@ -13,17 +13,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH8db84446e8164fd79d8dce5a35e7443e = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return false;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HH6728f463c6d24d2d81472690541dc633 = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahht(
-						(global::SoSFString*)HH6728f463c6d24d2d81472690541dc633.ToPointer(),
-						(global::SoSFString*)HH8db84446e8164fd79d8dce5a35e7443e.ToPointer()) == 1;
+						(global::SoSFString*)dstHandle.ToPointer(),
+						(global::SoSFString*)otherHandle.ToPointer()) == 1;
 				}
 				return true;
 			}
@@ -34,17 +34,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH25f01d8c7ee54b72bbee20b4b0a3fac8 = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return true;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HH8337209b3ff3418196bf5ab83cb40db9 = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahhv(
-						(global::SoSFString*)HH8337209b3ff3418196bf5ab83cb40db9.ToPointer(),
-						(global::SoSFString*)HH25f01d8c7ee54b72bbee20b4b0a3fac8.ToPointer()) == 1;
+						(global::SoSFString*)dstHandle.ToPointer(),
+						(global::SoSFString*)otherHandle.ToPointer()) == 1;
 				}
 				return false;
 			}
@@ -54,10 +54,10 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH138d4dd7f372454cb429ec649d921a76 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::System.IntPtr cString4;
 				string managedString4;
-				cString4 = new global::System.IntPtr(global::Module1.adio(global::Module1.ahhr((global::SoSFString*)HH138d4dd7f372454cb429ec649d921a76.ToPointer())));
+				cString4 = new global::System.IntPtr(global::Module1.adio(global::Module1.ahhr((global::SoSFString*)thisHandle.ToPointer())));
 				managedString4 = new string((sbyte*)cString4.ToPointer());
 				return managedString4;
 			}
@@ -73,8 +73,8 @@ namespace CYNOVIA.Inventor.Fields
 			try
 			{
 				global::SoSFString* correctPointer = (global::SoSFString*)obj.ToPointer();
-				System.IntPtr HH62c8e8d64bf340ac919b452fa7ef6109 = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HH62c8e8d64bf340ac919b452fa7ef6109, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

@@ -12,9 +12,9 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH6f7b02aafec9480884df0df465c132f7 = m_HandleContainer.Handle;
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
 				global::Module1.ahjx(
-					(global::SoSFVec3f*)HH6f7b02aafec9480884df0df465c132f7.ToPointer(),
+					(global::SoSFVec3f*)thisHandle.ToPointer(),
 					x,
 					y,
 					z);
@@ -26,17 +26,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH6c9552fa014f47bcb424bd1fa388a058 = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return false;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HHfe72b50ce73e4b3f888e9cae6dff9c0d = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahjw(
-						(global::SoSFVec3f*)HHfe72b50ce73e4b3f888e9cae6dff9c0d.ToPointer(),
-						(global::SoSFVec3f*)HH6c9552fa014f47bcb424bd1fa388a058.ToPointer()) == 1;
+						(global::SoSFVec3f*)dstHandle.ToPointer(),
+						(global::SoSFVec3f*)otherHandle.ToPointer()) == 1;
 				}
 				return true;
 			}
@@ -47,17 +47,17 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HHbb02f92a8ce34df2b1e41a9c1d69c32b = SoNetBase.GetUnmanagedHandle(otherField);
+				System.IntPtr otherHandle = SoNetBase.GetUnmanagedHandle(otherField);
 				if ((object)dst == (object)otherField)
 				{
 					return true;
 				}
 				if ((object)dst != null && (object)otherField != null)
 				{
-					System.IntPtr HHc281de17965d49a799e859a401dcb5f0 = dst.m_HandleContainer.Handle;
+					System.IntPtr dstHandle = dst.m_HandleContainer.Handle;
 					return global::Module1.ahjy(
-						(global::SoSFVec3f*)HHc281de17965d49a799e859a401dcb5f0.ToPointer(),
-						(global::SoSFVec3f*)HHbb02f92a8ce34df2b1e41a9c1d69c32b.ToPointer()) == 1;
+						(global::SoSFVec3f*)dstHandle.ToPointer(),
+						(global::SoSFVec3f*)otherHandle.ToPointer()) == 1;
 				}
 				return false;
 			}
@@ -67,8 +67,8 @@ namespace CYNOVIA.Inventor.Fields
 		{
 			unsafe
 			{
-				System.IntPtr HH3d66ca81bb2a4fd097fea3405b425628 = m_HandleContainer.Handle;
-				System.IntPtr returnResult = new System.IntPtr(global::Module1.ahju((global::SoSFVec3f*)HH3d66ca81bb2a4fd097fea3405b425628.ToPointer()));
+				System.IntPtr thisHandle = m_HandleContainer.Handle;
+				System.IntPtr returnResult = new System.IntPtr(global::Module1.ahju((global::SoSFVec3f*)thisHandle.ToPointer()));
 				return SbVec3f.marshall(returnResult);
 			}
 		}
@@ -83,8 +83,8 @@ namespace CYNOVIA.Inventor.Fields
 			try
 			{
 				global::SoSFVec3f* correctPointer = (global::SoSFVec3f*)obj.ToPointer();
-				System.IntPtr HH4ebe96ebfb814879ae72a5401597072a = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HH4ebe96ebfb814879ae72a5401597072a, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

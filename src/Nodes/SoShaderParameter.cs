@@ -20,12 +20,12 @@ namespace CYNOVIA.Inventor.Nodes
 		{
 			unsafe
 			{
-				System.IntPtr HH07ac8c7269c84a98a91a8d45a201b336 = m_HandleContainer.Handle;
-				System.IntPtr HH8a198c1193ce40348fa29ae725f9b819 = new System.IntPtr((byte*)HH07ac8c7269c84a98a91a8d45a201b336.ToPointer() + 208);
-				name = new CYNOVIA.Inventor.Fields.SoSFString(HH8a198c1193ce40348fa29ae725f9b819, SoNetBase.ConstructorCommand.CreateFromInstance);
-				System.IntPtr HH9c7e07ac7a9f4346a0e4a037b315f083 = m_HandleContainer.Handle;
-				System.IntPtr HH440bd42cad814efdae5f258350140e14 = new System.IntPtr((byte*)HH9c7e07ac7a9f4346a0e4a037b315f083.ToPointer() + 300);
-				identifier = new CYNOVIA.Inventor.Fields.SoSFInt32(HH440bd42cad814efdae5f258350140e14, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr nameBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr nameHandle = new System.IntPtr((byte*)nameBaseHandle.ToPointer() + 208);
+				name = new CYNOVIA.Inventor.Fields.SoSFString(nameHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
+				System.IntPtr identifierBaseHandle = m_HandleContainer.Handle;
+				System.IntPtr identifierHandle = new System.IntPtr((byte*)identifierBaseHandle.ToPointer() + 300);
+				identifier = new CYNOVIA.Inventor.Fields.SoSFInt32(identifierHandle, SoNetBase.ConstructorCommand.CreateFromInstance);
 			}
 
 			base.InitializeManagedFields();
@@ -41,8 +41,8 @@ namespace CYNOVIA.Inventor.Nodes
 			try
 			{
 				global::SoShaderParameter* correctPointer = (global::SoShaderParameter*)obj.ToPointer();
-				System.IntPtr HH1c717aeb3f4940f8a583bf650084df55 = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HH1c717aeb3f4940f8a583bf650084df55, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}

@@ -23,8 +23,8 @@ namespace CYNOVIA.Inventor.Nodes
 			try
 			{
 				global::SoVertexShaderParameter* correctPointer = (global::SoVertexShaderParameter*)obj.ToPointer();
-				System.IntPtr HHcb38efa180cd4c2da1548701c7c18a58 = new System.IntPtr(correctPointer);
-				SetUnmanagedHandle(HHcb38efa180cd4c2da1548701c7c18a58, false);
+				System.IntPtr wrapperHandle = new System.IntPtr(correctPointer);
+				SetUnmanagedHandle(wrapperHandle, false);
 				InitializeManagedFields();
 				OOisInitialized = true;
 			}
