@@ -9,7 +9,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Nodes;
 	using Xunit;
 
-	// Job 4: actions and traversal state.
+	// Actions and traversal state.
 	public class ActionsTests
 	{
 		[Fact]

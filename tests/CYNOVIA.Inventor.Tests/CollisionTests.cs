@@ -8,7 +8,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
-	// Job 11: collision detection.
+	// Collision detection.
 	public class CollisionTests
 	{
 		// a caller's own collider, checked by the native custom collider

@@ -5,7 +5,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.VRMLnodes;
 	using Xunit;
 
-	// Job 2: read a scene and build a path from it.
+	// Read a scene and build a path from it.
 	public class DatabaseTests
 	{
 		private static string SceneFile()

@@ -5,7 +5,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Errors;
 	using Xunit;
 
-	// Job 15: errors, preferences, licence string, CPU id.
+	// Errors, preferences, licence string, CPU id.
 	public class ErrorsTests
 	{
 		// the read error handler, set the way the code implies: by a subclass of SoReadError

@@ -12,7 +12,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
-	// Job 5: engines, sensors and events.
+	// Engines, sensors and events.
 	public class EventsTests
 	{
 		// a node sensor whose callback the caller sets, as a subclass sets SoSensor's callback

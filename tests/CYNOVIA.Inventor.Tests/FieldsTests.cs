@@ -8,7 +8,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.MeshViz.Graph;
 	using Xunit;
 
-	// Job 3: set and get the values of a node's single- and multi-value fields.
+	// Set and get the values of a node's single- and multi-value fields.
 	public class FieldsTests
 	{
 		[Fact]

@@ -8,7 +8,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Nodes;
 	using Xunit;
 
-	// Job 6: interaction (selection, draggers).
+	// Interaction (selection, draggers).
 	public class InteractionTests
 	{
 		private static SoPath PathFrom(SoNode head)

@@ -8,7 +8,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.MeshViz.Graph;
 	using Xunit;
 
-	// Job 1: a native handle gives one managed wrapper of the right type; deletes are deferred.
+	// A native handle gives one managed wrapper of the right type; deletes are deferred.
 	public class InteropTests
 	{
 		[Fact]

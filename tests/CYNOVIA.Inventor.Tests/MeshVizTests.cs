@@ -7,7 +7,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.MeshViz.Graph;
 	using Xunit;
 
-	// Jobs 12 and 13: MeshViz meshes built from a caller's arrays, mesh representations, axes and their formats.
+	// MeshViz meshes built from a caller's arrays, mesh representations, axes and their formats.
 	public class MeshVizTests
 	{
 		// a native object handed over by the toolkit (a zeroed block, as the native side hands them out)

@@ -10,7 +10,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Win;
 	using Xunit;
 
-	// Jobs 8, 9, 10: offscreen rendering, vector output and images.
+	// Offscreen rendering, vector output and images.
 	public class OutputTests
 	{
 		private class Observer : SoOffscreenTileObserver

@@ -7,7 +7,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.Inventor.Win.Viewers;
 	using Xunit;
 
-	// Job 7: WinForms render areas, viewers and editors.
+	// WinForms render areas, viewers and editors.
 	public class ViewerTests
 	{
 		[Fact]

@@ -11,7 +11,7 @@ namespace CYNOVIA.Inventor.Tests
 	using CYNOVIA.VolumeViz.Readers;
 	using Xunit;
 
-	// Job 14: a caller's own reader, set on a volume data, answers a data access request; a caller's compositor
+	// A caller's own reader, set on a volume data, answers a data access request; a caller's compositor
 	// composes the caller's inputs; the LDM load callback runs around a load; a SEG-Y reader reports its scan.
 	public unsafe class VolumeVizTests
 	{
