@@ -31,8 +31,8 @@ internal unsafe partial class Module1
 	internal static void PbDomain_SetDomain2D(global::PbDomain* p0, float p1, float p2, float p3, float p4, int p5) { KeepArgs(p0, "Domain", p1, p2, p3, p4, p5); }
 	internal static void PbDomain_SetDomain3D(global::PbDomain* p0, float p1, float p2, float p3, float p4, float p5, float p6, int p7) { KeepArgs(p0, "Domain", p1, p2, p3, p4, p5, p6, p7); }
 	internal static void PbDomain_SetTransformType(global::PbDomain* p0, int p1) { Keep(p0, "TransformType", p1); }
-	internal static void* PbDomain_new2(float p0, float p1, float p2, float p3, int p4) { return (void*)NewObject(); }
-	internal static void* PbDomain_new3(float p0, float p1, float p2, float p3, float p4, float p5, int p6) { return (void*)NewObject(); }
+	internal static void* PbDomain_new2(float p0, float p1, float p2, float p3, int p4) { void* p = NewObject(); KeepArgs(p, "Domain", p0, p1, p2, p3, p4); return p; }
+	internal static void* PbDomain_new3(float p0, float p1, float p2, float p3, float p4, float p5, int p6) { void* p = NewObject(); KeepArgs(p, "Domain", p0, p1, p2, p3, p4, p5, p6); return p; }
 	internal static void PbGrid2DAssign(global::PbGrid2D* p0, global::PbGrid2D* p1) { KeepCopy(p0, p1); }
 	internal static void PbGrid3D_Assign(global::PbGrid3D* p0, global::PbGrid3D* p1) { KeepCopy(p0, p1); }
 	internal static void PbHexahedronMesh3D_Assign(global::_PbHexahedronMesh3D* p0, global::_PbHexahedronMesh3D* p1) { KeepCopy(p0, p1); }

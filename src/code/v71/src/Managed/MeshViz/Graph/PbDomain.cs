@@ -46,16 +46,13 @@ using CYNOVIA.MeshViz.Graph;
             base.InitializeManagedFields();
         }
 
-        // the box is an out parameter here: the domain is made empty and hands its box back
-        private unsafe void CommonConstructor(out CYNOVIA.Inventor.SbBox3f box, BoundingBoxTypes type)
+        private unsafe void CommonConstructor(ref CYNOVIA.Inventor.SbBox3f box, BoundingBoxTypes type)
         {
-            box = default(CYNOVIA.Inventor.SbBox3f);
             this.CommonConstructor(box.min.x, box.min.y, box.min.z, box.max.x, box.max.y, box.max.z, type);
         }
 
-        private unsafe void CommonConstructor(out CYNOVIA.Inventor.SbBox2f box, BoundingBoxTypes type)
+        private unsafe void CommonConstructor(ref CYNOVIA.Inventor.SbBox2f box, BoundingBoxTypes type)
         {
-            box = default(CYNOVIA.Inventor.SbBox2f);
             this.CommonConstructor(box.min.x, box.min.y, box.max.x, box.max.y, type);
         }
 
@@ -114,12 +111,12 @@ using CYNOVIA.MeshViz.Graph;
             }
         }
 
-        public PbDomain(out CYNOVIA.Inventor.SbBox3f box) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+        public PbDomain(ref CYNOVIA.Inventor.SbBox3f box) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
         {
             bool suppress_finalize = false;
             try
             {
-                this.CommonConstructor(out box, CYNOVIA.MeshViz.Graph.PbDomain.BoundingBoxTypes.AS_IS);
+                this.CommonConstructor(ref box, CYNOVIA.MeshViz.Graph.PbDomain.BoundingBoxTypes.AS_IS);
                 suppress_finalize = true;
             }
             finally
@@ -131,12 +128,12 @@ using CYNOVIA.MeshViz.Graph;
             }
         }
 
-        public PbDomain(out CYNOVIA.Inventor.SbBox2f box) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
+        public PbDomain(ref CYNOVIA.Inventor.SbBox2f box) : base(CYNOVIA.Inventor.SoNetBase.ConstructorCommand.DontCreateInstance)
         {
             bool suppress_finalize = false;
             try
             {
-                this.CommonConstructor(out box, CYNOVIA.MeshViz.Graph.PbDomain.BoundingBoxTypes.AS_IS);
+                this.CommonConstructor(ref box, CYNOVIA.MeshViz.Graph.PbDomain.BoundingBoxTypes.AS_IS);
                 suppress_finalize = true;
             }
             finally
