@@ -178,6 +178,7 @@ public unsafe partial class PbDataMapping : PbBase
         try 
         { 
             System.IntPtr f = SoNetBase.GetUnmanagedHandle(dataMapping);
+            SetUnmanagedHandle(f,false);
             constructorOK=true;
         }
         finally { if(!constructorOK) Dispose(); 

@@ -58,7 +58,7 @@ using CYNOVIA.Inventor.VRMLnodes;
 		protected PbGrid3D(PbGrid3D mesh)
 			: base(SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
-			SoNetBase.GetUnmanagedHandle(mesh);
+			SetUnmanagedHandle(SoNetBase.GetUnmanagedHandle(mesh), false);
 		}
 
 		protected PbGrid3D()

@@ -45,7 +45,7 @@ public class PbGrid2D : PbMesh2D {
         bool constructorFinished = false;
         try
         {
-            SoNetBase.GetUnmanagedHandle(mesh);
+            SetUnmanagedHandle(SoNetBase.GetUnmanagedHandle(mesh), false);
             constructorFinished = true;
         }
         finally

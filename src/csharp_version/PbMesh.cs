@@ -57,7 +57,7 @@ public class PbMesh : PbBase {
         bool constructorFinished = false;
         try
         {
-            SoNetBase.GetUnmanagedHandle(mesh);
+            SetUnmanagedHandle(SoNetBase.GetUnmanagedHandle(mesh), false);
             constructorFinished = true;
         }
         finally
