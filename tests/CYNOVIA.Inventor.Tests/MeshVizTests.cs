@@ -100,6 +100,29 @@ namespace CYNOVIA.Inventor.Tests
 		}
 
 		[Fact]
+		public void ADomainBuiltFromABoxHasTheBoxesBounds()
+		{
+			var box3 = new SbBox3f { max = new SbVec3f { x = 1, y = 2, z = 3 } };
+			Assert.True(new PbDomain(ref box3) == new PbDomain(0, 0, 0, 1, 2, 3));
+			var box2 = new SbBox2f { max = new SbVec2f(1, 2) };
+			Assert.True(new PbDomain(ref box2) == new PbDomain(0, 0, 1, 2));
+		}
+
+		// a caller's data mapping made as a copy of another
+		private class MappingCopy : PbDataMapping
+		{
+			public MappingCopy(PbDataMapping dataMapping) : base(dataMapping) { }
+		}
+
+		[Fact]
+		public void ACopiedDataMappingHasTheSettingsOfTheOriginal()
+		{
+			var mapping = FromNative<PbLinearDataMapping>();
+			mapping.EnableTransparency(true);
+			Assert.True(new MappingCopy(mapping).IsTransparencyEnabled());
+		}
+
+		[Fact]
 		public void MovingAProbeCallsItsMotionCallbackWithTheProbeAndTheCallersUserData()
 		{
 			var probe = FromNative<PoMeshProbePoint>();
