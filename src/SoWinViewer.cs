@@ -970,7 +970,7 @@ namespace CYNOVIA.Inventor.Win.Viewers
         private unsafe void SetNativeCameraChangeCallback([MarshalAs(UnmanagedType.U1)] bool setNull)
         {
             IntPtr obj = m_HandleContainer.Handle;
-            Module1.SoWinViewer_setCameraTypeChangeCallback((global::SoWinViewer*)obj.ToPointer(), null, NativeUserData(setNull));
+            Module1.SoWinViewer_setCameraTypeChangeCallback((global::SoWinViewer*)obj.ToPointer(), setNull ? null : (void*)(delegate*<void*, global::SoCamera*, global::SoWinViewer*, void>)&CYNOVIA.Inventor.Module1.marshal_cb_camera_type_change_callback, NativeUserData(setNull));
         }
 
         #endregion [ Native Callbacks ]

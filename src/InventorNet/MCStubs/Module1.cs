@@ -114,6 +114,31 @@ namespace CYNOVIA.Inventor
 			}
 		}
 
+		internal static unsafe void marshal_cb_camera_type_change_callback(void* userData, global::SoCamera* camera, global::SoWinViewer* viewer)
+		{
+			SoWinViewer winViewer = null;
+			IntPtr handlePtr = new IntPtr(userData);
+			if (IntPtr.Zero != handlePtr && System.Threading.Monitor.TryEnter(PanReferenceManager.Instance))
+			{
+				try
+				{
+					if (PanReferenceManager.Instance.ContainsWeakReference(handlePtr))
+					{
+						GCHandle gCHandle = (GCHandle)handlePtr;
+						if (gCHandle.IsAllocated && gCHandle.Target != null)
+						{
+							winViewer = (SoWinViewer)gCHandle.Target;
+							winViewer.InvokeCameraChangeCallback((CYNOVIA.Inventor.Nodes.SoCamera)PanObjectManager.GetManagedObjectFor(new IntPtr(camera), typeof(CYNOVIA.Inventor.Nodes.SoCamera), false));
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				System.Threading.Monitor.Exit(PanReferenceManager.Instance);
+			}
+		}
+
 		internal static unsafe void marshal_cb_add_color_changed_callback(void* userData, global::SbColor* color)
 		{
 			IntPtr handlePtr = new IntPtr(userData);
