@@ -26,16 +26,17 @@ using CYNOVIA.Inventor.Nodes;
         public delegate Boolean PreUserDataCallback(SoSplitGeometryAction action, SoNode objectToSplit, Int32 objectId, Int32 divAlongX, Int32 divAlongY, Int32 divAlongZ, Object userData);
 
 
-        internal static void InvokePreCallback(SoSplitGeometryAction action, SoNode objectToSplit, int objectId, int divAlongX, int divAlongY, int divAlongZ)
+        internal static bool InvokePreCallback(SoSplitGeometryAction action, SoNode objectToSplit, int objectId, int divAlongX, int divAlongY, int divAlongZ)
         {
             if (SoSplitGeometryAction.preCB != null)
             {
-                SoSplitGeometryAction.preCB(action, objectToSplit, objectId, divAlongX, divAlongY, divAlongZ);
+                return SoSplitGeometryAction.preCB(action, objectToSplit, objectId, divAlongX, divAlongY, divAlongZ);
             }
             else if (SoSplitGeometryAction.preUserDataCB != null)
             {
-                SoSplitGeometryAction.preUserDataCB(action, objectToSplit, objectId, divAlongX, divAlongY, divAlongZ, SoSplitGeometryAction.preUserData);
+                return SoSplitGeometryAction.preUserDataCB(action, objectToSplit, objectId, divAlongX, divAlongY, divAlongZ, SoSplitGeometryAction.preUserData);
             }
+            return true;
         }
 
 
