@@ -429,7 +429,7 @@ internal struct SoJpegDataCompressor { }
 internal struct SoKeyboardEvent { }
 internal struct SoLDMConverter { }
 internal struct SoLDMDataAccess { public struct DataInfo { } public struct DataInfoPolyLine { } }
-internal unsafe struct SoLDMGeomElement { internal static SoLDMGeomElement* @new(SoLDMGeomElement* p, SoLDMVVizGeometry* geometry) { Module1.Keep(p, "Geometry", (System.IntPtr)geometry); return p; } internal static void* GetMatrix(SoLDMGeomElement* p) { return Module1.ajmd(p); } internal static float GetWeight(SoLDMGeomElement* p) { return Module1.ajmb(p); } internal static bool IsFullyTransparent(SoLDMGeomElement* p, double min, double max) { return false; } internal static bool IsVolume(SoLDMGeomElement* p) { return false; } }
+internal unsafe struct SoLDMGeomElement { internal static SoLDMGeomElement* @new(SoLDMGeomElement* p, SoLDMVVizGeometry* geometry) { Module1.Keep(p, "Geometry", (System.IntPtr)geometry); return p; } internal static SoLDMGeomElement* @new(SoLDMGeomElement* p, SoLDMGeometry* geometry) { return @new(p, (SoLDMVVizGeometry*)geometry); } internal static void* GetMatrix(SoLDMGeomElement* p) { return Module1.ajmd(p); } internal static float GetWeight(SoLDMGeomElement* p) { return Module1.ajmb(p); } internal static bool IsFullyTransparent(SoLDMGeomElement* p, double min, double max) { return false; } internal static bool IsVolume(SoLDMGeomElement* p) { return false; } }
 internal struct SoLDMGeometry { }
 internal struct SoLDMGlobalResourceParameters { }
 internal struct SoLDMLargeDataManagement { }

@@ -57,13 +57,23 @@ using CYNOVIA.Inventor;
 			}
 		}
 
-		protected SoLDMGeomElement(SoLDMGeometry p0_Argument)
+		protected unsafe SoLDMGeomElement(SoLDMGeometry p0_Argument)
 			: base(SoNetBase.ConstructorCommand.DontCreateInstance)
 		{
 			bool flag = false;
 			try
 			{
-				GetUnmanagedHandle(p0_Argument);
+				IntPtr intPtr = GetUnmanagedHandle(p0_Argument);
+				System.Threading.Monitor.Enter(SoNetBase.ConstructorMutex);
+				try
+				{
+					global::SoLDMGeomElement* ptr = (global::SoLDMGeomElement*)global::Module1.@new(0x1c0);
+					SetUnmanagedHandle(new IntPtr(global::SoLDMGeomElement.@new(ptr, (global::SoLDMGeometry*)intPtr.ToPointer())), true);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(SoNetBase.ConstructorMutex);
+				}
 				flag = true;
 			}
 			finally
